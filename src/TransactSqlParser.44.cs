@@ -1,0 +1,63 @@
+namespace  Translator 
+{
+
+using System;
+using Antlr.Runtime;
+
+
+using Antlr.Runtime.Tree;
+using IList 		= System.Collections.IList;
+using ArrayList 	= System.Collections.ArrayList;
+
+using IDictionary	= System.Collections.IDictionary;
+using Hashtable 	= System.Collections.Hashtable;
+
+[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
+[System.CLSCompliant(false)]
+public partial class TransactSqlParser : Parser {
+    private int SpecialStateTransition90(DFA dfa, int s, IIntStream _input) {
+    	ITokenStream input = (ITokenStream)_input;
+    	int _s = s;
+    	s = -1;
+    	input.LA(1);
+    	int index6_0 = input.Index;
+    
+    	if ( _s == 0 ) {
+    		input.Rewind();
+    		if ( (EvaluatePredicate(synpred3_TransactSql_fragment)) ) {s = QT_NUMERIC;}
+    		else {s = ON;}
+    		input.Seek(index6_0);
+    	}
+    	else if ( _s >= 1 && _s <= 326 ) {
+    		input.Rewind();
+    		if ( (EvaluatePredicate(synpred4_TransactSql_fragment)) ) {s = QT_NVARCHAR;}
+    		else if ( (EvaluatePredicate(synpred5_TransactSql_fragment)) ) {s = QT_REAL;}
+    		else if ( (EvaluatePredicate(synpred6_TransactSql_fragment)) ) {s = QT_ROWVERSION;}
+    		else {s = ON;}
+    		input.Seek(index6_0);
+    	}
+    	else if ( _s == 327 || _s == 328 ) {
+    		input.Rewind();
+    		if ( (EvaluatePredicate(synpred4_TransactSql_fragment)) ) {s = QT_NVARCHAR;}
+    		else {s = ON;}
+    		input.Seek(index6_0);
+    	}
+    	else if ( _s >= 329 && _s <= 332 ) {
+    		input.Rewind();
+    		if ( (EvaluatePredicate(synpred5_TransactSql_fragment)) ) {s = QT_REAL;}
+    		else if ( (EvaluatePredicate(synpred6_TransactSql_fragment)) ) {s = QT_ROWVERSION;}
+    		else {s = ON;}
+    		input.Seek(index6_0);
+    	}
+    
+    	if ( s >= 0 ) return s;
+    
+            if (state.backtracking > 0) {state.failed = true; return -1;}
+            NoViableAltException nvae56 =
+        	    new NoViableAltException(dfa.Description, CLOSE, _s, input);
+            dfa.Error(nvae56);
+            throw nvae56;
+    }
+
+}
+}
