@@ -38,7 +38,7 @@ public partial class TransactSqlParser : Parser
         static readonly char[] DFA294_max = DFA.UnpackEncodedStringToUnsignedChars(DFA294_maxS);
         static readonly short[] DFA294_accept = DFA.UnpackEncodedString(DFA294_acceptS);
         static readonly short[] DFA294_special = DFA.UnpackEncodedString(DFA294_specialS);
-        	static readonly short[][] DFA294_transition = DFA.UnpackEncodedStringArray(DFA294_transitionS);
+        	static readonly short[][] DFA294_transition = UnpackEncodedStringArray(DFA294_transitionS);
     }    
 }
 }

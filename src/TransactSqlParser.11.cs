@@ -4,8 +4,6 @@ namespace Translator {
 	using Antlr.Runtime;
 	using IToken = Antlr.Runtime.IToken;
 
-    [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-    [System.CLSCompliant(false)]
 	public partial class TransactSqlParser : Parser {
 
     	// $ANTLR start "tableSubSource"

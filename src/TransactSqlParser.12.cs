@@ -421,7 +421,7 @@ namespace Translator
     				Match(input, WITH, Follow._WITH_in_mandatoryWithTableHints4231); if (state.failed) return tableHints;
     				Match(input, LPAREN, Follow._LPAREN_in_mandatoryWithTableHints4233); if (state.failed) return tableHints;
     				PushFollow(Follow._tableHints_in_mandatoryWithTableHints4235);
-    				thl = tableHints();
+    				thl = this.tableHints();
 
     				state._fsp--;
     				if (state.failed) return tableHints;
@@ -486,7 +486,7 @@ namespace Translator
 
     				Match(input, LPAREN, Follow._LPAREN_in_optionalWithTableHints4265); if (state.failed) return tableHints;
     				PushFollow(Follow._tableHints_in_optionalWithTableHints4267);
-    				thl = tableHints();
+    				thl = this.tableHints();
 
     				state._fsp--;
     				if (state.failed) return tableHints;

@@ -8,8 +8,6 @@ using IDictionary = System.Collections.IDictionary;
 
 namespace  Translator {
 	
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser
 {
 		#region antlr\TransactSqlParser.g:4355:9: indexValue returns [IndexValue value]

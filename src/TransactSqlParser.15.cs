@@ -8,8 +8,6 @@ namespace Translator
     
     using System.Collections.Generic;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("ANTLR", "3.4.1.9004")]
-    [System.CLSCompliantAttribute(false)]
     public partial class TransactSqlParser : Parser
     {
 		// $ANTLR start "compositeElement"

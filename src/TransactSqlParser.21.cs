@@ -9,15 +9,12 @@ using Antlr.Runtime.Tree;
 
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 
 using Antlr.Runtime;
-[System.CodeDom.Compiler.GeneratedCodeAttribute("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser
 {
 	[GrammarRule("createTableStatement")]

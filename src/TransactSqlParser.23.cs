@@ -10,7 +10,6 @@ namespace Translator {
 	using Antlr.Runtime;
 
 	using Stack = System.Collections.Generic.Stack<object>;
-	using ParseErrorEventArgs = Translator.ScriptDom.ParseErrorEventArgs;
 
 
 #pragma warning disable 168, 219
@@ -86,7 +85,7 @@ public partial class TransactSqlParser : Parser
             		        	collation229 = collation();
             		        	// The follow set pushed before the call is popped before the
             		        	// failure check, so the stack stays balanced on the early return.
-            		        	state.followingStackPointer--;
+            		        	state._fsp--;
             		        	if (state.failed) return definitions;
             		        	if ( state.backtracking == 0 )
             		        	{
@@ -155,7 +154,7 @@ public partial class TransactSqlParser : Parser
 
             		    PushFollow(Follow._columnDefinitionModifier_in_columnDefinitionModifiers8108);
             		    columnDefinitionModifier230 = columnDefinitionModifier();
-            		    state.followingStackPointer--;
+            		    state._fsp--;
             		    // On a failed speculative match, the partial list is returned and the
             		    // caller sees state.failed.
             		    if (state.failed) return definitions;
@@ -313,12 +312,12 @@ public partial class TransactSqlParser : Parser
                     	        	Match(input,LPAREN,Follow._LPAREN_in_columnDefinitionModifier8199); if (state.failed) return definition;
                     	        	PushFollow(Follow._decimalLiteral_in_columnDefinitionModifier8203);
                     	        	seed = decimalLiteral();
-                    	        	state.followingStackPointer--;
+                    	        	state._fsp--;
                     	        	if (state.failed) return definition;
                     	        	Match(input,COMMA,Follow._COMMA_in_columnDefinitionModifier8205); if (state.failed) return definition;
                     	        	PushFollow(Follow._decimalLiteral_in_columnDefinitionModifier8209);
                     	        	increment = decimalLiteral();
-                    	        	state.followingStackPointer--;
+                    	        	state._fsp--;
                     	        	if (state.failed) return definition;
                     	        	Match(input,RPAREN,Follow._RPAREN_in_columnDefinitionModifier8211); if (state.failed) return definition;
 
@@ -382,7 +381,7 @@ public partial class TransactSqlParser : Parser
                     	// modifier.
                     	PushFollow(Follow._columnConstraint_in_columnDefinitionModifier8254);
                     	columnConstraint231 = columnConstraint();
-                    	state.followingStackPointer--;
+                    	state._fsp--;
                     	if (state.failed) return definition;
                     	if ( state.backtracking == 0 )
                     	{

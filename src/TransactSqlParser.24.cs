@@ -1,11 +1,17 @@
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 namespace Translator {
 public partial class TransactSqlParser : Parser {
+    partial void EnterRule(string ruleName, int ruleIndex);
+    partial void LeaveRule(string ruleName, int ruleIndex);
+    private static readonly bool[] decisionCanBacktrack = new bool[215];
+
+    partial void EnterRule_computedColumnDefinition();
+    partial void LeaveRule_computedColumnDefinition();
+
     /// <summary>
     /// Parses "name AS expression", an optional persistence clause and at most one column
     /// constraint, in that fixed order. A constraint written before PERSISTED is not accepted by
@@ -172,6 +178,9 @@ public partial class TransactSqlParser : Parser {
 
     }
 
+    partial void EnterRule_computedColumnPersistenceType();
+    partial void LeaveRule_computedColumnPersistenceType();
+
     /// <summary>
     /// Returns Persisted or PersistedNull after a successful parse. NotPersisted is returned only
     /// when the parse fails or runs under backtracking.
@@ -251,6 +260,9 @@ public partial class TransactSqlParser : Parser {
 
     }
 
+    partial void EnterRule_onPartitionOrFileGroup();
+    partial void LeaveRule_onPartitionOrFileGroup();
+
     [GrammarRule("onPartitionOrFileGroup")]
     private PartitionOrFileGroup onPartitionOrFileGroup()
     {
@@ -301,6 +313,9 @@ public partial class TransactSqlParser : Parser {
 
     }
 
+    partial void EnterRule_textImageOnPartitionOrFileGroup();
+    partial void LeaveRule_textImageOnPartitionOrFileGroup();
+
     [GrammarRule("textImageOnPartitionOrFileGroup")]
     private PartitionOrFileGroup textImageOnPartitionOrFileGroup()
     {
@@ -350,6 +365,9 @@ public partial class TransactSqlParser : Parser {
 
     }
 
+    partial void EnterRule_fileStreamOnPartitionOrFileGroup();
+    partial void LeaveRule_fileStreamOnPartitionOrFileGroup();
+
     [GrammarRule("fileStreamOnPartitionOrFileGroup")]
     private PartitionOrFileGroup fileStreamOnPartitionOrFileGroup()
     {
@@ -398,6 +416,9 @@ public partial class TransactSqlParser : Parser {
         return retval;
 
     }
+
+    partial void EnterRule_createTableWithClause();
+    partial void LeaveRule_createTableWithClause();
 
     /// <summary>
     /// Returns the options in source order, and duplicate options are kept as separate entries. The
@@ -512,6 +533,9 @@ public partial class TransactSqlParser : Parser {
         return retval;
 
     }
+
+    partial void EnterRule_createTableOption();
+    partial void LeaveRule_createTableOption();
 
     /// <summary>
     /// Each option keyword must be followed by EQUAL and a value. Only the collate-filename option
@@ -771,6 +795,9 @@ public partial class TransactSqlParser : Parser {
 
     }
 
+    partial void EnterRule_columnConstraint();
+    partial void LeaveRule_columnConstraint();
+
     /// <summary>
     /// Wraps the four constraint kinds and attaches the optional CONSTRAINT name to whichever one
     /// was parsed.
@@ -964,6 +991,9 @@ public partial class TransactSqlParser : Parser {
         return retval;
 
     }
+
+    partial void EnterRule_primaryKeyColumnConstraint();
+    partial void LeaveRule_primaryKeyColumnConstraint();
 
     /// <summary>
     /// Parses the key clause, then optional index options, then an optional ON placement. The index

@@ -11,8 +11,6 @@ using Hashtable 	= System.Collections.Hashtable;
 
 using System.Collections.Generic;
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser
 {
 	// $ANTLR start primaryKeyUniqueClause

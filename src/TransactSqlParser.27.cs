@@ -7,8 +7,6 @@ namespace Translator
 	using System;
 	using Antlr.Runtime;
 
-	[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-	[System.CLSCompliant(false)]
 	public partial class TransactSqlParser : Parser
 	{
 		#region Rules

@@ -12,8 +12,6 @@ namespace Translator
 		using List		= System.Collections.Generic.List<object>;
 		using List_Identifier	= System.Collections.Generic.List<Identifier>;
 
-	[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-	[System.CLSCompliant(false)]
 	public partial class TransactSqlParser : Parser
 	{
         [GrammarRule("addAlterTableDefinitions")]

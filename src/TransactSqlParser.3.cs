@@ -2,13 +2,11 @@
 #pragma warning disable 162
 namespace Translator
 {
-#line 151 "TransactSql.g"
 
 	using System.Collections;
 	using System.Collections.Generic;
 	using Regex = System.Text.RegularExpressions.Regex;
 
-#line 40 "TransactSqlParser.cs"
     using Antlr.Runtime;
     using IList = System.Collections.IList;
     using ArrayList = System.Collections.ArrayList;

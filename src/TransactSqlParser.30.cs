@@ -7,31 +7,17 @@ namespace Translator {
 	using IDictionary	= System.Collections.IDictionary;
 	using Hashtable 	= System.Collections.Hashtable;
 
-	[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-	[System.CLSCompliant(false)]
 	public partial class TransactSqlParser : Parser {
 	    public const int AUTO = 28;
-	    public const int COMMA = 98;
 	    public const int DISABLE = 138;
-	    public const int DROP = 147;
-	    public const int ENABLE = 155;
-	    public const int EQUAL = 158;
 	    public const int FILETABLE_DIRECTORY = 177;
 	    public const int FILETABLE_NAMESPACE = 179;
-	    public const int INPUT = 260;
-	    public const int INSTEAD = 262;
 	    public const int INT = 263;
 	    public const int Integer = 269;
 	    public const int LOCK_ESCALATION = 286;
-	    public const int LPAREN = 290;
 	    public const int PARTITION = 358;
 	    public const int REBUILD = 424;
-	    public const int RPAREN = 449;
-	    public const int SET = 461;
 	    public const int TABLE = 489;
-	    public const int WITH = 541;
-	    private TransactSqlParser.DFA257 dfa257;
-	    private TransactSqlParser.DFA265 dfa265;
 	    [Antlr.Runtime.GrammarRuleAttribute("partitionOrFileGroup")]
 		private PartitionOrFileGroup partitionOrFileGroup()
 		{   

@@ -123,7 +123,7 @@ public partial class TransactSqlParser : Parser
 				onOff1 = onOff();
 				// This pops the follow set that PushFollow pushed for error recovery. Every
 				// sub-rule call has to keep this pairing.
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				// Actions run only when not backtracking, so predicate trials never build syntax
 				// objects.
@@ -159,7 +159,7 @@ public partial class TransactSqlParser : Parser
 				Match(input,EQUAL,Follow._EQUAL_in_newIndexOption11804); if (state.failed) return option;
 				PushFollow(Follow._onOff_in_newIndexOption11806);
 				onOff2 = onOff();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -175,7 +175,7 @@ public partial class TransactSqlParser : Parser
 				Match(input,EQUAL,Follow._EQUAL_in_newIndexOption11820); if (state.failed) return option;
 				PushFollow(Follow._onOff_in_newIndexOption11822);
 				onOff3 = onOff();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -191,7 +191,7 @@ public partial class TransactSqlParser : Parser
 				Match(input,EQUAL,Follow._EQUAL_in_newIndexOption11836); if (state.failed) return option;
 				PushFollow(Follow._onOff_in_newIndexOption11838);
 				onOff4 = onOff();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -207,7 +207,7 @@ public partial class TransactSqlParser : Parser
 				Match(input,EQUAL,Follow._EQUAL_in_newIndexOption11852); if (state.failed) return option;
 				PushFollow(Follow._onOff_in_newIndexOption11854);
 				onOff5 = onOff();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -223,7 +223,7 @@ public partial class TransactSqlParser : Parser
 				Match(input,EQUAL,Follow._EQUAL_in_newIndexOption11868); if (state.failed) return option;
 				PushFollow(Follow._onOff_in_newIndexOption11870);
 				onOff6 = onOff();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -239,7 +239,7 @@ public partial class TransactSqlParser : Parser
 				Match(input,EQUAL,Follow._EQUAL_in_newIndexOption11884); if (state.failed) return option;
 				PushFollow(Follow._onOff_in_newIndexOption11886);
 				onOff7 = onOff();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -255,7 +255,7 @@ public partial class TransactSqlParser : Parser
 				Match(input,EQUAL,Follow._EQUAL_in_newIndexOption11900); if (state.failed) return option;
 				PushFollow(Follow._onOff_in_newIndexOption11902);
 				onOff8 = onOff();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -284,7 +284,7 @@ public partial class TransactSqlParser : Parser
 				{
 				PushFollow(Follow._dataCompressionClause_in_newIndexOption11930);
 				dataCompressionClause10 = dataCompressionClause();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -411,7 +411,7 @@ public partial class TransactSqlParser : Parser
 			Match(input,WITH,Follow._WITH_in_withOldIndexOptions11992); if (state.failed) return options;
 			PushFollow(Follow._oldIndexOption_in_withOldIndexOptions12004);
 			oldIndexOption1 = oldIndexOption();
-			state.followingStackPointer--;
+			state._fsp--;
 			if (state.failed) return options;
 			if ( state.backtracking == 0 )
 			{
@@ -440,7 +440,7 @@ public partial class TransactSqlParser : Parser
 				Match(input,COMMA,Follow._COMMA_in_withOldIndexOptions12017); if (state.failed) return options;
 				PushFollow(Follow._oldIndexOption_in_withOldIndexOptions12021);
 				oldIndexOption2 = oldIndexOption();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return options;
 				if ( state.backtracking == 0 )
 				{
@@ -534,7 +534,7 @@ public partial class TransactSqlParser : Parser
 				{
 				PushFollow(Follow._oldFillFactorIndexOption_in_oldIndexOption12048);
 				oldFillFactorIndexOption3 = oldFillFactorIndexOption();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return option;
 				if ( state.backtracking == 0 )
 				{
@@ -682,16 +682,16 @@ public partial class TransactSqlParser : Parser
 			Match(input,INDEX,Follow._INDEX_in_alterIndexStatement12175); if (state.failed) return statement;
 			PushFollow(Follow._identifierOrAll_in_alterIndexStatement12177);
 			identifierOrAll5 = identifierOrAll();
-			state.followingStackPointer--;
+			state._fsp--;
 			if (state.failed) return statement;
 			Match(input,ON,Follow._ON_in_alterIndexStatement12179); if (state.failed) return statement;
 			PushFollow(Follow._simpleTableSource_in_alterIndexStatement12181);
 			simpleTableSource6 = simpleTableSource();
-			state.followingStackPointer--;
+			state._fsp--;
 			if (state.failed) return statement;
 			PushFollow(Follow._alterIndexAction_in_alterIndexStatement12183);
 			alterIndexAction7 = alterIndexAction();
-			state.followingStackPointer--;
+			state._fsp--;
 			if (state.failed) return statement;
 			if ( state.backtracking == 0 )
 			{

@@ -3,8 +3,6 @@ using System;
 using Antlr.Runtime;
 namespace  Translator 
 {
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser
 {
     // $ANTLR start "dropClusteredIndexOption"

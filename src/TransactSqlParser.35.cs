@@ -8,8 +8,6 @@ using ArrayList 	= System.Collections.ArrayList;
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser {
     public const int AFTER = 7;
     public const int ALTER = 11;

@@ -21,18 +21,12 @@ namespace Translator
         public const int GREATERTHAN = 239;
         public const int IN = 256;
         public const int LESSTHAN = 282;
-        public const int LPAREN = 290;
         public const int MINUS = 300;
         public const int MODULO = 302;
         public const int PIPE = 365;
         public const int PLUS = 367;
-        public const int RPAREN = 449;
-        public const int SELECT = 456;
         public const int SEMICOLON = 458;
-        public const int TIMESTAMP = 500;
-        public const int WHILE = 540;
         public const int WITH = 541;
-        public const int WITHIN = 542;
         private TransactSqlParser.DFA3 dfa3;
         private TransactSqlParser.DFA14 dfa14;
         private TransactSqlParser.DFA15 dfa15;
@@ -717,6 +711,14 @@ namespace Translator
             dfa431 = new DFA431(this, new SpecialStateTransitionHandler(SpecialStateTransition431));
             dfa491 = new DFA491(this);
             dfa512 = new DFA512(this);
+        }
+
+        internal static short[][] UnpackEncodedStringArray(string[] encodedStrings)
+        {
+            short[][] result = new short[encodedStrings.Length][];
+            for (int i = 0; i < encodedStrings.Length; i++)
+                result[i] = DFA.UnpackEncodedString(encodedStrings[i]);
+            return result;
         }
 
     }

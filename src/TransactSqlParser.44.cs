@@ -12,8 +12,6 @@ using ArrayList 	= System.Collections.ArrayList;
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser {
     private int SpecialStateTransition90(DFA dfa, int s, IIntStream _input) {
     	ITokenStream input = (ITokenStream)_input;

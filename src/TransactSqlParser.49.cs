@@ -5,7 +5,6 @@
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -67,7 +66,7 @@ public partial class TransactSqlParser : Parser
         static readonly char[] DFA102_max = DFA.UnpackEncodedStringToUnsignedChars(DFA102_maxS);
         static readonly short[] DFA102_accept = DFA.UnpackEncodedString(DFA102_acceptS);
         static readonly short[] DFA102_special = DFA.UnpackEncodedString(DFA102_specialS);
-        static readonly short[][] DFA102_transition = DFA.UnpackEncodedStringArray(DFA102_transitionS);
+        static readonly short[][] DFA102_transition = UnpackEncodedStringArray(DFA102_transitionS);
     }
 }
 }

@@ -7,14 +7,11 @@ namespace Translator
     using Antlr.Runtime;
     using IList 		= System.Collections.IList;
     using ArrayList 	= System.Collections.ArrayList;
-    using Stack 		= Antlr.Runtime.Collections.StackList;
 
     using IDictionary	= System.Collections.IDictionary;
     using Hashtable 	= System.Collections.Hashtable;
 
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser
 {
 
@@ -69,7 +66,7 @@ public partial class TransactSqlParser : Parser
         private static readonly char[] DFA110_max = DFA.UnpackEncodedStringToUnsignedChars( DFA110_maxS );
         private static readonly short[] DFA110_accept = DFA.UnpackEncodedString( DFA110_acceptS );
         private static readonly short[] DFA110_special = DFA.UnpackEncodedString( DFA110_specialS );
-        private static readonly short[][] DFA110_transition = DFA.UnpackEncodedStringArray( DFA110_transitionS );
+        private static readonly short[][] DFA110_transition = UnpackEncodedStringArray( DFA110_transitionS );
     }
 }
 

@@ -5,19 +5,10 @@ using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser
 {
     private partial class DFA294 : DFA
     {
-        static readonly short[] DFA294_eot = DFA.UnpackEncodedString(DFA294_eotS);
-        static readonly short[] DFA294_eof = DFA.UnpackEncodedString(DFA294_eofS);
-        static readonly char[] DFA294_min = DFA.UnpackEncodedStringToUnsignedChars(DFA294_minS);
-        static readonly char[] DFA294_max = DFA.UnpackEncodedStringToUnsignedChars(DFA294_maxS);
-        static readonly short[] DFA294_accept = DFA.UnpackEncodedString(DFA294_acceptS);
-        static readonly short[] DFA294_special = DFA.UnpackEncodedString(DFA294_specialS);
-        static readonly short[][] DFA294_transition;
 
         public DFA294(BaseRecognizer recognizer)
         {

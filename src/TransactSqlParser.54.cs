@@ -9,8 +9,6 @@ namespace Translator {
     /// Input grammar file:  ./Translator/Grammar/TransactSqlParser.g
     /// Time of Generation:  05/02/2019 15:52:48
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-    [System.CLSCompliant(false)]
     public partial class TransactSqlParser : Antlr.Runtime.Parser
     {
         private class DFA361 : DFA
@@ -47,7 +45,7 @@ namespace Translator {
 
 
         #region DFA
-        private class DFA377 : DFA
+        private partial class DFA377 : DFA
         {
             private const string DFA377_eotS =
             "\u0149\uFFFF";
@@ -89,7 +87,7 @@ namespace Translator {
             private static readonly char[] DFA377_max = DFA.UnpackEncodedStringToUnsignedChars(DFA377_maxS);
             private static readonly short[] DFA377_accept = DFA.UnpackEncodedString(DFA377_acceptS);
             private static readonly short[] DFA377_special = DFA.UnpackEncodedString(DFA377_specialS);
-            private static readonly short[][] DFA377_transition = DFA.UnpackEncodedStringArray(DFA377_transitionS);
+            private static readonly short[][] DFA377_transition = UnpackEncodedStringArray(DFA377_transitionS);
         }
         #endregion DFA
     }

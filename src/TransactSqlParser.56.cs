@@ -4,7 +4,6 @@ namespace  Translator
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -58,7 +57,7 @@ public partial class TransactSqlParser : Parser {
         private static readonly char[] DFA380_max = DFA.UnpackEncodedStringToUnsignedChars(DFA380_maxS);
         private static readonly short[] DFA380_accept = DFA.UnpackEncodedString(DFA380_acceptS);
         private static readonly short[] DFA380_special = DFA.UnpackEncodedString(DFA380_specialS);
-        private static readonly short[][] DFA380_transition = DFA.UnpackEncodedStringArray(DFA380_transitionS);
+        private static readonly short[][] DFA380_transition = UnpackEncodedStringArray(DFA380_transitionS);
     }
 }
 }

@@ -10,8 +10,6 @@ using List		= System.Collections.Generic.List<object>;
 
 using Antlr.Runtime.Tree;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.4.1.9004")]
-[System.CLSCompliant(false)]
 public partial class TransactSqlParser : Parser
 {
     // $ANTLR start "valuesRecord"

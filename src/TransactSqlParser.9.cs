@@ -454,7 +454,7 @@ public partial class TransactSqlParser : Parser
                     	// kept. The inner expression itself is returned as the count.
                     	Match(input,LPAREN,Follow._LPAREN_in_topClauseCount2996); if (state.failed) return expression;
                     	PushFollow(Follow._expression_in_topClauseCount2998);
-                    	expression1 = expression();
+                    	expression1 = this.expression();
                     	state._fsp--;
                     	if (state.failed) return expression;
                     	Match(input,RPAREN,Follow._RPAREN_in_topClauseCount3000); if (state.failed) return expression;

@@ -53,7 +53,7 @@ namespace Translator {
 				Match(input,REFERENCES,Follow._REFERENCES_in_foreignKeyColumnConstraint8838); if (state.failed) return constraint;
 				PushFollow(Follow._dbObject_in_foreignKeyColumnConstraint8840);
 				referencedObject = dbObject();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return constraint;
 
 				// Sql.g3:739:3: ( LPAREN referencedColumn= identifier RPAREN )?
@@ -77,7 +77,7 @@ namespace Translator {
 					Match(input,LPAREN,Follow._LPAREN_in_foreignKeyColumnConstraint8843); if (state.failed) return constraint;
 					PushFollow(Follow._identifier_in_foreignKeyColumnConstraint8845);
 					referencedColumn = identifier();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					Match(input,RPAREN,Follow._RPAREN_in_foreignKeyColumnConstraint8847); if (state.failed) return constraint;
 					}
@@ -106,7 +106,7 @@ namespace Translator {
 					{
 					PushFollow(Follow._onDeleteAction_in_foreignKeyColumnConstraint8859);
 					onDeleteAction1 = onDeleteAction();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					}
 					break;
@@ -129,7 +129,7 @@ namespace Translator {
 					{
 					PushFollow(Follow._onUpdateAction_in_foreignKeyColumnConstraint8862);
 					onUpdateAction2 = onUpdateAction();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					}
 					break;
@@ -226,7 +226,7 @@ namespace Translator {
 				Match(input,LPAREN,Follow._LPAREN_in_checkColumnConstraint8916); if (state.failed) return constraint;
 				PushFollow(Follow._expression_in_checkColumnConstraint8918);
 				expr = expression();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return constraint;
 				Match(input,RPAREN,Follow._RPAREN_in_checkColumnConstraint8920); if (state.failed) return constraint;
 				if ( (state.backtracking==0) )
@@ -267,7 +267,7 @@ namespace Translator {
 				Match(input,DEFAULT,Follow._DEFAULT_in_defaultColumnConstraint8953); if (state.failed) return constraint;
 				PushFollow(Follow._expression_in_defaultColumnConstraint8955);
 				expr = expression();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return constraint;
 				if ( (state.backtracking==0) )
 				{
@@ -324,7 +324,7 @@ namespace Translator {
 					Match(input,CONSTRAINT,Follow._CONSTRAINT_in_tableConstraint8991); if (state.failed) return constraint;
 					PushFollow(Follow._identifier_in_tableConstraint8993);
 					name = identifier();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					}
 					break;
@@ -372,7 +372,7 @@ namespace Translator {
 					{
 					PushFollow(Follow._primaryKeyTableConstraint_in_tableConstraint9023);
 					tcp = primaryKeyTableConstraint();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					if ( (state.backtracking==0) )
 					{
@@ -386,7 +386,7 @@ namespace Translator {
 					{
 					PushFollow(Follow._foreignKeyTableConstraint_in_tableConstraint9043);
 					tcf = foreignKeyTableConstraint();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					if ( (state.backtracking==0) )
 					{
@@ -400,7 +400,7 @@ namespace Translator {
 					{
 					PushFollow(Follow._checkTableConstraint_in_tableConstraint9063);
 					tcc = checkTableConstraint();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					if ( (state.backtracking==0) )
 					{
@@ -414,7 +414,7 @@ namespace Translator {
 					{
 					PushFollow(Follow._defaultTableConstraint_in_tableConstraint9083);
 					tcd = defaultTableConstraint();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					if ( (state.backtracking==0) )
 					{
@@ -462,11 +462,11 @@ namespace Translator {
 				{
 				PushFollow(Follow._primaryKeyUniqueClause_in_primaryKeyTableConstraint9118);
 				type = primaryKeyUniqueClause();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return constraint;
 				PushFollow(Follow._orderedColumnsInParens_in_primaryKeyTableConstraint9120);
 				cols = orderedColumnsInParens();
-				state.followingStackPointer--;
+				state._fsp--;
 				if (state.failed) return constraint;
 				// Sql.g3:764:3: ( constraintIndexOptions )?
 				int alt67 = 2;
@@ -488,7 +488,7 @@ namespace Translator {
 					{
 					PushFollow(Follow._constraintIndexOptions_in_primaryKeyTableConstraint9122);
 					options = constraintIndexOptions();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					}
 					break;
@@ -511,7 +511,7 @@ namespace Translator {
 					{
 					PushFollow(Follow._onPartitionOrFileGroup_in_primaryKeyTableConstraint9125);
 					directive = onPartitionOrFileGroup();
-					state.followingStackPointer--;
+					state._fsp--;
 					if (state.failed) return constraint;
 					}
 					break;
