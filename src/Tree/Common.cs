@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+
+namespace Translator;
+
+public abstract class Statement
+{
+}
+
+public abstract class Expression
+{
+}
+
+public enum IdentifierType
+{
+    Plain,
+}
+
+public class Identifier
+{
+    public Identifier(IdentifierType type, string text)
+    {
+        Type = type;
+        Text = text;
+    }
+
+    public IdentifierType Type { get; }
+    public string Text { get; }
+}
+
+// A possibly multi-part name (server.database.schema.object); an empty part stands for a skipped one ("a..b").
+public class DbObject
+{
+    public DbObject(List<Identifier> parts)
+    {
+        Parts = parts;
+    }
+
+    public List<Identifier> Parts { get; }
+}
+
+public enum SimpleBuiltinDataTypeType
+{
+    TimeStamp,
+}
+
+public class SimpleBuiltinDataType : DataType
+{
+    public SimpleBuiltinDataType(SimpleBuiltinDataTypeType type)
+    {
+        Type = type;
+    }
+
+    public SimpleBuiltinDataTypeType Type { get; }
+}
+
+public abstract class PartitionOrFileGroup
+{
+}
+
+// ON scheme(column): a partition scheme applied to a column.
+public class Partition : PartitionOrFileGroup
+{
+    public Partition(Identifier schemeName, Identifier columnName)
+    {
+        SchemeName = schemeName;
+        ColumnName = columnName;
+    }
+
+    public Identifier SchemeName { get; }
+    public Identifier ColumnName { get; }
+}
+
+public class FileGroup : PartitionOrFileGroup
+{
+    public FileGroup(Identifier name)
+    {
+        Name = name;
+    }
+
+    public Identifier Name { get; }
+}
