@@ -24,7 +24,7 @@ METHOD = re.compile(r"(?:private|public)\s+[\w<>\[\]., ]+?\s+(\w+)\s*\(\s*\)")
 FOLLOW = re.compile(r"Follow\._(\w+?)_in_(\w+?)\d+\b")
 RANGE = re.compile(r"\(?LA\w*\s*>=\s*(\w+)\s*&&\s*LA\w*\s*<=\s*(\w+)\)?|input\.LA\(\d\)\s*>=\s*(\w+)\s*&&\s*input\.LA\(\d\)\s*<=\s*(\w+)")
 TEST = re.compile(r"(?:LA\w*|input\.LA\(\d\))\s*==\s*(\w+)|case\s+(\w+)\s*:")
-STRIP = re.compile(r"^\s*(Debug\w+\(.*\);|TraceIn\(.*\);|TraceOut\(.*\);|EnterRule\w*\(.*\);|LeaveRule\w*\(.*\);"
+STRIP = re.compile(r"^\s*(OnCreated\(\);|Debug\w+\(.*\);|TraceIn\(.*\);|TraceOut\(.*\);|EnterRule\w*\(.*\);|LeaveRule\w*\(.*\);"
                    r"|try \{ Debug\w+\(.*\);|\} finally \{ Debug\w+\(.*\); \}|partial void (Enter|Leave)Rule_\w+\(\);)\s*$")
 # The Follow-gap of the grammar a new rule stands in (the existing rule before it) names its file.
 AREAS = {None: "Start", "procedureParameterList": "Statements", "fetchCursorStatement": "Expressions",
@@ -82,18 +82,174 @@ def some(tokens):
     return " ".join(tokens[:12]) + (f" ... ({len(tokens)} in all)" if len(tokens) > 12 else "")
 
 
+LIT = r'"(?:[^"\\]|\\.)*"(?:\s*\+\s*"(?:[^"\\]|\\.)*")*'
+
+
+def cs_string(lit):
+    """The value of a C# string literal, "a" + "b" concatenations included."""
+    out = []
+    for part in re.findall(r'"((?:[^"\\]|\\.)*)"', lit):
+        i = 0
+        while i < len(part):
+            c = part[i]
+            if c == "\\":
+                k = part[i + 1]
+                if k in "xu":
+                    m = re.match(r"[0-9a-fA-F]{1,4}", part[i + 2:i + 6])
+                    out.append(chr(int(m.group(0), 16)))
+                    i += 2 + len(m.group(0))
+                    continue
+                out.append({"n": "\n", "t": "\t", "r": "\r", "0": "\0"}.get(k, k))
+                i += 2
+                continue
+            out.append(c)
+            i += 1
+    return "".join(out)
+
+
 def eot_counts(text):
     out = {}
-    for m in re.finditer(r"DFA(\d+)_eotS\s*=\s*\"((?:\\x|\\u)[0-9a-fA-F]+)", text):
-        out[int(m.group(1))] = int(m.group(2)[2:], 16) if m.group(2).startswith("\\x") else None
+    for m in re.finditer(r"DFA(\d+)_eotS\s*=\s*(" + LIT + ")", text):
+        value = cs_string(m.group(2))
+        if value:
+            out[int(m.group(1))] = ord(value[0])
     return out
+
+
+
+ARRAYS = {"eot": "DFA.UnpackEncodedString", "eof": "DFA.UnpackEncodedString", "accept": "DFA.UnpackEncodedString",
+          "special": "DFA.UnpackEncodedString", "min": "DFA.UnpackEncodedStringToUnsignedChars",
+          "max": "DFA.UnpackEncodedStringToUnsignedChars", "transition": "UnpackEncodedStringArray"}
+GEN_DFA = re.compile(r"\tprivate class DFA(\d+) : DFA\n\t\{\n(.*?)\n\t\}\n", re.S)
+def helper_unpack(body):
+    """The generated static constructor that unpacks the transitions, as the first commit's one-line form."""
+    body = re.sub(r"\n\t\tstatic DFA\d+\(\)\n\t\t\{\n.*?\n\t\t\}\n", "\n", body, flags=re.S)
+    return re.sub(r"(short\[\]\[\] (DFA\d+)_transition);", r"\1 = UnpackEncodedStringArray(\2_transitionS);", body)
+
+
+GEN_SST = re.compile(r"\tprivate int SpecialStateTransition(\d+)\(DFA dfa, int s, IIntStream _input\)\n\t\{\n.*?\n\t\}\n", re.S)
+
+
+def predicts(body):
+    return [int(n) for n in re.findall(r"dfa(\d+)\.Predict", body)]
+
+
+def dfa_map(gen, gen_methods, src_methods, src_text):
+    """First-commit DFA number -> generated DFA number."""
+    mapping = {}
+    for rule, body in src_methods.items():
+        if rule in gen_methods:
+            old, new = predicts(body), predicts(gen_methods[rule])
+            if len(old) == len(new):
+                mapping.update(zip(old, new))
+    wanted = sorted(set(int(n) for n in re.findall(r"dfa(\d+) = new DFA", src_text)))
+    descriptions = {}
+    for m in re.finditer(r"class DFA(\d+) : (?:Antlr\.Runtime\.)?DFA.*?Description \{ get \{ return \"(?:\d+:\d+: )?(.*?)\"; \} \}", gen, re.S):
+        descriptions.setdefault(re.sub(r"\s+", "", m.group(2)), []).append(int(m.group(1)))
+    for m in re.finditer(r"class DFA(\d+)\b.*?Description \{ get \{ return \"(?:\d+:\d+: )?(.*?)\"; \} \}", src_text, re.S):
+        n = int(m.group(1))
+        cands = [g for g in descriptions.get(re.sub(r"\s+", "", m.group(2)), []) if g not in mapping.values()]
+        if n not in mapping and len(cands) == 1:
+            mapping[n] = cands[0]
+    gen_numbers = set(int(n) for n in GEN_DFA_NUMBERS.findall(gen))
+    for n in wanted:
+        if n not in mapping and n in gen_numbers and n not in mapping.values():
+            mapping[n] = n
+    return wanted, mapping
+
+
+GEN_DFA_NUMBERS = re.compile(r"\tprivate class DFA(\d+) : DFA\n")
+
+
+def fill_dfa(n, g, body, files):
+    """Fills DFA n's tables in place in the first commit's parts from generated DFA g's body."""
+    fields = dict(re.findall(r"private const string DFA\d+_(\w+S) =\s*(" + LIT + ");", body))
+    rows = re.search(r"private static readonly string\[\] DFA\d+_transitionS =\s*(\{.*?\n\t\t\t\});", body, re.S).group(1)
+    ctor = re.search(r"\t\tpublic DFA\d+\(.*?\n\t\t\}\n", body, re.S).group(0).replace(f"DFA{g}", f"DFA{n}")
+    ctor = ctor.replace(f"decisionNumber = {g};", f"decisionNumber = {n};")
+    have_tables = have_ctor = False
+    for path in files:
+        text = open(path, encoding="utf-8-sig").read()
+        if not re.search(rf"class DFA{n}\b", text):
+            continue
+        for name, lit in fields.items():
+            text, k = re.subn(rf"(\b(?:const|static readonly) string DFA{n}_{name}\s*=)\s*" + LIT + r"\s*;",
+                              lambda m: m.group(1) + "\n\t\t\t" + lit + ";", text)
+            have_tables |= k > 0
+        text = re.sub(rf"(static readonly string\[\] DFA{n}_transitionS)\s*(=\s*\{{(?:\s*" + LIT + r"\s*,?)*\s*\}})?\s*;",
+                      lambda m: m.group(1) + " =\n\t\t\t" + rows + ";", text)
+        for arr, fn in ARRAYS.items():
+            src = "transitionS" if arr == "transition" else arr + "S"
+            text = re.sub(rf"(static readonly (?:short|char)\[\](?:\[\])? DFA{n}_{arr})\s*;", rf"\1 = {fn}(DFA{n}_{src});", text)
+        have_ctor |= bool(re.search(rf"public DFA{n}\(", text))
+        open(path, "w", encoding="utf-8").write(text)
+    return have_tables, have_ctor, fields, rows, ctor
+
+
+def write_dfas(gen, gen_methods, src_methods, new_files):
+    """Fills the first commit's DFAs from the generated ones; writes absent classes to TransactSqlParser.DFA.cs."""
+    paths = [os.path.join(SRC, f) for f in sorted(os.listdir(SRC)) if f.endswith(".cs")]
+    src_text = "".join(open(p, encoding="utf-8-sig").read() for p in paths)
+    wanted, mapping = dfa_map(gen, gen_methods, src_methods, src_text)
+    classes = {int(g): helper_unpack(body) for g, body in GEN_DFA.findall(gen)}
+    ssts = {int(m.group(1)): m.group(0) for m in GEN_SST.finditer(gen)}
+    extra, fields, inits = [], [], []
+    for n in wanted:
+        g = mapping.get(n)
+        if g is None:
+            print(f"DFA{n}: no generated counterpart")
+            continue
+        body = classes[g]
+        states = ord(cs_string(re.search(r"_eotS =\s*(" + LIT + ")", body).group(1))[0])
+        print(f"DFA{n} <- generated DFA{g}, {states} states")
+        if re.search(rf"class DFA{n}\b", src_text):
+            have_tables, have_ctor, _, _, ctor = fill_dfa(n, g, body, paths)
+            if not have_tables or not have_ctor:
+                tables = body[:body.index("\t\tpublic DFA")].replace(f"DFA{g}_", f"DFA{n}_")
+                add = ("" if have_tables else tables) + ("" if have_ctor else ctor)
+                for path in paths:
+                    text = open(path, encoding="utf-8-sig").read()
+                    m = re.search(rf"class DFA{n} : (?:Antlr\.Runtime\.)?DFA\s*\{{[ \t]*\r?\n", text)
+                    if m and (have_tables or re.search(rf"public DFA{n}\(", text) or not have_ctor):
+                        open(path, "w", encoding="utf-8").write(text[:m.end()] + add + text[m.end():])
+                        break
+        else:
+            extra.append("\tprivate class DFA%d : DFA\n\t{\n%s\n\t}\n" % (n, body.replace(f"DFA{g}", f"DFA{n}")
+                         .replace(f"decisionNumber = {g};", f"decisionNumber = {n};")))
+        if f"SpecialStateTransition{n}(DFA" not in src_text and g in ssts:
+            extra.append(ssts[g].replace(f"SpecialStateTransition{g}(", f"SpecialStateTransition{n}(").replace(f"LA{g}_", f"LA{n}_"))
+        elif g in ssts:
+            print(f"  SpecialStateTransition{n} is the first commit's; check it against generated {g}")
+    # Generated DFAs that no first-commit DFA stands for serve the new rules only.
+    rename = {g: n for n, g in mapping.items()}
+    for g in sorted(classes):
+        if g not in rename:
+            n = g if g not in wanted else g + 1000
+            rename[g] = n
+            extra.append("\tprivate class DFA%d : DFA\n\t{\n%s\n\t}\n" % (n, classes[g].replace(f"DFA{g}", f"DFA{n}")
+                         .replace(f"decisionNumber = {g};", f"decisionNumber = {n};")))
+            if g in ssts:
+                extra.append(ssts[g].replace(f"SpecialStateTransition{g}(", f"SpecialStateTransition{n}("))
+            fields.append(f"\tprivate DFA{n} dfa{n};")
+            handler = f", SpecialStateTransition{n}" if g in ssts else ""
+            inits.append(f"\t\tdfa{n} = new DFA{n}(this{handler});")
+    for path in new_files:
+        text = open(path).read()
+        text = re.sub(r"\bdfa(\d+)\b", lambda m: f"dfa{rename.get(int(m.group(1)), int(m.group(1)))}", text)
+        open(path, "w").write(text)
+    with open(os.path.join(SRC, "TransactSqlParser.DFA.cs"), "w") as f:
+        f.write("using Antlr.Runtime;\n\nnamespace Translator\n{\npublic partial class TransactSqlParser\n{\n" +
+                "\n".join(fields) + ("\n\n" if fields else "") +
+                ("\tprivate void InitNewDFAs()\n\t{\n" + "\n".join(inits) + "\n\t}\n\n" if inits else "") +
+                "\n".join(extra) + "}\n}\n")
+    return inits
 
 
 def follow_sets(gen):
     return dict(re.findall(r"public static readonly BitSet (_\w+) = (new BitSet\(new ulong\[\]\{.*?\}\));", gen))
 
 
-def write(gen, src_methods, names):
+def write(gen, src_methods, gen_methods):
     """Writes the absent rule methods and the Follow class into src/."""
     files, before = {}, None
     for m in RULE.finditer(gen):
@@ -103,8 +259,12 @@ def write(gen, src_methods, names):
             continue
         text = re.sub(r"\n\s*\n(\s*\n)+", "\n\n", m.group(0))
         files.setdefault(AREAS.get(before, "Rules"), []).append(text)
+    start = re.search(r"\tpublic TransactSqlParser\(ITokenStream input\)\n.*?GrammarFileName \{.*?\}\n", gen, re.S).group(0)
+    files.setdefault("Start", []).insert(0, re.sub(r"\n\s*\n", "\n", start))
+    new_files = []
     for area, rules in files.items():
-        with open(os.path.join(SRC, f"TransactSqlParser.{area}.cs"), "w") as f:
+        new_files.append(os.path.join(SRC, f"TransactSqlParser.{area}.cs"))
+        with open(new_files[-1], "w") as f:
             f.write("using System;\nusing System.Collections.Generic;\nusing Antlr.Runtime;\n\nnamespace Translator\n{\n"
                     "public partial class TransactSqlParser : Parser\n{\n" + "\n".join(rules) + "}\n}\n")
     # Follow sets: generated names as they are; first-commit names by element order within their rule.
@@ -137,6 +297,7 @@ def write(gen, src_methods, names):
         f.write("using Antlr.Runtime;\n\nnamespace Translator\n{\npublic partial class TransactSqlParser\n{\n"
                 "\t#region Follow sets\n\tprivate static class Follow\n\t{\n" + "\n".join(out) +
                 "\n\t}\n\t#endregion Follow sets\n}\n}\n")
+    write_dfas(gen, gen_methods, src_methods, new_files)
 
 
 def main():
@@ -149,7 +310,8 @@ def main():
     a = ap.parse_args()
     os.makedirs(a.out, exist_ok=True)
     lib = os.path.dirname(os.path.abspath(a.grammar))
-    run = subprocess.run(["antlr3", "-o", a.out, "-lib", lib, a.grammar], capture_output=True, text=True)
+    run = subprocess.run(["antlr3", "-o", os.path.abspath(a.out), os.path.basename(a.grammar)], cwd=lib,
+                         capture_output=True, text=True)
     print(run.stdout + run.stderr if not a.quiet else
           "\n".join(l for l in (run.stdout + run.stderr).splitlines() if "no lexer rule" not in l))
     gen_path = os.path.join(a.out, "TransactSqlParser.cs")
@@ -160,6 +322,11 @@ def main():
     open(gen_path, "w").write(gen)
 
     names = tokens()
+    if a.write:  # what an earlier --write brought in is written anew
+        for area in list(AREAS.values()) + ["Rules", "Follow", "DFA"]:
+            path = os.path.join(SRC, f"TransactSqlParser.{area}.cs")
+            if os.path.exists(path):
+                os.remove(path)
     src = {}
     for f in sorted(os.listdir(SRC)):
         if f.lower().startswith("transactsqlparser") and f.endswith(".cs"):
@@ -197,7 +364,7 @@ def main():
     print("DFA states, src:", " ".join(f"{k}:{v}" for k, v in sorted(old.items())))
     print("DFA states, gen:", " ".join(f"{k}:{v}" for k, v in sorted(new.items())))
     if a.write:
-        write(gen, src, names)
+        write(gen, src, generated)
     return 0
 
 
