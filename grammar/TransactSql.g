@@ -1,25 +1,5 @@
 grammar TransactSql;
 
-// Placeholders (minimal stand-ins until the missing rules are written; at the end of the file):
-//   identifier statementEndIdentifier dbObject identifierListInParens
-//   identifierOrIdentifiersListInParens variable stringLiteral expression exprPrimary
-//   defaultSupportingExpression compoundAssignmentOperator assignmentOperator openQueryFunction
-//   openRowsetFunction rowsetFunction genericScalarFunction cursorSource alterProcedureStatement
-//   dropProcedureStatement ifStatement whileStatement breakStatement continueStatement
-//   gotoStatement labelStatement waitForStatement tryStatement throwStatement returnStatement
-//   blockStatement declareStatement setStatement useStatement printStatement
-//   beginTransactionStatement commitTransactionStatement rollbackTransactionStatement
-//   saveTransactionStatement createTypeStatement dropTypeStatement cursorDeclaration
-//   openCursorStatement deallocateStatement closeStatement dbObjectList g2ExprUnary g2ExprAtom
-//   orderDirection constant dataType collation g3Start g3Statement g3CreateIndex g3Label g3Primary
-//   decimalLiteral orderedColumnsInParens phSimpleStatement executeAsContext withProcedureOptions
-//   procedureParameter fetchCursorOptions variableList convertOrTryConvert parseOrTryParse
-//   checksumOrBinaryChecksum asteriskOrExpressionList genericFunctionArguments caseWhenClauses
-//   caseElseClause rankingFunctionType overClause simpleAggregateFunctionType countFunctionType
-//   cumePercentFunctionType firstLastValueFunctionType lagLeadFunctionType
-//   percentileContDiscFunctionType
-
-
 options {
     language = CSharp3;
     tokenVocab = TransactSql;
@@ -31,6 +11,17 @@ options {
 using System;
 using System.Collections.Generic;
 }
+
+// The start rule: a whole script, batches separated by GO, to the end of the input.
+public script returns [List<Statement> value]
+@init { value = new List<Statement>(); }
+    : ( GO )*
+      ( first=batch { if (first != null) value.AddRange(first); }
+        ( ( GO )+ next=batch { if (next != null) value.AddRange(next); } )*
+        ( GO )*
+      )?
+      EOF
+    ;
 
 batch returns [List<Statement> value]
     : batchStatement133=batchStatement
@@ -323,7 +314,6 @@ deleteStatement returns [DeleteStatement statement]
     ;
 
 whereClauseSupportingCursor returns [WhereClauseSupportingCursor clause]
-options { k=2; }
     : e=whereClause
       { clause = new WhereClauseExpression(e); }
     | WHERE CURRENT OF s=cursorSource
@@ -566,7 +556,6 @@ indexTableHint returns [IndexTableHint tableHint]
         { tableHint = new IndexTableHint(new System.Collections.Generic.List<IndexValue>() {iv}); }
       )
     ;
-
 // ---- G2: rules #61 indexValueList .. #116 columnDefinitionModifiers (src/TransactSqlParser.12.cs .. .23.cs)
 
 indexValueList returns [System.Collections.Generic.List<IndexValue> tableHint]
@@ -1176,7 +1165,7 @@ primaryKeyOrUnique returns [PrimaryKeyOrUnique retval = PrimaryKeyOrUnique.Prima
     | UNIQUE { retval = PrimaryKeyOrUnique.Unique; }
     ;
 
-clusteredOrNonclustered returns [bool? retval]
+clusteredOrNonclustered returns [System.Nullable<bool> retval]
     : CLUSTERED { retval = true; }
     | NONCLUSTERED { retval = false; }
     ;
@@ -1349,7 +1338,7 @@ changeTrackingAlterTableAction returns [ChangeTrackingAlterTableAction result]
       { result = new ChangeTrackingAlterTableAction(enableDisable322 ?? false, onOff323 ?? false); }
     ;
 
-enableDisable returns [bool? result]
+enableDisable returns [System.Nullable<bool> result]
     : ENABLE { result = true; }
     | DISABLE { result = false; }
     ;
@@ -1414,7 +1403,6 @@ dropTableStatement returns [DropTableStatement dropTableStatement53]
     : DROP TABLE d=simpleTableSourceList
       { dropTableStatement53 = new DropTableStatement(d); }
     ;
-
 createIndexStatement returns [CreateIndexStatement createIndexStatement54]
     : c1=newCreateIndexStatement { createIndexStatement54 = c1; }
     | c2=oldCreateIndexStatement { createIndexStatement54 = c2; }
@@ -1467,7 +1455,7 @@ newIndexOption returns [IndexOption option]
     | dataCompressionClause10=dataCompressionClause { option = new DataCompressionIndexOption(dataCompressionClause10); }
     ;
 
-onOff returns [bool? on]
+onOff returns [System.Nullable<bool> on]
     : ON { on = true; }
     | OFF { on = false; }
     ;
@@ -1615,7 +1603,7 @@ triggerAction returns [TriggerAction value]
     | s=simpleStatements { value = new TriggerAction(new BlockStatement(s)); }
     ;
 
-notForReplication returns [bool? value]
+notForReplication returns [System.Nullable<bool> value]
     : NOT FOR REPLICATION { value = true; }
     ;
 
@@ -1653,7 +1641,6 @@ dropTriggerStatement returns [DropTriggerStatement value]
 raisErrorStatement returns [RaisErrorStatement value]
     : RAISERROR LPAREN e=execSqlParams RPAREN { value = new RaisErrorStatement(e); }
     ;
-
 createFunctionStatement returns [CreateFunctionStatement result]
     : CREATE FUNCTION name=dbObject parameters=functionParams RETURNS returnDataType=dataType
       (options=withFunctionOption)? (AS)? statements=blockStatement (SEMICOLON)?
@@ -1715,12 +1702,672 @@ procedureParameterList returns [System.Collections.Generic.List<ProcedureParamet
       )*
     ;
 
+// ==== M2: missing statement rules ====
+// Decision numbers the first commit pins (DFA classes and their Descriptions): procedureParameterList
+// ends at 328; dfa346 is a DFA class with a special-state transition, i.e. the decision of a synpred
+// that ANTLR cannot settle inline: returnStatement's (ntExpression)=> (synpred12). ifStatement's
+// ELSE decision (synpred11) comes out inline, so it is 345, and no decision lies between the two.
+// cursorSource's ( GLOBAL )? is dfa361, fetchCursorStatement is 363-365, the optional transaction
+// names are dfa377/378/380/382 (329 states each, as generated). The rules below are laid out so that
+// ANTLR gives them exactly these numbers; the last one, transactionName, is 383.
+
+// ---- Follow gap #14033 -> #15742 (after procedureParameterList, before fetchCursorStatement) ----
+
+// -- procedures (decisions 329-341) --
+
+// @name [AS] type [VARYING] [= default] [OUT | OUTPUT] [READONLY]; also the parameter of functions
+// (functionParams). CURSOR is the type of a cursor OUTPUT parameter, the one VARYING applies to.
+// The default is a constant: createFunctionStatement's dfa321 looks across the whole parameter list,
+// which a recursive expression would make non-LL(*).
+procedureParameter returns [ProcedureParameter value]
+    : name=variable ( AS )?
+      ( type=dataType | cursor=CURSOR )
+      ( varying=VARYING )?
+      ( EQUAL defaultValue=constant )?
+      ( isOutput=outputToken )?
+      ( readOnly=READONLY )?
+      { value = new ProcedureParameter(name, type, cursor != null, varying != null, defaultValue, isOutput, readOnly != null); }
+    ;
+
+// createProcedureStatement calls this on LA(1) == WITH without matching WITH itself.
+withProcedureOptions returns [List<ProcedureOption> value]
+    : WITH o1=procedureOption { value = new List<ProcedureOption> { o1 }; }
+      ( COMMA o2=procedureOption { value.Add(o2); } )*
+    ;
+
+procedureOption returns [ProcedureOption value]
+    : ENCRYPTION { value = new ProcedureOption(ProcedureOptionType.Encryption, null); }
+    | RECOMPILE { value = new ProcedureOption(ProcedureOptionType.Recompile, null); }
+    | EXECUTE AS executeAs=executeAsContext { value = new ProcedureOption(ProcedureOptionType.ExecuteAs, executeAs); }
+    ;
+
+// EXECUTE AS { CALLER | SELF | OWNER | 'user_name' } of procedures, functions and triggers.
+executeAsContext returns [ExecuteAsContext value]
+    : CALLER { value = new ExecuteAsContext(ExecuteAsContextType.Caller, null); }
+    | SELF { value = new ExecuteAsContext(ExecuteAsContextType.Self, null); }
+    | OWNER { value = new ExecuteAsContext(ExecuteAsContextType.Owner, null); }
+    | user=stringLiteral { value = new ExecuteAsContext(ExecuteAsContextType.User, user); }
+    ;
+
+// The same shape as createProcedureStatement.
+alterProcedureStatement returns [AlterProcedureStatement value]
+    : ALTER ( PROC | PROCEDURE ) name=dbObject ( SEMICOLON number=Integer )? ( parameters=procedureParameters )?
+      ( procedureOptions=withProcedureOptions )? ( FOR forReplication=REPLICATION )? AS statements=simpleStatements
+      { value = new AlterProcedureStatement(name, number == null ? -1 : int.Parse(number.Text), parameters, procedureOptions, forReplication != null, statements); }
+    ;
+
+dropProcedureStatement returns [DropProcedureStatement value]
+    : DROP ( PROC | PROCEDURE ) procedures=dbObjectList { value = new DropProcedureStatement(procedures); }
+    ;
+
+// -- types (decisions 342-343) --
+
+// CREATE TYPE name FROM base_type [NULL | NOT NULL] | CREATE TYPE name AS TABLE (definitions)
+createTypeStatement returns [CreateTypeStatement value]
+    : CREATE TYPE name=dbObject
+      ( FROM baseType=dataType ( nullable=nullOrNotNull )? { value = new CreateTypeStatement(name, baseType, nullable); }
+      | AS TABLE columns=createTableDefinitions { value = new CreateTypeStatement(name, columns); }
+      )
+    ;
+
+dropTypeStatement returns [DropTypeStatement value]
+    : DROP TYPE name=dbObject { value = new DropTypeStatement(name); }
+    ;
+
+// -- control flow (decisions 344-350) --
+
+// BEGIN ... END; simpleStatement only enters it when a statement follows BEGIN, so it is never empty.
+blockStatement returns [BlockStatement value]
+    : BEGIN statements=simpleStatements END { value = new BlockStatement(statements); }
+    ;
+
+// The ELSE decision (345) is ambiguous (dangling ELSE, and semicolons may end the statement);
+// synpred11 takes the ELSE whenever one follows.
+ifStatement returns [IfStatement value]
+    : IF condition=expression thenStatement=simpleStatement
+      ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement=simpleStatement )?
+      { value = new IfStatement(condition, thenStatement, elseStatement); }
+    ;
+
+whileStatement returns [WhileStatement value]
+    : WHILE condition=expression body=simpleStatement { value = new WhileStatement(condition, body); }
+    ;
+
+breakStatement returns [BreakStatement value]
+    : BREAK { value = new BreakStatement(); }
+    ;
+
+continueStatement returns [ContinueStatement value]
+    : CONTINUE { value = new ContinueStatement(); }
+    ;
+
+gotoStatement returns [GotoStatement value]
+    : GOTO label=statementEndIdentifier { value = new GotoStatement(label); }
+    ;
+
+// simpleStatement takes any identifier-like first token but GO, THROW and TRY for a label.
+labelStatement returns [LabelStatement value]
+    : label=statementEndIdentifier COLON { value = new LabelStatement(label); }
+    ;
+
+// WAITFOR DELAY 'hh:mm:ss' | WAITFOR TIME 'hh:mm:ss' (or a variable)
+waitForStatement returns [WaitForStatement value]
+    : WAITFOR kind=( DELAY | TIME ) time=expression
+      { value = new WaitForStatement(kind.Type == DELAY ? WaitForType.Delay : WaitForType.Time, time); }
+    ;
+
+// A CATCH block needs a statement, as a TRY block does.
+tryStatement returns [TryStatement value]
+    : BEGIN TRY tryStatements=simpleStatements END TRY
+      BEGIN CATCH catchStatements=simpleStatements END CATCH
+      { value = new TryStatement(tryStatements, catchStatements); }
+    ;
+
+// The expression is optional, and a name or ( after RETURN may also start the next statement
+// (a label, a parenthesised query); synpred12 decides where the lookahead cannot (dfa346).
+returnStatement returns [ReturnStatement value]
+    : RETURN ( ( ntExpression )=> returnValue=expression )? { value = new ReturnStatement(returnValue); }
+    ;
+
+// THROW [number, message, state], each a constant or a variable.
+throwStatement returns [ThrowStatement value]
+@init { Expression errorNumber = null; Expression message = null; Expression errorState = null; }
+    : THROW
+      ( ( n1=constant { errorNumber = n1; } | v1=variable { errorNumber = v1; } ) COMMA
+        ( n2=constant { message = n2; } | v2=variable { message = v2; } ) COMMA
+        ( n3=constant { errorState = n3; } | v3=variable { errorState = v3; } )
+      )?
+      { value = new ThrowStatement(errorNumber, message, errorState); }
+    ;
+
+// -- DECLARE (decisions 351-354) --
+
+declareStatement returns [DeclareStatement value]
+@init { List<VariableDeclaration> declarations = new List<VariableDeclaration>(); }
+    : DECLARE d1=variableDeclaration { declarations.Add(d1); }
+      ( COMMA d2=variableDeclaration { declarations.Add(d2); } )*
+      { value = new DeclareVariableStatement(declarations); }
+    ;
+
+// @v [AS] type [= value] | @t [AS] TABLE (definitions)
+variableDeclaration returns [VariableDeclaration value]
+    : name=variable ( AS )?
+      ( TABLE columns=createTableDefinitions { value = new VariableDeclaration(name, columns); }
+      | type=dataType ( EQUAL initialValue=expression )? { value = new VariableDeclaration(name, type, initialValue); }
+      )
+    ;
+
+// -- cursors (decisions 355-362) --
+
+// DECLARE @c CURSOR | DECLARE name CURSOR [options] FOR select [FOR UPDATE [OF columns]]
+cursorDeclaration returns [DeclareStatement value]
+@init { List<CursorOption> cursorOptions = new List<CursorOption>(); List<Identifier> updateColumns = null; }
+    : DECLARE cursorVariable=variable CURSOR { value = new DeclareCursorVariableStatement(cursorVariable); }
+    | DECLARE name=statementEndIdentifier CURSOR ( option=cursorOption { cursorOptions.Add(option); } )*
+      FOR query=selectStatement
+      ( FOR forUpdate=UPDATE
+        ( OF c1=identifier { updateColumns = new List<Identifier> { c1 }; }
+          ( COMMA c2=identifier { updateColumns.Add(c2); } )*
+        )?
+      )?
+      { value = new DeclareCursorStatement(name, cursorOptions, query, forUpdate != null, updateColumns); }
+    ;
+
+cursorOption returns [CursorOption value]
+    : LOCAL { value = CursorOption.Local; }
+    | GLOBAL { value = CursorOption.Global; }
+    | FORWARD_ONLY { value = CursorOption.ForwardOnly; }
+    | SCROLL { value = CursorOption.Scroll; }
+    | STATIC { value = CursorOption.Static; }
+    | KEYSET { value = CursorOption.Keyset; }
+    | DYNAMIC { value = CursorOption.Dynamic; }
+    | FAST_FORWARD { value = CursorOption.FastForward; }
+    | READ_ONLY { value = CursorOption.ReadOnly; }
+    | SCROLL_LOCKS { value = CursorOption.ScrollLocks; }
+    | OPTIMISTIC { value = CursorOption.Optimistic; }
+    | TYPE_WARNING { value = CursorOption.TypeWarning; }
+    ;
+
+openCursorStatement returns [OpenCursorStatement value]
+    : OPEN source=cursorSource { value = new OpenCursorStatement(source); }
+    ;
+
+// [GLOBAL] cursor_name | @cursor_variable; also after WHERE CURRENT OF, FETCH, CLOSE and DEALLOCATE.
+// ( GLOBAL )? is dfa361: GLOBAL may itself be the cursor's name.
+cursorSource returns [CursorSource value]
+    : ( global=GLOBAL )? name=statementEndIdentifier { value = new CursorSource(global != null, name); }
+    | cursorVariable=variable { value = new CursorSource(cursorVariable); }
+    ;
+
 fetchCursorStatement returns [FetchCursorStatement retval]
     : FETCH fetchCursorOptions2=fetchCursorOptions FROM fetchCursorSource3=cursorSource (INTO variableList4=variableList)?
       { retval = new FetchCursorStatement(fetchCursorOptions2, fetchCursorSource3, variableList4); }
     | FETCH fetchCursorSource7=cursorSource (INTO variableList8=variableList)?
       { retval = new FetchCursorStatement(null, fetchCursorSource7, variableList8); }
     ;
+
+// ---- Follow gap #15769 -> #20598 (after fetchCursorStatement; the expression rules follow) ----
+// SET sits here, not before FETCH: BEGIN TRAN's decisions are 375-377, so 9 decisions lie between
+// fetchCursorStatement and it; FETCH's own parts have 5, CLOSE, DEALLOCATE, USE and PRINT none.
+
+// -- FETCH parts, CLOSE, DEALLOCATE (decisions 366-370) --
+
+// fetchCursorStatement calls this after FETCH and then matches FROM.
+fetchCursorOptions returns [List<FetchCursorOption> value]
+@init { value = new List<FetchCursorOption>(); }
+    : ( option=fetchCursorOption { value.Add(option); } )+
+    ;
+
+// ABSOLUTE and RELATIVE take a constant or a variable (fetchCursorStatement tests just these at LA(3)).
+fetchCursorOption returns [FetchCursorOption value]
+@init { Expression offset = null; }
+    : NEXT { value = new FetchCursorOption(FetchCursorOptionType.Next, null); }
+    | PRIOR { value = new FetchCursorOption(FetchCursorOptionType.Prior, null); }
+    | FIRST { value = new FetchCursorOption(FetchCursorOptionType.First, null); }
+    | LAST { value = new FetchCursorOption(FetchCursorOptionType.Last, null); }
+    | ABSOLUTE ( n1=constant { offset = n1; } | v1=variable { offset = v1; } )
+      { value = new FetchCursorOption(FetchCursorOptionType.Absolute, offset); }
+    | RELATIVE ( n2=constant { offset = n2; } | v2=variable { offset = v2; } )
+      { value = new FetchCursorOption(FetchCursorOptionType.Relative, offset); }
+    ;
+
+// FETCH ... INTO @a, @b
+variableList returns [List<VariableExpression> value]
+    : v1=variable { value = new List<VariableExpression> { v1 }; }
+      ( COMMA v2=variable { value.Add(v2); } )*
+    ;
+
+closeStatement returns [CloseStatement value]
+    : CLOSE source=cursorSource { value = new CloseStatement(source); }
+    ;
+
+deallocateStatement returns [DeallocateStatement value]
+    : DEALLOCATE source=cursorSource { value = new DeallocateStatement(source); }
+    ;
+
+// -- SET, USE, PRINT (decisions 371-374) --
+
+// SET @v = expr (also += and the other compound operators, through selectVariableList);
+// SET option [, option ...] ON | OFF; SET IDENTITY_INSERT table ON | OFF; SET DATEFIRST 7 and the like.
+setStatement returns [SetStatement value]
+@init { List<SetOptionType> setOptions = new List<SetOptionType>(); }
+    : SET variables=selectVariableList { value = new SetVariableStatement(variables); }
+    | SET o1=setOnOffOption { setOptions.Add(o1); } ( COMMA o2=setOnOffOption { setOptions.Add(o2); } )* on1=onOff
+      { value = new SetOnOffStatement(setOptions, on1 == true); }
+    | SET IDENTITY_INSERT table=dbObject on2=onOff { value = new SetIdentityInsertStatement(table, on2 == true); }
+    | SET option=setValueOption optionValue=expression { value = new SetValueStatement(option, optionValue); }
+    ;
+
+setOnOffOption returns [SetOptionType value]
+    : ANSI_DEFAULTS { value = SetOptionType.AnsiDefaults; }
+    | ANSI_NULLS { value = SetOptionType.AnsiNulls; }
+    | ANSI_NULL_DFLT_OFF { value = SetOptionType.AnsiNullDfltOff; }
+    | ANSI_NULL_DFLT_ON { value = SetOptionType.AnsiNullDfltOn; }
+    | ANSI_PADDING { value = SetOptionType.AnsiPadding; }
+    | ANSI_WARNINGS { value = SetOptionType.AnsiWarnings; }
+    | ARITHABORT { value = SetOptionType.ArithAbort; }
+    | ARITHIGNORE { value = SetOptionType.ArithIgnore; }
+    | CONCAT_NULL_YIELDS_NULL { value = SetOptionType.ConcatNullYieldsNull; }
+    | CURSOR_CLOSE_ON_COMMIT { value = SetOptionType.CursorCloseOnCommit; }
+    | FMTONLY { value = SetOptionType.FmtOnly; }
+    | FORCEPLAN { value = SetOptionType.ForcePlan; }
+    | IMPLICIT_TRANSACTIONS { value = SetOptionType.ImplicitTransactions; }
+    | NOCOUNT { value = SetOptionType.NoCount; }
+    | NOEXEC { value = SetOptionType.NoExec; }
+    | NUMERIC_ROUNDABORT { value = SetOptionType.NumericRoundAbort; }
+    | PARSEONLY { value = SetOptionType.ParseOnly; }
+    | QUOTED_IDENTIFIER { value = SetOptionType.QuotedIdentifier; }
+    | REMOTE_PROC_TRANSACTIONS { value = SetOptionType.RemoteProcTransactions; }
+    | SHOWPLAN_ALL { value = SetOptionType.ShowPlanAll; }
+    | SHOWPLAN_TEXT { value = SetOptionType.ShowPlanText; }
+    | SHOWPLAN_XML { value = SetOptionType.ShowPlanXml; }
+    | XACT_ABORT { value = SetOptionType.XactAbort; }
+    | STATISTICS IO { value = SetOptionType.StatisticsIo; }
+    | STATISTICS PROFILE { value = SetOptionType.StatisticsProfile; }
+    | STATISTICS TIME { value = SetOptionType.StatisticsTime; }
+    | STATISTICS XML { value = SetOptionType.StatisticsXml; }
+    ;
+
+// Options that take a value: a number, a name (dmy, us_english), a string or a variable.
+setValueOption returns [SetOptionType value]
+    : DATEFIRST { value = SetOptionType.DateFirst; }
+    | DATEFORMAT { value = SetOptionType.DateFormat; }
+    | LANGUAGE { value = SetOptionType.Language; }
+    | LOCK_TIMEOUT { value = SetOptionType.LockTimeout; }
+    ;
+
+useStatement returns [UseStatement value]
+    : USE database=statementEndIdentifier { value = new UseStatement(database); }
+    ;
+
+printStatement returns [PrintStatement value]
+    : PRINT message=expression { value = new PrintStatement(message); }
+    ;
+
+// -- transactions (decisions 375-383) --
+
+beginTransactionStatement returns [BeginTransactionStatement value]
+    : BEGIN ( TRAN | TRANSACTION ) ( name=transactionName ( WITH withMark=MARK ( description=stringLiteral )? )? )?
+      { value = new BeginTransactionStatement(name, withMark != null, description); }
+    ;
+
+// COMMIT [TRAN | TRANSACTION [name]] | COMMIT WORK
+commitTransactionStatement returns [CommitTransactionStatement value]
+    : COMMIT ( ( TRAN | TRANSACTION ) ( name=transactionName )? | WORK )?
+      { value = new CommitTransactionStatement(name); }
+    ;
+
+// ROLLBACK [TRAN | TRANSACTION [name or savepoint]] | ROLLBACK WORK
+rollbackTransactionStatement returns [RollbackTransactionStatement value]
+    : ROLLBACK ( ( TRAN | TRANSACTION ) ( name=transactionName )? | WORK )?
+      { value = new RollbackTransactionStatement(name); }
+    ;
+
+// SAVE TRAN savepoint (dfa382 shows the name as optional)
+saveTransactionStatement returns [SaveTransactionStatement value]
+    : SAVE ( TRAN | TRANSACTION ) ( name=transactionName )?
+      { value = new SaveTransactionStatement(name); }
+    ;
+
+transactionName returns [TransactionName value]
+    : name=statementEndIdentifier { value = new TransactionName(name); }
+    | nameVariable=variable { value = new TransactionName(nameVariable); }
+    ;
+
+
+// -- names, variables, literals (decisions 384-396) --
+
+// [server.][database.][schema.]object; an empty part stands for a skipped one (a..b, .b, ..b).
+// The loop is LL(*): a DOT may also end the name (t.*, t.$IDENTITY in the select list).
+dbObject returns [DbObject value]
+@init { List<Identifier> parts = new List<Identifier>(); }
+    : ( i1=identifier { parts.Add(i1); }
+      | DOT { parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); }
+        ( DOT { parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); } )*
+        i1=identifier { parts.Add(i1); }
+      )
+      ( DOT ( DOT { parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); } )* i2=identifier { parts.Add(i2); } )*
+      { value = new DbObject(parts); }
+    ;
+
+dbObjectList returns [List<DbObject> value]
+    : d1=dbObject { value = new List<DbObject> { d1 }; }
+      ( COMMA d2=dbObject { value.Add(d2); } )*
+    ;
+
+identifierListInParens returns [List<Identifier> value]
+    : LPAREN i1=identifier { value = new List<Identifier> { i1 }; }
+      ( COMMA i2=identifier { value.Add(i2); } )*
+      RPAREN
+    ;
+
+identifierOrIdentifiersListInParens returns [List<Identifier> value]
+    : i=statementEndIdentifier { value = new List<Identifier> { i }; }
+    | l=identifierListInParens { value = l; }
+    ;
+
+// ( name [ASC | DESC], ... ) of PRIMARY KEY / UNIQUE table constraints and CREATE INDEX.
+orderedColumnsInParens returns [List<OrderedColumn> value]
+    : LPAREN c1=identifier ( d1=orderDirection )?
+      { value = new List<OrderedColumn> { new OrderedColumn(c1, d1) }; }
+      ( COMMA c2=identifier { d2 = OrderDirection.Nothing; } ( d2=orderDirection )?
+        { value.Add(new OrderedColumn(c2, d2)); }
+      )*
+      RPAREN
+    ;
+
+collation returns [Identifier value]
+    : COLLATE name=identifier { value = name; }
+    ;
+
+variable returns [VariableExpression value]
+    : name=Variable { value = new VariableExpression(name.Text); }
+    ;
+
+// The literal tokens execSqlParam tests before calling constant. Text is the token text as written.
+constant returns [ConstantExpression value]
+    : t=Integer { value = new ConstantExpression(ConstantType.Integer, t.Text); }
+    | t=Decimal { value = new ConstantExpression(ConstantType.Decimal, t.Text); }
+    | t=Real { value = new ConstantExpression(ConstantType.Real, t.Text); }
+    | t=Money { value = new ConstantExpression(ConstantType.Money, t.Text); }
+    | t=HexLiteral { value = new ConstantExpression(ConstantType.Binary, t.Text); }
+    | t=ASCIIStringLiteral { value = new ConstantExpression(ConstantType.String, t.Text); }
+    | t=UnicodeStringLiteral { value = new ConstantExpression(ConstantType.UnicodeString, t.Text); }
+    | t=DateTime { value = new ConstantExpression(ConstantType.DateTime, t.Text); }
+    | t=NULL { value = new ConstantExpression(ConstantType.Null, t.Text); }
+    ;
+
+stringLiteral returns [StringLiteral value]
+    : t=ASCIIStringLiteral { value = new StringLiteral(false, t.Text); }
+    | t=UnicodeStringLiteral { value = new StringLiteral(true, t.Text); }
+    ;
+
+decimalLiteral returns [decimal value]
+    : t=Decimal { value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); }
+    | t=Integer { value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); }
+    ;
+
+// -- expressions (decisions 397-413; synpreds 13-16) --
+// T-SQL precedence, loosest first: OR; AND; NOT; comparisons and LIKE, BETWEEN, IN, IS [NOT] NULL,
+// EXISTS; + - & ^ | (binary); * / %; unary ~ + -; COLLATE; primaries.
+
+expression returns [Expression value]
+    : left=andExpression { value = left; }
+      ( OR right=andExpression { value = new LogicalExpression(value, LogicalOperator.Or, right); } )*
+    ;
+
+andExpression returns [Expression value]
+    : left=notExpression { value = left; }
+      ( AND right=notExpression { value = new LogicalExpression(value, LogicalOperator.And, right); } )*
+    ;
+
+notExpression returns [Expression value]
+    : NOT operand=notExpression { value = new NotExpression(operand); }
+    | p=predicateExpression { value = p; }
+    ;
+
+// NOT before LIKE, BETWEEN and IN needs LL(2): an expression may be followed by NOT NULL
+// (DEFAULT 0 NOT NULL in a column definition). x > ALL (SELECT ...) uses ALL, ANY or SOME.
+predicateExpression returns [Expression value]
+    : EXISTS LPAREN subquery=selectStatement RPAREN { value = new ExistsExpression(subquery); }
+    | left=additiveExpression { value = left; }
+      ( op=comparisonOperator
+        ( quantifier=( ALL | ANY | SOME ) LPAREN subquery=selectStatement RPAREN
+          { value = new QuantifiedComparisonExpression(value, op, quantifier.Type == ALL ? ComparisonQuantifier.All : quantifier.Type == ANY ? ComparisonQuantifier.Any : ComparisonQuantifier.Some, subquery); }
+        | right=additiveExpression
+          { value = new ComparisonExpression(value, op, right); }
+        )
+      | ( negated=NOT )?
+        ( LIKE pattern=additiveExpression ( ESCAPE escape=additiveExpression )?
+          { value = new LikeExpression(value, negated != null, pattern, escape); }
+        | BETWEEN low=additiveExpression AND high=additiveExpression
+          { value = new BetweenExpression(value, negated != null, low, high); }
+        | ( IN LPAREN SELECT )=> IN LPAREN subquery=selectStatement RPAREN
+          { value = new InSubqueryExpression(value, negated != null, subquery); }
+        | IN LPAREN list=genericFunctionArguments RPAREN
+          { value = new InListExpression(value, negated != null, list); }
+        )
+      | IS ( negated=NOT )? NULL
+        { value = new IsNullExpression(value, negated != null); }
+      )?
+    ;
+
+// = <> != < <= !> > >= !< (<> and !=, <= and !>, >= and !< are the existing two-token rules)
+comparisonOperator returns [ComparisonOperator value]
+    : EQUAL { value = ComparisonOperator.Equal; }
+    | notEqual { value = ComparisonOperator.NotEqual; }
+    | lessThanOrEqual { value = ComparisonOperator.LessThanOrEqual; }
+    | greaterThanOrEqual { value = ComparisonOperator.GreaterThanOrEqual; }
+    | LESSTHAN { value = ComparisonOperator.LessThan; }
+    | GREATERTHAN { value = ComparisonOperator.GreaterThan; }
+    ;
+
+additiveExpression returns [Expression value]
+    : left=multiplicativeExpression { value = left; }
+      ( PLUS right=multiplicativeExpression { value = new BinaryExpression(value, BinaryOperator.Add, right); }
+      | MINUS right=multiplicativeExpression { value = new BinaryExpression(value, BinaryOperator.Subtract, right); }
+      | AMPERSAND right=multiplicativeExpression { value = new BinaryExpression(value, BinaryOperator.BitAnd, right); }
+      | CHEVRON right=multiplicativeExpression { value = new BinaryExpression(value, BinaryOperator.BitXor, right); }
+      | PIPE right=multiplicativeExpression { value = new BinaryExpression(value, BinaryOperator.BitOr, right); }
+      )*
+    ;
+
+multiplicativeExpression returns [Expression value]
+    : left=unaryExpression { value = left; }
+      ( ASTERISK right=unaryExpression { value = new BinaryExpression(value, BinaryOperator.Multiply, right); }
+      | DIVIDE right=unaryExpression { value = new BinaryExpression(value, BinaryOperator.Divide, right); }
+      | MODULO right=unaryExpression { value = new BinaryExpression(value, BinaryOperator.Modulo, right); }
+      )*
+    ;
+
+// COLLATE binds to the primary; after a DEFAULT constraint's expression it could also be the
+// column's own collation (columnDefinitionModifiers), so the block is greedy.
+unaryExpression returns [Expression value]
+    : TILDE operand=unaryExpression { value = new UnaryExpression(UnaryOperator.BitNot, operand); }
+    | PLUS operand=unaryExpression { value = new UnaryExpression(UnaryOperator.Plus, operand); }
+    | MINUS operand=unaryExpression { value = new UnaryExpression(UnaryOperator.Minus, operand); }
+    | primary=primaryExpression { value = primary; }
+      ( options { greedy = true; } : collationName=collation { value = new CollateExpression(value, collationName); } )?
+    ;
+
+// An expression may be followed by the next statement, which can begin with a name or LPAREN, so
+// calls, special functions and subqueries are told apart by synpreds 14, 15 and 16 (dfa413, with
+// dfa412 for the parenthesised part). Special-function keywords are also names (SELECT count FROM t).
+primaryExpression returns [Expression value]
+    : c=constant { value = c; }
+    | v=variable { value = v; }
+    | name=( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR |
+          F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE |
+          F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS |
+          F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME |
+          F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ |
+          F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
+      { value = new GlobalVariableExpression(name.Text); }
+    | ( genericFunctionIdentifier LPAREN )=> f=genericScalarFunction { value = f; }
+    | ( specialScalarFunctionStart )=> s=ntSpecialScalarFunction { value = s; }
+    | LPAREN
+      ( ( selectStatement RPAREN )=> subquery=selectStatement RPAREN { value = new SubqueryExpression(subquery); }
+      | inner=expression RPAREN { value = inner; }
+      )
+    | column=dbObject { value = new ColumnExpression(column); }
+    ;
+
+// -- function calls (decisions 414-416) --
+
+// name(arguments); also Variable DOT genericScalarFunction in tableSubSource (@x.nodes('/a')).
+genericScalarFunction returns [GenericScalarFunctionExpression value]
+    : name=genericFunctionIdentifier LPAREN ( arguments=genericFunctionArguments )? RPAREN
+      { value = new GenericScalarFunctionExpression(name, arguments); }
+    ;
+
+// [schema.]name of a function: names separated by dots. A part is no special-function keyword
+// (ntSpecialScalarFunction reads those; synpred14 must fail on CAST( so that synpred15 decides),
+// nor NEXT or WRITE, but may be LEFT, RIGHT, COALESCE, NULLIF, UPDATE, CONTAINS or FREETEXT.
+genericFunctionIdentifier returns [DbObject value]
+@init { List<Identifier> parts = new List<Identifier>(); }
+    : first=genericFunctionNamePart { parts.Add(first); }
+      ( DOT next=genericFunctionNamePart { parts.Add(next); } )*
+      { value = new DbObject(parts); }
+    ;
+
+// identifier less functionKeywordIdentifier, plus the keywords that name ordinary functions.
+genericFunctionNamePart returns [Identifier value]
+    : t=PlainIdentifier { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=QuotedIdentifier { value = new Identifier(IdentifierType.Quoted, t.Text); }
+    | t=BracketedIdentifier { value = new Identifier(IdentifierType.Bracketed, t.Text); }
+    | b=builtinTypeIdentifier { value = new Identifier(IdentifierType.Plain, b); }
+    | t=GO { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=THROW { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=TRY { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | n=nonKeyword { value = new Identifier(IdentifierType.Plain, n); }
+    | br=builtinTypeBracketedIdentifier { value = new Identifier(IdentifierType.Bracketed, br); }
+    | qt=builtinTypeQuotedIdentifier { value = new Identifier(IdentifierType.Quoted, qt); }
+    | t=LEFT { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=RIGHT { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=COALESCE { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=NULLIF { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=UPDATE { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=CONTAINS { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=FREETEXT { value = new Identifier(IdentifierType.Plain, t.Text); }
+    ;
+
+// -- ntExpression: the same expressions, recognised without building a tree (decisions 417-432;
+// synpreds 17-19). Only synpred12 (M2's returnStatement) calls it, so its lookahead ends with the
+// expression and special functions need no synpred here. Argument and IN lists, and the operator
+// rules, are shared with expression (no action runs while a synpred is evaluated). A column is a
+// genericFunctionIdentifier here (no leading dot, no NEXT or WRITE; a special-function keyword
+// starts ntSpecialScalarFunction), which is what the first commit's dfa431 shows.
+
+ntExpression
+    : ntAndExpression ( OR ntAndExpression )*
+    ;
+
+ntAndExpression
+    : ntNotExpression ( AND ntNotExpression )*
+    ;
+
+ntNotExpression
+    : NOT ntNotExpression
+    | ntPredicateExpression
+    ;
+
+ntPredicateExpression
+    : EXISTS LPAREN selectStatement RPAREN
+    | ntAdditiveExpression
+      ( comparisonOperator
+        ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
+        | ntAdditiveExpression
+        )
+      | ( NOT )?
+        ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
+        | BETWEEN ntAdditiveExpression AND ntAdditiveExpression
+        | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
+        | IN LPAREN genericFunctionArguments RPAREN
+        )
+      | IS ( NOT )? NULL
+      )?
+    ;
+
+ntAdditiveExpression
+    : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+    ;
+
+ntMultiplicativeExpression
+    : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+    ;
+
+ntUnaryExpression
+    : ( TILDE | PLUS | MINUS ) ntUnaryExpression
+    | ntPrimaryExpression ( options { greedy = true; } : collation )?
+    ;
+
+ntPrimaryExpression
+    : constant
+    | variable
+    | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR |
+          F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE |
+          F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS |
+          F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME |
+          F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ |
+          F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
+    | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
+    | ntSpecialScalarFunction
+    | LPAREN
+      ( ( selectStatement RPAREN )=> selectStatement RPAREN
+      | ntExpression RPAREN
+      )
+    | genericFunctionIdentifier
+    ;
+
+// -- expression lists, operators and small expression forms (decisions 433-437) --
+
+// A non-empty expression list: function arguments, the IN list, the rest of CHOOSE's arguments.
+genericFunctionArguments returns [List<Expression> value]
+    : first=expression { value = new List<Expression> { first }; }
+      ( COMMA next=expression { value.Add(next); } )*
+    ;
+
+// The start of each alternative of ntSpecialScalarFunction, as far as needed to tell it from a name.
+specialScalarFunctionStart
+    : ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM |
+        BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK |
+        NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV |
+        STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG |
+        CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD |
+        PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
+    | CONVERT
+    | TRY_CONVERT
+    | CURRENT_TIMESTAMP
+    | CURRENT_USER
+    | SESSION_USER
+    | SYSTEM_USER
+    | MIN_ACTIVE_ROWVERSION
+    | CASE
+    | IDENTITY
+    ;
+
+// DEFAULT or an expression: a VALUES item, or the right side of SET column =.
+defaultSupportingExpression returns [Expression value]
+    : DEFAULT { value = new DefaultExpression(); }
+    | e=expression { value = e; }
+    ;
+
+assignmentOperator returns [AssignmentType value]
+    : EQUAL { value = AssignmentType.Assign; }
+    | c=compoundAssignmentOperator { value = c; }
+    ;
+
+compoundAssignmentOperator returns [AssignmentType value]
+    : addAssign { value = AssignmentType.AddAssign; }
+    | subAssign { value = AssignmentType.SubAssign; }
+    | mulAssign { value = AssignmentType.MulAssign; }
+    | divAssign { value = AssignmentType.DivAssign; }
+    | modAssign { value = AssignmentType.ModAssign; }
+    | bitXorAssign { value = AssignmentType.BitXorAssign; }
+    | bitAndAssign { value = AssignmentType.BitAndAssign; }
+    | bitOrAssign { value = AssignmentType.BitOrAssign; }
+    ;
+
 
 ntSpecialScalarFunction returns [Expression expressionValue]
     : CAST LPAREN typeCast9605=expression AS dataTypeValue9606=dataType RPAREN
@@ -1774,6 +2421,315 @@ ntSpecialScalarFunction returns [Expression expressionValue]
     | percentileContDiscFunctionTypeValue9750=percentileContDiscFunctionType LPAREN decimalLiteralValue9752=decimalLiteral RPAREN WITHIN GROUP LPAREN ORDER BY expressionValue9754=expression (orderDirectionValue9760=orderDirection)? RPAREN overClauseValue9767=overClause
       { expressionValue = new PercentileContDiscFunctionExpression(percentileContDiscFunctionTypeValue9750, decimalLiteralValue9752, expressionValue9754, orderDirectionValue9760, overClauseValue9767); }
     ;
+
+
+// -- the parts of ntSpecialScalarFunction (decisions 454-474) --
+// For the three bool rules, true means the second keyword (the TRY_ or BINARY_ form).
+
+convertOrTryConvert returns [bool value]
+    : CONVERT { value = false; }
+    | TRY_CONVERT { value = true; }
+    ;
+
+parseOrTryParse returns [bool value]
+    : PARSE { value = false; }
+    | TRY_PARSE { value = true; }
+    ;
+
+checksumOrBinaryChecksum returns [bool value]
+    : CHECKSUM { value = false; }
+    | BINARY_CHECKSUM { value = true; }
+    ;
+
+// CHECKSUM(*) gives an empty list.
+asteriskOrExpressionList returns [List<Expression> value]
+    : ASTERISK { value = new List<Expression>(); }
+    | list=genericFunctionArguments { value = list; }
+    ;
+
+caseWhenClauses returns [List<CaseWhenClause> value]
+@init { value = new List<CaseWhenClause>(); }
+    : ( WHEN when=expression THEN then=expression { value.Add(new CaseWhenClause(when, then)); } )+
+    ;
+
+caseElseClause returns [Expression value]
+    : ELSE e=expression { value = e; }
+    ;
+
+// OVER ( [PARTITION BY e, ...] [ORDER BY ...] [ROWS | RANGE frame] )
+overClause returns [OverClause value]
+@init { List<Expression> partitionBy = null; WindowFrame windowFrame = null; }
+    : OVER LPAREN
+      ( PARTITION BY p1=expression { partitionBy = new List<Expression> { p1 }; }
+        ( COMMA p2=expression { partitionBy.Add(p2); } )*
+      )?
+      ( orderBy=orderByClause )?
+      ( unit=( ROWS | RANGE )
+        ( BETWEEN start=windowFrameBound AND end=windowFrameBound
+        | start=windowFrameBound
+        )
+        { windowFrame = new WindowFrame(unit.Type == ROWS ? WindowFrameUnit.Rows : WindowFrameUnit.Range, start, end); }
+      )?
+      RPAREN
+      { value = new OverClause(partitionBy, orderBy, windowFrame); }
+    ;
+
+windowFrameBound returns [WindowFrameBound value]
+    : UNBOUNDED
+      ( PRECEDING { value = new WindowFrameBound(WindowFrameBoundType.UnboundedPreceding, 0); }
+      | FOLLOWING { value = new WindowFrameBound(WindowFrameBoundType.UnboundedFollowing, 0); }
+      )
+    | CURRENT ROW { value = new WindowFrameBound(WindowFrameBoundType.CurrentRow, 0); }
+    | offset=Integer
+      ( PRECEDING { value = new WindowFrameBound(WindowFrameBoundType.Preceding, int.Parse(offset.Text)); }
+      | FOLLOWING { value = new WindowFrameBound(WindowFrameBoundType.Following, int.Parse(offset.Text)); }
+      )
+    ;
+
+rankingFunctionType returns [RankingFunctionType value]
+    : ROW_NUMBER { value = RankingFunctionType.RowNumber; }
+    | RANK { value = RankingFunctionType.Rank; }
+    | DENSE_RANK { value = RankingFunctionType.DenseRank; }
+    ;
+
+simpleAggregateFunctionType returns [SimpleAggregateFunctionType value]
+    : AVG { value = SimpleAggregateFunctionType.Avg; }
+    | CHECKSUM_AGG { value = SimpleAggregateFunctionType.ChecksumAgg; }
+    | MAX { value = SimpleAggregateFunctionType.Max; }
+    | MIN { value = SimpleAggregateFunctionType.Min; }
+    | STDEV { value = SimpleAggregateFunctionType.StDev; }
+    | STDEVP { value = SimpleAggregateFunctionType.StDevP; }
+    | SUM { value = SimpleAggregateFunctionType.Sum; }
+    | VAR { value = SimpleAggregateFunctionType.Var; }
+    | VARP { value = SimpleAggregateFunctionType.VarP; }
+    ;
+
+countFunctionType returns [CountFunctionType value]
+    : COUNT { value = CountFunctionType.Count; }
+    | COUNT_BIG { value = CountFunctionType.CountBig; }
+    ;
+
+cumePercentFunctionType returns [CumePercentFunctionType value]
+    : CUME_DIST { value = CumePercentFunctionType.CumeDist; }
+    | PERCENT_RANK { value = CumePercentFunctionType.PercentRank; }
+    ;
+
+firstLastValueFunctionType returns [FirstLastValueFunctionType value]
+    : FIRST_VALUE { value = FirstLastValueFunctionType.FirstValue; }
+    | LAST_VALUE { value = FirstLastValueFunctionType.LastValue; }
+    ;
+
+lagLeadFunctionType returns [LagLeadFunctionType value]
+    : LAG { value = LagLeadFunctionType.Lag; }
+    | LEAD { value = LagLeadFunctionType.Lead; }
+    ;
+
+percentileContDiscFunctionType returns [PercentileContDiscFunctionType value]
+    : PERCENTILE_CONT { value = PercentileContDiscFunctionType.PercentileCont; }
+    | PERCENTILE_DISC { value = PercentileContDiscFunctionType.PercentileDisc; }
+    ;
+
+orderDirection returns [OrderDirection value]
+    : ASC { value = OrderDirection.Asc; }
+    | DESC { value = OrderDirection.Desc; }
+    ;
+
+// -- rowset functions of FROM and INSERT (decisions 475-486; OPENXML's WITH block is dfa491) --
+
+rowsetFunction returns [RowsetFunction value]
+    : q=openQueryFunction { value = q; }
+    | r=openRowsetFunction { value = r; }
+    | d=openDataSourceFunction { value = d; }
+    | x=openXmlFunction { value = x; }
+    ;
+
+// OPENQUERY(linked_server, 'query')
+openQueryFunction returns [OpenQueryFunction value]
+    : OPENQUERY LPAREN server=identifier COMMA query=stringLiteral RPAREN
+      { value = new OpenQueryFunction(server, query); }
+    ;
+
+// OPENROWSET('provider', 'datasource';'user';'password', object | 'query')
+// OPENROWSET('provider', 'provider_string', object | 'query')
+// OPENROWSET(BULK 'file', FORMATFILE = 'file' [, option = value ...] | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB)
+openRowsetFunction returns [RowsetFunction value]
+@init { List<OpenRowsetBulkOption> options = new List<OpenRowsetBulkOption>(); }
+    : OPENROWSET LPAREN
+      ( provider=stringLiteral COMMA connection=stringLiteral
+        ( SEMICOLON user=stringLiteral SEMICOLON password=stringLiteral )?
+        COMMA ( table=dbObject | query=stringLiteral )
+        { value = new OpenRowsetFunction(provider, connection, user, password, table, query); }
+      | BULK dataFile=stringLiteral COMMA
+        ( FORMATFILE EQUAL formatFile=stringLiteral
+          ( COMMA name=( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH )
+            EQUAL setting=( ASCIIStringLiteral | UnicodeStringLiteral | Integer )
+            { options.Add(new OpenRowsetBulkOption(name.Text, setting.Text)); }
+          )*
+          { value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.FormatFile, formatFile, options); }
+        | SINGLE_BLOB { value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleBlob, null, options); }
+        | SINGLE_CLOB { value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleClob, null, options); }
+        | SINGLE_NCLOB { value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleNClob, null, options); }
+        )
+      )
+      RPAREN
+    ;
+
+// OPENDATASOURCE('provider', 'init_string').catalog.schema.object
+openDataSourceFunction returns [RowsetFunction value]
+    : OPENDATASOURCE LPAREN provider=stringLiteral COMMA initString=stringLiteral RPAREN DOT table=dbObject
+      { value = new OpenDataSourceFunction(provider, initString, table); }
+    ;
+
+// OPENXML(idoc, rowpattern [, flags]) [WITH (column type ['pattern'], ... | table)]
+// The WITH block is dfa491: both sides start with a name.
+openXmlFunction returns [RowsetFunction value]
+    : OPENXML LPAREN document=expression COMMA rowPattern=expression ( COMMA flags=expression )? RPAREN
+      ( WITH LPAREN
+        ( columns=openXmlColumnSpecs RPAREN
+        | table=dbObject RPAREN
+        )
+      )?
+      { value = new OpenXmlFunction(document, rowPattern, flags, columns, table); }
+    ;
+
+openXmlColumnSpecs returns [List<OpenXmlColumnSpec> value]
+    : n1=identifier t1=dataType ( p1=stringLiteral )?
+      { value = new List<OpenXmlColumnSpec> { new OpenXmlColumnSpec(n1, t1, p1) }; }
+      ( COMMA n2=identifier t2=dataType { p2 = null; } ( p2=stringLiteral )?
+        { value.Add(new OpenXmlColumnSpec(n2, t2, p2)); }
+      )*
+    ;
+
+// -- names (decisions 487-489) --
+// Alternatives in the order the first commit's DFA36 reaches the name tokens (SpecialStateTransition36):
+// PlainIdentifier, QuotedIdentifier, BracketedIdentifier, the type keywords, the function keywords
+// with NEXT and WRITE, GO, THROW, TRY, nonKeyword, [type], "type". Every token stays its own path.
+// Text is the token text as written (with its brackets or quotes), as the builtinType* rules return it.
+
+identifier returns [Identifier value]
+    : t=PlainIdentifier { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=QuotedIdentifier { value = new Identifier(IdentifierType.Quoted, t.Text); }
+    | t=BracketedIdentifier { value = new Identifier(IdentifierType.Bracketed, t.Text); }
+    | b=builtinTypeIdentifier { value = new Identifier(IdentifierType.Plain, b); }
+    | f=functionKeywordIdentifier { value = new Identifier(IdentifierType.Plain, f); }
+    | t=GO { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=THROW { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=TRY { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | n=nonKeyword { value = new Identifier(IdentifierType.Plain, n); }
+    | br=builtinTypeBracketedIdentifier { value = new Identifier(IdentifierType.Bracketed, br); }
+    | qt=builtinTypeQuotedIdentifier { value = new Identifier(IdentifierType.Quoted, qt); }
+    ;
+
+// A name that may end a statement: identifier less GO, THROW and TRY, which may start the next one
+// (aliases: selectAlias, fromAsAlias).
+statementEndIdentifier returns [Identifier value]
+    : t=PlainIdentifier { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=QuotedIdentifier { value = new Identifier(IdentifierType.Quoted, t.Text); }
+    | t=BracketedIdentifier { value = new Identifier(IdentifierType.Bracketed, t.Text); }
+    | b=builtinTypeIdentifier { value = new Identifier(IdentifierType.Plain, b); }
+    | f=functionKeywordIdentifier { value = new Identifier(IdentifierType.Plain, f); }
+    | n=nonKeyword { value = new Identifier(IdentifierType.Plain, n); }
+    | br=builtinTypeBracketedIdentifier { value = new Identifier(IdentifierType.Bracketed, br); }
+    | qt=builtinTypeQuotedIdentifier { value = new Identifier(IdentifierType.Quoted, qt); }
+    ;
+
+// The name of a user type or its schema: identifier less the built-in type names (225 tokens,
+// which gives dfa512 its 228 states).
+genericTypeIdentifier returns [Identifier value]
+    : t=PlainIdentifier { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=QuotedIdentifier { value = new Identifier(IdentifierType.Quoted, t.Text); }
+    | t=BracketedIdentifier { value = new Identifier(IdentifierType.Bracketed, t.Text); }
+    | f=functionKeywordIdentifier { value = new Identifier(IdentifierType.Plain, f); }
+    | t=GO { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=THROW { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=TRY { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | n=nonKeyword { value = new Identifier(IdentifierType.Plain, n); }
+    ;
+
+// -- data types (decisions 490-514; the schema prefix is dfa512) --
+
+// [schema.]user_type, whose optional schema is dfa512; or a built-in type written plain, [bracketed]
+// or "quoted", with the parameters that type takes. [max] and "max" are no type (FIRST(dataType)
+// leaves them out); MAX alone is a user type name. VARYING is greedy because a procedure parameter
+// may itself be followed by VARYING (M2's procedureParameter).
+dataType returns [DataType value]
+    : ( gti1=genericTypeIdentifier DOT )? gti2=genericTypeIdentifier
+      { value = new UserDataType(gti1, gti2); }
+    | ( BIGINT | BR_BIGINT | QT_BIGINT )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.BigInt); }
+    | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Binary, false, length?.Text, null); }
+    | ( BIT | BR_BIT | QT_BIT )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Bit); }
+    | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Char, false, length?.Text, null); }
+    | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Character, false, length?.Text, null); }
+    | ( DATE | BR_DATE | QT_DATE )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Date); }
+    | ( DATETIME | BR_DATETIME | QT_DATETIME )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.DateTime); }
+    | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.DateTime2, false, length?.Text, null); }
+    | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.DateTimeOffset, false, length?.Text, null); }
+    | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length=Integer ( COMMA scale=Integer )? RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Dec, false, length?.Text, scale?.Text); }
+    | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length=Integer ( COMMA scale=Integer )? RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Decimal, false, length?.Text, scale?.Text); }
+    | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Float, false, length?.Text, null); }
+    | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.HierarchyId); }
+    | ( IMAGE | BR_IMAGE | QT_IMAGE )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Image); }
+    | ( INT | BR_INT | QT_INT )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Int); }
+    | ( INTEGER | BR_INTEGER | QT_INTEGER )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Integer); }
+    | ( MONEY | BR_MONEY | QT_MONEY )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Money); }
+    | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.NChar, false, length?.Text, null); }
+    | ( NTEXT | BR_NTEXT | QT_NTEXT )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.NText); }
+    | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length=Integer ( COMMA scale=Integer )? RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Numeric, false, length?.Text, scale?.Text); }
+    | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN ( max=MAX | length=Integer ) RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.NVarChar, max != null, length?.Text, null); }
+    | ( REAL | BR_REAL | QT_REAL )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Real); }
+    | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.RowVersion); }
+    | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallDateTime); }
+    | ( SMALLINT | BR_SMALLINT | QT_SMALLINT )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallInt); }
+    | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallMoney); }
+    | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SqlVariant); }
+    | ( TEXT | BR_TEXT | QT_TEXT )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Text); }
+    | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Time, false, length?.Text, null); }
+    | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.TimeStamp); }
+    | ( TINYINT | BR_TINYINT | QT_TINYINT )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.TinyInt); }
+    | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER )
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.UniqueIdentifier); }
+    | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN ( max=MAX | length=Integer ) RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.VarBinary, max != null, length?.Text, null); }
+    | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN ( max=MAX | length=Integer ) RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.VarChar, max != null, length?.Text, null); }
+    | DOUBLE PRECISION
+      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Float); }
+    | NATIONAL ( CHAR | CHARACTER ) ( options { greedy = true; } : varying=VARYING )?
+      ( LPAREN ( max=MAX | length=Integer ) RPAREN )?
+      { value = SizedBuiltinDataType.Create(varying != null ? SimpleBuiltinDataTypeType.NVarChar : SimpleBuiltinDataTypeType.NChar, max != null, length?.Text, null); }
+    ;
+
 
 builtinTypeBracketedIdentifier returns [string builtinType]
 @init {
@@ -1886,6 +2842,84 @@ builtinTypeQuotedIdentifier returns [string id]
     | QT_UNIQUEIDENTIFIER173=QT_UNIQUEIDENTIFIER { id = QT_UNIQUEIDENTIFIER173.Text; }
     | QT_VARBINARY174=QT_VARBINARY { id = QT_VARBINARY174.Text; }
     | QT_VARCHAR175=QT_VARCHAR { id = QT_VARCHAR175.Text; }
+    ;
+
+
+// The built-in type names written plain, as names (a column called date). MAX is in
+// functionKeywordIdentifier. Decision 537, next to its [bracketed] and "quoted" siblings.
+builtinTypeIdentifier returns [string value]
+    : t=BIGINT { value = t.Text; }
+    | t=BINARY { value = t.Text; }
+    | t=BIT { value = t.Text; }
+    | t=CHAR { value = t.Text; }
+    | t=CHARACTER { value = t.Text; }
+    | t=DATE { value = t.Text; }
+    | t=DATETIME { value = t.Text; }
+    | t=DATETIME2 { value = t.Text; }
+    | t=DATETIMEOFFSET { value = t.Text; }
+    | t=DEC { value = t.Text; }
+    | t=DECIMAL { value = t.Text; }
+    | t=FLOAT { value = t.Text; }
+    | t=HIERARCHYID { value = t.Text; }
+    | t=IMAGE { value = t.Text; }
+    | t=INT { value = t.Text; }
+    | t=INTEGER { value = t.Text; }
+    | t=MONEY { value = t.Text; }
+    | t=NCHAR { value = t.Text; }
+    | t=NTEXT { value = t.Text; }
+    | t=NUMERIC { value = t.Text; }
+    | t=NVARCHAR { value = t.Text; }
+    | t=REAL { value = t.Text; }
+    | t=ROWVERSION { value = t.Text; }
+    | t=SMALLDATETIME { value = t.Text; }
+    | t=SMALLINT { value = t.Text; }
+    | t=SMALLMONEY { value = t.Text; }
+    | t=SQL_VARIANT { value = t.Text; }
+    | t=TEXT { value = t.Text; }
+    | t=TIME { value = t.Text; }
+    | t=TIMESTAMP { value = t.Text; }
+    | t=TINYINT { value = t.Text; }
+    | t=UNIQUEIDENTIFIER { value = t.Text; }
+    | t=VARBINARY { value = t.Text; }
+    | t=VARCHAR { value = t.Text; }
+    ;
+
+// The keywords of ntSpecialScalarFunction that are also names, with NEXT and WRITE (decision 538).
+functionKeywordIdentifier returns [string value]
+    : t=AVG { value = t.Text; }
+    | t=BINARY_CHECKSUM { value = t.Text; }
+    | t=CAST { value = t.Text; }
+    | t=CHECKSUM { value = t.Text; }
+    | t=CHECKSUM_AGG { value = t.Text; }
+    | t=CHOOSE { value = t.Text; }
+    | t=COUNT { value = t.Text; }
+    | t=COUNT_BIG { value = t.Text; }
+    | t=CUME_DIST { value = t.Text; }
+    | t=DATENAME { value = t.Text; }
+    | t=DATEPART { value = t.Text; }
+    | t=DENSE_RANK { value = t.Text; }
+    | t=FIRST_VALUE { value = t.Text; }
+    | t=IIF { value = t.Text; }
+    | t=LAG { value = t.Text; }
+    | t=LAST_VALUE { value = t.Text; }
+    | t=LEAD { value = t.Text; }
+    | t=MAX { value = t.Text; }
+    | t=MIN { value = t.Text; }
+    | t=NEXT { value = t.Text; }
+    | t=NTILE { value = t.Text; }
+    | t=PARSE { value = t.Text; }
+    | t=PERCENT_RANK { value = t.Text; }
+    | t=PERCENTILE_CONT { value = t.Text; }
+    | t=PERCENTILE_DISC { value = t.Text; }
+    | t=RANK { value = t.Text; }
+    | t=ROW_NUMBER { value = t.Text; }
+    | t=STDEV { value = t.Text; }
+    | t=STDEVP { value = t.Text; }
+    | t=SUM { value = t.Text; }
+    | t=VAR { value = t.Text; }
+    | t=VARP { value = t.Text; }
+    | t=WRITE { value = t.Text; }
+    | t=TRY_PARSE { value = t.Text; }
     ;
 
 nonKeyword returns [string value]
@@ -2122,447 +3156,3 @@ bitAndAssign
 bitOrAssign
     : PIPE EQUAL
     ;
-
-// ---- placeholders for the missing rules ----
-identifier returns [Identifier v]
-    : ( ABSOLUTE | ACTION | AFTER | ALLOW_PAGE_LOCKS | ALLOW_ROW_LOCKS | ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF
-      | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | AT | AUTO | AVG
-      | BIGINT | BINARY | BINARY_CHECKSUM | BIT | BR_BIGINT | BR_BINARY | BR_BIT | BR_CHAR
-      | BR_CHARACTER | BR_DATE | BR_DATETIME | BR_DATETIME2 | BR_DATETIMEOFFSET | BR_DEC | BR_DECIMAL | BR_FLOAT
-      | BR_HIERARCHYID | BR_IMAGE | BR_INT | BR_INTEGER | BR_MAX | BR_MONEY | BR_NCHAR | BR_NTEXT
-      | BR_NUMERIC | BR_NVARCHAR | BR_REAL | BR_ROWVERSION | BR_SMALLDATETIME | BR_SMALLINT | BR_SMALLMONEY | BR_SQL_VARIANT
-      | BR_TEXT | BR_TIME | BR_TIMESTAMP | BR_TINYINT | BR_UNIQUEIDENTIFIER | BR_VARBINARY | BR_VARCHAR | BracketedIdentifier
-      | CALLED | CALLER | CAST | CATCH | CHANGE_TRACKING | CHAR | CHARACTER | CHECKSUM
-      | CHECKSUM_AGG | CHOOSE | CODEPAGE | COLUMNS | CONCAT | CONCAT_NULL_YIELDS_NULL | COUNT | COUNT_BIG
-      | CUME_DIST | CURSOR_CLOSE_ON_COMMIT | DATABASE_DEFAULT | DATA_COMPRESSION | DATE | DATEFIRST | DATEFORMAT | DATENAME
-      | DATEPART | DATETIME | DATETIME2 | DATETIMEOFFSET | DEC | DECIMAL | DELAY | DENSE_RANK
-      | DISABLE | DMY | DROP_EXISTING | DYM | DYNAMIC | ENABLE | ENCRYPTION | ERRORFILE
-      | EXPAND | FAST | FASTFIRSTROW | FAST_FORWARD | FILESTREAM | FILESTREAM_ON | FILETABLE | FILETABLE_COLLATE_FILENAME
-      | FILETABLE_DIRECTORY | FILETABLE_FULLPATH_UNIQUE_CONSTRAINT_NAME | FILETABLE_NAMESPACE | FILETABLE_PRIMARY_KEY_CONSTRAINT_NAME | FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME | FIRST | FIRSTROW | FIRST_VALUE
-      | FLOAT | FMTONLY | FOLLOWING | FORCE | FORCED | FORCEPLAN | FORCESCAN | FORCESEEK
-      | FORMATFILE | FORWARD_ONLY | FULLSCAN | GLOBAL | GO | GROUPING | HASH | HIERARCHYID
-      | HINT | IDENTITY_INSERT | IGNORE_DUP_KEY | IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX | IIF | IMAGE | IMPLICIT_TRANSACTIONS | INCLUDE
-      | INPUT | INSTEAD | INT | INTEGER | IO | KEEP | KEEPFIXED | KEYSET
-      | LAG | LANGUAGE | LAST | LASTROW | LAST_VALUE | LEAD | LOB_COMPACTION | LOCAL
-      | LOCK_ESCALATION | LOCK_TIMEOUT | LOOP | MARK | MAX | MAXDOP | MAXERRORS | MAXRECURSION
-      | MDY | MIN | MONEY | MOVE | MYD | NAME | NCHAR | NEXT
-      | NO | NOCOUNT | NOEXEC | NOEXPAND | NOLOCK | NONE | NORECOMPUTE | NOWAIT
-      | NTEXT | NTILE | NUMERIC | NUMERIC_ROUNDABORT | NVARCHAR | OBJECT | ONLINE | OPTIMISTIC
-      | OPTIMIZE | OWNER | PAD_INDEX | PAGE | PAGLOCK | PARAMETERIZATION | PARSE | PARSEONLY
-      | PARTITION | PARTITIONS | PERCENTILE_CONT | PERCENTILE_DISC | PERCENT_RANK | PERSISTED | PRECEDING | PRIOR
-      | PROFILE | PlainIdentifier | QT_BIGINT | QT_BINARY | QT_BIT | QT_CHAR | QT_CHARACTER | QT_DATE
-      | QT_DATETIME | QT_DATETIME2 | QT_DATETIMEOFFSET | QT_DEC | QT_DECIMAL | QT_FLOAT | QT_HIERARCHYID | QT_IMAGE
-      | QT_INT | QT_INTEGER | QT_MAX | QT_MONEY | QT_NCHAR | QT_NTEXT | QT_NUMERIC | QT_NVARCHAR
-      | QT_REAL | QT_ROWVERSION | QT_SMALLDATETIME | QT_SMALLINT | QT_SMALLMONEY | QT_SQL_VARIANT | QT_TEXT | QT_TIME
-      | QT_TIMESTAMP | QT_TINYINT | QT_UNIQUEIDENTIFIER | QT_VARBINARY | QT_VARCHAR | QUOTED_IDENTIFIER | QuotedIdentifier | RANGE
-      | RANK | READCOMMITTED | READCOMMITTEDLOCK | READONLY | READPAST | READUNCOMMITTED | READ_ONLY | REAL
-      | REBUILD | RECOMPILE | RELATIVE | REMOTE | REMOTE_PROC_TRANSACTIONS | REORGANIZE | REPEATABLE | REPEATABLEREAD
-      | RESAMPLE | RESULT | RETURNS | ROBUST | ROW | ROWLOCK | ROWS | ROWS_PER_BATCH
-      | ROWVERSION | ROW_NUMBER | SAMPLE | SCHEMABINDING | SCROLL | SCROLL_LOCKS | SELF | SERIALIZABLE
-      | SETS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | SIMPLE | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB
-      | SMALLDATETIME | SMALLINT | SMALLMONEY | SORT_IN_TEMPDB | SPARSE | SPATIAL_WINDOW_MAX_CELLS | SQL_VARIANT | STATIC
-      | STATISTICS_NORECOMPUTE | STDEV | STDEVP | SUM | SWITCH | SYSTEM | TABLOCK | TABLOCKX
-      | TEXT | TEXTIMAGE_ON | THROW | TIES | TIME | TIMESTAMP | TINYINT | TRACK_COLUMNS_UPDATED
-      | TRY | TRY_PARSE | TYPE | TYPE_WARNING | UNBOUNDED | UNDEFINED | UNIQUEIDENTIFIER | UNKNOWN
-      | UPDLOCK | USING | VALUE | VAR | VARBINARY | VARCHAR | VARP | VIEWS
-      | VIEW_METADATA | WITHIN | WORK | WRITE | XACT_ABORT | XLOCK | XML | YDM
-      | YMD
-      )
-    ;
-
-statementEndIdentifier returns [Identifier v]
-    : ( ABSOLUTE | ACTION | AFTER | ALLOW_PAGE_LOCKS | ALLOW_ROW_LOCKS | ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF
-      | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | AT | AUTO | AVG
-      | BIGINT | BINARY | BINARY_CHECKSUM | BIT | BR_BIGINT | BR_BINARY | BR_BIT | BR_CHAR
-      | BR_CHARACTER | BR_DATE | BR_DATETIME | BR_DATETIME2 | BR_DATETIMEOFFSET | BR_DEC | BR_DECIMAL | BR_FLOAT
-      | BR_HIERARCHYID | BR_IMAGE | BR_INT | BR_INTEGER | BR_MAX | BR_MONEY | BR_NCHAR | BR_NTEXT
-      | BR_NUMERIC | BR_NVARCHAR | BR_REAL | BR_ROWVERSION | BR_SMALLDATETIME | BR_SMALLINT | BR_SMALLMONEY | BR_SQL_VARIANT
-      | BR_TEXT | BR_TIME | BR_TIMESTAMP | BR_TINYINT | BR_UNIQUEIDENTIFIER | BR_VARBINARY | BR_VARCHAR | BracketedIdentifier
-      | CALLED | CALLER | CAST | CATCH | CHANGE_TRACKING | CHAR | CHARACTER | CHECKSUM
-      | CHECKSUM_AGG | CHOOSE | CODEPAGE | COLUMNS | CONCAT | CONCAT_NULL_YIELDS_NULL | COUNT | COUNT_BIG
-      | CUME_DIST | CURSOR_CLOSE_ON_COMMIT | DATABASE_DEFAULT | DATA_COMPRESSION | DATE | DATEFIRST | DATEFORMAT | DATENAME
-      | DATEPART | DATETIME | DATETIME2 | DATETIMEOFFSET | DEC | DECIMAL | DELAY | DENSE_RANK
-      | DISABLE | DMY | DROP_EXISTING | DYM | DYNAMIC | ENABLE | ENCRYPTION | ERRORFILE
-      | EXPAND | FAST | FASTFIRSTROW | FAST_FORWARD | FILESTREAM | FILESTREAM_ON | FILETABLE | FILETABLE_COLLATE_FILENAME
-      | FILETABLE_DIRECTORY | FILETABLE_FULLPATH_UNIQUE_CONSTRAINT_NAME | FILETABLE_NAMESPACE | FILETABLE_PRIMARY_KEY_CONSTRAINT_NAME | FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME | FIRST | FIRSTROW | FIRST_VALUE
-      | FLOAT | FMTONLY | FOLLOWING | FORCE | FORCED | FORCEPLAN | FORCESCAN | FORCESEEK
-      | FORMATFILE | FORWARD_ONLY | FULLSCAN | GLOBAL | GROUPING | HASH | HIERARCHYID | HINT
-      | IDENTITY_INSERT | IGNORE_DUP_KEY | IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX | IIF | IMAGE | IMPLICIT_TRANSACTIONS | INCLUDE | INPUT
-      | INSTEAD | INT | INTEGER | IO | KEEP | KEEPFIXED | KEYSET | LAG
-      | LANGUAGE | LAST | LASTROW | LAST_VALUE | LEAD | LOB_COMPACTION | LOCAL | LOCK_ESCALATION
-      | LOCK_TIMEOUT | LOOP | MARK | MAX | MAXDOP | MAXERRORS | MAXRECURSION | MDY
-      | MIN | MONEY | MOVE | MYD | NAME | NCHAR | NEXT | NO
-      | NOCOUNT | NOEXEC | NOEXPAND | NOLOCK | NONE | NORECOMPUTE | NOWAIT | NTEXT
-      | NTILE | NUMERIC | NUMERIC_ROUNDABORT | NVARCHAR | OBJECT | ONLINE | OPTIMISTIC | OPTIMIZE
-      | OWNER | PAD_INDEX | PAGE | PAGLOCK | PARAMETERIZATION | PARSE | PARSEONLY | PARTITION
-      | PARTITIONS | PERCENTILE_CONT | PERCENTILE_DISC | PERCENT_RANK | PERSISTED | PRECEDING | PRIOR | PROFILE
-      | PlainIdentifier | QT_BIGINT | QT_BINARY | QT_BIT | QT_CHAR | QT_CHARACTER | QT_DATE | QT_DATETIME
-      | QT_DATETIME2 | QT_DATETIMEOFFSET | QT_DEC | QT_DECIMAL | QT_FLOAT | QT_HIERARCHYID | QT_IMAGE | QT_INT
-      | QT_INTEGER | QT_MAX | QT_MONEY | QT_NCHAR | QT_NTEXT | QT_NUMERIC | QT_NVARCHAR | QT_REAL
-      | QT_ROWVERSION | QT_SMALLDATETIME | QT_SMALLINT | QT_SMALLMONEY | QT_SQL_VARIANT | QT_TEXT | QT_TIME | QT_TIMESTAMP
-      | QT_TINYINT | QT_UNIQUEIDENTIFIER | QT_VARBINARY | QT_VARCHAR | QUOTED_IDENTIFIER | QuotedIdentifier | RANGE | RANK
-      | READCOMMITTED | READCOMMITTEDLOCK | READONLY | READPAST | READUNCOMMITTED | READ_ONLY | REAL | REBUILD
-      | RECOMPILE | RELATIVE | REMOTE | REMOTE_PROC_TRANSACTIONS | REORGANIZE | REPEATABLE | REPEATABLEREAD | RESAMPLE
-      | RESULT | RETURNS | ROBUST | ROW | ROWLOCK | ROWS | ROWS_PER_BATCH | ROWVERSION
-      | ROW_NUMBER | SAMPLE | SCHEMABINDING | SCROLL | SCROLL_LOCKS | SELF | SERIALIZABLE | SETS
-      | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | SIMPLE | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB | SMALLDATETIME
-      | SMALLINT | SMALLMONEY | SORT_IN_TEMPDB | SPARSE | SPATIAL_WINDOW_MAX_CELLS | SQL_VARIANT | STATIC | STATISTICS_NORECOMPUTE
-      | STDEV | STDEVP | SUM | SWITCH | SYSTEM | TABLOCK | TABLOCKX | TEXT
-      | TEXTIMAGE_ON | TIES | TIME | TIMESTAMP | TINYINT | TRACK_COLUMNS_UPDATED | TRY_PARSE | TYPE
-      | TYPE_WARNING | UNBOUNDED | UNDEFINED | UNIQUEIDENTIFIER | UNKNOWN | UPDLOCK | USING | VALUE
-      | VAR | VARBINARY | VARCHAR | VARP | VIEWS | VIEW_METADATA | WITHIN | WORK
-      | WRITE | XACT_ABORT | XLOCK | XML | YDM | YMD
-      )
-    ;
-
-dbObject returns [DbObject v]
-    : ( DOT )? identifier ( DOT identifier )*
-    ;
-
-identifierListInParens returns [List<Identifier> v]
-    : LPAREN identifier ( COMMA identifier )* RPAREN
-    ;
-
-identifierOrIdentifiersListInParens returns [List<Identifier> v]
-    : identifier
-    | LPAREN identifier ( COMMA identifier )* RPAREN
-    ;
-
-variable returns [VariableExpression v]
-    : Variable
-    ;
-
-stringLiteral returns [StringLiteral v]
-    : ASCIIStringLiteral | UnicodeStringLiteral
-    ;
-
-expression returns [Expression v]
-    : exprPrimary ( ( PLUS | MINUS | ASTERISK | DIVIDE | AND | OR | LESSTHAN | GREATERTHAN ) exprPrimary )*
-    ;
-
-exprPrimary returns [Expression v]
-    : dbObject
-    | Variable
-    | ( Integer | Decimal | Real | Money | HexLiteral | ASCIIStringLiteral | UnicodeStringLiteral | DateTime
-      | NULL )
-    | LPAREN expression RPAREN
-    | EXISTS LPAREN selectStatement RPAREN
-    | ( MINUS | PLUS | TILDE | NOT ) exprPrimary
-    | ( CASE | COALESCE | CONTAINS | CONVERT | FREETEXT | IDENTITY | LEFT | RIGHT
-      | NULLIF | TRY_CONVERT | UPDATE ) LPAREN expression RPAREN
-    | ( CURRENT_TIMESTAMP | CURRENT_USER | F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST
-      | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY
-      | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL
-      | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER
-      | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS
-      | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION | MIN_ACTIVE_ROWVERSION
-      | SESSION_USER | SYSTEM_USER
-      )
-    ;
-
-defaultSupportingExpression returns [Expression v]
-    : DEFAULT
-    | expression
-    ;
-
-compoundAssignmentOperator returns [AssignmentType v = AssignmentType.AddAssign]
-    : ( PLUS | MINUS | ASTERISK | DIVIDE | MODULO | CHEVRON | AMPERSAND | PIPE ) EQUAL
-    ;
-
-assignmentOperator returns [AssignmentType v = AssignmentType.AddAssign]
-    : EQUAL
-    | compoundAssignmentOperator
-    ;
-
-openQueryFunction returns [OpenQueryFunction v]
-    : OPENQUERY LPAREN identifier COMMA stringLiteral RPAREN
-    ;
-
-openRowsetFunction returns [RowsetFunction v]
-    : OPENROWSET LPAREN stringLiteral RPAREN
-    ;
-
-rowsetFunction returns [RowsetFunction v]
-    : ( OPENDATASOURCE | OPENQUERY | OPENROWSET | OPENXML ) LPAREN stringLiteral RPAREN
-    ;
-
-genericScalarFunction returns [GenericScalarFunctionExpression v]
-    : identifier LPAREN ( expression ( COMMA expression )* )? RPAREN
-    ;
-
-cursorSource returns [CursorSource v]
-    : identifier
-    | Variable
-    ;
-
-alterProcedureStatement returns [AlterProcedureStatement v]
-    : ALTER ( PROC | PROCEDURE ) dbObject AS simpleStatements
-    ;
-
-dropProcedureStatement returns [DropProcedureStatement v]
-    : DROP ( PROC | PROCEDURE ) dbObject
-    ;
-
-ifStatement returns [IfStatement v]
-    : IF expression blockStatement
-    ;
-
-whileStatement returns [WhileStatement v]
-    : WHILE expression blockStatement
-    ;
-
-breakStatement returns [BreakStatement v]
-    : BREAK
-    ;
-
-continueStatement returns [ContinueStatement v]
-    : CONTINUE
-    ;
-
-gotoStatement returns [GotoStatement v]
-    : GOTO identifier
-    ;
-
-labelStatement returns [LabelStatement v]
-    : statementEndIdentifier COLON
-    ;
-
-waitForStatement returns [WaitForStatement v]
-    : WAITFOR DELAY stringLiteral
-    ;
-
-tryStatement returns [TryStatement v]
-    : BEGIN TRY END TRY BEGIN CATCH END CATCH
-    ;
-
-throwStatement returns [ThrowStatement v]
-    : THROW
-    ;
-
-returnStatement returns [ReturnStatement v]
-    : RETURN
-    ;
-
-blockStatement returns [BlockStatement v]
-    : BEGIN ( simpleStatement ( SEMICOLON )* )* END
-    ;
-
-declareStatement returns [DeclareStatement v]
-    : DECLARE Variable ( AS )? identifier
-    ;
-
-setStatement returns [SetStatement v]
-    : SET Variable EQUAL expression
-    ;
-
-useStatement returns [UseStatement v]
-    : USE identifier
-    ;
-
-printStatement returns [PrintStatement v]
-    : PRINT expression
-    ;
-
-beginTransactionStatement returns [BeginTransactionStatement v]
-    : BEGIN ( TRAN | TRANSACTION )
-    ;
-
-commitTransactionStatement returns [CommitTransactionStatement v]
-    : COMMIT ( TRAN | TRANSACTION )
-    ;
-
-rollbackTransactionStatement returns [RollbackTransactionStatement v]
-    : ROLLBACK ( TRAN | TRANSACTION )
-    ;
-
-saveTransactionStatement returns [SaveTransactionStatement v]
-    : SAVE ( TRAN | TRANSACTION ) identifier
-    ;
-
-createTypeStatement returns [CreateTypeStatement v]
-    : CREATE TYPE dbObject FROM identifier
-    ;
-
-dropTypeStatement returns [DropTypeStatement v]
-    : DROP TYPE dbObject
-    ;
-
-cursorDeclaration returns [DeclareStatement v]
-    : DECLARE ( Variable | identifier ) CURSOR FOR selectStatement ( FOR UPDATE )?
-    ;
-
-openCursorStatement returns [OpenCursorStatement v]
-    : OPEN cursorSource
-    ;
-
-deallocateStatement returns [DeallocateStatement v]
-    : DEALLOCATE cursorSource
-    ;
-
-closeStatement returns [CloseStatement v]
-    : CLOSE cursorSource
-    ;
-
-dbObjectList returns [List<DbObject> v] : dbObject ( COMMA dbObject )* ;
-
-g2ExprUnary
-    : ( MINUS | PLUS | TILDE | NOT ) g2ExprUnary
-    | g2ExprAtom
-    ;
-
-g2ExprAtom
-    : dbObject
-    | Variable
-    | LPAREN expression RPAREN
-    | ASCIIStringLiteral | CASE | COALESCE | CONTAINS | CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | DateTime | Decimal | EXISTS
-    | FREETEXT | F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE
-    | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED
-    | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS
-    | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION | HexLiteral | IDENTITY | Integer | LEFT | MIN_ACTIVE_ROWVERSION | Money
-    | NULL | NULLIF | RIGHT | Real | SESSION_USER | SYSTEM_USER | TRY_CONVERT | UPDATE | UnicodeStringLiteral
-    ;
-
-orderDirection returns [OrderDirection v] : ASC | DESC ;
-
-constant returns [ConstantExpression v]
-    : ASCIIStringLiteral | DateTime | Decimal | HexLiteral | Integer | Money | NULL | Real | UnicodeStringLiteral
-    ;
-
-dataType returns [DataType v] : identifier ( DOT identifier )* ( LPAREN ( Integer | MAX ) ( COMMA Integer )? RPAREN )? ;
-
-collation returns [Identifier v] : COLLATE identifier ;
-
-g3Start returns [object v] : ( g3Statement ( SEMICOLON )? | GO )* EOF ;
-
-g3Statement returns [object v]
-    : createTableStatement
-    | alterTableStatement
-    | dropTableStatement
-    | g3CreateIndex
-    | g3Label COLON
-    | LPAREN SELECT RPAREN
-    | BEGIN ( g3Statement )* END
-    | IF expression
-    | ELSE
-    | ( WITH | SET ) identifier
-    | BREAK | CLOSE | COMMIT | CONTINUE | DEALLOCATE | DECLARE | DELETE | EXEC | EXECUTE | FETCH | GOTO
-    | INSERT | OPEN | PRINT | RAISERROR | RETURN | ROLLBACK | SAVE | SELECT | TRUNCATE | UPDATE | USE
-    | WAITFOR | WHILE | THROW
-    ;
-
-g3CreateIndex returns [object v]
-    : CREATE INDEX identifier ON dbObject LPAREN identifier RPAREN ( withNewIndexOptions )? ( onPartitionOrFileGroup )? ( fileStreamOnPartitionOrFileGroup )?
-    ;
-
-g3Label returns [object v]
-    : ABSOLUTE | ACTION | AFTER | ALLOW_PAGE_LOCKS | ALLOW_ROW_LOCKS | ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF
-    | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | AT | AUTO | AVG
-    | BIGINT | BINARY | BINARY_CHECKSUM | BIT | BR_BIGINT | BR_BINARY | BR_BIT | BR_CHAR
-    | BR_CHARACTER | BR_DATE | BR_DATETIME | BR_DATETIME2 | BR_DATETIMEOFFSET | BR_DEC | BR_DECIMAL | BR_FLOAT
-    | BR_HIERARCHYID | BR_IMAGE | BR_INT | BR_INTEGER | BR_MAX | BR_MONEY | BR_NCHAR | BR_NTEXT
-    | BR_NUMERIC | BR_NVARCHAR | BR_REAL | BR_ROWVERSION | BR_SMALLDATETIME | BR_SMALLINT | BR_SMALLMONEY | BR_SQL_VARIANT
-    | BR_TEXT | BR_TIME | BR_TIMESTAMP | BR_TINYINT | BR_UNIQUEIDENTIFIER | BR_VARBINARY | BR_VARCHAR | BracketedIdentifier
-    | CALLED | CALLER | CAST | CATCH | CHANGE_TRACKING | CHAR | CHARACTER | CHECKSUM
-    | CHECKSUM_AGG | CHOOSE | CODEPAGE | COLUMNS | CONCAT | CONCAT_NULL_YIELDS_NULL | COUNT | COUNT_BIG
-    | CUME_DIST | CURSOR_CLOSE_ON_COMMIT | DATABASE_DEFAULT | DATA_COMPRESSION | DATE | DATEFIRST | DATEFORMAT | DATENAME
-    | DATEPART | DATETIME | DATETIME2 | DATETIMEOFFSET | DEC | DECIMAL | DELAY | DENSE_RANK
-    | DISABLE | DMY | DROP_EXISTING | DYM | DYNAMIC | ENABLE | ENCRYPTION | ERRORFILE
-    | EXPAND | FAST | FASTFIRSTROW | FAST_FORWARD | FILESTREAM | FILESTREAM_ON | FILETABLE | FILETABLE_COLLATE_FILENAME
-    | FILETABLE_DIRECTORY | FILETABLE_FULLPATH_UNIQUE_CONSTRAINT_NAME | FILETABLE_NAMESPACE | FILETABLE_PRIMARY_KEY_CONSTRAINT_NAME | FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME | FIRST | FIRSTROW | FIRST_VALUE
-    | FLOAT | FMTONLY | FOLLOWING | FORCE | FORCED | FORCEPLAN | FORCESCAN | FORCESEEK
-    | FORMATFILE | FORWARD_ONLY | FULLSCAN | GLOBAL  | GROUPING | HASH | HIERARCHYID
-    | HINT | IDENTITY_INSERT | IGNORE_DUP_KEY | IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX | IIF | IMAGE | IMPLICIT_TRANSACTIONS | INCLUDE
-    | INPUT | INSTEAD | INT | INTEGER | IO | KEEP | KEEPFIXED | KEYSET
-    | LAG | LANGUAGE | LAST | LASTROW | LAST_VALUE | LEAD | LOB_COMPACTION | LOCAL
-    | LOCK_ESCALATION | LOCK_TIMEOUT | LOOP | MARK | MAX | MAXDOP | MAXERRORS | MAXRECURSION
-    | MDY | MIN | MONEY | MOVE | MYD | NAME | NCHAR | NEXT
-    | NO | NOCOUNT | NOEXEC | NOEXPAND | NOLOCK | NONE | NORECOMPUTE | NOWAIT
-    | NTEXT | NTILE | NUMERIC | NUMERIC_ROUNDABORT | NVARCHAR | OBJECT | ONLINE | OPTIMISTIC
-    | OPTIMIZE | OWNER | PAD_INDEX | PAGE | PAGLOCK | PARAMETERIZATION | PARSE | PARSEONLY
-    | PARTITION | PARTITIONS | PERCENTILE_CONT | PERCENTILE_DISC | PERCENT_RANK | PERSISTED | PRECEDING | PRIOR
-    | PROFILE | PlainIdentifier | QT_BIGINT | QT_BINARY | QT_BIT | QT_CHAR | QT_CHARACTER | QT_DATE
-    | QT_DATETIME | QT_DATETIME2 | QT_DATETIMEOFFSET | QT_DEC | QT_DECIMAL | QT_FLOAT | QT_HIERARCHYID | QT_IMAGE
-    | QT_INT | QT_INTEGER | QT_MAX | QT_MONEY | QT_NCHAR | QT_NTEXT | QT_NUMERIC | QT_NVARCHAR
-    | QT_REAL | QT_ROWVERSION | QT_SMALLDATETIME | QT_SMALLINT | QT_SMALLMONEY | QT_SQL_VARIANT | QT_TEXT | QT_TIME
-    | QT_TIMESTAMP | QT_TINYINT | QT_UNIQUEIDENTIFIER | QT_VARBINARY | QT_VARCHAR | QUOTED_IDENTIFIER | QuotedIdentifier | RANGE
-    | RANK | READCOMMITTED | READCOMMITTEDLOCK | READONLY | READPAST | READUNCOMMITTED | READ_ONLY | REAL
-    | REBUILD | RECOMPILE | RELATIVE | REMOTE | REMOTE_PROC_TRANSACTIONS | REORGANIZE | REPEATABLE | REPEATABLEREAD
-    | RESAMPLE | RESULT | RETURNS | ROBUST | ROW | ROWLOCK | ROWS | ROWS_PER_BATCH
-    | ROWVERSION | ROW_NUMBER | SAMPLE | SCHEMABINDING | SCROLL | SCROLL_LOCKS | SELF | SERIALIZABLE
-    | SETS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | SIMPLE | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB
-    | SMALLDATETIME | SMALLINT | SMALLMONEY | SORT_IN_TEMPDB | SPARSE | SPATIAL_WINDOW_MAX_CELLS | SQL_VARIANT | STATIC
-    | STATISTICS_NORECOMPUTE | STDEV | STDEVP | SUM | SWITCH | SYSTEM | TABLOCK | TABLOCKX
-    | TEXT | TEXTIMAGE_ON  | TIES | TIME | TIMESTAMP | TINYINT | TRACK_COLUMNS_UPDATED
-     | TRY_PARSE | TYPE | TYPE_WARNING | UNBOUNDED | UNDEFINED | UNIQUEIDENTIFIER | UNKNOWN
-    | UPDLOCK | USING | VALUE | VAR | VARBINARY | VARCHAR | VARP | VIEWS
-    | VIEW_METADATA | WITHIN | WORK | WRITE | XACT_ABORT | XLOCK | XML | YDM
-    | YMD
-    ;
-
-g3Primary returns [object v]
-    : identifier
-    | LPAREN expression RPAREN
-    | ASCIIStringLiteral | CASE | COALESCE | CONTAINS | CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | DOT
-    | DateTime | Decimal | EXISTS | FREETEXT | F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST
-    | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE
-    | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT
-    | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS
-    | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION | HexLiteral | IDENTITY | Integer
-    | LEFT | MINUS | MIN_ACTIVE_ROWVERSION | Money | NOT | NULL | NULLIF
-    | PLUS | RIGHT | Real | SESSION_USER | SYSTEM_USER | TILDE | TRY_CONVERT | UPDATE
-    | UnicodeStringLiteral | Variable
-    ;
-
-decimalLiteral returns [decimal v] : Integer | Decimal ;
-
-orderedColumnsInParens returns [List<OrderedColumn> v] : LPAREN identifier ( COMMA identifier )* RPAREN ;
-
-phSimpleStatement returns [Statement v]
-    : createIndexStatement | alterIndexStatement | dropIndexStatement | dropViewStatement
-    | dropTriggerStatement | raisErrorStatement
-    | WITH identifier AS LPAREN selectStatement RPAREN selectStatement
-    | selectStatement | PRINT expression | identifier COLON
-    ;
-
-executeAsContext returns [ExecuteAsContext v] : CALLER | SELF | OWNER | ASCIIStringLiteral ;
-
-withProcedureOptions returns [System.Collections.Generic.List<ProcedureOption> v] : WITH ( RECOMPILE | ENCRYPTION ) ;
-
-procedureParameter returns [ProcedureParameter v] : Variable dataType ;
-
-fetchCursorOptions returns [System.Collections.Generic.List<FetchCursorOption> v]
-    : ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE ( ASCIIStringLiteral | DateTime | Decimal | HexLiteral | Integer | Money | NULL | Real | UnicodeStringLiteral | Variable )
-      | RELATIVE ( ASCIIStringLiteral | DateTime | Decimal | HexLiteral | Integer | Money | NULL | Real | UnicodeStringLiteral | Variable )  )+ ;
-// cursorSource: the set fetchCursorStatement tests at LA(2) for its second form: IDENTIFIER_SET - {GO, THROW, TRY} + {Variable}
-
-variableList returns [System.Collections.Generic.List<VariableExpression> v] : Variable ( COMMA Variable )* ;
-
-convertOrTryConvert returns [bool v] : CONVERT | TRY_CONVERT ;
-
-parseOrTryParse returns [bool v] : PARSE | TRY_PARSE ;
-
-checksumOrBinaryChecksum returns [bool v] : CHECKSUM | BINARY_CHECKSUM ;
-
-asteriskOrExpressionList returns [System.Collections.Generic.List<Expression> v] : ASTERISK | expression ( COMMA expression )* ;
-
-genericFunctionArguments returns [System.Collections.Generic.List<Expression> v] : expression ( COMMA expression )* ;
-
-caseWhenClauses returns [System.Collections.Generic.List<CaseWhenClause> v] : ( WHEN expression THEN expression )+ ;
-
-caseElseClause returns [Expression v] : ELSE expression ;
-
-rankingFunctionType returns [RankingFunctionType v] : ROW_NUMBER | RANK | DENSE_RANK ;
-
-overClause returns [OverClause v] : OVER LPAREN RPAREN ;
-
-simpleAggregateFunctionType returns [SimpleAggregateFunctionType v] : AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP ;
-
-countFunctionType returns [CountFunctionType v] : COUNT | COUNT_BIG ;
-
-cumePercentFunctionType returns [CumePercentFunctionType v] : CUME_DIST | PERCENT_RANK ;
-
-firstLastValueFunctionType returns [FirstLastValueFunctionType v] : FIRST_VALUE | LAST_VALUE ;
-
-lagLeadFunctionType returns [LagLeadFunctionType v] : LAG | LEAD ;
-
-percentileContDiscFunctionType returns [PercentileContDiscFunctionType v] : PERCENTILE_CONT | PERCENTILE_DISC ;

@@ -20,7 +20,7 @@ import sys
 
 HERE = os.path.dirname(os.path.abspath(__file__))
 SRC = os.path.join(HERE, "..", "src")
-METHOD = re.compile(r"(?:private|public)\s+[\w<>\[\]., ]+?\s+(\w+)\s*\(\s*\)")
+METHOD = re.compile(r"(?:private|public)\s+[\w<>\[\]., ?]+?\s+(\w+)\s*\(\s*\)")
 FOLLOW = re.compile(r"Follow\._(\w+?)_in_(\w+?)\d+\b")
 RANGE = re.compile(r"\(?LA\w*\s*>=\s*(\w+)\s*&&\s*LA\w*\s*<=\s*(\w+)\)?|input\.LA\(\d\)\s*>=\s*(\w+)\s*&&\s*input\.LA\(\d\)\s*<=\s*(\w+)")
 TEST = re.compile(r"(?:LA\w*|input\.LA\(\d\))\s*==\s*(\w+)|case\s+(\w+)\s*:")
@@ -121,6 +121,58 @@ ARRAYS = {"eot": "DFA.UnpackEncodedString", "eof": "DFA.UnpackEncodedString", "a
           "special": "DFA.UnpackEncodedString", "min": "DFA.UnpackEncodedStringToUnsignedChars",
           "max": "DFA.UnpackEncodedStringToUnsignedChars", "transition": "UnpackEncodedStringArray"}
 GEN_DFA = re.compile(r"\tprivate class DFA(\d+) : DFA\n\t\{\n(.*?)\n\t\}\n", re.S)
+def compact_rows(n, rows):
+    """A repeated transition row is written once, as a constant the table names."""
+    lits = [re.sub(r'"\s*\+\s*"', "", l) for l in re.findall(LIT, rows)]
+    counts = {}
+    for l in lits:
+        counts[l] = counts.get(l, 0) + 1
+    names, consts = {}, []
+    for l in lits:
+        if counts[l] > 1 and len(l) > 8 and l not in names:
+            names[l] = f"DFA{n}_row{len(names)}"
+            consts.append(f"\t\tprivate const string {names[l]} =\n\t\t\t{l};\n")
+    items = [names.get(l, l) for l in lits]
+    lines, line = [], []
+    for item in items:
+        if item in names.values() and line and line[-1] in names.values() and len(line) < 6:
+            line.append(item)
+            continue
+        if line:
+            lines.append(", ".join(line))
+        line = [item]
+    lines.append(", ".join(line))
+    return "".join(consts), "{\n\t\t\t\t" + ",\n\t\t\t\t".join(lines) + "\n\t\t\t}"
+
+
+def compact_table(n, body):
+    m = re.search(r"(\t\tprivate static readonly string\[\] DFA\d+_transitionS =\s*)(\{.*?\n\t\t\t\});", body, re.S)
+    consts, rows = compact_rows(n, m.group(2))
+    return body[:m.start()] + consts + m.group(1) + rows + ";" + body[m.end():]
+
+
+def merge_cases(sst):
+    """Special states with the same code share one case block."""
+    cases = re.findall(r"\t\tcase (\d+):\n(\t\t\t\{\n.*?\n\t\t\t\}\n)", sst, re.S)
+    if not cases:
+        return sst
+    order, labels = [], {}
+    for num, block in cases:
+        if block not in labels:
+            order.append(block)
+            labels[block] = []
+        labels[block].append(num)
+    merged = "".join("".join(f"\t\tcase {k}:\n" for k in labels[b]) + b for b in order)
+    start = sst.index("\t\tcase ")
+    end = sst.index("\n\t\tdefault:")
+    return sst[:start] + merged + sst[end + 1:]
+
+
+def rename_sst(sst, g, n):
+    sst = re.sub(rf"\b(SpecialStateTransition|LA|index){g}(\(|_)", rf"\g<1>{n}\2", sst)
+    return sst.replace(f"(dfa.Description, {g}, _s, input)", f"(dfa.Description, {n}, _s, input)")
+
+
 def helper_unpack(body):
     """The generated static constructor that unpacks the transitions, as the first commit's one-line form."""
     body = re.sub(r"\n\t\tstatic DFA\d+\(\)\n\t\t\{\n.*?\n\t\t\}\n", "\n", body, flags=re.S)
@@ -143,18 +195,23 @@ def dfa_map(gen, gen_methods, src_methods, src_text):
             if len(old) == len(new):
                 mapping.update(zip(old, new))
     wanted = sorted(set(int(n) for n in re.findall(r"dfa(\d+) = new DFA", src_text)))
+    def key(text):
+        return re.sub(r"\s+|\w+=", "", text)
     descriptions = {}
-    for m in re.finditer(r"class DFA(\d+) : (?:Antlr\.Runtime\.)?DFA.*?Description \{ get \{ return \"(?:\d+:\d+: )?(.*?)\"; \} \}", gen, re.S):
-        descriptions.setdefault(re.sub(r"\s+", "", m.group(2)), []).append(int(m.group(1)))
-    for m in re.finditer(r"class DFA(\d+)\b.*?Description \{ get \{ return \"(?:\d+:\d+: )?(.*?)\"; \} \}", src_text, re.S):
+    for m in re.finditer(r"class DFA(\d+) : DFA\n(?:(?!class DFA).)*?Description \{ get \{ return \"(?:\d+:\d+: )?(.*?)\"; \} \}", gen, re.S):
+        descriptions.setdefault(key(m.group(2)), []).append(int(m.group(1)))
+    for m in re.finditer(r"class DFA(\d+)\b(?:(?!class DFA).)*?Description\s*\{\s*get\s*\{\s*return\s*\"(?:\d+:\d+: )?(.*?)\";", src_text, re.S):
         n = int(m.group(1))
-        cands = [g for g in descriptions.get(re.sub(r"\s+", "", m.group(2)), []) if g not in mapping.values()]
+        cands = [g for g in descriptions.get(key(m.group(2)), []) if g not in mapping.values()]
         if n not in mapping and len(cands) == 1:
             mapping[n] = cands[0]
+    # The rest by decision number, shifted as the others are (the start rule's decisions differ).
     gen_numbers = set(int(n) for n in GEN_DFA_NUMBERS.findall(gen))
+    shifts = [g - n for n, g in mapping.items()]
+    shift = max(set(shifts), key=shifts.count) if shifts else 0
     for n in wanted:
-        if n not in mapping and n in gen_numbers and n not in mapping.values():
-            mapping[n] = n
+        if n not in mapping and n + shift in gen_numbers and n + shift not in mapping.values():
+            mapping[n] = n + shift
     return wanted, mapping
 
 
@@ -164,7 +221,7 @@ GEN_DFA_NUMBERS = re.compile(r"\tprivate class DFA(\d+) : DFA\n")
 def fill_dfa(n, g, body, files):
     """Fills DFA n's tables in place in the first commit's parts from generated DFA g's body."""
     fields = dict(re.findall(r"private const string DFA\d+_(\w+S) =\s*(" + LIT + ");", body))
-    rows = re.search(r"private static readonly string\[\] DFA\d+_transitionS =\s*(\{.*?\n\t\t\t\});", body, re.S).group(1)
+    consts, rows = compact_rows(n, re.search(r"private static readonly string\[\] DFA\d+_transitionS =\s*(\{.*?\n\t\t\t\});", body, re.S).group(1))
     ctor = re.search(r"\t\tpublic DFA\d+\(.*?\n\t\t\}\n", body, re.S).group(0).replace(f"DFA{g}", f"DFA{n}")
     ctor = ctor.replace(f"decisionNumber = {g};", f"decisionNumber = {n};")
     have_tables = have_ctor = False
@@ -172,16 +229,19 @@ def fill_dfa(n, g, body, files):
         text = open(path, encoding="utf-8-sig").read()
         if not re.search(rf"class DFA{n}\b", text):
             continue
+        text = re.sub(rf"[ \t]*private const string DFA{n}_row\d+ =\s*" + LIT + r";\r?\n", "", text)
         for name, lit in fields.items():
             text, k = re.subn(rf"(\b(?:const|static readonly) string DFA{n}_{name}\s*=)\s*" + LIT + r"\s*;",
                               lambda m: m.group(1) + "\n\t\t\t" + lit + ";", text)
             have_tables |= k > 0
-        text = re.sub(rf"(static readonly string\[\] DFA{n}_transitionS)\s*(=\s*\{{(?:\s*" + LIT + r"\s*,?)*\s*\}})?\s*;",
-                      lambda m: m.group(1) + " =\n\t\t\t" + rows + ";", text)
+        text = re.sub(rf"([ \t]*(?:private )?static readonly string\[\] DFA{n}_transitionS)\s*(=\s*\{{(?:\s*" + LIT + r"\s*,?)*\s*\})?\s*;",
+                      lambda m: consts + m.group(1) + " =\n\t\t\t" + rows + ";", text)
         for arr, fn in ARRAYS.items():
             src = "transitionS" if arr == "transition" else arr + "S"
+            if "using Antlr.Runtime;" not in text:
+                fn = fn.replace("DFA.", "Antlr.Runtime.DFA.")
             text = re.sub(rf"(static readonly (?:short|char)\[\](?:\[\])? DFA{n}_{arr})\s*;", rf"\1 = {fn}(DFA{n}_{src});", text)
-        have_ctor |= bool(re.search(rf"public DFA{n}\(", text))
+        have_ctor |= bool(re.search(rf"public\s+DFA{n}\s*\(", text))
         open(path, "w", encoding="utf-8").write(text)
     return have_tables, have_ctor, fields, rows, ctor
 
@@ -192,7 +252,7 @@ def write_dfas(gen, gen_methods, src_methods, new_files):
     src_text = "".join(open(p, encoding="utf-8-sig").read() for p in paths)
     wanted, mapping = dfa_map(gen, gen_methods, src_methods, src_text)
     classes = {int(g): helper_unpack(body) for g, body in GEN_DFA.findall(gen)}
-    ssts = {int(m.group(1)): m.group(0) for m in GEN_SST.finditer(gen)}
+    ssts = {int(m.group(1)): merge_cases(m.group(0)) for m in GEN_SST.finditer(gen)}
     extra, fields, inits = [], [], []
     for n in wanted:
         g = mapping.get(n)
@@ -205,19 +265,24 @@ def write_dfas(gen, gen_methods, src_methods, new_files):
         if re.search(rf"class DFA{n}\b", src_text):
             have_tables, have_ctor, _, _, ctor = fill_dfa(n, g, body, paths)
             if not have_tables or not have_ctor:
-                tables = body[:body.index("\t\tpublic DFA")].replace(f"DFA{g}_", f"DFA{n}_")
+                tables = compact_table(n, body[:body.index("\t\tpublic DFA")].replace(f"DFA{g}_", f"DFA{n}_"))
+                for arr in ARRAYS:  # arrays the first commit declares stay its own
+                    if re.search(rf"static readonly \w+\[\](?:\[\])? DFA{n}_{arr}\b", src_text):
+                        tables = re.sub(rf"\t\tprivate static readonly \w+\[\](?:\[\])? DFA{n}_{arr} = .*\n", "", tables)
                 add = ("" if have_tables else tables) + ("" if have_ctor else ctor)
                 for path in paths:
                     text = open(path, encoding="utf-8-sig").read()
                     m = re.search(rf"class DFA{n} : (?:Antlr\.Runtime\.)?DFA\s*\{{[ \t]*\r?\n", text)
-                    if m and (have_tables or re.search(rf"public DFA{n}\(", text) or not have_ctor):
+                    if m and (have_tables or re.search(rf"public\s+DFA{n}\s*\(", text) or not have_ctor):
+                        if "using Antlr.Runtime;" not in text:
+                            add = add.replace("DFA.Unpack", "Antlr.Runtime.DFA.Unpack")
                         open(path, "w", encoding="utf-8").write(text[:m.end()] + add + text[m.end():])
                         break
         else:
-            extra.append("\tprivate class DFA%d : DFA\n\t{\n%s\n\t}\n" % (n, body.replace(f"DFA{g}", f"DFA{n}")
-                         .replace(f"decisionNumber = {g};", f"decisionNumber = {n};")))
+            extra.append("\tprivate class DFA%d : DFA\n\t{\n%s\n\t}\n" % (n, compact_table(n, body.replace(f"DFA{g}", f"DFA{n}")
+                         .replace(f"decisionNumber = {g};", f"decisionNumber = {n};"))))
         if f"SpecialStateTransition{n}(DFA" not in src_text and g in ssts:
-            extra.append(ssts[g].replace(f"SpecialStateTransition{g}(", f"SpecialStateTransition{n}(").replace(f"LA{g}_", f"LA{n}_"))
+            extra.append(rename_sst(ssts[g], g, n))
         elif g in ssts:
             print(f"  SpecialStateTransition{n} is the first commit's; check it against generated {g}")
     # Generated DFAs that no first-commit DFA stands for serve the new rules only.
@@ -226,10 +291,10 @@ def write_dfas(gen, gen_methods, src_methods, new_files):
         if g not in rename:
             n = g if g not in wanted else g + 1000
             rename[g] = n
-            extra.append("\tprivate class DFA%d : DFA\n\t{\n%s\n\t}\n" % (n, classes[g].replace(f"DFA{g}", f"DFA{n}")
-                         .replace(f"decisionNumber = {g};", f"decisionNumber = {n};")))
+            extra.append("\tprivate class DFA%d : DFA\n\t{\n%s\n\t}\n" % (n, compact_table(n, classes[g].replace(f"DFA{g}", f"DFA{n}")
+                         .replace(f"decisionNumber = {g};", f"decisionNumber = {n};"))))
             if g in ssts:
-                extra.append(ssts[g].replace(f"SpecialStateTransition{g}(", f"SpecialStateTransition{n}("))
+                extra.append(rename_sst(ssts[g], g, n))
             fields.append(f"\tprivate DFA{n} dfa{n};")
             handler = f", SpecialStateTransition{n}" if g in ssts else ""
             inits.append(f"\t\tdfa{n} = new DFA{n}(this{handler});")

@@ -10,9 +10,12 @@ public abstract class Expression
 {
 }
 
+// src/Tree/Common.cs: identifier() and its kin build Bracketed and Quoted names.
 public enum IdentifierType
 {
     Plain,
+    Bracketed,
+    Quoted,
 }
 
 public class Identifier
@@ -38,9 +41,44 @@ public class DbObject
     public List<Identifier> Parts { get; }
 }
 
+// src/Tree/Common.cs: one member per built-in type name of dataType (TimeStamp already exists).
+// DOUBLE PRECISION reads as Float, NATIONAL CHAR [VARYING] as NChar / NVarChar.
 public enum SimpleBuiltinDataTypeType
 {
     TimeStamp,
+    BigInt,
+    Binary,
+    Bit,
+    Char,
+    Character,
+    Date,
+    DateTime,
+    DateTime2,
+    DateTimeOffset,
+    Dec,
+    Decimal,
+    Float,
+    HierarchyId,
+    Image,
+    Int,
+    Integer,
+    Money,
+    NChar,
+    NText,
+    Numeric,
+    NVarChar,
+    Real,
+    RowVersion,
+    SmallDateTime,
+    SmallInt,
+    SmallMoney,
+    SqlVariant,
+    Text,
+    Time,
+    TinyInt,
+    UniqueIdentifier,
+    VarBinary,
+    VarChar,
 }
 
 public class SimpleBuiltinDataType : DataType
@@ -78,4 +116,8 @@ public class FileGroup : PartitionOrFileGroup
     }
 
     public Identifier Name { get; }
+}
+
+public abstract class DataType
+{
 }

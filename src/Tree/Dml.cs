@@ -163,9 +163,18 @@ public class SetItemVariable : SetItem
     public SetAssignment Assignment { get; }
 }
 
+// src/Tree/Dml.cs: = and the compound operators (rule names addAssign ... bitOrAssign).
 public enum AssignmentType
 {
     AddAssign,
+    Assign,
+    SubAssign,
+    MulAssign,
+    DivAssign,
+    ModAssign,
+    BitXorAssign,
+    BitAndAssign,
+    BitOrAssign,
 }
 
 public abstract class SetAssignment

@@ -588,9 +588,12 @@ public class GroupingSpecGroupingSetItem : GroupingSetItem
 
 // ORDER BY, COMPUTE, FOR
 
+// src/Tree/Query.cs: ASC and DESC (Nothing: no direction written).
 public enum OrderDirection
 {
     Nothing,
+    Asc,
+    Desc,
 }
 
 public class OrderByItem

@@ -1,0 +1,4721 @@
+using System;
+using System.Collections.Generic;
+using Antlr.Runtime;
+
+namespace Translator
+{
+public partial class TransactSqlParser : Parser
+{
+	// $ANTLR start "convertOrTryConvert"
+	// TransactSql.g:2429:1: convertOrTryConvert returns [bool value] : ( CONVERT | TRY_CONVERT );
+	[GrammarRule("convertOrTryConvert")]
+	private bool convertOrTryConvert()
+	{
+		bool value = default(bool);
+
+		try
+		{
+			// TransactSql.g:2430:5: ( CONVERT | TRY_CONVERT )
+			int alt454=2;
+			int LA454_1 = input.LA(1);
+
+			if ((LA454_1==CONVERT))
+			{
+				alt454 = 1;
+			}
+			else if ((LA454_1==TRY_CONVERT))
+			{
+				alt454 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 454, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt454)
+			{
+			case 1:
+				// TransactSql.g:2430:7: CONVERT
+				{
+				Match(input,CONVERT,Follow._CONVERT_in_convertOrTryConvert22175); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = false; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2431:7: TRY_CONVERT
+				{
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_convertOrTryConvert22185); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = true; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "convertOrTryConvert"
+
+	// $ANTLR start "parseOrTryParse"
+	// TransactSql.g:2434:1: parseOrTryParse returns [bool value] : ( PARSE | TRY_PARSE );
+	[GrammarRule("parseOrTryParse")]
+	private bool parseOrTryParse()
+	{
+		bool value = default(bool);
+
+		try
+		{
+			// TransactSql.g:2435:5: ( PARSE | TRY_PARSE )
+			int alt455=2;
+			int LA455_1 = input.LA(1);
+
+			if ((LA455_1==PARSE))
+			{
+				alt455 = 1;
+			}
+			else if ((LA455_1==TRY_PARSE))
+			{
+				alt455 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 455, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt455)
+			{
+			case 1:
+				// TransactSql.g:2435:7: PARSE
+				{
+				Match(input,PARSE,Follow._PARSE_in_parseOrTryParse22208); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = false; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2436:7: TRY_PARSE
+				{
+				Match(input,TRY_PARSE,Follow._TRY_PARSE_in_parseOrTryParse22218); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = true; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "parseOrTryParse"
+
+	// $ANTLR start "checksumOrBinaryChecksum"
+	// TransactSql.g:2439:1: checksumOrBinaryChecksum returns [bool value] : ( CHECKSUM | BINARY_CHECKSUM );
+	[GrammarRule("checksumOrBinaryChecksum")]
+	private bool checksumOrBinaryChecksum()
+	{
+		bool value = default(bool);
+
+		try
+		{
+			// TransactSql.g:2440:5: ( CHECKSUM | BINARY_CHECKSUM )
+			int alt456=2;
+			int LA456_1 = input.LA(1);
+
+			if ((LA456_1==CHECKSUM))
+			{
+				alt456 = 1;
+			}
+			else if ((LA456_1==BINARY_CHECKSUM))
+			{
+				alt456 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 456, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt456)
+			{
+			case 1:
+				// TransactSql.g:2440:7: CHECKSUM
+				{
+				Match(input,CHECKSUM,Follow._CHECKSUM_in_checksumOrBinaryChecksum22241); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = false; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2441:7: BINARY_CHECKSUM
+				{
+				Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_checksumOrBinaryChecksum22251); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = true; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "checksumOrBinaryChecksum"
+
+	// $ANTLR start "asteriskOrExpressionList"
+	// TransactSql.g:2445:1: asteriskOrExpressionList returns [List<Expression> value] : ( ASTERISK |list= genericFunctionArguments );
+	[GrammarRule("asteriskOrExpressionList")]
+	private List<Expression> asteriskOrExpressionList()
+	{
+		List<Expression> value = default(List<Expression>);
+
+		List<Expression> list = default(List<Expression>);
+
+		try
+		{
+			// TransactSql.g:2446:5: ( ASTERISK |list= genericFunctionArguments )
+			int alt457=2;
+			int LA457_1 = input.LA(1);
+
+			if ((LA457_1==ASTERISK))
+			{
+				alt457 = 1;
+			}
+			else if (((LA457_1>=ABSOLUTE && LA457_1<=ACTION)||LA457_1==AFTER||(LA457_1>=ALLOW_PAGE_LOCKS && LA457_1<=ALLOW_ROW_LOCKS)||(LA457_1>=ANSI_DEFAULTS && LA457_1<=ANSI_WARNINGS)||(LA457_1>=ARITHABORT && LA457_1<=ARITHIGNORE)||LA457_1==ASCIIStringLiteral||(LA457_1>=AT && LA457_1<=AVG)||(LA457_1>=BIGINT && LA457_1<=BIT)||(LA457_1>=BR_BIGINT && LA457_1<=BR_VARCHAR)||(LA457_1>=BracketedIdentifier && LA457_1<=CALLER)||(LA457_1>=CASE && LA457_1<=CHARACTER)||(LA457_1>=CHECKSUM && LA457_1<=CHECKSUM_AGG)||LA457_1==CHOOSE||(LA457_1>=COALESCE && LA457_1<=CODEPAGE)||LA457_1==COLUMNS||(LA457_1>=CONCAT && LA457_1<=CONCAT_NULL_YIELDS_NULL)||LA457_1==CONTAINS||(LA457_1>=CONVERT && LA457_1<=COUNT_BIG)||LA457_1==CUME_DIST||(LA457_1>=CURRENT_TIMESTAMP && LA457_1<=CURRENT_USER)||LA457_1==CURSOR_CLOSE_ON_COMMIT||(LA457_1>=DATABASE_DEFAULT && LA457_1<=DATETIMEOFFSET)||(LA457_1>=DEC && LA457_1<=DECIMAL)||LA457_1==DELAY||LA457_1==DENSE_RANK||LA457_1==DISABLE||LA457_1==DMY||LA457_1==DOT||(LA457_1>=DROP_EXISTING && LA457_1<=Decimal)||(LA457_1>=ENABLE && LA457_1<=ENCRYPTION)||LA457_1==ERRORFILE||(LA457_1>=EXISTS && LA457_1<=EXPAND)||(LA457_1>=FAST && LA457_1<=FAST_FORWARD)||(LA457_1>=FILESTREAM && LA457_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA457_1>=FIRST && LA457_1<=FOLLOWING)||(LA457_1>=FORCE && LA457_1<=FORCESEEK)||(LA457_1>=FORMATFILE && LA457_1<=FREETEXT)||LA457_1==FULLSCAN||(LA457_1>=F_CONNECTIONS && LA457_1<=GO)||(LA457_1>=GROUPING && LA457_1<=HASH)||(LA457_1>=HIERARCHYID && LA457_1<=HINT)||(LA457_1>=HexLiteral && LA457_1<=IDENTITY_INSERT)||(LA457_1>=IGNORE_DUP_KEY && LA457_1<=IMPLICIT_TRANSACTIONS)||LA457_1==INCLUDE||LA457_1==INPUT||(LA457_1>=INSTEAD && LA457_1<=INTEGER)||LA457_1==IO||LA457_1==Integer||(LA457_1>=KEEP && LA457_1<=KEEPFIXED)||(LA457_1>=KEYSET && LA457_1<=LEFT)||(LA457_1>=LOB_COMPACTION && LA457_1<=LOCK_TIMEOUT)||(LA457_1>=LOOP && LA457_1<=LPAREN)||(LA457_1>=MARK && LA457_1<=MDY)||(LA457_1>=MIN && LA457_1<=MIN_ACTIVE_ROWVERSION)||(LA457_1>=MONEY && LA457_1<=Money)||LA457_1==NAME||(LA457_1>=NCHAR && LA457_1<=NO)||(LA457_1>=NOCOUNT && LA457_1<=NOLOCK)||(LA457_1>=NONE && LA457_1<=NVARCHAR)||LA457_1==OBJECT||LA457_1==ONLINE||(LA457_1>=OPTIMISTIC && LA457_1<=OPTIMIZE)||(LA457_1>=OWNER && LA457_1<=PARTITIONS)||(LA457_1>=PERCENTILE_CONT && LA457_1<=PERSISTED)||(LA457_1>=PLUS && LA457_1<=PRECEDING)||LA457_1==PRIOR||(LA457_1>=PROFILE && LA457_1<=QuotedIdentifier)||(LA457_1>=RANGE && LA457_1<=RECOMPILE)||(LA457_1>=RELATIVE && LA457_1<=REPEATABLEREAD)||(LA457_1>=RESAMPLE && LA457_1<=RESULT)||(LA457_1>=RETURNS && LA457_1<=ROBUST)||LA457_1==ROW||(LA457_1>=ROWLOCK && LA457_1<=ROW_NUMBER)||(LA457_1>=Real && LA457_1<=SAMPLE)||(LA457_1>=SCHEMABINDING && LA457_1<=SCROLL_LOCKS)||LA457_1==SELF||(LA457_1>=SERIALIZABLE && LA457_1<=SESSION_USER)||(LA457_1>=SETS && LA457_1<=SMALLMONEY)||(LA457_1>=SORT_IN_TEMPDB && LA457_1<=STATIC)||(LA457_1>=STATISTICS_NORECOMPUTE && LA457_1<=SYSTEM_USER)||(LA457_1>=TABLOCK && LA457_1<=TEXTIMAGE_ON)||(LA457_1>=THROW && LA457_1<=TINYINT)||LA457_1==TRACK_COLUMNS_UPDATED||(LA457_1>=TRY && LA457_1<=UNDEFINED)||(LA457_1>=UNIQUEIDENTIFIER && LA457_1<=UPDLOCK)||(LA457_1>=USING && LA457_1<=VALUE)||(LA457_1>=VAR && LA457_1<=VARP)||(LA457_1>=VIEWS && LA457_1<=Variable)||(LA457_1>=WITHIN && LA457_1<=YMD)))
+			{
+				alt457 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 457, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt457)
+			{
+			case 1:
+				// TransactSql.g:2446:7: ASTERISK
+				{
+				Match(input,ASTERISK,Follow._ASTERISK_in_asteriskOrExpressionList22275); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new List<Expression>(); 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2447:7: list= genericFunctionArguments
+				{
+				PushFollow(Follow._genericFunctionArguments_in_asteriskOrExpressionList22287);
+				list=genericFunctionArguments();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = list; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "asteriskOrExpressionList"
+
+	// $ANTLR start "caseWhenClauses"
+	// TransactSql.g:2450:1: caseWhenClauses returns [List<CaseWhenClause> value] : ( WHEN when= expression THEN then= expression )+ ;
+	[GrammarRule("caseWhenClauses")]
+	private List<CaseWhenClause> caseWhenClauses()
+	{
+		List<CaseWhenClause> value = default(List<CaseWhenClause>);
+
+		Expression when = default(Expression);
+		Expression then = default(Expression);
+
+		 value = new List<CaseWhenClause>(); 
+		try
+		{
+			// TransactSql.g:2452:5: ( ( WHEN when= expression THEN then= expression )+ )
+			// TransactSql.g:2452:7: ( WHEN when= expression THEN then= expression )+
+			{
+			// TransactSql.g:2452:7: ( WHEN when= expression THEN then= expression )+
+			int cnt458=0;
+			while (true)
+			{
+				int alt458=2;
+				int LA458_1 = input.LA(1);
+
+				if ((LA458_1==WHEN))
+				{
+					alt458 = 1;
+				}
+
+				switch (alt458)
+				{
+				case 1:
+					// TransactSql.g:2452:9: WHEN when= expression THEN then= expression
+					{
+					Match(input,WHEN,Follow._WHEN_in_caseWhenClauses22317); if (state.failed) return value;
+					PushFollow(Follow._expression_in_caseWhenClauses22321);
+					when=expression();
+					PopFollow();
+					if (state.failed) return value;
+					Match(input,THEN,Follow._THEN_in_caseWhenClauses22323); if (state.failed) return value;
+					PushFollow(Follow._expression_in_caseWhenClauses22327);
+					then=expression();
+					PopFollow();
+					if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 value.Add(new CaseWhenClause(when, then)); 
+					}
+
+					}
+					break;
+
+				default:
+					if (cnt458 >= 1)
+						goto loop458;
+
+					if (state.backtracking>0) {state.failed=true; return value;}
+					EarlyExitException eee458 = new EarlyExitException( 458, input );
+					throw eee458;
+				}
+				cnt458++;
+			}
+			loop458:
+				;
+
+			}
+
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "caseWhenClauses"
+
+	// $ANTLR start "caseElseClause"
+	// TransactSql.g:2455:1: caseElseClause returns [Expression value] : ELSE e= expression ;
+	[GrammarRule("caseElseClause")]
+	private Expression caseElseClause()
+	{
+		Expression value = default(Expression);
+
+		Expression e = default(Expression);
+
+		try
+		{
+			// TransactSql.g:2456:5: ( ELSE e= expression )
+			// TransactSql.g:2456:7: ELSE e= expression
+			{
+			Match(input,ELSE,Follow._ELSE_in_caseElseClause22353); if (state.failed) return value;
+			PushFollow(Follow._expression_in_caseElseClause22357);
+			e=expression();
+			PopFollow();
+			if (state.failed) return value;
+			if (state.backtracking == 0)
+			{
+				 value = e; 
+			}
+
+			}
+
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "caseElseClause"
+
+	// $ANTLR start "overClause"
+	// TransactSql.g:2460:1: overClause returns [OverClause value] : OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN ;
+	[GrammarRule("overClause")]
+	private OverClause overClause()
+	{
+		OverClause value = default(OverClause);
+
+		IToken unit = default(IToken);
+		Expression p1 = default(Expression);
+		Expression p2 = default(Expression);
+		List<OrderByItem> orderBy = default(List<OrderByItem>);
+		WindowFrameBound start = default(WindowFrameBound);
+		WindowFrameBound end = default(WindowFrameBound);
+
+		 List<Expression> partitionBy = null; WindowFrame windowFrame = null; 
+		try
+		{
+			// TransactSql.g:2462:5: ( OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN )
+			// TransactSql.g:2462:7: OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN
+			{
+			Match(input,OVER,Follow._OVER_in_overClause22386); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_overClause22388); if (state.failed) return value;
+			// TransactSql.g:2463:7: ( PARTITION BY p1= expression ( COMMA p2= expression )* )?
+			int alt460=2;
+			int LA460_1 = input.LA(1);
+
+			if ((LA460_1==PARTITION))
+			{
+				alt460 = 1;
+			}
+			switch (alt460)
+			{
+			case 1:
+				// TransactSql.g:2463:9: PARTITION BY p1= expression ( COMMA p2= expression )*
+				{
+				Match(input,PARTITION,Follow._PARTITION_in_overClause22398); if (state.failed) return value;
+				Match(input,BY,Follow._BY_in_overClause22400); if (state.failed) return value;
+				PushFollow(Follow._expression_in_overClause22404);
+				p1=expression();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 partitionBy = new List<Expression> { p1 }; 
+				}
+				// TransactSql.g:2464:9: ( COMMA p2= expression )*
+				while (true)
+				{
+					int alt459=2;
+					int LA459_1 = input.LA(1);
+
+					if ((LA459_1==COMMA))
+					{
+						alt459 = 1;
+					}
+
+					switch ( alt459 )
+					{
+					case 1:
+						// TransactSql.g:2464:11: COMMA p2= expression
+						{
+						Match(input,COMMA,Follow._COMMA_in_overClause22418); if (state.failed) return value;
+						PushFollow(Follow._expression_in_overClause22422);
+						p2=expression();
+						PopFollow();
+						if (state.failed) return value;
+						if (state.backtracking == 0)
+						{
+							 partitionBy.Add(p2); 
+						}
+
+						}
+						break;
+
+					default:
+						goto loop459;
+					}
+				}
+
+				loop459:
+					;
+
+				}
+				break;
+
+			}
+
+			// TransactSql.g:2466:7: (orderBy= orderByClause )?
+			int alt461=2;
+			int LA461_1 = input.LA(1);
+
+			if ((LA461_1==ORDER))
+			{
+				alt461 = 1;
+			}
+			switch (alt461)
+			{
+			case 1:
+				// TransactSql.g:2466:9: orderBy= orderByClause
+				{
+				PushFollow(Follow._orderByClause_in_overClause22448);
+				orderBy=orderByClause();
+				PopFollow();
+				if (state.failed) return value;
+
+				}
+				break;
+
+			}
+
+			// TransactSql.g:2467:7: (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )?
+			int alt463=2;
+			int LA463_1 = input.LA(1);
+
+			if ((LA463_1==RANGE||LA463_1==ROWS))
+			{
+				alt463 = 1;
+			}
+			switch (alt463)
+			{
+			case 1:
+				// TransactSql.g:2467:9: unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound )
+				{
+
+				unit=(IToken)input.LT(1);
+				if (input.LA(1)==RANGE||input.LA(1)==ROWS)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2468:9: ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound )
+				int alt462=2;
+				int LA462_1 = input.LA(1);
+
+				if ((LA462_1==BETWEEN))
+				{
+					alt462 = 1;
+				}
+				else if ((LA462_1==CURRENT||LA462_1==Integer||LA462_1==UNBOUNDED))
+				{
+					alt462 = 2;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 462, 0, input, 1);
+					throw nvae;
+				}
+				switch (alt462)
+				{
+				case 1:
+					// TransactSql.g:2468:11: BETWEEN start= windowFrameBound AND end= windowFrameBound
+					{
+					Match(input,BETWEEN,Follow._BETWEEN_in_overClause22483); if (state.failed) return value;
+					PushFollow(Follow._windowFrameBound_in_overClause22487);
+					start=windowFrameBound();
+					PopFollow();
+					if (state.failed) return value;
+					Match(input,AND,Follow._AND_in_overClause22489); if (state.failed) return value;
+					PushFollow(Follow._windowFrameBound_in_overClause22493);
+					end=windowFrameBound();
+					PopFollow();
+					if (state.failed) return value;
+
+					}
+					break;
+				case 2:
+					// TransactSql.g:2469:11: start= windowFrameBound
+					{
+					PushFollow(Follow._windowFrameBound_in_overClause22507);
+					start=windowFrameBound();
+					PopFollow();
+					if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 windowFrame = new WindowFrame(unit.Type == ROWS ? WindowFrameUnit.Rows : WindowFrameUnit.Range, start, end); 
+				}
+
+				}
+				break;
+
+			}
+
+			Match(input,RPAREN,Follow._RPAREN_in_overClause22544); if (state.failed) return value;
+			if (state.backtracking == 0)
+			{
+				 value = new OverClause(partitionBy, orderBy, windowFrame); 
+			}
+
+			}
+
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "overClause"
+
+	// $ANTLR start "windowFrameBound"
+	// TransactSql.g:2477:1: windowFrameBound returns [WindowFrameBound value] : ( UNBOUNDED ( PRECEDING | FOLLOWING ) | CURRENT ROW |offset= Integer ( PRECEDING | FOLLOWING ) );
+	[GrammarRule("windowFrameBound")]
+	private WindowFrameBound windowFrameBound()
+	{
+		WindowFrameBound value = default(WindowFrameBound);
+
+		IToken offset = default(IToken);
+
+		try
+		{
+			// TransactSql.g:2478:5: ( UNBOUNDED ( PRECEDING | FOLLOWING ) | CURRENT ROW |offset= Integer ( PRECEDING | FOLLOWING ) )
+			int alt466=3;
+			switch (input.LA(1))
+			{
+			case UNBOUNDED:
+				{
+				alt466 = 1;
+				}
+				break;
+			case CURRENT:
+				{
+				alt466 = 2;
+				}
+				break;
+			case Integer:
+				{
+				alt466 = 3;
+				}
+				break;
+			default:
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 466, 0, input, 1);
+					throw nvae;
+				}
+			}
+
+			switch (alt466)
+			{
+			case 1:
+				// TransactSql.g:2478:7: UNBOUNDED ( PRECEDING | FOLLOWING )
+				{
+				Match(input,UNBOUNDED,Follow._UNBOUNDED_in_windowFrameBound22573); if (state.failed) return value;
+				// TransactSql.g:2479:7: ( PRECEDING | FOLLOWING )
+				int alt464=2;
+				int LA464_1 = input.LA(1);
+
+				if ((LA464_1==PRECEDING))
+				{
+					alt464 = 1;
+				}
+				else if ((LA464_1==FOLLOWING))
+				{
+					alt464 = 2;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 464, 0, input, 1);
+					throw nvae;
+				}
+				switch (alt464)
+				{
+				case 1:
+					// TransactSql.g:2479:9: PRECEDING
+					{
+					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22583); if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 value = new WindowFrameBound(WindowFrameBoundType.UnboundedPreceding, 0); 
+					}
+
+					}
+					break;
+				case 2:
+					// TransactSql.g:2480:9: FOLLOWING
+					{
+					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22595); if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 value = new WindowFrameBound(WindowFrameBoundType.UnboundedFollowing, 0); 
+					}
+
+					}
+					break;
+
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2482:7: CURRENT ROW
+				{
+				Match(input,CURRENT,Follow._CURRENT_in_windowFrameBound22613); if (state.failed) return value;
+				Match(input,ROW,Follow._ROW_in_windowFrameBound22615); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new WindowFrameBound(WindowFrameBoundType.CurrentRow, 0); 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2483:7: offset= Integer ( PRECEDING | FOLLOWING )
+				{
+				offset=(IToken)Match(input,Integer,Follow._Integer_in_windowFrameBound22627); if (state.failed) return value;
+				// TransactSql.g:2484:7: ( PRECEDING | FOLLOWING )
+				int alt465=2;
+				int LA465_1 = input.LA(1);
+
+				if ((LA465_1==PRECEDING))
+				{
+					alt465 = 1;
+				}
+				else if ((LA465_1==FOLLOWING))
+				{
+					alt465 = 2;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 465, 0, input, 1);
+					throw nvae;
+				}
+				switch (alt465)
+				{
+				case 1:
+					// TransactSql.g:2484:9: PRECEDING
+					{
+					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22637); if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 value = new WindowFrameBound(WindowFrameBoundType.Preceding, int.Parse(offset.Text)); 
+					}
+
+					}
+					break;
+				case 2:
+					// TransactSql.g:2485:9: FOLLOWING
+					{
+					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22649); if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 value = new WindowFrameBound(WindowFrameBoundType.Following, int.Parse(offset.Text)); 
+					}
+
+					}
+					break;
+
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "windowFrameBound"
+
+	// $ANTLR start "rankingFunctionType"
+	// TransactSql.g:2489:1: rankingFunctionType returns [RankingFunctionType value] : ( ROW_NUMBER | RANK | DENSE_RANK );
+	[GrammarRule("rankingFunctionType")]
+	private RankingFunctionType rankingFunctionType()
+	{
+		RankingFunctionType value = default(RankingFunctionType);
+
+		try
+		{
+			// TransactSql.g:2490:5: ( ROW_NUMBER | RANK | DENSE_RANK )
+			int alt467=3;
+			switch (input.LA(1))
+			{
+			case ROW_NUMBER:
+				{
+				alt467 = 1;
+				}
+				break;
+			case RANK:
+				{
+				alt467 = 2;
+				}
+				break;
+			case DENSE_RANK:
+				{
+				alt467 = 3;
+				}
+				break;
+			default:
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 467, 0, input, 1);
+					throw nvae;
+				}
+			}
+
+			switch (alt467)
+			{
+			case 1:
+				// TransactSql.g:2490:7: ROW_NUMBER
+				{
+				Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_rankingFunctionType22680); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = RankingFunctionType.RowNumber; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2491:7: RANK
+				{
+				Match(input,RANK,Follow._RANK_in_rankingFunctionType22690); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = RankingFunctionType.Rank; 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2492:7: DENSE_RANK
+				{
+				Match(input,DENSE_RANK,Follow._DENSE_RANK_in_rankingFunctionType22700); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = RankingFunctionType.DenseRank; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "rankingFunctionType"
+
+	// $ANTLR start "simpleAggregateFunctionType"
+	// TransactSql.g:2495:1: simpleAggregateFunctionType returns [SimpleAggregateFunctionType value] : ( AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP );
+	[GrammarRule("simpleAggregateFunctionType")]
+	private SimpleAggregateFunctionType simpleAggregateFunctionType()
+	{
+		SimpleAggregateFunctionType value = default(SimpleAggregateFunctionType);
+
+		try
+		{
+			// TransactSql.g:2496:5: ( AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP )
+			int alt468=9;
+			switch (input.LA(1))
+			{
+			case AVG:
+				{
+				alt468 = 1;
+				}
+				break;
+			case CHECKSUM_AGG:
+				{
+				alt468 = 2;
+				}
+				break;
+			case MAX:
+				{
+				alt468 = 3;
+				}
+				break;
+			case MIN:
+				{
+				alt468 = 4;
+				}
+				break;
+			case STDEV:
+				{
+				alt468 = 5;
+				}
+				break;
+			case STDEVP:
+				{
+				alt468 = 6;
+				}
+				break;
+			case SUM:
+				{
+				alt468 = 7;
+				}
+				break;
+			case VAR:
+				{
+				alt468 = 8;
+				}
+				break;
+			case VARP:
+				{
+				alt468 = 9;
+				}
+				break;
+			default:
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 468, 0, input, 1);
+					throw nvae;
+				}
+			}
+
+			switch (alt468)
+			{
+			case 1:
+				// TransactSql.g:2496:7: AVG
+				{
+				Match(input,AVG,Follow._AVG_in_simpleAggregateFunctionType22723); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.Avg; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2497:7: CHECKSUM_AGG
+				{
+				Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_simpleAggregateFunctionType22733); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.ChecksumAgg; 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2498:7: MAX
+				{
+				Match(input,MAX,Follow._MAX_in_simpleAggregateFunctionType22743); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.Max; 
+				}
+
+				}
+				break;
+			case 4:
+				// TransactSql.g:2499:7: MIN
+				{
+				Match(input,MIN,Follow._MIN_in_simpleAggregateFunctionType22753); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.Min; 
+				}
+
+				}
+				break;
+			case 5:
+				// TransactSql.g:2500:7: STDEV
+				{
+				Match(input,STDEV,Follow._STDEV_in_simpleAggregateFunctionType22763); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.StDev; 
+				}
+
+				}
+				break;
+			case 6:
+				// TransactSql.g:2501:7: STDEVP
+				{
+				Match(input,STDEVP,Follow._STDEVP_in_simpleAggregateFunctionType22773); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.StDevP; 
+				}
+
+				}
+				break;
+			case 7:
+				// TransactSql.g:2502:7: SUM
+				{
+				Match(input,SUM,Follow._SUM_in_simpleAggregateFunctionType22783); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.Sum; 
+				}
+
+				}
+				break;
+			case 8:
+				// TransactSql.g:2503:7: VAR
+				{
+				Match(input,VAR,Follow._VAR_in_simpleAggregateFunctionType22793); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.Var; 
+				}
+
+				}
+				break;
+			case 9:
+				// TransactSql.g:2504:7: VARP
+				{
+				Match(input,VARP,Follow._VARP_in_simpleAggregateFunctionType22803); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = SimpleAggregateFunctionType.VarP; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "simpleAggregateFunctionType"
+
+	// $ANTLR start "countFunctionType"
+	// TransactSql.g:2507:1: countFunctionType returns [CountFunctionType value] : ( COUNT | COUNT_BIG );
+	[GrammarRule("countFunctionType")]
+	private CountFunctionType countFunctionType()
+	{
+		CountFunctionType value = default(CountFunctionType);
+
+		try
+		{
+			// TransactSql.g:2508:5: ( COUNT | COUNT_BIG )
+			int alt469=2;
+			int LA469_1 = input.LA(1);
+
+			if ((LA469_1==COUNT))
+			{
+				alt469 = 1;
+			}
+			else if ((LA469_1==COUNT_BIG))
+			{
+				alt469 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 469, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt469)
+			{
+			case 1:
+				// TransactSql.g:2508:7: COUNT
+				{
+				Match(input,COUNT,Follow._COUNT_in_countFunctionType22826); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = CountFunctionType.Count; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2509:7: COUNT_BIG
+				{
+				Match(input,COUNT_BIG,Follow._COUNT_BIG_in_countFunctionType22836); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = CountFunctionType.CountBig; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "countFunctionType"
+
+	// $ANTLR start "cumePercentFunctionType"
+	// TransactSql.g:2512:1: cumePercentFunctionType returns [CumePercentFunctionType value] : ( CUME_DIST | PERCENT_RANK );
+	[GrammarRule("cumePercentFunctionType")]
+	private CumePercentFunctionType cumePercentFunctionType()
+	{
+		CumePercentFunctionType value = default(CumePercentFunctionType);
+
+		try
+		{
+			// TransactSql.g:2513:5: ( CUME_DIST | PERCENT_RANK )
+			int alt470=2;
+			int LA470_1 = input.LA(1);
+
+			if ((LA470_1==CUME_DIST))
+			{
+				alt470 = 1;
+			}
+			else if ((LA470_1==PERCENT_RANK))
+			{
+				alt470 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 470, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt470)
+			{
+			case 1:
+				// TransactSql.g:2513:7: CUME_DIST
+				{
+				Match(input,CUME_DIST,Follow._CUME_DIST_in_cumePercentFunctionType22859); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = CumePercentFunctionType.CumeDist; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2514:7: PERCENT_RANK
+				{
+				Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_cumePercentFunctionType22869); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = CumePercentFunctionType.PercentRank; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "cumePercentFunctionType"
+
+	// $ANTLR start "firstLastValueFunctionType"
+	// TransactSql.g:2517:1: firstLastValueFunctionType returns [FirstLastValueFunctionType value] : ( FIRST_VALUE | LAST_VALUE );
+	[GrammarRule("firstLastValueFunctionType")]
+	private FirstLastValueFunctionType firstLastValueFunctionType()
+	{
+		FirstLastValueFunctionType value = default(FirstLastValueFunctionType);
+
+		try
+		{
+			// TransactSql.g:2518:5: ( FIRST_VALUE | LAST_VALUE )
+			int alt471=2;
+			int LA471_1 = input.LA(1);
+
+			if ((LA471_1==FIRST_VALUE))
+			{
+				alt471 = 1;
+			}
+			else if ((LA471_1==LAST_VALUE))
+			{
+				alt471 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 471, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt471)
+			{
+			case 1:
+				// TransactSql.g:2518:7: FIRST_VALUE
+				{
+				Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_firstLastValueFunctionType22892); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = FirstLastValueFunctionType.FirstValue; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2519:7: LAST_VALUE
+				{
+				Match(input,LAST_VALUE,Follow._LAST_VALUE_in_firstLastValueFunctionType22902); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = FirstLastValueFunctionType.LastValue; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "firstLastValueFunctionType"
+
+	// $ANTLR start "lagLeadFunctionType"
+	// TransactSql.g:2522:1: lagLeadFunctionType returns [LagLeadFunctionType value] : ( LAG | LEAD );
+	[GrammarRule("lagLeadFunctionType")]
+	private LagLeadFunctionType lagLeadFunctionType()
+	{
+		LagLeadFunctionType value = default(LagLeadFunctionType);
+
+		try
+		{
+			// TransactSql.g:2523:5: ( LAG | LEAD )
+			int alt472=2;
+			int LA472_1 = input.LA(1);
+
+			if ((LA472_1==LAG))
+			{
+				alt472 = 1;
+			}
+			else if ((LA472_1==LEAD))
+			{
+				alt472 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 472, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt472)
+			{
+			case 1:
+				// TransactSql.g:2523:7: LAG
+				{
+				Match(input,LAG,Follow._LAG_in_lagLeadFunctionType22925); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = LagLeadFunctionType.Lag; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2524:7: LEAD
+				{
+				Match(input,LEAD,Follow._LEAD_in_lagLeadFunctionType22935); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = LagLeadFunctionType.Lead; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "lagLeadFunctionType"
+
+	// $ANTLR start "percentileContDiscFunctionType"
+	// TransactSql.g:2527:1: percentileContDiscFunctionType returns [PercentileContDiscFunctionType value] : ( PERCENTILE_CONT | PERCENTILE_DISC );
+	[GrammarRule("percentileContDiscFunctionType")]
+	private PercentileContDiscFunctionType percentileContDiscFunctionType()
+	{
+		PercentileContDiscFunctionType value = default(PercentileContDiscFunctionType);
+
+		try
+		{
+			// TransactSql.g:2528:5: ( PERCENTILE_CONT | PERCENTILE_DISC )
+			int alt473=2;
+			int LA473_1 = input.LA(1);
+
+			if ((LA473_1==PERCENTILE_CONT))
+			{
+				alt473 = 1;
+			}
+			else if ((LA473_1==PERCENTILE_DISC))
+			{
+				alt473 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 473, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt473)
+			{
+			case 1:
+				// TransactSql.g:2528:7: PERCENTILE_CONT
+				{
+				Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_percentileContDiscFunctionType22958); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = PercentileContDiscFunctionType.PercentileCont; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2529:7: PERCENTILE_DISC
+				{
+				Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_percentileContDiscFunctionType22968); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = PercentileContDiscFunctionType.PercentileDisc; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "percentileContDiscFunctionType"
+
+	// $ANTLR start "orderDirection"
+	// TransactSql.g:2532:1: orderDirection returns [OrderDirection value] : ( ASC | DESC );
+	[GrammarRule("orderDirection")]
+	private OrderDirection orderDirection()
+	{
+		OrderDirection value = default(OrderDirection);
+
+		try
+		{
+			// TransactSql.g:2533:5: ( ASC | DESC )
+			int alt474=2;
+			int LA474_1 = input.LA(1);
+
+			if ((LA474_1==ASC))
+			{
+				alt474 = 1;
+			}
+			else if ((LA474_1==DESC))
+			{
+				alt474 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 474, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt474)
+			{
+			case 1:
+				// TransactSql.g:2533:7: ASC
+				{
+				Match(input,ASC,Follow._ASC_in_orderDirection22991); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = OrderDirection.Asc; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2534:7: DESC
+				{
+				Match(input,DESC,Follow._DESC_in_orderDirection23001); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = OrderDirection.Desc; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "orderDirection"
+
+	// $ANTLR start "rowsetFunction"
+	// TransactSql.g:2539:1: rowsetFunction returns [RowsetFunction value] : (q= openQueryFunction |r= openRowsetFunction |d= openDataSourceFunction |x= openXmlFunction );
+	[GrammarRule("rowsetFunction")]
+	private RowsetFunction rowsetFunction()
+	{
+		RowsetFunction value = default(RowsetFunction);
+
+		OpenQueryFunction q = default(OpenQueryFunction);
+		RowsetFunction r = default(RowsetFunction);
+		RowsetFunction d = default(RowsetFunction);
+		RowsetFunction x = default(RowsetFunction);
+
+		try
+		{
+			// TransactSql.g:2540:5: (q= openQueryFunction |r= openRowsetFunction |d= openDataSourceFunction |x= openXmlFunction )
+			int alt475=4;
+			switch (input.LA(1))
+			{
+			case OPENQUERY:
+				{
+				alt475 = 1;
+				}
+				break;
+			case OPENROWSET:
+				{
+				alt475 = 2;
+				}
+				break;
+			case OPENDATASOURCE:
+				{
+				alt475 = 3;
+				}
+				break;
+			case OPENXML:
+				{
+				alt475 = 4;
+				}
+				break;
+			default:
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 475, 0, input, 1);
+					throw nvae;
+				}
+			}
+
+			switch (alt475)
+			{
+			case 1:
+				// TransactSql.g:2540:7: q= openQueryFunction
+				{
+				PushFollow(Follow._openQueryFunction_in_rowsetFunction23028);
+				q=openQueryFunction();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = q; 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2541:7: r= openRowsetFunction
+				{
+				PushFollow(Follow._openRowsetFunction_in_rowsetFunction23040);
+				r=openRowsetFunction();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = r; 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2542:7: d= openDataSourceFunction
+				{
+				PushFollow(Follow._openDataSourceFunction_in_rowsetFunction23052);
+				d=openDataSourceFunction();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = d; 
+				}
+
+				}
+				break;
+			case 4:
+				// TransactSql.g:2543:7: x= openXmlFunction
+				{
+				PushFollow(Follow._openXmlFunction_in_rowsetFunction23064);
+				x=openXmlFunction();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = x; 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "rowsetFunction"
+
+	// $ANTLR start "openQueryFunction"
+	// TransactSql.g:2547:1: openQueryFunction returns [OpenQueryFunction value] : OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN ;
+	[GrammarRule("openQueryFunction")]
+	private OpenQueryFunction openQueryFunction()
+	{
+		OpenQueryFunction value = default(OpenQueryFunction);
+
+		Identifier server = default(Identifier);
+		StringLiteral query = default(StringLiteral);
+
+		try
+		{
+			// TransactSql.g:2548:5: ( OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN )
+			// TransactSql.g:2548:7: OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN
+			{
+			Match(input,OPENQUERY,Follow._OPENQUERY_in_openQueryFunction23088); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openQueryFunction23090); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_openQueryFunction23094);
+			server=identifier();
+			PopFollow();
+			if (state.failed) return value;
+			Match(input,COMMA,Follow._COMMA_in_openQueryFunction23096); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openQueryFunction23100);
+			query=stringLiteral();
+			PopFollow();
+			if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openQueryFunction23102); if (state.failed) return value;
+			if (state.backtracking == 0)
+			{
+				 value = new OpenQueryFunction(server, query); 
+			}
+
+			}
+
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "openQueryFunction"
+
+	// $ANTLR start "openRowsetFunction"
+	// TransactSql.g:2555:1: openRowsetFunction returns [RowsetFunction value] : OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN ;
+	[GrammarRule("openRowsetFunction")]
+	private RowsetFunction openRowsetFunction()
+	{
+		RowsetFunction value = default(RowsetFunction);
+
+		IToken name = default(IToken);
+		IToken setting = default(IToken);
+		StringLiteral provider = default(StringLiteral);
+		StringLiteral connection = default(StringLiteral);
+		StringLiteral user = default(StringLiteral);
+		StringLiteral password = default(StringLiteral);
+		DbObject table = default(DbObject);
+		StringLiteral query = default(StringLiteral);
+		StringLiteral dataFile = default(StringLiteral);
+		StringLiteral formatFile = default(StringLiteral);
+
+		 List<OpenRowsetBulkOption> options = new List<OpenRowsetBulkOption>(); 
+		try
+		{
+			// TransactSql.g:2557:5: ( OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN )
+			// TransactSql.g:2557:7: OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN
+			{
+			Match(input,OPENROWSET,Follow._OPENROWSET_in_openRowsetFunction23139); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openRowsetFunction23141); if (state.failed) return value;
+			// TransactSql.g:2558:7: (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) )
+			int alt480=2;
+			int LA480_1 = input.LA(1);
+
+			if ((LA480_1==ASCIIStringLiteral||LA480_1==UnicodeStringLiteral))
+			{
+				alt480 = 1;
+			}
+			else if ((LA480_1==BULK))
+			{
+				alt480 = 2;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 480, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt480)
+			{
+			case 1:
+				// TransactSql.g:2558:9: provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral )
+				{
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23153);
+				provider=stringLiteral();
+				PopFollow();
+				if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23155); if (state.failed) return value;
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23159);
+				connection=stringLiteral();
+				PopFollow();
+				if (state.failed) return value;
+				// TransactSql.g:2559:9: ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )?
+				int alt476=2;
+				int LA476_1 = input.LA(1);
+
+				if ((LA476_1==SEMICOLON))
+				{
+					alt476 = 1;
+				}
+				switch (alt476)
+				{
+				case 1:
+					// TransactSql.g:2559:11: SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral
+					{
+					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23171); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23175);
+					user=stringLiteral();
+					PopFollow();
+					if (state.failed) return value;
+					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23177); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23181);
+					password=stringLiteral();
+					PopFollow();
+					if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23194); if (state.failed) return value;
+				// TransactSql.g:2560:15: (table= dbObject |query= stringLiteral )
+				int alt477=2;
+				int LA477_1 = input.LA(1);
+
+				if (((LA477_1>=ABSOLUTE && LA477_1<=ACTION)||LA477_1==AFTER||(LA477_1>=ALLOW_PAGE_LOCKS && LA477_1<=ALLOW_ROW_LOCKS)||(LA477_1>=ANSI_DEFAULTS && LA477_1<=ANSI_WARNINGS)||(LA477_1>=ARITHABORT && LA477_1<=ARITHIGNORE)||(LA477_1>=AT && LA477_1<=AVG)||(LA477_1>=BIGINT && LA477_1<=BIT)||(LA477_1>=BR_BIGINT && LA477_1<=BR_VARCHAR)||(LA477_1>=BracketedIdentifier && LA477_1<=CALLER)||(LA477_1>=CAST && LA477_1<=CHARACTER)||(LA477_1>=CHECKSUM && LA477_1<=CHECKSUM_AGG)||LA477_1==CHOOSE||LA477_1==CODEPAGE||LA477_1==COLUMNS||(LA477_1>=CONCAT && LA477_1<=CONCAT_NULL_YIELDS_NULL)||(LA477_1>=COUNT && LA477_1<=COUNT_BIG)||LA477_1==CUME_DIST||LA477_1==CURSOR_CLOSE_ON_COMMIT||(LA477_1>=DATABASE_DEFAULT && LA477_1<=DATETIMEOFFSET)||(LA477_1>=DEC && LA477_1<=DECIMAL)||LA477_1==DELAY||LA477_1==DENSE_RANK||LA477_1==DISABLE||LA477_1==DMY||LA477_1==DOT||(LA477_1>=DROP_EXISTING && LA477_1<=DYNAMIC)||(LA477_1>=ENABLE && LA477_1<=ENCRYPTION)||LA477_1==ERRORFILE||LA477_1==EXPAND||(LA477_1>=FAST && LA477_1<=FAST_FORWARD)||(LA477_1>=FILESTREAM && LA477_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA477_1>=FIRST && LA477_1<=FOLLOWING)||(LA477_1>=FORCE && LA477_1<=FORCESEEK)||(LA477_1>=FORMATFILE && LA477_1<=FORWARD_ONLY)||LA477_1==FULLSCAN||(LA477_1>=GLOBAL && LA477_1<=GO)||(LA477_1>=GROUPING && LA477_1<=HASH)||(LA477_1>=HIERARCHYID && LA477_1<=HINT)||LA477_1==IDENTITY_INSERT||(LA477_1>=IGNORE_DUP_KEY && LA477_1<=IMPLICIT_TRANSACTIONS)||LA477_1==INCLUDE||LA477_1==INPUT||(LA477_1>=INSTEAD && LA477_1<=INTEGER)||LA477_1==IO||(LA477_1>=KEEP && LA477_1<=KEEPFIXED)||(LA477_1>=KEYSET && LA477_1<=LEAD)||(LA477_1>=LOB_COMPACTION && LA477_1<=LOCK_TIMEOUT)||LA477_1==LOOP||(LA477_1>=MARK && LA477_1<=MDY)||LA477_1==MIN||(LA477_1>=MONEY && LA477_1<=MYD)||LA477_1==NAME||(LA477_1>=NCHAR && LA477_1<=NO)||(LA477_1>=NOCOUNT && LA477_1<=NOLOCK)||(LA477_1>=NONE && LA477_1<=NORECOMPUTE)||(LA477_1>=NOWAIT && LA477_1<=NTILE)||(LA477_1>=NUMERIC && LA477_1<=NVARCHAR)||LA477_1==OBJECT||LA477_1==ONLINE||(LA477_1>=OPTIMISTIC && LA477_1<=OPTIMIZE)||(LA477_1>=OWNER && LA477_1<=PARTITIONS)||(LA477_1>=PERCENTILE_CONT && LA477_1<=PERSISTED)||LA477_1==PRECEDING||LA477_1==PRIOR||(LA477_1>=PROFILE && LA477_1<=QuotedIdentifier)||(LA477_1>=RANGE && LA477_1<=RECOMPILE)||(LA477_1>=RELATIVE && LA477_1<=REPEATABLEREAD)||(LA477_1>=RESAMPLE && LA477_1<=RESULT)||LA477_1==RETURNS||LA477_1==ROBUST||LA477_1==ROW||(LA477_1>=ROWLOCK && LA477_1<=ROW_NUMBER)||LA477_1==SAMPLE||(LA477_1>=SCHEMABINDING && LA477_1<=SCROLL_LOCKS)||LA477_1==SELF||LA477_1==SERIALIZABLE||(LA477_1>=SETS && LA477_1<=SMALLMONEY)||(LA477_1>=SORT_IN_TEMPDB && LA477_1<=STATIC)||(LA477_1>=STATISTICS_NORECOMPUTE && LA477_1<=SYSTEM)||(LA477_1>=TABLOCK && LA477_1<=TEXTIMAGE_ON)||(LA477_1>=THROW && LA477_1<=TIES)||(LA477_1>=TIME && LA477_1<=TINYINT)||LA477_1==TRACK_COLUMNS_UPDATED||LA477_1==TRY||(LA477_1>=TRY_PARSE && LA477_1<=UNDEFINED)||(LA477_1>=UNIQUEIDENTIFIER && LA477_1<=UNKNOWN)||LA477_1==UPDLOCK||LA477_1==USING||LA477_1==VALUE||(LA477_1>=VAR && LA477_1<=VARP)||(LA477_1>=VIEWS && LA477_1<=VIEW_METADATA)||(LA477_1>=WITHIN && LA477_1<=YMD)))
+				{
+					alt477 = 1;
+				}
+				else if ((LA477_1==ASCIIStringLiteral||LA477_1==UnicodeStringLiteral))
+				{
+					alt477 = 2;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 477, 0, input, 1);
+					throw nvae;
+				}
+				switch (alt477)
+				{
+				case 1:
+					// TransactSql.g:2560:17: table= dbObject
+					{
+					PushFollow(Follow._dbObject_in_openRowsetFunction23200);
+					table=dbObject();
+					PopFollow();
+					if (state.failed) return value;
+
+					}
+					break;
+				case 2:
+					// TransactSql.g:2560:34: query= stringLiteral
+					{
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23206);
+					query=stringLiteral();
+					PopFollow();
+					if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new OpenRowsetFunction(provider, connection, user, password, table, query); 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2562:9: BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
+				{
+				Match(input,BULK,Follow._BULK_in_openRowsetFunction23228); if (state.failed) return value;
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23232);
+				dataFile=stringLiteral();
+				PopFollow();
+				if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23234); if (state.failed) return value;
+				// TransactSql.g:2563:9: ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
+				int alt479=4;
+				switch (input.LA(1))
+				{
+				case FORMATFILE:
+					{
+					alt479 = 1;
+					}
+					break;
+				case SINGLE_BLOB:
+					{
+					alt479 = 2;
+					}
+					break;
+				case SINGLE_CLOB:
+					{
+					alt479 = 3;
+					}
+					break;
+				case SINGLE_NCLOB:
+					{
+					alt479 = 4;
+					}
+					break;
+				default:
+					{
+						if (state.backtracking>0) {state.failed=true; return value;}
+						NoViableAltException nvae = new NoViableAltException("", 479, 0, input, 1);
+						throw nvae;
+					}
+				}
+
+				switch (alt479)
+				{
+				case 1:
+					// TransactSql.g:2563:11: FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )*
+					{
+					Match(input,FORMATFILE,Follow._FORMATFILE_in_openRowsetFunction23246); if (state.failed) return value;
+					Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23248); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23252);
+					formatFile=stringLiteral();
+					PopFollow();
+					if (state.failed) return value;
+					// TransactSql.g:2564:11: ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )*
+					while (true)
+					{
+						int alt478=2;
+						int LA478_1 = input.LA(1);
+
+						if ((LA478_1==COMMA))
+						{
+							alt478 = 1;
+						}
+
+						switch ( alt478 )
+						{
+						case 1:
+							// TransactSql.g:2564:13: COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer )
+							{
+							Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23266); if (state.failed) return value;
+
+							name=(IToken)input.LT(1);
+							if (input.LA(1)==CODEPAGE||input.LA(1)==ERRORFILE||input.LA(1)==FIRSTROW||input.LA(1)==LASTROW||input.LA(1)==MAXERRORS||input.LA(1)==ROWS_PER_BATCH)
+							{
+								input.Consume();
+								state.errorRecovery=false;state.failed=false;
+							}
+							else
+							{
+								if (state.backtracking>0) {state.failed=true; return value;}
+								MismatchedSetException mse = new MismatchedSetException(null,input);
+								throw mse;
+							}
+
+							Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23308); if (state.failed) return value;
+
+							setting=(IToken)input.LT(1);
+							if (input.LA(1)==ASCIIStringLiteral||input.LA(1)==Integer||input.LA(1)==UnicodeStringLiteral)
+							{
+								input.Consume();
+								state.errorRecovery=false;state.failed=false;
+							}
+							else
+							{
+								if (state.backtracking>0) {state.failed=true; return value;}
+								MismatchedSetException mse = new MismatchedSetException(null,input);
+								throw mse;
+							}
+
+							if (state.backtracking == 0)
+							{
+								 options.Add(new OpenRowsetBulkOption(name.Text, setting.Text)); 
+							}
+
+							}
+							break;
+
+						default:
+							goto loop478;
+						}
+					}
+
+					loop478:
+						;
+
+					if (state.backtracking == 0)
+					{
+						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.FormatFile, formatFile, options); 
+					}
+
+					}
+					break;
+				case 2:
+					// TransactSql.g:2569:11: SINGLE_BLOB
+					{
+					Match(input,SINGLE_BLOB,Follow._SINGLE_BLOB_in_openRowsetFunction23375); if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleBlob, null, options); 
+					}
+
+					}
+					break;
+				case 3:
+					// TransactSql.g:2570:11: SINGLE_CLOB
+					{
+					Match(input,SINGLE_CLOB,Follow._SINGLE_CLOB_in_openRowsetFunction23389); if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleClob, null, options); 
+					}
+
+					}
+					break;
+				case 4:
+					// TransactSql.g:2571:11: SINGLE_NCLOB
+					{
+					Match(input,SINGLE_NCLOB,Follow._SINGLE_NCLOB_in_openRowsetFunction23403); if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleNClob, null, options); 
+					}
+
+					}
+					break;
+
+				}
+
+				}
+				break;
+
+			}
+
+			Match(input,RPAREN,Follow._RPAREN_in_openRowsetFunction23431); if (state.failed) return value;
+
+			}
+
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "openRowsetFunction"
+
+	// $ANTLR start "openDataSourceFunction"
+	// TransactSql.g:2578:1: openDataSourceFunction returns [RowsetFunction value] : OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject ;
+	[GrammarRule("openDataSourceFunction")]
+	private RowsetFunction openDataSourceFunction()
+	{
+		RowsetFunction value = default(RowsetFunction);
+
+		StringLiteral provider = default(StringLiteral);
+		StringLiteral initString = default(StringLiteral);
+		DbObject table = default(DbObject);
+
+		try
+		{
+			// TransactSql.g:2579:5: ( OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject )
+			// TransactSql.g:2579:7: OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject
+			{
+			Match(input,OPENDATASOURCE,Follow._OPENDATASOURCE_in_openDataSourceFunction23453); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openDataSourceFunction23455); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23459);
+			provider=stringLiteral();
+			PopFollow();
+			if (state.failed) return value;
+			Match(input,COMMA,Follow._COMMA_in_openDataSourceFunction23461); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23465);
+			initString=stringLiteral();
+			PopFollow();
+			if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openDataSourceFunction23467); if (state.failed) return value;
+			Match(input,DOT,Follow._DOT_in_openDataSourceFunction23469); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_openDataSourceFunction23473);
+			table=dbObject();
+			PopFollow();
+			if (state.failed) return value;
+			if (state.backtracking == 0)
+			{
+				 value = new OpenDataSourceFunction(provider, initString, table); 
+			}
+
+			}
+
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "openDataSourceFunction"
+
+	// $ANTLR start "openXmlFunction"
+	// TransactSql.g:2585:1: openXmlFunction returns [RowsetFunction value] : OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )? ;
+	[GrammarRule("openXmlFunction")]
+	private RowsetFunction openXmlFunction()
+	{
+		RowsetFunction value = default(RowsetFunction);
+
+		Expression document = default(Expression);
+		Expression rowPattern = default(Expression);
+		Expression flags = default(Expression);
+		List<OpenXmlColumnSpec> columns = default(List<OpenXmlColumnSpec>);
+		DbObject table = default(DbObject);
+
+		try
+		{
+			// TransactSql.g:2586:5: ( OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )? )
+			// TransactSql.g:2586:7: OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
+			{
+			Match(input,OPENXML,Follow._OPENXML_in_openXmlFunction23504); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23506); if (state.failed) return value;
+			PushFollow(Follow._expression_in_openXmlFunction23510);
+			document=expression();
+			PopFollow();
+			if (state.failed) return value;
+			Match(input,COMMA,Follow._COMMA_in_openXmlFunction23512); if (state.failed) return value;
+			PushFollow(Follow._expression_in_openXmlFunction23516);
+			rowPattern=expression();
+			PopFollow();
+			if (state.failed) return value;
+			// TransactSql.g:2586:70: ( COMMA flags= expression )?
+			int alt481=2;
+			int LA481_1 = input.LA(1);
+
+			if ((LA481_1==COMMA))
+			{
+				alt481 = 1;
+			}
+			switch (alt481)
+			{
+			case 1:
+				// TransactSql.g:2586:72: COMMA flags= expression
+				{
+				Match(input,COMMA,Follow._COMMA_in_openXmlFunction23520); if (state.failed) return value;
+				PushFollow(Follow._expression_in_openXmlFunction23524);
+				flags=expression();
+				PopFollow();
+				if (state.failed) return value;
+
+				}
+				break;
+
+			}
+
+			Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23529); if (state.failed) return value;
+			// TransactSql.g:2587:7: ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
+			int alt483=2;
+			int LA483_1 = input.LA(1);
+
+			if ((LA483_1==WITH))
+			{
+				int LA483_2 = input.LA(2);
+
+				if ((LA483_2==LPAREN))
+				{
+					alt483 = 1;
+				}
+			}
+			switch (alt483)
+			{
+			case 1:
+				// TransactSql.g:2587:9: WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
+				{
+				Match(input,WITH,Follow._WITH_in_openXmlFunction23539); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23541); if (state.failed) return value;
+				// TransactSql.g:2588:9: (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
+				int alt482=2;
+				try
+				{
+					alt482 = dfa491.Predict(input);
+				}
+				catch (NoViableAltException nvae)
+				{
+					throw;
+				}
+				switch (alt482)
+				{
+				case 1:
+					// TransactSql.g:2588:11: columns= openXmlColumnSpecs RPAREN
+					{
+					PushFollow(Follow._openXmlColumnSpecs_in_openXmlFunction23555);
+					columns=openXmlColumnSpecs();
+					PopFollow();
+					if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23557); if (state.failed) return value;
+
+					}
+					break;
+				case 2:
+					// TransactSql.g:2589:11: table= dbObject RPAREN
+					{
+					PushFollow(Follow._dbObject_in_openXmlFunction23571);
+					table=dbObject();
+					PopFollow();
+					if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23573); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				}
+				break;
+
+			}
+
+			if (state.backtracking == 0)
+			{
+				 value = new OpenXmlFunction(document, rowPattern, flags, columns, table); 
+			}
+
+			}
+
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "openXmlFunction"
+
+	// $ANTLR start "openXmlColumnSpecs"
+	// TransactSql.g:2595:1: openXmlColumnSpecs returns [List<OpenXmlColumnSpec> value] : n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )* ;
+	[GrammarRule("openXmlColumnSpecs")]
+	private List<OpenXmlColumnSpec> openXmlColumnSpecs()
+	{
+		List<OpenXmlColumnSpec> value = default(List<OpenXmlColumnSpec>);
+
+		Identifier n1 = default(Identifier);
+		DataType t1 = default(DataType);
+		StringLiteral p1 = default(StringLiteral);
+		Identifier n2 = default(Identifier);
+		DataType t2 = default(DataType);
+		StringLiteral p2 = default(StringLiteral);
+
+		try
+		{
+			// TransactSql.g:2596:5: (n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )* )
+			// TransactSql.g:2596:7: n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )*
+			{
+			PushFollow(Follow._identifier_in_openXmlColumnSpecs23623);
+			n1=identifier();
+			PopFollow();
+			if (state.failed) return value;
+			PushFollow(Follow._dataType_in_openXmlColumnSpecs23627);
+			t1=dataType();
+			PopFollow();
+			if (state.failed) return value;
+			// TransactSql.g:2596:33: (p1= stringLiteral )?
+			int alt484=2;
+			int LA484_1 = input.LA(1);
+
+			if ((LA484_1==ASCIIStringLiteral||LA484_1==UnicodeStringLiteral))
+			{
+				alt484 = 1;
+			}
+			switch (alt484)
+			{
+			case 1:
+				// TransactSql.g:2596:35: p1= stringLiteral
+				{
+				PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23633);
+				p1=stringLiteral();
+				PopFollow();
+				if (state.failed) return value;
+
+				}
+				break;
+
+			}
+
+			if (state.backtracking == 0)
+			{
+				 value = new List<OpenXmlColumnSpec> { new OpenXmlColumnSpec(n1, t1, p1) }; 
+			}
+			// TransactSql.g:2598:7: ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )*
+			while (true)
+			{
+				int alt486=2;
+				int LA486_1 = input.LA(1);
+
+				if ((LA486_1==COMMA))
+				{
+					alt486 = 1;
+				}
+
+				switch ( alt486 )
+				{
+				case 1:
+					// TransactSql.g:2598:9: COMMA n2= identifier t2= dataType (p2= stringLiteral )?
+					{
+					Match(input,COMMA,Follow._COMMA_in_openXmlColumnSpecs23654); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_openXmlColumnSpecs23658);
+					n2=identifier();
+					PopFollow();
+					if (state.failed) return value;
+					PushFollow(Follow._dataType_in_openXmlColumnSpecs23662);
+					t2=dataType();
+					PopFollow();
+					if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 p2 = null; 
+					}
+					// TransactSql.g:2598:56: (p2= stringLiteral )?
+					int alt485=2;
+					int LA485_1 = input.LA(1);
+
+					if ((LA485_1==ASCIIStringLiteral||LA485_1==UnicodeStringLiteral))
+					{
+						alt485 = 1;
+					}
+					switch (alt485)
+					{
+					case 1:
+						// TransactSql.g:2598:58: p2= stringLiteral
+						{
+						PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23670);
+						p2=stringLiteral();
+						PopFollow();
+						if (state.failed) return value;
+
+						}
+						break;
+
+					}
+
+					if (state.backtracking == 0)
+					{
+						 value.Add(new OpenXmlColumnSpec(n2, t2, p2)); 
+					}
+
+					}
+					break;
+
+				default:
+					goto loop486;
+				}
+			}
+
+			loop486:
+				;
+
+			}
+
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "openXmlColumnSpecs"
+
+	// $ANTLR start "identifier"
+	// TransactSql.g:2609:1: identifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier );
+	[GrammarRule("identifier")]
+	private Identifier identifier()
+	{
+		Identifier value = default(Identifier);
+
+		IToken t = default(IToken);
+		string b = default(string);
+		string f = default(string);
+		string n = default(string);
+		string br = default(string);
+		string qt = default(string);
+
+		try
+		{
+			// TransactSql.g:2610:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier )
+			int alt487=11;
+			int LA487_1 = input.LA(1);
+
+			if ((LA487_1==PlainIdentifier))
+			{
+				alt487 = 1;
+			}
+			else if ((LA487_1==QuotedIdentifier))
+			{
+				alt487 = 2;
+			}
+			else if ((LA487_1==BracketedIdentifier))
+			{
+				alt487 = 3;
+			}
+			else if (((LA487_1>=BIGINT && LA487_1<=BINARY)||LA487_1==BIT||(LA487_1>=CHAR && LA487_1<=CHARACTER)||LA487_1==DATE||(LA487_1>=DATETIME && LA487_1<=DATETIMEOFFSET)||(LA487_1>=DEC && LA487_1<=DECIMAL)||LA487_1==FLOAT||LA487_1==HIERARCHYID||LA487_1==IMAGE||(LA487_1>=INT && LA487_1<=INTEGER)||LA487_1==MONEY||LA487_1==NCHAR||LA487_1==NTEXT||LA487_1==NUMERIC||LA487_1==NVARCHAR||LA487_1==REAL||LA487_1==ROWVERSION||(LA487_1>=SMALLDATETIME && LA487_1<=SMALLMONEY)||LA487_1==SQL_VARIANT||LA487_1==TEXT||(LA487_1>=TIME && LA487_1<=TINYINT)||LA487_1==UNIQUEIDENTIFIER||(LA487_1>=VARBINARY && LA487_1<=VARCHAR)))
+			{
+				alt487 = 4;
+			}
+			else if ((LA487_1==AVG||LA487_1==BINARY_CHECKSUM||LA487_1==CAST||(LA487_1>=CHECKSUM && LA487_1<=CHECKSUM_AGG)||LA487_1==CHOOSE||(LA487_1>=COUNT && LA487_1<=COUNT_BIG)||LA487_1==CUME_DIST||(LA487_1>=DATENAME && LA487_1<=DATEPART)||LA487_1==DENSE_RANK||LA487_1==FIRST_VALUE||LA487_1==IIF||LA487_1==LAG||(LA487_1>=LAST_VALUE && LA487_1<=LEAD)||LA487_1==MAX||LA487_1==MIN||LA487_1==NEXT||LA487_1==NTILE||LA487_1==PARSE||(LA487_1>=PERCENTILE_CONT && LA487_1<=PERCENT_RANK)||LA487_1==RANK||LA487_1==ROW_NUMBER||(LA487_1>=STDEV && LA487_1<=SUM)||LA487_1==TRY_PARSE||LA487_1==VAR||LA487_1==VARP||LA487_1==WRITE))
+			{
+				alt487 = 5;
+			}
+			else if ((LA487_1==GO))
+			{
+				alt487 = 6;
+			}
+			else if ((LA487_1==THROW))
+			{
+				alt487 = 7;
+			}
+			else if ((LA487_1==TRY))
+			{
+				alt487 = 8;
+			}
+			else if (((LA487_1>=ABSOLUTE && LA487_1<=ACTION)||LA487_1==AFTER||(LA487_1>=ALLOW_PAGE_LOCKS && LA487_1<=ALLOW_ROW_LOCKS)||(LA487_1>=ANSI_DEFAULTS && LA487_1<=ANSI_WARNINGS)||(LA487_1>=ARITHABORT && LA487_1<=ARITHIGNORE)||(LA487_1>=AT && LA487_1<=AUTO)||(LA487_1>=CALLED && LA487_1<=CALLER)||(LA487_1>=CATCH && LA487_1<=CHANGE_TRACKING)||LA487_1==CODEPAGE||LA487_1==COLUMNS||(LA487_1>=CONCAT && LA487_1<=CONCAT_NULL_YIELDS_NULL)||LA487_1==CURSOR_CLOSE_ON_COMMIT||(LA487_1>=DATABASE_DEFAULT && LA487_1<=DATA_COMPRESSION)||(LA487_1>=DATEFIRST && LA487_1<=DATEFORMAT)||LA487_1==DELAY||LA487_1==DISABLE||LA487_1==DMY||(LA487_1>=DROP_EXISTING && LA487_1<=DYNAMIC)||(LA487_1>=ENABLE && LA487_1<=ENCRYPTION)||LA487_1==ERRORFILE||LA487_1==EXPAND||(LA487_1>=FAST && LA487_1<=FAST_FORWARD)||(LA487_1>=FILESTREAM && LA487_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA487_1>=FIRST && LA487_1<=FIRSTROW)||(LA487_1>=FMTONLY && LA487_1<=FOLLOWING)||(LA487_1>=FORCE && LA487_1<=FORCESEEK)||(LA487_1>=FORMATFILE && LA487_1<=FORWARD_ONLY)||LA487_1==FULLSCAN||LA487_1==GLOBAL||(LA487_1>=GROUPING && LA487_1<=HASH)||LA487_1==HINT||LA487_1==IDENTITY_INSERT||(LA487_1>=IGNORE_DUP_KEY && LA487_1<=IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX)||LA487_1==IMPLICIT_TRANSACTIONS||LA487_1==INCLUDE||LA487_1==INPUT||LA487_1==INSTEAD||LA487_1==IO||(LA487_1>=KEEP && LA487_1<=KEEPFIXED)||LA487_1==KEYSET||(LA487_1>=LANGUAGE && LA487_1<=LASTROW)||(LA487_1>=LOB_COMPACTION && LA487_1<=LOCK_TIMEOUT)||LA487_1==LOOP||LA487_1==MARK||(LA487_1>=MAXDOP && LA487_1<=MDY)||(LA487_1>=MOVE && LA487_1<=MYD)||LA487_1==NAME||LA487_1==NO||(LA487_1>=NOCOUNT && LA487_1<=NOLOCK)||(LA487_1>=NONE && LA487_1<=NORECOMPUTE)||LA487_1==NOWAIT||LA487_1==NUMERIC_ROUNDABORT||LA487_1==OBJECT||LA487_1==ONLINE||(LA487_1>=OPTIMISTIC && LA487_1<=OPTIMIZE)||(LA487_1>=OWNER && LA487_1<=PARAMETERIZATION)||(LA487_1>=PARSEONLY && LA487_1<=PARTITIONS)||LA487_1==PERSISTED||LA487_1==PRECEDING||LA487_1==PRIOR||LA487_1==PROFILE||LA487_1==QUOTED_IDENTIFIER||LA487_1==RANGE||(LA487_1>=READCOMMITTED && LA487_1<=READ_ONLY)||(LA487_1>=REBUILD && LA487_1<=RECOMPILE)||(LA487_1>=RELATIVE && LA487_1<=REPEATABLEREAD)||(LA487_1>=RESAMPLE && LA487_1<=RESULT)||LA487_1==RETURNS||LA487_1==ROBUST||LA487_1==ROW||(LA487_1>=ROWLOCK && LA487_1<=ROWS_PER_BATCH)||LA487_1==SAMPLE||(LA487_1>=SCHEMABINDING && LA487_1<=SCROLL_LOCKS)||LA487_1==SELF||LA487_1==SERIALIZABLE||(LA487_1>=SETS && LA487_1<=SINGLE_NCLOB)||(LA487_1>=SORT_IN_TEMPDB && LA487_1<=SPATIAL_WINDOW_MAX_CELLS)||LA487_1==STATIC||LA487_1==STATISTICS_NORECOMPUTE||(LA487_1>=SWITCH && LA487_1<=SYSTEM)||(LA487_1>=TABLOCK && LA487_1<=TABLOCKX)||LA487_1==TEXTIMAGE_ON||LA487_1==TIES||LA487_1==TRACK_COLUMNS_UPDATED||(LA487_1>=TYPE && LA487_1<=UNDEFINED)||LA487_1==UNKNOWN||LA487_1==UPDLOCK||LA487_1==USING||LA487_1==VALUE||(LA487_1>=VIEWS && LA487_1<=VIEW_METADATA)||(LA487_1>=WITHIN && LA487_1<=WORK)||(LA487_1>=XACT_ABORT && LA487_1<=YMD)))
+			{
+				alt487 = 9;
+			}
+			else if (((LA487_1>=BR_BIGINT && LA487_1<=BR_VARCHAR)))
+			{
+				alt487 = 10;
+			}
+			else if (((LA487_1>=QT_BIGINT && LA487_1<=QT_VARCHAR)))
+			{
+				alt487 = 11;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 487, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt487)
+			{
+			case 1:
+				// TransactSql.g:2610:7: t= PlainIdentifier
+				{
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_identifier23721); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2611:7: t= QuotedIdentifier
+				{
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_identifier23733); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Quoted, t.Text); 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2612:7: t= BracketedIdentifier
+				{
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_identifier23745); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
+				}
+
+				}
+				break;
+			case 4:
+				// TransactSql.g:2613:7: b= builtinTypeIdentifier
+				{
+				PushFollow(Follow._builtinTypeIdentifier_in_identifier23757);
+				b=builtinTypeIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, b); 
+				}
+
+				}
+				break;
+			case 5:
+				// TransactSql.g:2614:7: f= functionKeywordIdentifier
+				{
+				PushFollow(Follow._functionKeywordIdentifier_in_identifier23769);
+				f=functionKeywordIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, f); 
+				}
+
+				}
+				break;
+			case 6:
+				// TransactSql.g:2615:7: t= GO
+				{
+				t=(IToken)Match(input,GO,Follow._GO_in_identifier23781); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 7:
+				// TransactSql.g:2616:7: t= THROW
+				{
+				t=(IToken)Match(input,THROW,Follow._THROW_in_identifier23793); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 8:
+				// TransactSql.g:2617:7: t= TRY
+				{
+				t=(IToken)Match(input,TRY,Follow._TRY_in_identifier23805); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 9:
+				// TransactSql.g:2618:7: n= nonKeyword
+				{
+				PushFollow(Follow._nonKeyword_in_identifier23817);
+				n=nonKeyword();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, n); 
+				}
+
+				}
+				break;
+			case 10:
+				// TransactSql.g:2619:7: br= builtinTypeBracketedIdentifier
+				{
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_identifier23829);
+				br=builtinTypeBracketedIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Bracketed, br); 
+				}
+
+				}
+				break;
+			case 11:
+				// TransactSql.g:2620:7: qt= builtinTypeQuotedIdentifier
+				{
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_identifier23841);
+				qt=builtinTypeQuotedIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Quoted, qt); 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "identifier"
+
+	// $ANTLR start "statementEndIdentifier"
+	// TransactSql.g:2625:1: statementEndIdentifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier );
+	[GrammarRule("statementEndIdentifier")]
+	private Identifier statementEndIdentifier()
+	{
+		Identifier value = default(Identifier);
+
+		IToken t = default(IToken);
+		string b = default(string);
+		string f = default(string);
+		string n = default(string);
+		string br = default(string);
+		string qt = default(string);
+
+		try
+		{
+			// TransactSql.g:2626:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier )
+			int alt488=8;
+			int LA488_1 = input.LA(1);
+
+			if ((LA488_1==PlainIdentifier))
+			{
+				alt488 = 1;
+			}
+			else if ((LA488_1==QuotedIdentifier))
+			{
+				alt488 = 2;
+			}
+			else if ((LA488_1==BracketedIdentifier))
+			{
+				alt488 = 3;
+			}
+			else if (((LA488_1>=BIGINT && LA488_1<=BINARY)||LA488_1==BIT||(LA488_1>=CHAR && LA488_1<=CHARACTER)||LA488_1==DATE||(LA488_1>=DATETIME && LA488_1<=DATETIMEOFFSET)||(LA488_1>=DEC && LA488_1<=DECIMAL)||LA488_1==FLOAT||LA488_1==HIERARCHYID||LA488_1==IMAGE||(LA488_1>=INT && LA488_1<=INTEGER)||LA488_1==MONEY||LA488_1==NCHAR||LA488_1==NTEXT||LA488_1==NUMERIC||LA488_1==NVARCHAR||LA488_1==REAL||LA488_1==ROWVERSION||(LA488_1>=SMALLDATETIME && LA488_1<=SMALLMONEY)||LA488_1==SQL_VARIANT||LA488_1==TEXT||(LA488_1>=TIME && LA488_1<=TINYINT)||LA488_1==UNIQUEIDENTIFIER||(LA488_1>=VARBINARY && LA488_1<=VARCHAR)))
+			{
+				alt488 = 4;
+			}
+			else if ((LA488_1==AVG||LA488_1==BINARY_CHECKSUM||LA488_1==CAST||(LA488_1>=CHECKSUM && LA488_1<=CHECKSUM_AGG)||LA488_1==CHOOSE||(LA488_1>=COUNT && LA488_1<=COUNT_BIG)||LA488_1==CUME_DIST||(LA488_1>=DATENAME && LA488_1<=DATEPART)||LA488_1==DENSE_RANK||LA488_1==FIRST_VALUE||LA488_1==IIF||LA488_1==LAG||(LA488_1>=LAST_VALUE && LA488_1<=LEAD)||LA488_1==MAX||LA488_1==MIN||LA488_1==NEXT||LA488_1==NTILE||LA488_1==PARSE||(LA488_1>=PERCENTILE_CONT && LA488_1<=PERCENT_RANK)||LA488_1==RANK||LA488_1==ROW_NUMBER||(LA488_1>=STDEV && LA488_1<=SUM)||LA488_1==TRY_PARSE||LA488_1==VAR||LA488_1==VARP||LA488_1==WRITE))
+			{
+				alt488 = 5;
+			}
+			else if (((LA488_1>=ABSOLUTE && LA488_1<=ACTION)||LA488_1==AFTER||(LA488_1>=ALLOW_PAGE_LOCKS && LA488_1<=ALLOW_ROW_LOCKS)||(LA488_1>=ANSI_DEFAULTS && LA488_1<=ANSI_WARNINGS)||(LA488_1>=ARITHABORT && LA488_1<=ARITHIGNORE)||(LA488_1>=AT && LA488_1<=AUTO)||(LA488_1>=CALLED && LA488_1<=CALLER)||(LA488_1>=CATCH && LA488_1<=CHANGE_TRACKING)||LA488_1==CODEPAGE||LA488_1==COLUMNS||(LA488_1>=CONCAT && LA488_1<=CONCAT_NULL_YIELDS_NULL)||LA488_1==CURSOR_CLOSE_ON_COMMIT||(LA488_1>=DATABASE_DEFAULT && LA488_1<=DATA_COMPRESSION)||(LA488_1>=DATEFIRST && LA488_1<=DATEFORMAT)||LA488_1==DELAY||LA488_1==DISABLE||LA488_1==DMY||(LA488_1>=DROP_EXISTING && LA488_1<=DYNAMIC)||(LA488_1>=ENABLE && LA488_1<=ENCRYPTION)||LA488_1==ERRORFILE||LA488_1==EXPAND||(LA488_1>=FAST && LA488_1<=FAST_FORWARD)||(LA488_1>=FILESTREAM && LA488_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA488_1>=FIRST && LA488_1<=FIRSTROW)||(LA488_1>=FMTONLY && LA488_1<=FOLLOWING)||(LA488_1>=FORCE && LA488_1<=FORCESEEK)||(LA488_1>=FORMATFILE && LA488_1<=FORWARD_ONLY)||LA488_1==FULLSCAN||LA488_1==GLOBAL||(LA488_1>=GROUPING && LA488_1<=HASH)||LA488_1==HINT||LA488_1==IDENTITY_INSERT||(LA488_1>=IGNORE_DUP_KEY && LA488_1<=IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX)||LA488_1==IMPLICIT_TRANSACTIONS||LA488_1==INCLUDE||LA488_1==INPUT||LA488_1==INSTEAD||LA488_1==IO||(LA488_1>=KEEP && LA488_1<=KEEPFIXED)||LA488_1==KEYSET||(LA488_1>=LANGUAGE && LA488_1<=LASTROW)||(LA488_1>=LOB_COMPACTION && LA488_1<=LOCK_TIMEOUT)||LA488_1==LOOP||LA488_1==MARK||(LA488_1>=MAXDOP && LA488_1<=MDY)||(LA488_1>=MOVE && LA488_1<=MYD)||LA488_1==NAME||LA488_1==NO||(LA488_1>=NOCOUNT && LA488_1<=NOLOCK)||(LA488_1>=NONE && LA488_1<=NORECOMPUTE)||LA488_1==NOWAIT||LA488_1==NUMERIC_ROUNDABORT||LA488_1==OBJECT||LA488_1==ONLINE||(LA488_1>=OPTIMISTIC && LA488_1<=OPTIMIZE)||(LA488_1>=OWNER && LA488_1<=PARAMETERIZATION)||(LA488_1>=PARSEONLY && LA488_1<=PARTITIONS)||LA488_1==PERSISTED||LA488_1==PRECEDING||LA488_1==PRIOR||LA488_1==PROFILE||LA488_1==QUOTED_IDENTIFIER||LA488_1==RANGE||(LA488_1>=READCOMMITTED && LA488_1<=READ_ONLY)||(LA488_1>=REBUILD && LA488_1<=RECOMPILE)||(LA488_1>=RELATIVE && LA488_1<=REPEATABLEREAD)||(LA488_1>=RESAMPLE && LA488_1<=RESULT)||LA488_1==RETURNS||LA488_1==ROBUST||LA488_1==ROW||(LA488_1>=ROWLOCK && LA488_1<=ROWS_PER_BATCH)||LA488_1==SAMPLE||(LA488_1>=SCHEMABINDING && LA488_1<=SCROLL_LOCKS)||LA488_1==SELF||LA488_1==SERIALIZABLE||(LA488_1>=SETS && LA488_1<=SINGLE_NCLOB)||(LA488_1>=SORT_IN_TEMPDB && LA488_1<=SPATIAL_WINDOW_MAX_CELLS)||LA488_1==STATIC||LA488_1==STATISTICS_NORECOMPUTE||(LA488_1>=SWITCH && LA488_1<=SYSTEM)||(LA488_1>=TABLOCK && LA488_1<=TABLOCKX)||LA488_1==TEXTIMAGE_ON||LA488_1==TIES||LA488_1==TRACK_COLUMNS_UPDATED||(LA488_1>=TYPE && LA488_1<=UNDEFINED)||LA488_1==UNKNOWN||LA488_1==UPDLOCK||LA488_1==USING||LA488_1==VALUE||(LA488_1>=VIEWS && LA488_1<=VIEW_METADATA)||(LA488_1>=WITHIN && LA488_1<=WORK)||(LA488_1>=XACT_ABORT && LA488_1<=YMD)))
+			{
+				alt488 = 6;
+			}
+			else if (((LA488_1>=BR_BIGINT && LA488_1<=BR_VARCHAR)))
+			{
+				alt488 = 7;
+			}
+			else if (((LA488_1>=QT_BIGINT && LA488_1<=QT_VARCHAR)))
+			{
+				alt488 = 8;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 488, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt488)
+			{
+			case 1:
+				// TransactSql.g:2626:7: t= PlainIdentifier
+				{
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_statementEndIdentifier23868); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2627:7: t= QuotedIdentifier
+				{
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_statementEndIdentifier23880); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Quoted, t.Text); 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2628:7: t= BracketedIdentifier
+				{
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_statementEndIdentifier23892); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
+				}
+
+				}
+				break;
+			case 4:
+				// TransactSql.g:2629:7: b= builtinTypeIdentifier
+				{
+				PushFollow(Follow._builtinTypeIdentifier_in_statementEndIdentifier23904);
+				b=builtinTypeIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, b); 
+				}
+
+				}
+				break;
+			case 5:
+				// TransactSql.g:2630:7: f= functionKeywordIdentifier
+				{
+				PushFollow(Follow._functionKeywordIdentifier_in_statementEndIdentifier23916);
+				f=functionKeywordIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, f); 
+				}
+
+				}
+				break;
+			case 6:
+				// TransactSql.g:2631:7: n= nonKeyword
+				{
+				PushFollow(Follow._nonKeyword_in_statementEndIdentifier23928);
+				n=nonKeyword();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, n); 
+				}
+
+				}
+				break;
+			case 7:
+				// TransactSql.g:2632:7: br= builtinTypeBracketedIdentifier
+				{
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_statementEndIdentifier23940);
+				br=builtinTypeBracketedIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Bracketed, br); 
+				}
+
+				}
+				break;
+			case 8:
+				// TransactSql.g:2633:7: qt= builtinTypeQuotedIdentifier
+				{
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_statementEndIdentifier23952);
+				qt=builtinTypeQuotedIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Quoted, qt); 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "statementEndIdentifier"
+
+	// $ANTLR start "genericTypeIdentifier"
+	// TransactSql.g:2638:1: genericTypeIdentifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword );
+	[GrammarRule("genericTypeIdentifier")]
+	private Identifier genericTypeIdentifier()
+	{
+		Identifier value = default(Identifier);
+
+		IToken t = default(IToken);
+		string f = default(string);
+		string n = default(string);
+
+		try
+		{
+			// TransactSql.g:2639:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword )
+			int alt489=8;
+			switch (input.LA(1))
+			{
+			case PlainIdentifier:
+				{
+				alt489 = 1;
+				}
+				break;
+			case QuotedIdentifier:
+				{
+				alt489 = 2;
+				}
+				break;
+			case BracketedIdentifier:
+				{
+				alt489 = 3;
+				}
+				break;
+			case AVG:
+			case BINARY_CHECKSUM:
+			case CAST:
+			case CHECKSUM:
+			case CHECKSUM_AGG:
+			case CHOOSE:
+			case COUNT:
+			case COUNT_BIG:
+			case CUME_DIST:
+			case DATENAME:
+			case DATEPART:
+			case DENSE_RANK:
+			case FIRST_VALUE:
+			case IIF:
+			case LAG:
+			case LAST_VALUE:
+			case LEAD:
+			case MAX:
+			case MIN:
+			case NEXT:
+			case NTILE:
+			case PARSE:
+			case PERCENTILE_CONT:
+			case PERCENTILE_DISC:
+			case PERCENT_RANK:
+			case RANK:
+			case ROW_NUMBER:
+			case STDEV:
+			case STDEVP:
+			case SUM:
+			case TRY_PARSE:
+			case VAR:
+			case VARP:
+			case WRITE:
+				{
+				alt489 = 4;
+				}
+				break;
+			case GO:
+				{
+				alt489 = 5;
+				}
+				break;
+			case THROW:
+				{
+				alt489 = 6;
+				}
+				break;
+			case TRY:
+				{
+				alt489 = 7;
+				}
+				break;
+			case ABSOLUTE:
+			case ACTION:
+			case AFTER:
+			case ALLOW_PAGE_LOCKS:
+			case ALLOW_ROW_LOCKS:
+			case ANSI_DEFAULTS:
+			case ANSI_NULLS:
+			case ANSI_NULL_DFLT_OFF:
+			case ANSI_NULL_DFLT_ON:
+			case ANSI_PADDING:
+			case ANSI_WARNINGS:
+			case ARITHABORT:
+			case ARITHIGNORE:
+			case AT:
+			case AUTO:
+			case CALLED:
+			case CALLER:
+			case CATCH:
+			case CHANGE_TRACKING:
+			case CODEPAGE:
+			case COLUMNS:
+			case CONCAT:
+			case CONCAT_NULL_YIELDS_NULL:
+			case CURSOR_CLOSE_ON_COMMIT:
+			case DATABASE_DEFAULT:
+			case DATA_COMPRESSION:
+			case DATEFIRST:
+			case DATEFORMAT:
+			case DELAY:
+			case DISABLE:
+			case DMY:
+			case DROP_EXISTING:
+			case DYM:
+			case DYNAMIC:
+			case ENABLE:
+			case ENCRYPTION:
+			case ERRORFILE:
+			case EXPAND:
+			case FAST:
+			case FASTFIRSTROW:
+			case FAST_FORWARD:
+			case FILESTREAM:
+			case FILESTREAM_ON:
+			case FILETABLE:
+			case FILETABLE_COLLATE_FILENAME:
+			case FILETABLE_DIRECTORY:
+			case FILETABLE_FULLPATH_UNIQUE_CONSTRAINT_NAME:
+			case FILETABLE_NAMESPACE:
+			case FILETABLE_PRIMARY_KEY_CONSTRAINT_NAME:
+			case FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME:
+			case FIRST:
+			case FIRSTROW:
+			case FMTONLY:
+			case FOLLOWING:
+			case FORCE:
+			case FORCED:
+			case FORCEPLAN:
+			case FORCESCAN:
+			case FORCESEEK:
+			case FORMATFILE:
+			case FORWARD_ONLY:
+			case FULLSCAN:
+			case GLOBAL:
+			case GROUPING:
+			case HASH:
+			case HINT:
+			case IDENTITY_INSERT:
+			case IGNORE_DUP_KEY:
+			case IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX:
+			case IMPLICIT_TRANSACTIONS:
+			case INCLUDE:
+			case INPUT:
+			case INSTEAD:
+			case IO:
+			case KEEP:
+			case KEEPFIXED:
+			case KEYSET:
+			case LANGUAGE:
+			case LAST:
+			case LASTROW:
+			case LOB_COMPACTION:
+			case LOCAL:
+			case LOCK_ESCALATION:
+			case LOCK_TIMEOUT:
+			case LOOP:
+			case MARK:
+			case MAXDOP:
+			case MAXERRORS:
+			case MAXRECURSION:
+			case MDY:
+			case MOVE:
+			case MYD:
+			case NAME:
+			case NO:
+			case NOCOUNT:
+			case NOEXEC:
+			case NOEXPAND:
+			case NOLOCK:
+			case NONE:
+			case NORECOMPUTE:
+			case NOWAIT:
+			case NUMERIC_ROUNDABORT:
+			case OBJECT:
+			case ONLINE:
+			case OPTIMISTIC:
+			case OPTIMIZE:
+			case OWNER:
+			case PAD_INDEX:
+			case PAGE:
+			case PAGLOCK:
+			case PARAMETERIZATION:
+			case PARSEONLY:
+			case PARTITION:
+			case PARTITIONS:
+			case PERSISTED:
+			case PRECEDING:
+			case PRIOR:
+			case PROFILE:
+			case QUOTED_IDENTIFIER:
+			case RANGE:
+			case READCOMMITTED:
+			case READCOMMITTEDLOCK:
+			case READONLY:
+			case READPAST:
+			case READUNCOMMITTED:
+			case READ_ONLY:
+			case REBUILD:
+			case RECOMPILE:
+			case RELATIVE:
+			case REMOTE:
+			case REMOTE_PROC_TRANSACTIONS:
+			case REORGANIZE:
+			case REPEATABLE:
+			case REPEATABLEREAD:
+			case RESAMPLE:
+			case RESULT:
+			case RETURNS:
+			case ROBUST:
+			case ROW:
+			case ROWLOCK:
+			case ROWS:
+			case ROWS_PER_BATCH:
+			case SAMPLE:
+			case SCHEMABINDING:
+			case SCROLL:
+			case SCROLL_LOCKS:
+			case SELF:
+			case SERIALIZABLE:
+			case SETS:
+			case SHOWPLAN_ALL:
+			case SHOWPLAN_TEXT:
+			case SHOWPLAN_XML:
+			case SIMPLE:
+			case SINGLE_BLOB:
+			case SINGLE_CLOB:
+			case SINGLE_NCLOB:
+			case SORT_IN_TEMPDB:
+			case SPARSE:
+			case SPATIAL_WINDOW_MAX_CELLS:
+			case STATIC:
+			case STATISTICS_NORECOMPUTE:
+			case SWITCH:
+			case SYSTEM:
+			case TABLOCK:
+			case TABLOCKX:
+			case TEXTIMAGE_ON:
+			case TIES:
+			case TRACK_COLUMNS_UPDATED:
+			case TYPE:
+			case TYPE_WARNING:
+			case UNBOUNDED:
+			case UNDEFINED:
+			case UNKNOWN:
+			case UPDLOCK:
+			case USING:
+			case VALUE:
+			case VIEWS:
+			case VIEW_METADATA:
+			case WITHIN:
+			case WORK:
+			case XACT_ABORT:
+			case XLOCK:
+			case XML:
+			case YDM:
+			case YMD:
+				{
+				alt489 = 8;
+				}
+				break;
+			default:
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 489, 0, input, 1);
+					throw nvae;
+				}
+			}
+
+			switch (alt489)
+			{
+			case 1:
+				// TransactSql.g:2639:7: t= PlainIdentifier
+				{
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericTypeIdentifier23979); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2640:7: t= QuotedIdentifier
+				{
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericTypeIdentifier23991); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Quoted, t.Text); 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2641:7: t= BracketedIdentifier
+				{
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericTypeIdentifier24003); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
+				}
+
+				}
+				break;
+			case 4:
+				// TransactSql.g:2642:7: f= functionKeywordIdentifier
+				{
+				PushFollow(Follow._functionKeywordIdentifier_in_genericTypeIdentifier24015);
+				f=functionKeywordIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, f); 
+				}
+
+				}
+				break;
+			case 5:
+				// TransactSql.g:2643:7: t= GO
+				{
+				t=(IToken)Match(input,GO,Follow._GO_in_genericTypeIdentifier24027); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 6:
+				// TransactSql.g:2644:7: t= THROW
+				{
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericTypeIdentifier24039); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 7:
+				// TransactSql.g:2645:7: t= TRY
+				{
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericTypeIdentifier24051); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 8:
+				// TransactSql.g:2646:7: n= nonKeyword
+				{
+				PushFollow(Follow._nonKeyword_in_genericTypeIdentifier24063);
+				n=nonKeyword();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, n); 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "genericTypeIdentifier"
+
+	// $ANTLR start "dataType"
+	// TransactSql.g:2655:1: dataType returns [DataType value] : ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier | ( BIGINT | BR_BIGINT | QT_BIGINT ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( BIT | BR_BIT | QT_BIT ) | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATE | BR_DATE | QT_DATE ) | ( DATETIME | BR_DATETIME | QT_DATETIME ) | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID ) | ( IMAGE | BR_IMAGE | QT_IMAGE ) | ( INT | BR_INT | QT_INT ) | ( INTEGER | BR_INTEGER | QT_INTEGER ) | ( MONEY | BR_MONEY | QT_MONEY ) | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NTEXT | BR_NTEXT | QT_NTEXT ) | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( REAL | BR_REAL | QT_REAL ) | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION ) | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME ) | ( SMALLINT | BR_SMALLINT | QT_SMALLINT ) | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY ) | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT ) | ( TEXT | BR_TEXT | QT_TEXT ) | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP ) | ( TINYINT | BR_TINYINT | QT_TINYINT ) | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )? );
+	[GrammarRule("dataType")]
+	private DataType dataType()
+	{
+		DataType value = default(DataType);
+
+		IToken length = default(IToken);
+		IToken scale = default(IToken);
+		IToken max = default(IToken);
+		IToken varying = default(IToken);
+		Identifier gti1 = default(Identifier);
+		Identifier gti2 = default(Identifier);
+
+		try
+		{
+			// TransactSql.g:2656:5: ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier | ( BIGINT | BR_BIGINT | QT_BIGINT ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( BIT | BR_BIT | QT_BIT ) | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATE | BR_DATE | QT_DATE ) | ( DATETIME | BR_DATETIME | QT_DATETIME ) | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID ) | ( IMAGE | BR_IMAGE | QT_IMAGE ) | ( INT | BR_INT | QT_INT ) | ( INTEGER | BR_INTEGER | QT_INTEGER ) | ( MONEY | BR_MONEY | QT_MONEY ) | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NTEXT | BR_NTEXT | QT_NTEXT ) | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( REAL | BR_REAL | QT_REAL ) | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION ) | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME ) | ( SMALLINT | BR_SMALLINT | QT_SMALLINT ) | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY ) | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT ) | ( TEXT | BR_TEXT | QT_TEXT ) | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP ) | ( TINYINT | BR_TINYINT | QT_TINYINT ) | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )? )
+			int alt514=37;
+			int LA514_1 = input.LA(1);
+
+			if (((LA514_1>=ABSOLUTE && LA514_1<=ACTION)||LA514_1==AFTER||(LA514_1>=ALLOW_PAGE_LOCKS && LA514_1<=ALLOW_ROW_LOCKS)||(LA514_1>=ANSI_DEFAULTS && LA514_1<=ANSI_WARNINGS)||(LA514_1>=ARITHABORT && LA514_1<=ARITHIGNORE)||(LA514_1>=AT && LA514_1<=AVG)||LA514_1==BINARY_CHECKSUM||(LA514_1>=BracketedIdentifier && LA514_1<=CALLER)||(LA514_1>=CAST && LA514_1<=CHANGE_TRACKING)||(LA514_1>=CHECKSUM && LA514_1<=CHECKSUM_AGG)||LA514_1==CHOOSE||LA514_1==CODEPAGE||LA514_1==COLUMNS||(LA514_1>=CONCAT && LA514_1<=CONCAT_NULL_YIELDS_NULL)||(LA514_1>=COUNT && LA514_1<=COUNT_BIG)||LA514_1==CUME_DIST||LA514_1==CURSOR_CLOSE_ON_COMMIT||(LA514_1>=DATABASE_DEFAULT && LA514_1<=DATA_COMPRESSION)||(LA514_1>=DATEFIRST && LA514_1<=DATEPART)||LA514_1==DELAY||LA514_1==DENSE_RANK||LA514_1==DISABLE||LA514_1==DMY||(LA514_1>=DROP_EXISTING && LA514_1<=DYNAMIC)||(LA514_1>=ENABLE && LA514_1<=ENCRYPTION)||LA514_1==ERRORFILE||LA514_1==EXPAND||(LA514_1>=FAST && LA514_1<=FAST_FORWARD)||(LA514_1>=FILESTREAM && LA514_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA514_1>=FIRST && LA514_1<=FIRST_VALUE)||(LA514_1>=FMTONLY && LA514_1<=FOLLOWING)||(LA514_1>=FORCE && LA514_1<=FORCESEEK)||(LA514_1>=FORMATFILE && LA514_1<=FORWARD_ONLY)||LA514_1==FULLSCAN||(LA514_1>=GLOBAL && LA514_1<=GO)||(LA514_1>=GROUPING && LA514_1<=HASH)||LA514_1==HINT||LA514_1==IDENTITY_INSERT||(LA514_1>=IGNORE_DUP_KEY && LA514_1<=IIF)||LA514_1==IMPLICIT_TRANSACTIONS||LA514_1==INCLUDE||LA514_1==INPUT||LA514_1==INSTEAD||LA514_1==IO||(LA514_1>=KEEP && LA514_1<=KEEPFIXED)||(LA514_1>=KEYSET && LA514_1<=LEAD)||(LA514_1>=LOB_COMPACTION && LA514_1<=LOCK_TIMEOUT)||LA514_1==LOOP||(LA514_1>=MARK && LA514_1<=MDY)||LA514_1==MIN||(LA514_1>=MOVE && LA514_1<=MYD)||LA514_1==NAME||(LA514_1>=NEXT && LA514_1<=NO)||(LA514_1>=NOCOUNT && LA514_1<=NOLOCK)||(LA514_1>=NONE && LA514_1<=NORECOMPUTE)||LA514_1==NOWAIT||LA514_1==NTILE||LA514_1==NUMERIC_ROUNDABORT||LA514_1==OBJECT||LA514_1==ONLINE||(LA514_1>=OPTIMISTIC && LA514_1<=OPTIMIZE)||(LA514_1>=OWNER && LA514_1<=PARTITIONS)||(LA514_1>=PERCENTILE_CONT && LA514_1<=PERSISTED)||LA514_1==PRECEDING||LA514_1==PRIOR||(LA514_1>=PROFILE && LA514_1<=PlainIdentifier)||(LA514_1>=QUOTED_IDENTIFIER && LA514_1<=QuotedIdentifier)||(LA514_1>=RANGE && LA514_1<=READ_ONLY)||(LA514_1>=REBUILD && LA514_1<=RECOMPILE)||(LA514_1>=RELATIVE && LA514_1<=REPEATABLEREAD)||(LA514_1>=RESAMPLE && LA514_1<=RESULT)||LA514_1==RETURNS||LA514_1==ROBUST||LA514_1==ROW||(LA514_1>=ROWLOCK && LA514_1<=ROWS_PER_BATCH)||LA514_1==ROW_NUMBER||LA514_1==SAMPLE||(LA514_1>=SCHEMABINDING && LA514_1<=SCROLL_LOCKS)||LA514_1==SELF||LA514_1==SERIALIZABLE||(LA514_1>=SETS && LA514_1<=SINGLE_NCLOB)||(LA514_1>=SORT_IN_TEMPDB && LA514_1<=SPATIAL_WINDOW_MAX_CELLS)||LA514_1==STATIC||(LA514_1>=STATISTICS_NORECOMPUTE && LA514_1<=SYSTEM)||(LA514_1>=TABLOCK && LA514_1<=TABLOCKX)||LA514_1==TEXTIMAGE_ON||(LA514_1>=THROW && LA514_1<=TIES)||LA514_1==TRACK_COLUMNS_UPDATED||LA514_1==TRY||(LA514_1>=TRY_PARSE && LA514_1<=UNDEFINED)||LA514_1==UNKNOWN||LA514_1==UPDLOCK||LA514_1==USING||LA514_1==VALUE||LA514_1==VAR||LA514_1==VARP||(LA514_1>=VIEWS && LA514_1<=VIEW_METADATA)||(LA514_1>=WITHIN && LA514_1<=YMD)))
+			{
+				alt514 = 1;
+			}
+			else if ((LA514_1==BIGINT||LA514_1==BR_BIGINT||LA514_1==QT_BIGINT))
+			{
+				alt514 = 2;
+			}
+			else if ((LA514_1==BINARY||LA514_1==BR_BINARY||LA514_1==QT_BINARY))
+			{
+				alt514 = 3;
+			}
+			else if ((LA514_1==BIT||LA514_1==BR_BIT||LA514_1==QT_BIT))
+			{
+				alt514 = 4;
+			}
+			else if ((LA514_1==BR_CHAR||LA514_1==CHAR||LA514_1==QT_CHAR))
+			{
+				alt514 = 5;
+			}
+			else if ((LA514_1==BR_CHARACTER||LA514_1==CHARACTER||LA514_1==QT_CHARACTER))
+			{
+				alt514 = 6;
+			}
+			else if ((LA514_1==BR_DATE||LA514_1==DATE||LA514_1==QT_DATE))
+			{
+				alt514 = 7;
+			}
+			else if ((LA514_1==BR_DATETIME||LA514_1==DATETIME||LA514_1==QT_DATETIME))
+			{
+				alt514 = 8;
+			}
+			else if ((LA514_1==BR_DATETIME2||LA514_1==DATETIME2||LA514_1==QT_DATETIME2))
+			{
+				alt514 = 9;
+			}
+			else if ((LA514_1==BR_DATETIMEOFFSET||LA514_1==DATETIMEOFFSET||LA514_1==QT_DATETIMEOFFSET))
+			{
+				alt514 = 10;
+			}
+			else if ((LA514_1==BR_DEC||LA514_1==DEC||LA514_1==QT_DEC))
+			{
+				alt514 = 11;
+			}
+			else if ((LA514_1==BR_DECIMAL||LA514_1==DECIMAL||LA514_1==QT_DECIMAL))
+			{
+				alt514 = 12;
+			}
+			else if ((LA514_1==BR_FLOAT||LA514_1==FLOAT||LA514_1==QT_FLOAT))
+			{
+				alt514 = 13;
+			}
+			else if ((LA514_1==BR_HIERARCHYID||LA514_1==HIERARCHYID||LA514_1==QT_HIERARCHYID))
+			{
+				alt514 = 14;
+			}
+			else if ((LA514_1==BR_IMAGE||LA514_1==IMAGE||LA514_1==QT_IMAGE))
+			{
+				alt514 = 15;
+			}
+			else if ((LA514_1==BR_INT||LA514_1==INT||LA514_1==QT_INT))
+			{
+				alt514 = 16;
+			}
+			else if ((LA514_1==BR_INTEGER||LA514_1==INTEGER||LA514_1==QT_INTEGER))
+			{
+				alt514 = 17;
+			}
+			else if ((LA514_1==BR_MONEY||LA514_1==MONEY||LA514_1==QT_MONEY))
+			{
+				alt514 = 18;
+			}
+			else if ((LA514_1==BR_NCHAR||LA514_1==NCHAR||LA514_1==QT_NCHAR))
+			{
+				alt514 = 19;
+			}
+			else if ((LA514_1==BR_NTEXT||LA514_1==NTEXT||LA514_1==QT_NTEXT))
+			{
+				alt514 = 20;
+			}
+			else if ((LA514_1==BR_NUMERIC||LA514_1==NUMERIC||LA514_1==QT_NUMERIC))
+			{
+				alt514 = 21;
+			}
+			else if ((LA514_1==BR_NVARCHAR||LA514_1==NVARCHAR||LA514_1==QT_NVARCHAR))
+			{
+				alt514 = 22;
+			}
+			else if ((LA514_1==BR_REAL||LA514_1==QT_REAL||LA514_1==REAL))
+			{
+				alt514 = 23;
+			}
+			else if ((LA514_1==BR_ROWVERSION||LA514_1==QT_ROWVERSION||LA514_1==ROWVERSION))
+			{
+				alt514 = 24;
+			}
+			else if ((LA514_1==BR_SMALLDATETIME||LA514_1==QT_SMALLDATETIME||LA514_1==SMALLDATETIME))
+			{
+				alt514 = 25;
+			}
+			else if ((LA514_1==BR_SMALLINT||LA514_1==QT_SMALLINT||LA514_1==SMALLINT))
+			{
+				alt514 = 26;
+			}
+			else if ((LA514_1==BR_SMALLMONEY||LA514_1==QT_SMALLMONEY||LA514_1==SMALLMONEY))
+			{
+				alt514 = 27;
+			}
+			else if ((LA514_1==BR_SQL_VARIANT||LA514_1==QT_SQL_VARIANT||LA514_1==SQL_VARIANT))
+			{
+				alt514 = 28;
+			}
+			else if ((LA514_1==BR_TEXT||LA514_1==QT_TEXT||LA514_1==TEXT))
+			{
+				alt514 = 29;
+			}
+			else if ((LA514_1==BR_TIME||LA514_1==QT_TIME||LA514_1==TIME))
+			{
+				alt514 = 30;
+			}
+			else if ((LA514_1==BR_TIMESTAMP||LA514_1==QT_TIMESTAMP||LA514_1==TIMESTAMP))
+			{
+				alt514 = 31;
+			}
+			else if ((LA514_1==BR_TINYINT||LA514_1==QT_TINYINT||LA514_1==TINYINT))
+			{
+				alt514 = 32;
+			}
+			else if ((LA514_1==BR_UNIQUEIDENTIFIER||LA514_1==QT_UNIQUEIDENTIFIER||LA514_1==UNIQUEIDENTIFIER))
+			{
+				alt514 = 33;
+			}
+			else if ((LA514_1==BR_VARBINARY||LA514_1==QT_VARBINARY||LA514_1==VARBINARY))
+			{
+				alt514 = 34;
+			}
+			else if ((LA514_1==BR_VARCHAR||LA514_1==QT_VARCHAR||LA514_1==VARCHAR))
+			{
+				alt514 = 35;
+			}
+			else if ((LA514_1==DOUBLE))
+			{
+				alt514 = 36;
+			}
+			else if ((LA514_1==NATIONAL))
+			{
+				alt514 = 37;
+			}
+			else
+			{
+				if (state.backtracking>0) {state.failed=true; return value;}
+				NoViableAltException nvae = new NoViableAltException("", 514, 0, input, 1);
+				throw nvae;
+			}
+			switch (alt514)
+			{
+			case 1:
+				// TransactSql.g:2656:7: (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier
+				{
+				// TransactSql.g:2656:7: (gti1= genericTypeIdentifier DOT )?
+				int alt490=2;
+				try
+				{
+					alt490 = dfa512.Predict(input);
+				}
+				catch (NoViableAltException nvae)
+				{
+					throw;
+				}
+				switch (alt490)
+				{
+				case 1:
+					// TransactSql.g:2656:9: gti1= genericTypeIdentifier DOT
+					{
+					PushFollow(Follow._genericTypeIdentifier_in_dataType24096);
+					gti1=genericTypeIdentifier();
+					PopFollow();
+					if (state.failed) return value;
+					Match(input,DOT,Follow._DOT_in_dataType24098); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				PushFollow(Follow._genericTypeIdentifier_in_dataType24105);
+				gti2=genericTypeIdentifier();
+				PopFollow();
+				if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new UserDataType(gti1, gti2); 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2658:7: ( BIGINT | BR_BIGINT | QT_BIGINT )
+				{
+				if (input.LA(1)==BIGINT||input.LA(1)==BR_BIGINT||input.LA(1)==QT_BIGINT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.BigInt); 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2660:7: ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )?
+				{
+				if (input.LA(1)==BINARY||input.LA(1)==BR_BINARY||input.LA(1)==QT_BINARY)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2660:42: ( LPAREN length= Integer RPAREN )?
+				int alt491=2;
+				int LA491_1 = input.LA(1);
+
+				if ((LA491_1==LPAREN))
+				{
+					int LA491_2 = input.LA(2);
+
+					if ((LA491_2==Integer))
+					{
+						alt491 = 1;
+					}
+				}
+				switch (alt491)
+				{
+				case 1:
+					// TransactSql.g:2660:44: LPAREN length= Integer RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24165); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24169); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24171); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Binary, false, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 4:
+				// TransactSql.g:2662:7: ( BIT | BR_BIT | QT_BIT )
+				{
+				if (input.LA(1)==BIT||input.LA(1)==BR_BIT||input.LA(1)==QT_BIT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Bit); 
+				}
+
+				}
+				break;
+			case 5:
+				// TransactSql.g:2664:7: ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )?
+				{
+				if (input.LA(1)==BR_CHAR||input.LA(1)==CHAR||input.LA(1)==QT_CHAR)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2664:36: ( LPAREN length= Integer RPAREN )?
+				int alt492=2;
+				int LA492_1 = input.LA(1);
+
+				if ((LA492_1==LPAREN))
+				{
+					int LA492_2 = input.LA(2);
+
+					if ((LA492_2==Integer))
+					{
+						alt492 = 1;
+					}
+				}
+				switch (alt492)
+				{
+				case 1:
+					// TransactSql.g:2664:38: LPAREN length= Integer RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24234); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24238); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24240); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Char, false, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 6:
+				// TransactSql.g:2666:7: ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )?
+				{
+				if (input.LA(1)==BR_CHARACTER||input.LA(1)==CHARACTER||input.LA(1)==QT_CHARACTER)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2666:51: ( LPAREN length= Integer RPAREN )?
+				int alt493=2;
+				int LA493_1 = input.LA(1);
+
+				if ((LA493_1==LPAREN))
+				{
+					int LA493_2 = input.LA(2);
+
+					if ((LA493_2==Integer))
+					{
+						alt493 = 1;
+					}
+				}
+				switch (alt493)
+				{
+				case 1:
+					// TransactSql.g:2666:53: LPAREN length= Integer RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24275); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24279); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24281); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Character, false, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 7:
+				// TransactSql.g:2668:7: ( DATE | BR_DATE | QT_DATE )
+				{
+				if (input.LA(1)==BR_DATE||input.LA(1)==DATE||input.LA(1)==QT_DATE)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Date); 
+				}
+
+				}
+				break;
+			case 8:
+				// TransactSql.g:2670:7: ( DATETIME | BR_DATETIME | QT_DATETIME )
+				{
+				if (input.LA(1)==BR_DATETIME||input.LA(1)==DATETIME||input.LA(1)==QT_DATETIME)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.DateTime); 
+				}
+
+				}
+				break;
+			case 9:
+				// TransactSql.g:2672:7: ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )?
+				{
+				if (input.LA(1)==BR_DATETIME2||input.LA(1)==DATETIME2||input.LA(1)==QT_DATETIME2)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2672:51: ( LPAREN length= Integer RPAREN )?
+				int alt494=2;
+				int LA494_1 = input.LA(1);
+
+				if ((LA494_1==LPAREN))
+				{
+					int LA494_2 = input.LA(2);
+
+					if ((LA494_2==Integer))
+					{
+						alt494 = 1;
+					}
+				}
+				switch (alt494)
+				{
+				case 1:
+					// TransactSql.g:2672:53: LPAREN length= Integer RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24372); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24376); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24378); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.DateTime2, false, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 10:
+				// TransactSql.g:2674:7: ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )?
+				{
+				if (input.LA(1)==BR_DATETIMEOFFSET||input.LA(1)==DATETIMEOFFSET||input.LA(1)==QT_DATETIMEOFFSET)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2674:66: ( LPAREN length= Integer RPAREN )?
+				int alt495=2;
+				int LA495_1 = input.LA(1);
+
+				if ((LA495_1==LPAREN))
+				{
+					int LA495_2 = input.LA(2);
+
+					if ((LA495_2==Integer))
+					{
+						alt495 = 1;
+					}
+				}
+				switch (alt495)
+				{
+				case 1:
+					// TransactSql.g:2674:68: LPAREN length= Integer RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24413); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24417); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24419); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.DateTimeOffset, false, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 11:
+				// TransactSql.g:2676:7: ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				{
+				if (input.LA(1)==BR_DEC||input.LA(1)==DEC||input.LA(1)==QT_DEC)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2676:33: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				int alt497=2;
+				int LA497_1 = input.LA(1);
+
+				if ((LA497_1==LPAREN))
+				{
+					int LA497_2 = input.LA(2);
+
+					if ((LA497_2==Integer))
+					{
+						alt497 = 1;
+					}
+				}
+				switch (alt497)
+				{
+				case 1:
+					// TransactSql.g:2676:35: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24454); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24458); if (state.failed) return value;
+					// TransactSql.g:2676:57: ( COMMA scale= Integer )?
+					int alt496=2;
+					int LA496_1 = input.LA(1);
+
+					if ((LA496_1==COMMA))
+					{
+						alt496 = 1;
+					}
+					switch (alt496)
+					{
+					case 1:
+						// TransactSql.g:2676:59: COMMA scale= Integer
+						{
+						Match(input,COMMA,Follow._COMMA_in_dataType24462); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24466); if (state.failed) return value;
+
+						}
+						break;
+
+					}
+
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24471); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Dec, false, length?.Text, scale?.Text); 
+				}
+
+				}
+				break;
+			case 12:
+				// TransactSql.g:2678:7: ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				{
+				if (input.LA(1)==BR_DECIMAL||input.LA(1)==DECIMAL||input.LA(1)==QT_DECIMAL)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2678:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				int alt499=2;
+				int LA499_1 = input.LA(1);
+
+				if ((LA499_1==LPAREN))
+				{
+					int LA499_2 = input.LA(2);
+
+					if ((LA499_2==Integer))
+					{
+						alt499 = 1;
+					}
+				}
+				switch (alt499)
+				{
+				case 1:
+					// TransactSql.g:2678:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24506); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24510); if (state.failed) return value;
+					// TransactSql.g:2678:69: ( COMMA scale= Integer )?
+					int alt498=2;
+					int LA498_1 = input.LA(1);
+
+					if ((LA498_1==COMMA))
+					{
+						alt498 = 1;
+					}
+					switch (alt498)
+					{
+					case 1:
+						// TransactSql.g:2678:71: COMMA scale= Integer
+						{
+						Match(input,COMMA,Follow._COMMA_in_dataType24514); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24518); if (state.failed) return value;
+
+						}
+						break;
+
+					}
+
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24523); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Decimal, false, length?.Text, scale?.Text); 
+				}
+
+				}
+				break;
+			case 13:
+				// TransactSql.g:2680:7: ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )?
+				{
+				if (input.LA(1)==BR_FLOAT||input.LA(1)==FLOAT||input.LA(1)==QT_FLOAT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2680:39: ( LPAREN length= Integer RPAREN )?
+				int alt500=2;
+				int LA500_1 = input.LA(1);
+
+				if ((LA500_1==LPAREN))
+				{
+					int LA500_2 = input.LA(2);
+
+					if ((LA500_2==Integer))
+					{
+						alt500 = 1;
+					}
+				}
+				switch (alt500)
+				{
+				case 1:
+					// TransactSql.g:2680:41: LPAREN length= Integer RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24558); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24562); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24564); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Float, false, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 14:
+				// TransactSql.g:2682:7: ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID )
+				{
+				if (input.LA(1)==BR_HIERARCHYID||input.LA(1)==HIERARCHYID||input.LA(1)==QT_HIERARCHYID)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.HierarchyId); 
+				}
+
+				}
+				break;
+			case 15:
+				// TransactSql.g:2684:7: ( IMAGE | BR_IMAGE | QT_IMAGE )
+				{
+				if (input.LA(1)==BR_IMAGE||input.LA(1)==IMAGE||input.LA(1)==QT_IMAGE)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Image); 
+				}
+
+				}
+				break;
+			case 16:
+				// TransactSql.g:2686:7: ( INT | BR_INT | QT_INT )
+				{
+				if (input.LA(1)==BR_INT||input.LA(1)==INT||input.LA(1)==QT_INT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Int); 
+				}
+
+				}
+				break;
+			case 17:
+				// TransactSql.g:2688:7: ( INTEGER | BR_INTEGER | QT_INTEGER )
+				{
+				if (input.LA(1)==BR_INTEGER||input.LA(1)==INTEGER||input.LA(1)==QT_INTEGER)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Integer); 
+				}
+
+				}
+				break;
+			case 18:
+				// TransactSql.g:2690:7: ( MONEY | BR_MONEY | QT_MONEY )
+				{
+				if (input.LA(1)==BR_MONEY||input.LA(1)==MONEY||input.LA(1)==QT_MONEY)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Money); 
+				}
+
+				}
+				break;
+			case 19:
+				// TransactSql.g:2692:7: ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )?
+				{
+				if (input.LA(1)==BR_NCHAR||input.LA(1)==NCHAR||input.LA(1)==QT_NCHAR)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2692:39: ( LPAREN length= Integer RPAREN )?
+				int alt501=2;
+				int LA501_1 = input.LA(1);
+
+				if ((LA501_1==LPAREN))
+				{
+					int LA501_2 = input.LA(2);
+
+					if ((LA501_2==Integer))
+					{
+						alt501 = 1;
+					}
+				}
+				switch (alt501)
+				{
+				case 1:
+					// TransactSql.g:2692:41: LPAREN length= Integer RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24739); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24743); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24745); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.NChar, false, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 20:
+				// TransactSql.g:2694:7: ( NTEXT | BR_NTEXT | QT_NTEXT )
+				{
+				if (input.LA(1)==BR_NTEXT||input.LA(1)==NTEXT||input.LA(1)==QT_NTEXT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.NText); 
+				}
+
+				}
+				break;
+			case 21:
+				// TransactSql.g:2696:7: ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				{
+				if (input.LA(1)==BR_NUMERIC||input.LA(1)==NUMERIC||input.LA(1)==QT_NUMERIC)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2696:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				int alt503=2;
+				int LA503_1 = input.LA(1);
+
+				if ((LA503_1==LPAREN))
+				{
+					int LA503_2 = input.LA(2);
+
+					if ((LA503_2==Integer))
+					{
+						alt503 = 1;
+					}
+				}
+				switch (alt503)
+				{
+				case 1:
+					// TransactSql.g:2696:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24808); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24812); if (state.failed) return value;
+					// TransactSql.g:2696:69: ( COMMA scale= Integer )?
+					int alt502=2;
+					int LA502_1 = input.LA(1);
+
+					if ((LA502_1==COMMA))
+					{
+						alt502 = 1;
+					}
+					switch (alt502)
+					{
+					case 1:
+						// TransactSql.g:2696:71: COMMA scale= Integer
+						{
+						Match(input,COMMA,Follow._COMMA_in_dataType24816); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24820); if (state.failed) return value;
+
+						}
+						break;
+
+					}
+
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24825); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Numeric, false, length?.Text, scale?.Text); 
+				}
+
+				}
+				break;
+			case 22:
+				// TransactSql.g:2698:7: ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				{
+				if (input.LA(1)==BR_NVARCHAR||input.LA(1)==NVARCHAR||input.LA(1)==QT_NVARCHAR)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2698:48: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				int alt505=2;
+				int LA505_1 = input.LA(1);
+
+				if ((LA505_1==LPAREN))
+				{
+					int LA505_2 = input.LA(2);
+
+					if ((LA505_2==Integer||LA505_2==MAX))
+					{
+						alt505 = 1;
+					}
+				}
+				switch (alt505)
+				{
+				case 1:
+					// TransactSql.g:2698:50: LPAREN (max= MAX |length= Integer ) RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24860); if (state.failed) return value;
+					// TransactSql.g:2698:57: (max= MAX |length= Integer )
+					int alt504=2;
+					int LA504_1 = input.LA(1);
+
+					if ((LA504_1==MAX))
+					{
+						alt504 = 1;
+					}
+					else if ((LA504_1==Integer))
+					{
+						alt504 = 2;
+					}
+					else
+					{
+						if (state.backtracking>0) {state.failed=true; return value;}
+						NoViableAltException nvae = new NoViableAltException("", 504, 0, input, 1);
+						throw nvae;
+					}
+					switch (alt504)
+					{
+					case 1:
+						// TransactSql.g:2698:59: max= MAX
+						{
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType24866); if (state.failed) return value;
+
+						}
+						break;
+					case 2:
+						// TransactSql.g:2698:69: length= Integer
+						{
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24872); if (state.failed) return value;
+
+						}
+						break;
+
+					}
+
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24876); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.NVarChar, max != null, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 23:
+				// TransactSql.g:2700:7: ( REAL | BR_REAL | QT_REAL )
+				{
+				if (input.LA(1)==BR_REAL||input.LA(1)==QT_REAL||input.LA(1)==REAL)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Real); 
+				}
+
+				}
+				break;
+			case 24:
+				// TransactSql.g:2702:7: ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION )
+				{
+				if (input.LA(1)==BR_ROWVERSION||input.LA(1)==QT_ROWVERSION||input.LA(1)==ROWVERSION)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.RowVersion); 
+				}
+
+				}
+				break;
+			case 25:
+				// TransactSql.g:2704:7: ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME )
+				{
+				if (input.LA(1)==BR_SMALLDATETIME||input.LA(1)==QT_SMALLDATETIME||input.LA(1)==SMALLDATETIME)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallDateTime); 
+				}
+
+				}
+				break;
+			case 26:
+				// TransactSql.g:2706:7: ( SMALLINT | BR_SMALLINT | QT_SMALLINT )
+				{
+				if (input.LA(1)==BR_SMALLINT||input.LA(1)==QT_SMALLINT||input.LA(1)==SMALLINT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallInt); 
+				}
+
+				}
+				break;
+			case 27:
+				// TransactSql.g:2708:7: ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY )
+				{
+				if (input.LA(1)==BR_SMALLMONEY||input.LA(1)==QT_SMALLMONEY||input.LA(1)==SMALLMONEY)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallMoney); 
+				}
+
+				}
+				break;
+			case 28:
+				// TransactSql.g:2710:7: ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT )
+				{
+				if (input.LA(1)==BR_SQL_VARIANT||input.LA(1)==QT_SQL_VARIANT||input.LA(1)==SQL_VARIANT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SqlVariant); 
+				}
+
+				}
+				break;
+			case 29:
+				// TransactSql.g:2712:7: ( TEXT | BR_TEXT | QT_TEXT )
+				{
+				if (input.LA(1)==BR_TEXT||input.LA(1)==QT_TEXT||input.LA(1)==TEXT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Text); 
+				}
+
+				}
+				break;
+			case 30:
+				// TransactSql.g:2714:7: ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )?
+				{
+				if (input.LA(1)==BR_TIME||input.LA(1)==QT_TIME||input.LA(1)==TIME)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2714:36: ( LPAREN length= Integer RPAREN )?
+				int alt506=2;
+				int LA506_1 = input.LA(1);
+
+				if ((LA506_1==LPAREN))
+				{
+					int LA506_2 = input.LA(2);
+
+					if ((LA506_2==Integer))
+					{
+						alt506 = 1;
+					}
+				}
+				switch (alt506)
+				{
+				case 1:
+					// TransactSql.g:2714:38: LPAREN length= Integer RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25107); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25111); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25113); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Time, false, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 31:
+				// TransactSql.g:2716:7: ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP )
+				{
+				if (input.LA(1)==BR_TIMESTAMP||input.LA(1)==QT_TIMESTAMP||input.LA(1)==TIMESTAMP)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.TimeStamp); 
+				}
+
+				}
+				break;
+			case 32:
+				// TransactSql.g:2718:7: ( TINYINT | BR_TINYINT | QT_TINYINT )
+				{
+				if (input.LA(1)==BR_TINYINT||input.LA(1)==QT_TINYINT||input.LA(1)==TINYINT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.TinyInt); 
+				}
+
+				}
+				break;
+			case 33:
+				// TransactSql.g:2720:7: ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER )
+				{
+				if (input.LA(1)==BR_UNIQUEIDENTIFIER||input.LA(1)==QT_UNIQUEIDENTIFIER||input.LA(1)==UNIQUEIDENTIFIER)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.UniqueIdentifier); 
+				}
+
+				}
+				break;
+			case 34:
+				// TransactSql.g:2722:7: ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				{
+				if (input.LA(1)==BR_VARBINARY||input.LA(1)==QT_VARBINARY||input.LA(1)==VARBINARY)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2722:51: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				int alt508=2;
+				int LA508_1 = input.LA(1);
+
+				if ((LA508_1==LPAREN))
+				{
+					int LA508_2 = input.LA(2);
+
+					if ((LA508_2==Integer||LA508_2==MAX))
+					{
+						alt508 = 1;
+					}
+				}
+				switch (alt508)
+				{
+				case 1:
+					// TransactSql.g:2722:53: LPAREN (max= MAX |length= Integer ) RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25232); if (state.failed) return value;
+					// TransactSql.g:2722:60: (max= MAX |length= Integer )
+					int alt507=2;
+					int LA507_1 = input.LA(1);
+
+					if ((LA507_1==MAX))
+					{
+						alt507 = 1;
+					}
+					else if ((LA507_1==Integer))
+					{
+						alt507 = 2;
+					}
+					else
+					{
+						if (state.backtracking>0) {state.failed=true; return value;}
+						NoViableAltException nvae = new NoViableAltException("", 507, 0, input, 1);
+						throw nvae;
+					}
+					switch (alt507)
+					{
+					case 1:
+						// TransactSql.g:2722:62: max= MAX
+						{
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25238); if (state.failed) return value;
+
+						}
+						break;
+					case 2:
+						// TransactSql.g:2722:72: length= Integer
+						{
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25244); if (state.failed) return value;
+
+						}
+						break;
+
+					}
+
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25248); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.VarBinary, max != null, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 35:
+				// TransactSql.g:2724:7: ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				{
+				if (input.LA(1)==BR_VARCHAR||input.LA(1)==QT_VARCHAR||input.LA(1)==VARCHAR)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2724:45: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				int alt510=2;
+				int LA510_1 = input.LA(1);
+
+				if ((LA510_1==LPAREN))
+				{
+					int LA510_2 = input.LA(2);
+
+					if ((LA510_2==Integer||LA510_2==MAX))
+					{
+						alt510 = 1;
+					}
+				}
+				switch (alt510)
+				{
+				case 1:
+					// TransactSql.g:2724:47: LPAREN (max= MAX |length= Integer ) RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25283); if (state.failed) return value;
+					// TransactSql.g:2724:54: (max= MAX |length= Integer )
+					int alt509=2;
+					int LA509_1 = input.LA(1);
+
+					if ((LA509_1==MAX))
+					{
+						alt509 = 1;
+					}
+					else if ((LA509_1==Integer))
+					{
+						alt509 = 2;
+					}
+					else
+					{
+						if (state.backtracking>0) {state.failed=true; return value;}
+						NoViableAltException nvae = new NoViableAltException("", 509, 0, input, 1);
+						throw nvae;
+					}
+					switch (alt509)
+					{
+					case 1:
+						// TransactSql.g:2724:56: max= MAX
+						{
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25289); if (state.failed) return value;
+
+						}
+						break;
+					case 2:
+						// TransactSql.g:2724:66: length= Integer
+						{
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25295); if (state.failed) return value;
+
+						}
+						break;
+
+					}
+
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25299); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.VarChar, max != null, length?.Text, null); 
+				}
+
+				}
+				break;
+			case 36:
+				// TransactSql.g:2726:7: DOUBLE PRECISION
+				{
+				Match(input,DOUBLE,Follow._DOUBLE_in_dataType25318); if (state.failed) return value;
+				Match(input,PRECISION,Follow._PRECISION_in_dataType25320); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Float); 
+				}
+
+				}
+				break;
+			case 37:
+				// TransactSql.g:2728:7: NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				{
+				Match(input,NATIONAL,Follow._NATIONAL_in_dataType25336); if (state.failed) return value;
+				if ((input.LA(1)>=CHAR && input.LA(1)<=CHARACTER))
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
+
+				// TransactSql.g:2728:37: ( options {greedy=true; } :varying= VARYING )?
+				int alt511=2;
+				int LA511_1 = input.LA(1);
+
+				if ((LA511_1==VARYING))
+				{
+					alt511 = 1;
+				}
+				switch (alt511)
+				{
+				case 1:
+					// TransactSql.g:2728:68: varying= VARYING
+					{
+					varying=(IToken)Match(input,VARYING,Follow._VARYING_in_dataType25365); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				// TransactSql.g:2729:7: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				int alt513=2;
+				int LA513_1 = input.LA(1);
+
+				if ((LA513_1==LPAREN))
+				{
+					int LA513_2 = input.LA(2);
+
+					if ((LA513_2==Integer||LA513_2==MAX))
+					{
+						alt513 = 1;
+					}
+				}
+				switch (alt513)
+				{
+				case 1:
+					// TransactSql.g:2729:9: LPAREN (max= MAX |length= Integer ) RPAREN
+					{
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25378); if (state.failed) return value;
+					// TransactSql.g:2729:16: (max= MAX |length= Integer )
+					int alt512=2;
+					int LA512_1 = input.LA(1);
+
+					if ((LA512_1==MAX))
+					{
+						alt512 = 1;
+					}
+					else if ((LA512_1==Integer))
+					{
+						alt512 = 2;
+					}
+					else
+					{
+						if (state.backtracking>0) {state.failed=true; return value;}
+						NoViableAltException nvae = new NoViableAltException("", 512, 0, input, 1);
+						throw nvae;
+					}
+					switch (alt512)
+					{
+					case 1:
+						// TransactSql.g:2729:18: max= MAX
+						{
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25384); if (state.failed) return value;
+
+						}
+						break;
+					case 2:
+						// TransactSql.g:2729:28: length= Integer
+						{
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25390); if (state.failed) return value;
+
+						}
+						break;
+
+					}
+
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25394); if (state.failed) return value;
+
+					}
+					break;
+
+				}
+
+				if (state.backtracking == 0)
+				{
+					 value = SizedBuiltinDataType.Create(varying != null ? SimpleBuiltinDataTypeType.NVarChar : SimpleBuiltinDataTypeType.NChar, max != null, length?.Text, null); 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "dataType"
+}
+}
