@@ -6,6 +6,12 @@ using Xunit;
 
 public class LexerTests
 {
+    // Token type -> name, from the parser's public token constants.
+    private static readonly Dictionary<int, string> names = typeof(TransactSqlParser)
+        .GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+        .Where(f => f.IsLiteral && f.Name != "EOF")
+        .ToDictionary(f => (int)f.GetValue(null), f => f.Name);
+
     private static List<IToken> Lex(string sql, System.IO.TextWriter errors = null)
     {
         var lexer = new TransactSqlLexer(new ANTLRStringStream(sql)) { TraceDestination = errors };
@@ -16,7 +22,7 @@ public class LexerTests
 
     private static string Types(string sql)
     {
-        return string.Join(" ", Lex(sql).Select(t => TransactSqlParser.tokenNames[t.Type]));
+        return string.Join(" ", Lex(sql).Select(t => names[t.Type]));
     }
 
     [Fact]
@@ -42,7 +48,7 @@ public class LexerTests
     {
         var tokens = Lex("[a]]b] \"c\"\"d\" [int] \"VarChar\" [max] [my type]");
         Assert.Equal("BracketedIdentifier QuotedIdentifier BR_INT QT_VARCHAR BR_MAX BracketedIdentifier",
-            string.Join(" ", tokens.Select(t => TransactSqlParser.tokenNames[t.Type])));
+            string.Join(" ", tokens.Select(t => names[t.Type])));
         Assert.Equal("[a]]b]", tokens[0].Text);
         Assert.Equal("\"c\"\"d\"", tokens[1].Text);
     }
