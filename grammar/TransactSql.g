@@ -2196,13 +2196,39 @@ unaryExpression returns [Expression value]
 primaryExpression returns [Expression value]
     : c=constant { value = c; }
     | v=variable { value = v; }
-    | name=( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR |
-          F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE |
-          F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS |
-          F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME |
-          F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ |
-          F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
-      { value = new GlobalVariableExpression(name.Text); }
+    | name=F_CONNECTIONS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_CPU_BUSY { value = new GlobalVariableExpression(name.Text); }
+    | name=F_CURSOR_ROWS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_DATEFIRST { value = new GlobalVariableExpression(name.Text); }
+    | name=F_DBTS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_ERROR { value = new GlobalVariableExpression(name.Text); }
+    | name=F_FETCH_STATUS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_IDENTITY { value = new GlobalVariableExpression(name.Text); }
+    | name=F_IDLE { value = new GlobalVariableExpression(name.Text); }
+    | name=F_IO_BUSY { value = new GlobalVariableExpression(name.Text); }
+    | name=F_LANGID { value = new GlobalVariableExpression(name.Text); }
+    | name=F_LANGUAGE { value = new GlobalVariableExpression(name.Text); }
+    | name=F_LOCK_TIMEOUT { value = new GlobalVariableExpression(name.Text); }
+    | name=F_MAX_CONNECTIONS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_MAX_PRECISION { value = new GlobalVariableExpression(name.Text); }
+    | name=F_NESTLEVEL { value = new GlobalVariableExpression(name.Text); }
+    | name=F_OPTIONS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_PACKET_ERRORS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_PACK_RECEIVED { value = new GlobalVariableExpression(name.Text); }
+    | name=F_PACK_SENT { value = new GlobalVariableExpression(name.Text); }
+    | name=F_PROCID { value = new GlobalVariableExpression(name.Text); }
+    | name=F_REMSERVER { value = new GlobalVariableExpression(name.Text); }
+    | name=F_ROWCOUNT { value = new GlobalVariableExpression(name.Text); }
+    | name=F_SERVERNAME { value = new GlobalVariableExpression(name.Text); }
+    | name=F_SERVICENAME { value = new GlobalVariableExpression(name.Text); }
+    | name=F_SPID { value = new GlobalVariableExpression(name.Text); }
+    | name=F_TEXTSIZE { value = new GlobalVariableExpression(name.Text); }
+    | name=F_TIMETICKS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_TOTAL_ERRORS { value = new GlobalVariableExpression(name.Text); }
+    | name=F_TOTAL_READ { value = new GlobalVariableExpression(name.Text); }
+    | name=F_TOTAL_WRITE { value = new GlobalVariableExpression(name.Text); }
+    | name=F_TRANCOUNT { value = new GlobalVariableExpression(name.Text); }
+    | name=F_VERSION { value = new GlobalVariableExpression(name.Text); }
     | ( genericFunctionIdentifier LPAREN )=> f=genericScalarFunction { value = f; }
     | ( specialScalarFunctionStart )=> s=ntSpecialScalarFunction { value = s; }
     | LPAREN

@@ -234,7 +234,7 @@ def fill_dfa(n, g, body, files):
             text, k = re.subn(rf"(\b(?:const|static readonly) string DFA{n}_{name}\s*=)\s*" + LIT + r"\s*;",
                               lambda m: m.group(1) + "\n\t\t\t" + lit + ";", text)
             have_tables |= k > 0
-        text = re.sub(rf"([ \t]*(?:private )?static readonly string\[\] DFA{n}_transitionS)\s*(=\s*\{{(?:\s*" + LIT + r"\s*,?)*\s*\})?\s*;",
+        text = re.sub(rf"([ \t]*(?:private )?static readonly string\[\] DFA{n}_transitionS)\s*(=\s*\{{(?:\s*(?:" + LIT + rf"|DFA{n}_row\d+)\s*,?)*\s*\}})?\s*;",
                       lambda m: consts + m.group(1) + " =\n\t\t\t" + rows + ";", text)
         for arr, fn in ARRAYS.items():
             src = "transitionS" if arr == "transition" else arr + "S"

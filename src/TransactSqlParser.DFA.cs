@@ -223,15 +223,15 @@ public partial class TransactSqlParser
 	private class DFA90 : DFA
 	{
 		private const string DFA90_eotS =
-			"\x171\xFFFF";
+			"\x191\xFFFF";
 		private const string DFA90_eofS =
-			"\x171\xFFFF";
+			"\x191\xFFFF";
 		private const string DFA90_minS =
-			"\x1\x4\x1\xFFFF\x14D\x0\x22\xFFFF";
+			"\x1\x4\x1\xFFFF\x14D\x0\x42\xFFFF";
 		private const string DFA90_maxS =
-			"\x1\x225\x1\xFFFF\x14D\x0\x22\xFFFF";
+			"\x1\x225\x1\xFFFF\x14D\x0\x42\xFFFF";
 		private const string DFA90_acceptS =
-			"\x1\xFFFF\x1\x1\x14D\xFFFF\x1\x6\x1D\xFFFF\x1\x2\x1\x3\x1\x4\x1\x5";
+			"\x1\xFFFF\x1\x1\x14D\xFFFF\x1\x6\x3D\xFFFF\x1\x2\x1\x3\x1\x4\x1\x5";
 		private const string DFA90_specialS =
 			"\x2\xFFFF\x1\x0\x1\x1\x1\x2\x1\x3\x1\x4\x1\x5\x1\x6\x1\x7\x1\x8\x1\x9"+
 			"\x1\xA\x1\xB\x1\xC\x1\xD\x1\xE\x1\xF\x1\x10\x1\x11\x1\x12\x1\x13\x1\x14"+
@@ -267,7 +267,7 @@ public partial class TransactSqlParser
 			"\x1\x131\x1\x132\x1\x133\x1\x134\x1\x135\x1\x136\x1\x137\x1\x138\x1\x139"+
 			"\x1\x13A\x1\x13B\x1\x13C\x1\x13D\x1\x13E\x1\x13F\x1\x140\x1\x141\x1\x142"+
 			"\x1\x143\x1\x144\x1\x145\x1\x146\x1\x147\x1\x148\x1\x149\x1\x14A\x1\x14B"+
-			"\x1\x14C\x22\xFFFF}>";
+			"\x1\x14C\x42\xFFFF}>";
 		private const string DFA90_row0 =
 			"\x1\xFFFF";
 		private static readonly string[] DFA90_transitionS =
@@ -330,6 +330,38 @@ public partial class TransactSqlParser
 				DFA90_row0, DFA90_row0, DFA90_row0, DFA90_row0, DFA90_row0, DFA90_row0,
 				DFA90_row0, DFA90_row0, DFA90_row0, DFA90_row0, DFA90_row0, DFA90_row0,
 				DFA90_row0, DFA90_row0, DFA90_row0,
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
 				"",
 				"",
 				"",
@@ -895,21 +927,53 @@ public partial class TransactSqlParser
 	private class DFA132 : DFA
 	{
 		private const string DFA132_eotS =
-			"\x16D\xFFFF";
+			"\x18D\xFFFF";
 		private const string DFA132_eofS =
-			"\x16D\xFFFF";
+			"\x18D\xFFFF";
 		private const string DFA132_minS =
-			"\x1\x4\x1\x0\x16B\xFFFF";
+			"\x1\x4\x1\x0\x18B\xFFFF";
 		private const string DFA132_maxS =
-			"\x1\x225\x1\x0\x16B\xFFFF";
+			"\x1\x225\x1\x0\x18B\xFFFF";
 		private const string DFA132_acceptS =
-			"\x2\xFFFF\x1\x2\x169\xFFFF\x1\x1";
+			"\x2\xFFFF\x1\x2\x189\xFFFF\x1\x1";
 		private const string DFA132_specialS =
-			"\x1\xFFFF\x1\x0\x16B\xFFFF}>";
+			"\x1\xFFFF\x1\x0\x18B\xFFFF}>";
 		private static readonly string[] DFA132_transitionS =
 			{
 				"\x2\x2\x1\xFFFF\x1\x2\x1\xFFFF\x2\x2\x3\xFFFF\x6\x2\x1\xFFFF\x2\x2\x2\xFFFF\x1\x2\x1\xFFFF\x3\x2\x2\xFFFF\x4\x2\x2\xFFFF\x23\x2\x2\xFFFF\x3\x2\x1\xFFFF\x6\x2\x1\xFFFF\x2\x2\x1\xFFFF\x1\x2\x2\xFFFF\x2\x2\x3\xFFFF\x1\x2\x3\xFFFF\x2\x2\x1\xFFFF\x1\x2\x1\xFFFF\x3\x2\x3\xFFFF\x1\x2\x1\xFFFF\x2\x2\x1\xFFFF\x1\x2\x1\xFFFF\xA\x2\x1\xFFFF\x2\x2\x2\xFFFF\x1\x2\x1\xFFFF\x1\x2\x1\xFFFF\x1\x2\x2\xFFFF\x1\x2\x3\xFFFF\x1\x2\x2\xFFFF\x5\x2\x2\xFFFF\x2\x2\x2\xFFFF\x1\x2\x5\xFFFF\x2\x2\x2\xFFFF\x3\x2\x1\xFFFF\x9\x2\x1\xFFFF\x6\x2\x1\xFFFF\x5\x2\x1\xFFFF\x3\x2\x2\xFFFF\x1\x2\x1\xFFFF\x23\x2\x3\xFFFF\x2\x2\x1\xFFFF\x2\x2\x1\xFFFF\x3\x2\x1\xFFFF\x5\x2\x1\xFFFF\x1\x2\x2\xFFFF\x1\x2\x1\xFFFF\x3\x2\x2\xFFFF\x1\x2\x1\xFFFF\x1\x2\x1\xFFFF\x2\x2\x1\xFFFF\x8\x2\x2\xFFFF\x4\x2\x1\xFFFF\x1\x2\x1\x1\x1\xFFFF\x6\x2\x1\xFFFF\x3\x2\x1\xFFFF\x4\x2\x1\xFFFF\x1\x2\x1\xFFFF\x3\x2\x1\xFFFF\x4\x2\x1\xFFFF\xB\x2\x2\xFFFF\x1\x2\x3\xFFFF\x1\x2\x5\xFFFF\x2\x2\x7\xFFFF\x9\x2\x1\xFFFF\x4\x2\x2\xFFFF\x2\x2\x3\xFFFF\x1\x2\x2\xFFFF\x27\x2\x1\xFFFF\xB\x2\x1\xFFFF\x6\x2\x1\xFFFF\x2\x2\x1\xFFFF\x3\x2\x2\xFFFF\x1\x2\x1\xFFFF\x5\x2\x1\xFFFF\x2\x2\x1\xFFFF\x3\x2\x1\xFFFF\x1\x2\x1\xFFFF\x2\x2\x1\xFFFF\xB\x2\x1\xFFFF\x5\x2\x1\xFFFF\x7\x2\x4\xFFFF\x4\x2\x1\xFFFF\x6\x2\x2\xFFFF\x1\x2\x4\xFFFF\x7\x2\x2\xFFFF\x4\x2\x2\xFFFF\x3\x2\x1\xFFFF\x4\x2\x2\xFFFF\x3\x2\x5\xFFFF\x8\x2",
 				"\x1\xFFFF",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
 				"",
 				"",
 				"",
@@ -1308,21 +1372,53 @@ public partial class TransactSqlParser
 	private class DFA136 : DFA
 	{
 		private const string DFA136_eotS =
-			"\x16F\xFFFF";
+			"\x18F\xFFFF";
 		private const string DFA136_eofS =
-			"\x16F\xFFFF";
+			"\x18F\xFFFF";
 		private const string DFA136_minS =
-			"\x1\x4\x1\x0\x16D\xFFFF";
+			"\x1\x4\x1\x0\x18D\xFFFF";
 		private const string DFA136_maxS =
-			"\x1\x225\x1\x0\x16D\xFFFF";
+			"\x1\x225\x1\x0\x18D\xFFFF";
 		private const string DFA136_acceptS =
-			"\x2\xFFFF\x1\x2\x16B\xFFFF\x1\x1";
+			"\x2\xFFFF\x1\x2\x18B\xFFFF\x1\x1";
 		private const string DFA136_specialS =
-			"\x1\xFFFF\x1\x0\x16D\xFFFF}>";
+			"\x1\xFFFF\x1\x0\x18D\xFFFF}>";
 		private static readonly string[] DFA136_transitionS =
 			{
 				"\x2\x2\x1\xFFFF\x1\x2\x1\xFFFF\x2\x2\x3\xFFFF\x6\x2\x1\xFFFF\x2\x2\x2\xFFFF\x1\x2\x1\xFFFF\x3\x2\x2\xFFFF\x4\x2\x2\xFFFF\x23\x2\x2\xFFFF\x3\x2\x1\xFFFF\x6\x2\x1\xFFFF\x2\x2\x1\xFFFF\x1\x2\x2\xFFFF\x2\x2\x3\xFFFF\x1\x2\x3\xFFFF\x2\x2\x1\xFFFF\x1\x2\x1\xFFFF\x3\x2\x2\xFFFF\x2\x2\x1\xFFFF\x2\x2\x1\xFFFF\x1\x2\x1\xFFFF\xA\x2\x1\xFFFF\x2\x2\x2\xFFFF\x1\x2\x1\xFFFF\x1\x2\x1\xFFFF\x1\x2\x2\xFFFF\x1\x2\x3\xFFFF\x1\x2\x2\xFFFF\x5\x2\x2\xFFFF\x2\x2\x2\xFFFF\x1\x2\x5\xFFFF\x2\x2\x2\xFFFF\x3\x2\x1\xFFFF\x9\x2\x1\xFFFF\x6\x2\x1\xFFFF\x5\x2\x1\xFFFF\x3\x2\x2\xFFFF\x1\x2\x1\xFFFF\x23\x2\x3\xFFFF\x2\x2\x1\xFFFF\x2\x2\x1\xFFFF\x3\x2\x1\xFFFF\x5\x2\x1\xFFFF\x1\x2\x2\xFFFF\x1\x2\x1\xFFFF\x3\x2\x2\xFFFF\x1\x2\x1\xFFFF\x1\x2\x1\xFFFF\x2\x2\x1\xFFFF\x8\x2\x2\xFFFF\x4\x2\x1\xFFFF\x1\x2\x1\x1\x1\xFFFF\x6\x2\x1\xFFFF\x3\x2\x1\xFFFF\x4\x2\x1\xFFFF\x1\x2\x1\xFFFF\x3\x2\x1\xFFFF\x4\x2\x1\xFFFF\xB\x2\x2\xFFFF\x1\x2\x3\xFFFF\x1\x2\x5\xFFFF\x2\x2\x7\xFFFF\x9\x2\x1\xFFFF\x4\x2\x2\xFFFF\x2\x2\x3\xFFFF\x1\x2\x2\xFFFF\x27\x2\x1\xFFFF\xB\x2\x1\xFFFF\x6\x2\x1\xFFFF\x2\x2\x1\xFFFF\x3\x2\x1\xFFFF\x2\x2\x1\xFFFF\x5\x2\x1\xFFFF\x2\x2\x1\xFFFF\x3\x2\x1\xFFFF\x1\x2\x1\xFFFF\x2\x2\x1\xFFFF\xB\x2\x1\xFFFF\x5\x2\x1\xFFFF\x7\x2\x4\xFFFF\x4\x2\x1\xFFFF\x6\x2\x2\xFFFF\x1\x2\x4\xFFFF\x7\x2\x2\xFFFF\x4\x2\x2\xFFFF\x3\x2\x1\xFFFF\x4\x2\x2\xFFFF\x3\x2\x5\xFFFF\x8\x2",
 				"\x1\xFFFF",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
 				"",
 				"",
 				"",
@@ -1842,46 +1938,51 @@ public partial class TransactSqlParser
 		case 1:
 		case 2:
 		case 3:
-		case 9:
+		case 5:
+		case 6:
+		case 7:
 		case 10:
 		case 11:
 		case 12:
+		case 13:
 		case 15:
 		case 16:
 		case 17:
+		case 18:
+		case 19:
+		case 20:
 		case 21:
-		case 22:
-		case 23:
-		case 24:
+		case 25:
+		case 26:
+		case 27:
 		case 29:
 		case 30:
-		case 31:
 		case 32:
-		case 37:
-		case 38:
-		case 39:
+		case 33:
+		case 34:
+		case 35:
 		case 40:
 		case 41:
 		case 42:
+		case 43:
+		case 44:
+		case 45:
 		case 46:
-		case 47:
 		case 48:
-		case 49:
-		case 50:
 		case 51:
 		case 52:
+		case 53:
+		case 55:
+		case 56:
 		case 57:
-		case 58:
-		case 59:
-		case 60:
-		case 61:
 		case 62:
 		case 63:
 		case 64:
+		case 65:
+		case 66:
+		case 68:
 		case 69:
 		case 70:
-		case 71:
-		case 72:
 		case 73:
 		case 74:
 		case 75:
@@ -1889,125 +1990,120 @@ public partial class TransactSqlParser
 		case 78:
 		case 79:
 		case 80:
+		case 82:
 		case 83:
 		case 84:
-		case 85:
+		case 87:
 		case 88:
 		case 89:
 		case 90:
-		case 91:
+		case 92:
 		case 93:
 		case 94:
-		case 95:
-		case 96:
+		case 97:
+		case 98:
 		case 99:
 		case 100:
-		case 101:
-		case 102:
+		case 103:
 		case 104:
 		case 105:
 		case 106:
-		case 108:
 		case 109:
 		case 110:
 		case 111:
-		case 113:
+		case 112:
 		case 114:
 		case 115:
-		case 116:
+		case 117:
+		case 118:
+		case 119:
 		case 120:
-		case 121:
-		case 122:
+		case 123:
+		case 124:
+		case 125:
 		case 126:
-		case 127:
-		case 128:
-		case 129:
+		case 130:
+		case 131:
 		case 132:
-		case 133:
 		case 134:
 		case 135:
-		case 138:
+		case 136:
+		case 137:
 		case 139:
 		case 140:
+		case 141:
 		case 142:
 		case 143:
 		case 144:
-		case 147:
+		case 145:
 		case 148:
 		case 149:
 		case 150:
+		case 151:
+		case 152:
+		case 153:
 		case 154:
 		case 155:
 		case 156:
 		case 157:
 		case 158:
 		case 159:
+		case 160:
 		case 161:
 		case 162:
 		case 163:
 		case 164:
-		case 166:
+		case 165:
 		case 167:
 		case 168:
+		case 169:
+		case 171:
 		case 173:
 		case 174:
 		case 175:
-		case 176:
-		case 177:
-		case 178:
+		case 180:
+		case 181:
 		case 182:
-		case 183:
-		case 184:
 		case 185:
+		case 186:
+		case 187:
 		case 189:
-		case 190:
-		case 191:
-		case 195:
-		case 196:
+		case 192:
+		case 193:
+		case 194:
 		case 197:
-		case 200:
-		case 201:
-		case 202:
+		case 198:
+		case 199:
 		case 203:
+		case 204:
+		case 205:
 		case 207:
-		case 209:
 		case 210:
+		case 211:
 		case 212:
-		case 213:
-		case 214:
+		case 217:
 		case 218:
 		case 219:
-		case 220:
 		case 222:
 		case 223:
 		case 224:
 		case 226:
-		case 227:
-		case 228:
 		case 229:
 		case 230:
 		case 231:
-		case 232:
-		case 233:
-		case 234:
+		case 235:
+		case 236:
 		case 237:
-		case 238:
 		case 240:
 		case 241:
 		case 242:
-		case 243:
 		case 244:
-		case 245:
-		case 246:
-		case 247:
-		case 248:
 		case 249:
 		case 250:
 		case 251:
 		case 252:
 		case 253:
-		case 255:
-		case 256:
+		case 254:
 		case 257:
 		case 258:
 		case 259:
@@ -2015,49 +2111,49 @@ public partial class TransactSqlParser
 		case 261:
 		case 262:
 		case 263:
-		case 264:
 		case 265:
+		case 266:
+		case 267:
 		case 268:
 		case 269:
 		case 270:
 		case 274:
 		case 275:
 		case 276:
-		case 277:
-		case 279:
+		case 278:
 		case 280:
 		case 281:
 		case 282:
+		case 283:
 		case 284:
 		case 285:
-		case 286:
+		case 288:
+		case 289:
 		case 290:
-		case 291:
-		case 292:
-		case 293:
-		case 298:
+		case 295:
+		case 296:
+		case 297:
 		case 299:
 		case 300:
 		case 301:
-		case 302:
 		case 303:
+		case 304:
 		case 305:
-		case 306:
-		case 307:
-		case 308:
 		case 309:
 		case 310:
 		case 311:
 		case 312:
 		case 313:
 		case 314:
-		case 318:
-		case 319:
+		case 315:
+		case 316:
 		case 320:
 		case 321:
+		case 322:
 		case 323:
 		case 324:
 		case 325:
+		case 326:
 			{
 				input.Rewind();
 				if ((LA188_1==COLON) && (EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
@@ -2068,107 +2164,107 @@ public partial class TransactSqlParser
 				break;
 			}
 		case 4:
-		case 5:
-		case 6:
-		case 7:
 		case 8:
-		case 13:
+		case 9:
 		case 14:
-		case 18:
-		case 19:
-		case 20:
-		case 25:
-		case 26:
-		case 27:
-		case 28:
-		case 33:
-		case 34:
-		case 35:
+		case 22:
+		case 23:
+		case 24:
+		case 31:
 		case 36:
-		case 43:
-		case 44:
-		case 45:
-		case 53:
+		case 37:
+		case 38:
+		case 39:
+		case 47:
+		case 49:
+		case 50:
 		case 54:
-		case 55:
-		case 56:
-		case 65:
-		case 66:
+		case 58:
+		case 59:
+		case 60:
+		case 61:
 		case 67:
-		case 68:
+		case 71:
+		case 72:
+		case 76:
 		case 81:
-		case 82:
+		case 85:
 		case 86:
-		case 87:
-		case 92:
-		case 97:
-		case 98:
-		case 103:
+		case 91:
+		case 95:
+		case 101:
+		case 102:
 		case 107:
-		case 112:
-		case 117:
-		case 118:
-		case 119:
-		case 123:
-		case 124:
-		case 125:
-		case 131:
-		case 136:
-		case 137:
-		case 141:
-		case 145:
+		case 108:
+		case 113:
+		case 116:
+		case 121:
+		case 122:
+		case 127:
+		case 128:
+		case 129:
+		case 133:
+		case 138:
 		case 146:
-		case 151:
-		case 152:
-		case 153:
-		case 160:
-		case 169:
+		case 147:
+		case 166:
 		case 170:
-		case 171:
 		case 172:
+		case 176:
+		case 177:
+		case 178:
 		case 179:
-		case 180:
-		case 181:
-		case 186:
-		case 187:
+		case 183:
+		case 184:
 		case 188:
-		case 193:
-		case 194:
-		case 198:
-		case 199:
-		case 204:
-		case 205:
+		case 190:
+		case 191:
+		case 195:
+		case 196:
+		case 200:
+		case 202:
+		case 206:
 		case 208:
-		case 211:
+		case 209:
+		case 213:
+		case 214:
 		case 215:
 		case 216:
-		case 217:
+		case 220:
 		case 221:
 		case 225:
-		case 235:
-		case 236:
+		case 227:
+		case 228:
+		case 232:
+		case 233:
+		case 234:
 		case 239:
-		case 254:
-		case 266:
-		case 267:
+		case 243:
+		case 245:
+		case 246:
+		case 247:
+		case 248:
+		case 255:
+		case 256:
+		case 264:
 		case 271:
 		case 272:
 		case 273:
-		case 278:
-		case 283:
+		case 277:
+		case 279:
+		case 286:
 		case 287:
-		case 288:
-		case 289:
-		case 294:
-		case 295:
-		case 296:
-		case 297:
-		case 304:
-		case 315:
-		case 316:
+		case 291:
+		case 292:
+		case 293:
+		case 298:
+		case 302:
+		case 306:
+		case 307:
+		case 308:
 		case 317:
-		case 322:
-		case 326:
+		case 318:
+		case 319:
 			{
 				input.Rewind();
 				if ((LA188_1==COLON) && (EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
@@ -2178,7 +2274,29 @@ public partial class TransactSqlParser
 				input.Seek(index188_1);
 				break;
 			}
-		case 76:
+		case 28:
+		case 96:
+			{
+				input.Rewind();
+				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 379;}
+
+				else if ((true)) {s = 2;}
+
+				input.Seek(index188_1);
+				break;
+			}
+		case 201:
+		case 238:
+			{
+				input.Rewind();
+				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
+
+				else if ((true)) {s = 2;}
+
+				input.Seek(index188_1);
+				break;
+			}
+		case 294:
 			{
 				input.Rewind();
 				if ((LA188_1==FILESTREAM)) {s = 3;}
@@ -2940,28 +3058,6 @@ public partial class TransactSqlParser
 				input.Seek(index188_1);
 				break;
 			}
-		case 130:
-		case 192:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 379;}
-
-				else if ((true)) {s = 2;}
-
-				input.Seek(index188_1);
-				break;
-			}
-		case 165:
-		case 206:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
-
-				else if ((true)) {s = 2;}
-
-				input.Seek(index188_1);
-				break;
-			}
 		default:
 			break;
 		}
@@ -3085,23 +3181,23 @@ public partial class TransactSqlParser
 	private class DFA346 : DFA
 	{
 		private const string DFA346_eotS =
-			"\x18D\xFFFF";
+			"\x1AD\xFFFF";
 		private const string DFA346_eofS =
-			"\x1\x16C\x18C\xFFFF";
+			"\x1\x18C\x1AC\xFFFF";
 		private const string DFA346_minS =
-			"\x1\x4\x10\xFFFF\x27\x0\x1\xFFFF\xFF\x0\x4\xFFFF\x1\x0\x2\xFFFF\x1\x0"+
+			"\x1\x4\x30\xFFFF\x27\x0\x1\xFFFF\xFF\x0\x4\xFFFF\x1\x0\x2\xFFFF\x1\x0"+
 			"\x2\xFFFF\x2\x0\x1\xFFFF\x2\x0\x3\xFFFF\x2\x0\x1\xFFFF\x2\x0\x2\xFFFF"+
 			"\x1A\x0\x22\xFFFF";
 		private const string DFA346_maxS =
-			"\x1\x225\x10\xFFFF\x27\x0\x1\xFFFF\xFF\x0\x4\xFFFF\x1\x0\x2\xFFFF\x1"+
+			"\x1\x225\x30\xFFFF\x27\x0\x1\xFFFF\xFF\x0\x4\xFFFF\x1\x0\x2\xFFFF\x1"+
 			"\x0\x2\xFFFF\x2\x0\x1\xFFFF\x2\x0\x3\xFFFF\x2\x0\x1\xFFFF\x2\x0\x2\xFFFF"+
 			"\x1A\x0\x22\xFFFF";
 		private const string DFA346_acceptS =
-			"\x1\xFFFF\x10\x1\x27\xFFFF\x1\x1\xFF\xFFFF\x4\x1\x1\xFFFF\x2\x1\x1\xFFFF"+
+			"\x1\xFFFF\x30\x1\x27\xFFFF\x1\x1\xFF\xFFFF\x4\x1\x1\xFFFF\x2\x1\x1\xFFFF"+
 			"\x2\x1\x2\xFFFF\x1\x1\x2\xFFFF\x3\x1\x2\xFFFF\x1\x1\x2\xFFFF\x2\x1\x1A"+
 			"\xFFFF\x1\x1\x1\x2\x20\xFFFF";
 		private const string DFA346_specialS =
-			"\x1\x0\x10\xFFFF\x1\x1\x1\x2\x1\x3\x1\x4\x1\x5\x1\x6\x1\x7\x1\x8\x1\x9"+
+			"\x1\x0\x30\xFFFF\x1\x1\x1\x2\x1\x3\x1\x4\x1\x5\x1\x6\x1\x7\x1\x8\x1\x9"+
 			"\x1\xA\x1\xB\x1\xC\x1\xD\x1\xE\x1\xF\x1\x10\x1\x11\x1\x12\x1\x13\x1\x14"+
 			"\x1\x15\x1\x16\x1\x17\x1\x18\x1\x19\x1\x1A\x1\x1B\x1\x1C\x1\x1D\x1\x1E"+
 			"\x1\x1F\x1\x20\x1\x21\x1\x22\x1\x23\x1\x24\x1\x25\x1\x26\x1\x27\x1\xFFFF"+
@@ -3141,7 +3237,39 @@ public partial class TransactSqlParser
 			"\x1\xFFFF";
 		private static readonly string[] DFA346_transitionS =
 			{
-				"\x1\x39\x1\x3A\x1\xFFFF\x1\x3B\x1\xFFFF\x1\x3C\x1\x3D\x1\x16C\x2\xFFFF\x1\x3E\x1\x40\x1\x41\x1\x42\x1\x3F\x1\x43\x1\xFFFF\x1\x44\x1\x45\x2\xFFFF\x1\xB\x1\xFFFF\x1\x46\x1\x47\x1\x155\x1\x16C\x1\xFFFF\x1\x14\x1\x15\x1\x14B\x1\x16\x1\x16C\x1\xFFFF\x1\xF2\x1\xF3\x1\xF4\x1\xF5\x1\xF6\x1\xF7\x1\xF8\x1\xF9\x1\xFA\x1\xFB\x1\xFC\x1\xFD\x1\xFE\x1\xFF\x1\x100\x1\x101\x1\x102\x1\x103\x1\x104\x1\x105\x1\x106\x1\x107\x1\x108\x1\x109\x1\x10A\x1\x10B\x1\x10C\x1\x10D\x1\x10E\x1\x10F\x1\x110\x1\x111\x1\x112\x1\x113\x1\x114\x2\xFFFF\x1\x13\x1\x48\x1\x49\x1\xFFFF\x1\x14F\x1\x13F\x1\x4A\x1\x4B\x1\x17\x1\x18\x1\xFFFF\x1\x14A\x1\x156\x1\xFFFF\x1\x14E\x1\x16C\x1\xFFFF\x1\x13A\x1\x4C\x3\xFFFF\x1\x4D\x1\xFFFF\x1\x16C\x1\xFFFF\x1\x4E\x1\x4F\x1\xFFFF\x1\x13D\x1\x16C\x1\x140\x1\x15E\x1\x15F\x1\x16C\x2\xFFFF\x1\x160\x1\xFFFF\x1\x144\x1\x147\x1\xFFFF\x1\x50\x1\xFFFF\x1\x51\x1\x52\x1\x19\x1\x53\x1\x54\x1\x145\x1\x146\x1\x1A\x1\x1B\x1\x1C\x1\x16C\x1\x1D\x1\x1E\x1\x16C\x1\xFFFF\x1\x55\x1\x16C\x1\x153\x1\xFFFF\x1\x56\x2\xFFFF\x1\x57\x3\xFFFF\x1\x16B\x1\xFFFF\x1\x16C\x1\x58\x1\x59\x1\x5A\x1\xD\x1\x7\x1\xFFFF\x1\x16C\x1\x5B\x1\x5C\x1\x16C\x1\xFFFF\x1\x5D\x3\xFFFF\x2\x16C\x1\x2\x1\x5E\x2\xFFFF\x1\x5F\x1\x61\x1\x60\x1\x16C\x1\x63\x1\x64\x1\x65\x1\x66\x1\x67\x1\x69\x1\x68\x1\x6A\x1\x6B\x1\xFFFF\x1\x62\x1\x6C\x1\x162\x1\x1F\x1\x6D\x1\x6E\x1\xFFFF\x1\x6F\x1\x70\x1\x71\x1\x72\x1\x73\x1\xFFFF\x1\x74\x1\x75\x1\x13E\x2\xFFFF\x1\x76\x1\xFFFF\x21\x10\x1\x78\x1\x36\x1\x16C\x2\xFFFF\x1\x77\x1\x79\x1\xFFFF\x1\x20\x1\x7A\x1\xFFFF\x1\xA\x1\x150\x1\x7B\x1\x16C\x1\x7C\x1\x7D\x1\x14D\x1\x21\x1\x7E\x1\xFFFF\x1\x7F\x2\xFFFF\x1\x80\x1\x16C\x1\x81\x1\x22\x1\x23\x2\xFFFF\x1\x82\x1\xFFFF\x1\x6\x1\xFFFF\x1\x83\x1\x85\x1\xFFFF\x1\x84\x1\x164\x1\x86\x1\x87\x1\x88\x1\x163\x1\x165\x1\x138\x2\xFFFF\x1\x89\x1\x8A\x1\x8B\x1\x8C\x1\xFFFF\x1\x8D\x1\x168\x1\xFFFF\x1\x8E\x1\x157\x1\x8F\x1\x90\x1\x91\x1\x92\x1\xFFFF\x1\x158\x1\x5\x1\x14C\x1\xFFFF\x1\x24\x1\x93\x1\x94\x1\x9\x1\xFFFF\x1\x95\x1\xFFFF\x1\x25\x1\x169\x1\x96\x1\xFFFF\x1\x97\x1\x98\x1\x99\x1\x9A\x1\xFFFF\x1\x9B\x1\x9C\x1\x1\x1\x9D\x1\x26\x1\x154\x1\xE\x1\x13B\x1\x27\x1\x9E\x1\x28\x2\xFFFF\x1\x9F\x3\xFFFF\x1\xA0\x1\x16C\x4\xFFFF\x1\xA2\x1\xA1\x7\xFFFF\x1\xA3\x1\xA4\x1\xA5\x1\xA6\x1\xA7\x1\x142\x1\xA8\x1\xA9\x1\xAA\x1\xFFFF\x1\x166\x1\x167\x1\x161\x1\xAB\x2\xFFFF\x1\x4\x1\xAC\x2\xFFFF\x1\x16C\x1\xAD\x2\xFFFF\x1\xAE\x1\x11\x1\x115\x1\x116\x1\x117\x1\x118\x1\x119\x1\x11A\x1\x11B\x1\x11C\x1\x11D\x1\x11E\x1\x11F\x1\x120\x1\x121\x1\x122\x1\x123\x1\x124\x1\x125\x1\x126\x1\x127\x1\x128\x1\x129\x1\x12A\x1\x12B\x1\x12C\x1\x12D\x1\x12E\x1\x12F\x1\x130\x1\x131\x1\x132\x1\x133\x1\x134\x1\x135\x1\x136\x1\x137\x1\xAF\x1\x12\x1\x16C\x1\xB0\x1\x152\x1\xB2\x1\xB3\x1\xB4\x1\xB6\x1\xB7\x1\xB5\x1\x29\x1\xB8\x1\xB1\x1\xFFFF\x1\xB9\x1\xBA\x1\xBB\x1\xBC\x1\xBD\x1\xBE\x1\xFFFF\x1\xBF\x1\xC0\x1\x16C\x1\xC1\x1\x139\x1\xC2\x1\x16C\x1\xFFFF\x1\xC3\x1\xFFFF\x1\xC4\x1\xC5\x1\xC6\x1\x2A\x1\x151\x1\xFFFF\x1\x8\x1\xC7\x1\x16C\x1\xC8\x1\xC9\x1\xCA\x1\x16C\x1\xCB\x1\x16C\x1\xCC\x1\x148\x1\x16C\x1\xCD\x1\xCE\x1\xCF\x1\xD0\x1\xD1\x1\xD2\x1\xD3\x1\xD4\x1\x2B\x1\x2C\x1\x2D\x1\xFFFF\x1\xD5\x1\xD6\x1\xD7\x1\x2E\x1\xD8\x1\xFFFF\x1\xD9\x1\x159\x1\x15A\x1\x15B\x1\xDA\x1\xDB\x1\x149\x4\xFFFF\x1\xDC\x1\xDD\x1\x2F\x1\xDE\x1\xFFFF\x1\x37\x1\xDF\x1\x3\x1\x30\x1\x31\x1\x32\x2\xFFFF\x1\xE0\x3\xFFFF\x1\x16C\x1\x38\x1\x141\x1\x143\x1\xE1\x1\xE2\x1\xE3\x1\xE4\x2\xFFFF\x1\x33\x1\xE5\x1\x13C\x1\xE6\x1\x16C\x1\xFFFF\x1\xE7\x1\xC\x1\xE8\x1\xFFFF\x1\x15C\x1\x34\x1\x35\x1\x15D\x2\xFFFF\x1\xEA\x1\xE9\x1\xF\x1\x16C\x2\xFFFF\x2\x16C\x1\xEB\x1\xEC\x1\x16A\x1\xED\x1\xEE\x1\xEF\x1\xF0\x1\xF1",
+				"\x1\x59\x1\x5A\x1\xFFFF\x1\x5B\x1\xFFFF\x1\x5C\x1\x5D\x1\x18C\x2\xFFFF\x1\x5E\x1\x60\x1\x61\x1\x62\x1\x5F\x1\x63\x1\xFFFF\x1\x64\x1\x65\x2\xFFFF\x1\xB\x1\xFFFF\x1\x66\x1\x67\x1\x175\x1\x18C\x1\xFFFF\x1\x34\x1\x35\x1\x16B\x1\x36\x1\x18C\x1\xFFFF\x1\x112\x1\x113\x1\x114\x1\x115\x1\x116\x1\x117\x1\x118\x1\x119\x1\x11A\x1\x11B\x1\x11C\x1\x11D\x1\x11E\x1\x11F\x1\x120\x1\x121\x1\x122\x1\x123\x1\x124\x1\x125\x1\x126\x1\x127\x1\x128\x1\x129\x1\x12A\x1\x12B\x1\x12C\x1\x12D\x1\x12E\x1\x12F\x1\x130\x1\x131\x1\x132\x1\x133\x1\x134\x2\xFFFF\x1\x33\x1\x68\x1\x69\x1\xFFFF\x1\x16F\x1\x15F\x1\x6A\x1\x6B\x1\x37\x1\x38\x1\xFFFF\x1\x16A\x1\x176\x1\xFFFF\x1\x16E\x1\x18C\x1\xFFFF\x1\x15A\x1\x6C\x3\xFFFF\x1\x6D\x1\xFFFF\x1\x18C\x1\xFFFF\x1\x6E\x1\x6F\x1\xFFFF\x1\x15D\x1\x18C\x1\x160\x1\x17E\x1\x17F\x1\x18C\x2\xFFFF\x1\x180\x1\xFFFF\x1\x164\x1\x167\x1\xFFFF\x1\x70\x1\xFFFF\x1\x71\x1\x72\x1\x39\x1\x73\x1\x74\x1\x165\x1\x166\x1\x3A\x1\x3B\x1\x3C\x1\x18C\x1\x3D\x1\x3E\x1\x18C\x1\xFFFF\x1\x75\x1\x18C\x1\x173\x1\xFFFF\x1\x76\x2\xFFFF\x1\x77\x3\xFFFF\x1\x18B\x1\xFFFF\x1\x18C\x1\x78\x1\x79\x1\x7A\x1\xD\x1\x7\x1\xFFFF\x1\x18C\x1\x7B\x1\x7C\x1\x18C\x1\xFFFF\x1\x7D\x3\xFFFF\x2\x18C\x1\x2\x1\x7E\x2\xFFFF\x1\x7F\x1\x81\x1\x80\x1\x18C\x1\x83\x1\x84\x1\x85\x1\x86\x1\x87\x1\x89\x1\x88\x1\x8A\x1\x8B\x1\xFFFF\x1\x82\x1\x8C\x1\x182\x1\x3F\x1\x8D\x1\x8E\x1\xFFFF\x1\x8F\x1\x90\x1\x91\x1\x92\x1\x93\x1\xFFFF\x1\x94\x1\x95\x1\x15E\x2\xFFFF\x1\x96\x1\xFFFF\x1\x10\x1\x11\x1\x12\x1\x13\x1\x14\x1\x15\x1\x16\x1\x17\x1\x18\x1\x19\x1\x1A\x1\x1B\x1\x1C\x1\x1D\x1\x1E\x1\x1F\x1\x20\x1\x21\x1\x22\x1\x23\x1\x24\x1\x25\x1\x26\x1\x27\x1\x28\x1\x29\x1\x2A\x1\x2B\x1\x2C\x1\x2D\x1\x2E\x1\x2F\x1\x30\x1\x98\x1\x56\x1\x18C\x2\xFFFF\x1\x97\x1\x99\x1\xFFFF\x1\x40\x1\x9A\x1\xFFFF\x1\xA\x1\x170\x1\x9B\x1\x18C\x1\x9C\x1\x9D\x1\x16D\x1\x41\x1\x9E\x1\xFFFF\x1\x9F\x2\xFFFF\x1\xA0\x1\x18C\x1\xA1\x1\x42\x1\x43\x2\xFFFF\x1\xA2\x1\xFFFF\x1\x6\x1\xFFFF\x1\xA3\x1\xA5\x1\xFFFF\x1\xA4\x1\x184\x1\xA6\x1\xA7\x1\xA8\x1\x183\x1\x185\x1\x158\x2\xFFFF\x1\xA9\x1\xAA\x1\xAB\x1\xAC\x1\xFFFF\x1\xAD\x1\x188\x1\xFFFF\x1\xAE\x1\x177\x1\xAF\x1\xB0\x1\xB1\x1\xB2\x1\xFFFF\x1\x178\x1\x5\x1\x16C\x1\xFFFF\x1\x44\x1\xB3\x1\xB4\x1\x9\x1\xFFFF\x1\xB5\x1\xFFFF\x1\x45\x1\x189\x1\xB6\x1\xFFFF\x1\xB7\x1\xB8\x1\xB9\x1\xBA\x1\xFFFF\x1\xBB\x1\xBC\x1\x1\x1\xBD\x1\x46\x1\x174\x1\xE\x1\x15B\x1\x47\x1\xBE\x1\x48\x2\xFFFF\x1\xBF\x3\xFFFF\x1\xC0\x1\x18C\x4\xFFFF\x1\xC2\x1\xC1\x7\xFFFF\x1\xC3\x1\xC4\x1\xC5\x1\xC6\x1\xC7\x1\x162\x1\xC8\x1\xC9\x1\xCA\x1\xFFFF\x1\x186\x1\x187\x1\x181\x1\xCB\x2\xFFFF\x1\x4\x1\xCC\x2\xFFFF\x1\x18C\x1\xCD\x2\xFFFF\x1\xCE\x1\x31\x1\x135\x1\x136\x1\x137\x1\x138\x1\x139\x1\x13A\x1\x13B\x1\x13C\x1\x13D\x1\x13E\x1\x13F\x1\x140\x1\x141\x1\x142\x1\x143\x1\x144\x1\x145\x1\x146\x1\x147\x1\x148\x1\x149\x1\x14A\x1\x14B\x1\x14C\x1\x14D\x1\x14E\x1\x14F\x1\x150\x1\x151\x1\x152\x1\x153\x1\x154\x1\x155\x1\x156\x1\x157\x1\xCF\x1\x32\x1\x18C\x1\xD0\x1\x172\x1\xD2\x1\xD3\x1\xD4\x1\xD6\x1\xD7\x1\xD5\x1\x49\x1\xD8\x1\xD1\x1\xFFFF\x1\xD9\x1\xDA\x1\xDB\x1\xDC\x1\xDD\x1\xDE\x1\xFFFF\x1\xDF\x1\xE0\x1\x18C\x1\xE1\x1\x159\x1\xE2\x1\x18C\x1\xFFFF\x1\xE3\x1\xFFFF\x1\xE4\x1\xE5\x1\xE6\x1\x4A\x1\x171\x1\xFFFF\x1\x8\x1\xE7\x1\x18C\x1\xE8\x1\xE9\x1\xEA\x1\x18C\x1\xEB\x1\x18C\x1\xEC\x1\x168\x1\x18C\x1\xED\x1\xEE\x1\xEF\x1\xF0\x1\xF1\x1\xF2\x1\xF3\x1\xF4\x1\x4B\x1\x4C\x1\x4D\x1\xFFFF\x1\xF5\x1\xF6\x1\xF7\x1\x4E\x1\xF8\x1\xFFFF\x1\xF9\x1\x179\x1\x17A\x1\x17B\x1\xFA\x1\xFB\x1\x169\x4\xFFFF\x1\xFC\x1\xFD\x1\x4F\x1\xFE\x1\xFFFF\x1\x57\x1\xFF\x1\x3\x1\x50\x1\x51\x1\x52\x2\xFFFF\x1\x100\x3\xFFFF\x1\x18C\x1\x58\x1\x161\x1\x163\x1\x101\x1\x102\x1\x103\x1\x104\x2\xFFFF\x1\x53\x1\x105\x1\x15C\x1\x106\x1\x18C\x1\xFFFF\x1\x107\x1\xC\x1\x108\x1\xFFFF\x1\x17C\x1\x54\x1\x55\x1\x17D\x2\xFFFF\x1\x10A\x1\x109\x1\xF\x1\x18C\x2\xFFFF\x2\x18C\x1\x10B\x1\x10C\x1\x18A\x1\x10D\x1\x10E\x1\x10F\x1\x110\x1\x111",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
 				"",
 				"",
 				"",
@@ -3343,703 +3471,767 @@ public partial class TransactSqlParser
 
 				else if ((LA346_1==Variable) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 15;}
 
-				else if (((LA346_1>=F_CONNECTIONS && LA346_1<=F_VERSION)) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 16;}
+				else if ((LA346_1==F_CONNECTIONS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 16;}
 
-				else if ((LA346_1==PlainIdentifier)) {s = 17;}
+				else if ((LA346_1==F_CPU_BUSY) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 17;}
 
-				else if ((LA346_1==QuotedIdentifier)) {s = 18;}
+				else if ((LA346_1==F_CURSOR_ROWS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 18;}
 
-				else if ((LA346_1==BracketedIdentifier)) {s = 19;}
+				else if ((LA346_1==F_DATEFIRST) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 19;}
 
-				else if ((LA346_1==BIGINT)) {s = 20;}
+				else if ((LA346_1==F_DBTS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 20;}
 
-				else if ((LA346_1==BINARY)) {s = 21;}
+				else if ((LA346_1==F_ERROR) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 21;}
 
-				else if ((LA346_1==BIT)) {s = 22;}
+				else if ((LA346_1==F_FETCH_STATUS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 22;}
 
-				else if ((LA346_1==CHAR)) {s = 23;}
+				else if ((LA346_1==F_IDENTITY) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 23;}
 
-				else if ((LA346_1==CHARACTER)) {s = 24;}
+				else if ((LA346_1==F_IDLE) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 24;}
 
-				else if ((LA346_1==DATE)) {s = 25;}
+				else if ((LA346_1==F_IO_BUSY) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 25;}
 
-				else if ((LA346_1==DATETIME)) {s = 26;}
+				else if ((LA346_1==F_LANGID) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 26;}
 
-				else if ((LA346_1==DATETIME2)) {s = 27;}
+				else if ((LA346_1==F_LANGUAGE) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 27;}
 
-				else if ((LA346_1==DATETIMEOFFSET)) {s = 28;}
+				else if ((LA346_1==F_LOCK_TIMEOUT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 28;}
 
-				else if ((LA346_1==DEC)) {s = 29;}
+				else if ((LA346_1==F_MAX_CONNECTIONS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 29;}
 
-				else if ((LA346_1==DECIMAL)) {s = 30;}
+				else if ((LA346_1==F_MAX_PRECISION) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 30;}
 
-				else if ((LA346_1==FLOAT)) {s = 31;}
+				else if ((LA346_1==F_NESTLEVEL) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 31;}
 
-				else if ((LA346_1==HIERARCHYID)) {s = 32;}
+				else if ((LA346_1==F_OPTIONS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 32;}
 
-				else if ((LA346_1==IMAGE)) {s = 33;}
+				else if ((LA346_1==F_PACKET_ERRORS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 33;}
 
-				else if ((LA346_1==INT)) {s = 34;}
+				else if ((LA346_1==F_PACK_RECEIVED) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 34;}
 
-				else if ((LA346_1==INTEGER)) {s = 35;}
+				else if ((LA346_1==F_PACK_SENT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 35;}
 
-				else if ((LA346_1==MONEY)) {s = 36;}
+				else if ((LA346_1==F_PROCID) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 36;}
 
-				else if ((LA346_1==NCHAR)) {s = 37;}
+				else if ((LA346_1==F_REMSERVER) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 37;}
 
-				else if ((LA346_1==NTEXT)) {s = 38;}
+				else if ((LA346_1==F_ROWCOUNT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 38;}
 
-				else if ((LA346_1==NUMERIC)) {s = 39;}
+				else if ((LA346_1==F_SERVERNAME) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 39;}
 
-				else if ((LA346_1==NVARCHAR)) {s = 40;}
+				else if ((LA346_1==F_SERVICENAME) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 40;}
 
-				else if ((LA346_1==REAL)) {s = 41;}
+				else if ((LA346_1==F_SPID) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 41;}
 
-				else if ((LA346_1==ROWVERSION)) {s = 42;}
+				else if ((LA346_1==F_TEXTSIZE) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 42;}
 
-				else if ((LA346_1==SMALLDATETIME)) {s = 43;}
+				else if ((LA346_1==F_TIMETICKS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 43;}
 
-				else if ((LA346_1==SMALLINT)) {s = 44;}
+				else if ((LA346_1==F_TOTAL_ERRORS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 44;}
 
-				else if ((LA346_1==SMALLMONEY)) {s = 45;}
+				else if ((LA346_1==F_TOTAL_READ) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 45;}
 
-				else if ((LA346_1==SQL_VARIANT)) {s = 46;}
+				else if ((LA346_1==F_TOTAL_WRITE) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 46;}
 
-				else if ((LA346_1==TEXT)) {s = 47;}
+				else if ((LA346_1==F_TRANCOUNT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 47;}
 
-				else if ((LA346_1==TIME)) {s = 48;}
+				else if ((LA346_1==F_VERSION) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 48;}
 
-				else if ((LA346_1==TIMESTAMP)) {s = 49;}
+				else if ((LA346_1==PlainIdentifier)) {s = 49;}
 
-				else if ((LA346_1==TINYINT)) {s = 50;}
+				else if ((LA346_1==QuotedIdentifier)) {s = 50;}
 
-				else if ((LA346_1==UNIQUEIDENTIFIER)) {s = 51;}
+				else if ((LA346_1==BracketedIdentifier)) {s = 51;}
 
-				else if ((LA346_1==VARBINARY)) {s = 52;}
+				else if ((LA346_1==BIGINT)) {s = 52;}
 
-				else if ((LA346_1==VARCHAR)) {s = 53;}
+				else if ((LA346_1==BINARY)) {s = 53;}
 
-				else if ((LA346_1==GO)) {s = 54;}
+				else if ((LA346_1==BIT)) {s = 54;}
 
-				else if ((LA346_1==THROW)) {s = 55;}
+				else if ((LA346_1==CHAR)) {s = 55;}
 
-				else if ((LA346_1==TRY) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 56;}
+				else if ((LA346_1==CHARACTER)) {s = 56;}
 
-				else if ((LA346_1==ABSOLUTE)) {s = 57;}
+				else if ((LA346_1==DATE)) {s = 57;}
 
-				else if ((LA346_1==ACTION)) {s = 58;}
+				else if ((LA346_1==DATETIME)) {s = 58;}
 
-				else if ((LA346_1==AFTER)) {s = 59;}
+				else if ((LA346_1==DATETIME2)) {s = 59;}
 
-				else if ((LA346_1==ALLOW_PAGE_LOCKS)) {s = 60;}
+				else if ((LA346_1==DATETIMEOFFSET)) {s = 60;}
 
-				else if ((LA346_1==ALLOW_ROW_LOCKS)) {s = 61;}
+				else if ((LA346_1==DEC)) {s = 61;}
 
-				else if ((LA346_1==ANSI_DEFAULTS)) {s = 62;}
+				else if ((LA346_1==DECIMAL)) {s = 62;}
 
-				else if ((LA346_1==ANSI_PADDING)) {s = 63;}
+				else if ((LA346_1==FLOAT)) {s = 63;}
 
-				else if ((LA346_1==ANSI_NULLS)) {s = 64;}
+				else if ((LA346_1==HIERARCHYID)) {s = 64;}
 
-				else if ((LA346_1==ANSI_NULL_DFLT_OFF)) {s = 65;}
+				else if ((LA346_1==IMAGE)) {s = 65;}
 
-				else if ((LA346_1==ANSI_NULL_DFLT_ON)) {s = 66;}
+				else if ((LA346_1==INT)) {s = 66;}
 
-				else if ((LA346_1==ANSI_WARNINGS)) {s = 67;}
+				else if ((LA346_1==INTEGER)) {s = 67;}
 
-				else if ((LA346_1==ARITHABORT)) {s = 68;}
+				else if ((LA346_1==MONEY)) {s = 68;}
 
-				else if ((LA346_1==ARITHIGNORE)) {s = 69;}
+				else if ((LA346_1==NCHAR)) {s = 69;}
 
-				else if ((LA346_1==AT)) {s = 70;}
+				else if ((LA346_1==NTEXT)) {s = 70;}
 
-				else if ((LA346_1==AUTO)) {s = 71;}
+				else if ((LA346_1==NUMERIC)) {s = 71;}
 
-				else if ((LA346_1==CALLED)) {s = 72;}
+				else if ((LA346_1==NVARCHAR)) {s = 72;}
 
-				else if ((LA346_1==CALLER)) {s = 73;}
+				else if ((LA346_1==REAL)) {s = 73;}
 
-				else if ((LA346_1==CATCH)) {s = 74;}
+				else if ((LA346_1==ROWVERSION)) {s = 74;}
 
-				else if ((LA346_1==CHANGE_TRACKING)) {s = 75;}
+				else if ((LA346_1==SMALLDATETIME)) {s = 75;}
 
-				else if ((LA346_1==CODEPAGE)) {s = 76;}
+				else if ((LA346_1==SMALLINT)) {s = 76;}
 
-				else if ((LA346_1==COLUMNS)) {s = 77;}
+				else if ((LA346_1==SMALLMONEY)) {s = 77;}
 
-				else if ((LA346_1==CONCAT)) {s = 78;}
+				else if ((LA346_1==SQL_VARIANT)) {s = 78;}
 
-				else if ((LA346_1==CONCAT_NULL_YIELDS_NULL)) {s = 79;}
+				else if ((LA346_1==TEXT)) {s = 79;}
 
-				else if ((LA346_1==CURSOR_CLOSE_ON_COMMIT)) {s = 80;}
+				else if ((LA346_1==TIME)) {s = 80;}
 
-				else if ((LA346_1==DATABASE_DEFAULT)) {s = 81;}
+				else if ((LA346_1==TIMESTAMP)) {s = 81;}
 
-				else if ((LA346_1==DATA_COMPRESSION)) {s = 82;}
+				else if ((LA346_1==TINYINT)) {s = 82;}
 
-				else if ((LA346_1==DATEFIRST)) {s = 83;}
+				else if ((LA346_1==UNIQUEIDENTIFIER)) {s = 83;}
 
-				else if ((LA346_1==DATEFORMAT)) {s = 84;}
+				else if ((LA346_1==VARBINARY)) {s = 84;}
 
-				else if ((LA346_1==DELAY)) {s = 85;}
+				else if ((LA346_1==VARCHAR)) {s = 85;}
 
-				else if ((LA346_1==DISABLE)) {s = 86;}
+				else if ((LA346_1==GO)) {s = 86;}
 
-				else if ((LA346_1==DMY)) {s = 87;}
+				else if ((LA346_1==THROW)) {s = 87;}
 
-				else if ((LA346_1==DROP_EXISTING)) {s = 88;}
+				else if ((LA346_1==TRY) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 88;}
 
-				else if ((LA346_1==DYM)) {s = 89;}
+				else if ((LA346_1==ABSOLUTE)) {s = 89;}
 
-				else if ((LA346_1==DYNAMIC)) {s = 90;}
+				else if ((LA346_1==ACTION)) {s = 90;}
 
-				else if ((LA346_1==ENABLE)) {s = 91;}
+				else if ((LA346_1==AFTER)) {s = 91;}
 
-				else if ((LA346_1==ENCRYPTION)) {s = 92;}
+				else if ((LA346_1==ALLOW_PAGE_LOCKS)) {s = 92;}
 
-				else if ((LA346_1==ERRORFILE)) {s = 93;}
+				else if ((LA346_1==ALLOW_ROW_LOCKS)) {s = 93;}
 
-				else if ((LA346_1==EXPAND)) {s = 94;}
+				else if ((LA346_1==ANSI_DEFAULTS)) {s = 94;}
 
-				else if ((LA346_1==FAST)) {s = 95;}
+				else if ((LA346_1==ANSI_PADDING)) {s = 95;}
 
-				else if ((LA346_1==FAST_FORWARD)) {s = 96;}
+				else if ((LA346_1==ANSI_NULLS)) {s = 96;}
 
-				else if ((LA346_1==FASTFIRSTROW)) {s = 97;}
+				else if ((LA346_1==ANSI_NULL_DFLT_OFF)) {s = 97;}
 
-				else if ((LA346_1==FIRST)) {s = 98;}
+				else if ((LA346_1==ANSI_NULL_DFLT_ON)) {s = 98;}
 
-				else if ((LA346_1==FILESTREAM)) {s = 99;}
+				else if ((LA346_1==ANSI_WARNINGS)) {s = 99;}
 
-				else if ((LA346_1==FILESTREAM_ON)) {s = 100;}
+				else if ((LA346_1==ARITHABORT)) {s = 100;}
 
-				else if ((LA346_1==FILETABLE)) {s = 101;}
+				else if ((LA346_1==ARITHIGNORE)) {s = 101;}
 
-				else if ((LA346_1==FILETABLE_COLLATE_FILENAME)) {s = 102;}
+				else if ((LA346_1==AT)) {s = 102;}
 
-				else if ((LA346_1==FILETABLE_DIRECTORY)) {s = 103;}
+				else if ((LA346_1==AUTO)) {s = 103;}
 
-				else if ((LA346_1==FILETABLE_NAMESPACE)) {s = 104;}
+				else if ((LA346_1==CALLED)) {s = 104;}
 
-				else if ((LA346_1==FILETABLE_FULLPATH_UNIQUE_CONSTRAINT_NAME)) {s = 105;}
+				else if ((LA346_1==CALLER)) {s = 105;}
 
-				else if ((LA346_1==FILETABLE_PRIMARY_KEY_CONSTRAINT_NAME)) {s = 106;}
+				else if ((LA346_1==CATCH)) {s = 106;}
 
-				else if ((LA346_1==FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)) {s = 107;}
+				else if ((LA346_1==CHANGE_TRACKING)) {s = 107;}
 
-				else if ((LA346_1==FIRSTROW)) {s = 108;}
+				else if ((LA346_1==CODEPAGE)) {s = 108;}
 
-				else if ((LA346_1==FMTONLY)) {s = 109;}
+				else if ((LA346_1==COLUMNS)) {s = 109;}
 
-				else if ((LA346_1==FOLLOWING)) {s = 110;}
+				else if ((LA346_1==CONCAT)) {s = 110;}
 
-				else if ((LA346_1==FORCE)) {s = 111;}
+				else if ((LA346_1==CONCAT_NULL_YIELDS_NULL)) {s = 111;}
 
-				else if ((LA346_1==FORCED)) {s = 112;}
+				else if ((LA346_1==CURSOR_CLOSE_ON_COMMIT)) {s = 112;}
 
-				else if ((LA346_1==FORCEPLAN)) {s = 113;}
+				else if ((LA346_1==DATABASE_DEFAULT)) {s = 113;}
 
-				else if ((LA346_1==FORCESCAN)) {s = 114;}
+				else if ((LA346_1==DATA_COMPRESSION)) {s = 114;}
 
-				else if ((LA346_1==FORCESEEK)) {s = 115;}
+				else if ((LA346_1==DATEFIRST)) {s = 115;}
 
-				else if ((LA346_1==FORMATFILE)) {s = 116;}
+				else if ((LA346_1==DATEFORMAT)) {s = 116;}
 
-				else if ((LA346_1==FORWARD_ONLY)) {s = 117;}
+				else if ((LA346_1==DELAY)) {s = 117;}
 
-				else if ((LA346_1==FULLSCAN)) {s = 118;}
+				else if ((LA346_1==DISABLE)) {s = 118;}
 
-				else if ((LA346_1==GROUPING)) {s = 119;}
+				else if ((LA346_1==DMY)) {s = 119;}
 
-				else if ((LA346_1==GLOBAL)) {s = 120;}
+				else if ((LA346_1==DROP_EXISTING)) {s = 120;}
 
-				else if ((LA346_1==HASH)) {s = 121;}
+				else if ((LA346_1==DYM)) {s = 121;}
 
-				else if ((LA346_1==HINT)) {s = 122;}
+				else if ((LA346_1==DYNAMIC)) {s = 122;}
 
-				else if ((LA346_1==IDENTITY_INSERT)) {s = 123;}
+				else if ((LA346_1==ENABLE)) {s = 123;}
 
-				else if ((LA346_1==IGNORE_DUP_KEY)) {s = 124;}
+				else if ((LA346_1==ENCRYPTION)) {s = 124;}
 
-				else if ((LA346_1==IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX)) {s = 125;}
+				else if ((LA346_1==ERRORFILE)) {s = 125;}
 
-				else if ((LA346_1==IMPLICIT_TRANSACTIONS)) {s = 126;}
+				else if ((LA346_1==EXPAND)) {s = 126;}
 
-				else if ((LA346_1==INCLUDE)) {s = 127;}
+				else if ((LA346_1==FAST)) {s = 127;}
 
-				else if ((LA346_1==INPUT)) {s = 128;}
+				else if ((LA346_1==FAST_FORWARD)) {s = 128;}
 
-				else if ((LA346_1==INSTEAD)) {s = 129;}
+				else if ((LA346_1==FASTFIRSTROW)) {s = 129;}
 
-				else if ((LA346_1==IO)) {s = 130;}
+				else if ((LA346_1==FIRST)) {s = 130;}
 
-				else if ((LA346_1==KEEP)) {s = 131;}
+				else if ((LA346_1==FILESTREAM)) {s = 131;}
 
-				else if ((LA346_1==KEYSET)) {s = 132;}
+				else if ((LA346_1==FILESTREAM_ON)) {s = 132;}
 
-				else if ((LA346_1==KEEPFIXED)) {s = 133;}
+				else if ((LA346_1==FILETABLE)) {s = 133;}
 
-				else if ((LA346_1==LANGUAGE)) {s = 134;}
+				else if ((LA346_1==FILETABLE_COLLATE_FILENAME)) {s = 134;}
 
-				else if ((LA346_1==LAST)) {s = 135;}
+				else if ((LA346_1==FILETABLE_DIRECTORY)) {s = 135;}
 
-				else if ((LA346_1==LASTROW)) {s = 136;}
+				else if ((LA346_1==FILETABLE_NAMESPACE)) {s = 136;}
 
-				else if ((LA346_1==LOB_COMPACTION)) {s = 137;}
+				else if ((LA346_1==FILETABLE_FULLPATH_UNIQUE_CONSTRAINT_NAME)) {s = 137;}
 
-				else if ((LA346_1==LOCAL)) {s = 138;}
+				else if ((LA346_1==FILETABLE_PRIMARY_KEY_CONSTRAINT_NAME)) {s = 138;}
 
-				else if ((LA346_1==LOCK_ESCALATION)) {s = 139;}
+				else if ((LA346_1==FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)) {s = 139;}
 
-				else if ((LA346_1==LOCK_TIMEOUT)) {s = 140;}
+				else if ((LA346_1==FIRSTROW)) {s = 140;}
 
-				else if ((LA346_1==LOOP)) {s = 141;}
+				else if ((LA346_1==FMTONLY)) {s = 141;}
 
-				else if ((LA346_1==MARK)) {s = 142;}
+				else if ((LA346_1==FOLLOWING)) {s = 142;}
 
-				else if ((LA346_1==MAXDOP)) {s = 143;}
+				else if ((LA346_1==FORCE)) {s = 143;}
 
-				else if ((LA346_1==MAXERRORS)) {s = 144;}
+				else if ((LA346_1==FORCED)) {s = 144;}
 
-				else if ((LA346_1==MAXRECURSION)) {s = 145;}
+				else if ((LA346_1==FORCEPLAN)) {s = 145;}
 
-				else if ((LA346_1==MDY)) {s = 146;}
+				else if ((LA346_1==FORCESCAN)) {s = 146;}
 
-				else if ((LA346_1==MOVE)) {s = 147;}
+				else if ((LA346_1==FORCESEEK)) {s = 147;}
 
-				else if ((LA346_1==MYD)) {s = 148;}
+				else if ((LA346_1==FORMATFILE)) {s = 148;}
 
-				else if ((LA346_1==NAME)) {s = 149;}
+				else if ((LA346_1==FORWARD_ONLY)) {s = 149;}
 
-				else if ((LA346_1==NO)) {s = 150;}
+				else if ((LA346_1==FULLSCAN)) {s = 150;}
 
-				else if ((LA346_1==NOCOUNT)) {s = 151;}
+				else if ((LA346_1==GROUPING)) {s = 151;}
 
-				else if ((LA346_1==NOEXEC)) {s = 152;}
+				else if ((LA346_1==GLOBAL)) {s = 152;}
 
-				else if ((LA346_1==NOEXPAND)) {s = 153;}
+				else if ((LA346_1==HASH)) {s = 153;}
 
-				else if ((LA346_1==NOLOCK)) {s = 154;}
+				else if ((LA346_1==HINT)) {s = 154;}
 
-				else if ((LA346_1==NONE)) {s = 155;}
+				else if ((LA346_1==IDENTITY_INSERT)) {s = 155;}
 
-				else if ((LA346_1==NORECOMPUTE)) {s = 156;}
+				else if ((LA346_1==IGNORE_DUP_KEY)) {s = 156;}
 
-				else if ((LA346_1==NOWAIT)) {s = 157;}
+				else if ((LA346_1==IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX)) {s = 157;}
 
-				else if ((LA346_1==NUMERIC_ROUNDABORT)) {s = 158;}
+				else if ((LA346_1==IMPLICIT_TRANSACTIONS)) {s = 158;}
 
-				else if ((LA346_1==OBJECT)) {s = 159;}
+				else if ((LA346_1==INCLUDE)) {s = 159;}
 
-				else if ((LA346_1==ONLINE)) {s = 160;}
+				else if ((LA346_1==INPUT)) {s = 160;}
 
-				else if ((LA346_1==OPTIMIZE)) {s = 161;}
+				else if ((LA346_1==INSTEAD)) {s = 161;}
 
-				else if ((LA346_1==OPTIMISTIC)) {s = 162;}
+				else if ((LA346_1==IO)) {s = 162;}
 
-				else if ((LA346_1==OWNER)) {s = 163;}
+				else if ((LA346_1==KEEP)) {s = 163;}
 
-				else if ((LA346_1==PAD_INDEX)) {s = 164;}
+				else if ((LA346_1==KEYSET)) {s = 164;}
 
-				else if ((LA346_1==PAGE)) {s = 165;}
+				else if ((LA346_1==KEEPFIXED)) {s = 165;}
 
-				else if ((LA346_1==PAGLOCK)) {s = 166;}
+				else if ((LA346_1==LANGUAGE)) {s = 166;}
 
-				else if ((LA346_1==PARAMETERIZATION)) {s = 167;}
+				else if ((LA346_1==LAST)) {s = 167;}
 
-				else if ((LA346_1==PARSEONLY)) {s = 168;}
+				else if ((LA346_1==LASTROW)) {s = 168;}
 
-				else if ((LA346_1==PARTITION)) {s = 169;}
+				else if ((LA346_1==LOB_COMPACTION)) {s = 169;}
 
-				else if ((LA346_1==PARTITIONS)) {s = 170;}
+				else if ((LA346_1==LOCAL)) {s = 170;}
 
-				else if ((LA346_1==PERSISTED)) {s = 171;}
+				else if ((LA346_1==LOCK_ESCALATION)) {s = 171;}
 
-				else if ((LA346_1==PRECEDING)) {s = 172;}
+				else if ((LA346_1==LOCK_TIMEOUT)) {s = 172;}
 
-				else if ((LA346_1==PRIOR)) {s = 173;}
+				else if ((LA346_1==LOOP)) {s = 173;}
 
-				else if ((LA346_1==PROFILE)) {s = 174;}
+				else if ((LA346_1==MARK)) {s = 174;}
 
-				else if ((LA346_1==QUOTED_IDENTIFIER)) {s = 175;}
+				else if ((LA346_1==MAXDOP)) {s = 175;}
 
-				else if ((LA346_1==RANGE)) {s = 176;}
+				else if ((LA346_1==MAXERRORS)) {s = 176;}
 
-				else if ((LA346_1==RECOMPILE)) {s = 177;}
+				else if ((LA346_1==MAXRECURSION)) {s = 177;}
 
-				else if ((LA346_1==READCOMMITTED)) {s = 178;}
+				else if ((LA346_1==MDY)) {s = 178;}
 
-				else if ((LA346_1==READCOMMITTEDLOCK)) {s = 179;}
+				else if ((LA346_1==MOVE)) {s = 179;}
 
-				else if ((LA346_1==READONLY)) {s = 180;}
+				else if ((LA346_1==MYD)) {s = 180;}
 
-				else if ((LA346_1==READ_ONLY)) {s = 181;}
+				else if ((LA346_1==NAME)) {s = 181;}
 
-				else if ((LA346_1==READPAST)) {s = 182;}
+				else if ((LA346_1==NO)) {s = 182;}
 
-				else if ((LA346_1==READUNCOMMITTED)) {s = 183;}
+				else if ((LA346_1==NOCOUNT)) {s = 183;}
 
-				else if ((LA346_1==REBUILD)) {s = 184;}
+				else if ((LA346_1==NOEXEC)) {s = 184;}
 
-				else if ((LA346_1==RELATIVE)) {s = 185;}
+				else if ((LA346_1==NOEXPAND)) {s = 185;}
 
-				else if ((LA346_1==REMOTE)) {s = 186;}
+				else if ((LA346_1==NOLOCK)) {s = 186;}
 
-				else if ((LA346_1==REMOTE_PROC_TRANSACTIONS)) {s = 187;}
+				else if ((LA346_1==NONE)) {s = 187;}
 
-				else if ((LA346_1==REORGANIZE)) {s = 188;}
+				else if ((LA346_1==NORECOMPUTE)) {s = 188;}
 
-				else if ((LA346_1==REPEATABLE)) {s = 189;}
+				else if ((LA346_1==NOWAIT)) {s = 189;}
 
-				else if ((LA346_1==REPEATABLEREAD)) {s = 190;}
+				else if ((LA346_1==NUMERIC_ROUNDABORT)) {s = 190;}
 
-				else if ((LA346_1==RESAMPLE)) {s = 191;}
+				else if ((LA346_1==OBJECT)) {s = 191;}
 
-				else if ((LA346_1==RESULT)) {s = 192;}
+				else if ((LA346_1==ONLINE)) {s = 192;}
 
-				else if ((LA346_1==RETURNS)) {s = 193;}
+				else if ((LA346_1==OPTIMIZE)) {s = 193;}
 
-				else if ((LA346_1==ROBUST)) {s = 194;}
+				else if ((LA346_1==OPTIMISTIC)) {s = 194;}
 
-				else if ((LA346_1==ROW)) {s = 195;}
+				else if ((LA346_1==OWNER)) {s = 195;}
 
-				else if ((LA346_1==ROWLOCK)) {s = 196;}
+				else if ((LA346_1==PAD_INDEX)) {s = 196;}
 
-				else if ((LA346_1==ROWS)) {s = 197;}
+				else if ((LA346_1==PAGE)) {s = 197;}
 
-				else if ((LA346_1==ROWS_PER_BATCH)) {s = 198;}
+				else if ((LA346_1==PAGLOCK)) {s = 198;}
 
-				else if ((LA346_1==SAMPLE)) {s = 199;}
+				else if ((LA346_1==PARAMETERIZATION)) {s = 199;}
 
-				else if ((LA346_1==SCHEMABINDING)) {s = 200;}
+				else if ((LA346_1==PARSEONLY)) {s = 200;}
 
-				else if ((LA346_1==SCROLL)) {s = 201;}
+				else if ((LA346_1==PARTITION)) {s = 201;}
 
-				else if ((LA346_1==SCROLL_LOCKS)) {s = 202;}
+				else if ((LA346_1==PARTITIONS)) {s = 202;}
 
-				else if ((LA346_1==SELF)) {s = 203;}
+				else if ((LA346_1==PERSISTED)) {s = 203;}
 
-				else if ((LA346_1==SERIALIZABLE)) {s = 204;}
+				else if ((LA346_1==PRECEDING)) {s = 204;}
 
-				else if ((LA346_1==SETS)) {s = 205;}
+				else if ((LA346_1==PRIOR)) {s = 205;}
 
-				else if ((LA346_1==SHOWPLAN_ALL)) {s = 206;}
+				else if ((LA346_1==PROFILE)) {s = 206;}
 
-				else if ((LA346_1==SHOWPLAN_TEXT)) {s = 207;}
+				else if ((LA346_1==QUOTED_IDENTIFIER)) {s = 207;}
 
-				else if ((LA346_1==SHOWPLAN_XML)) {s = 208;}
+				else if ((LA346_1==RANGE)) {s = 208;}
 
-				else if ((LA346_1==SIMPLE)) {s = 209;}
+				else if ((LA346_1==RECOMPILE)) {s = 209;}
 
-				else if ((LA346_1==SINGLE_BLOB)) {s = 210;}
+				else if ((LA346_1==READCOMMITTED)) {s = 210;}
 
-				else if ((LA346_1==SINGLE_CLOB)) {s = 211;}
+				else if ((LA346_1==READCOMMITTEDLOCK)) {s = 211;}
 
-				else if ((LA346_1==SINGLE_NCLOB)) {s = 212;}
+				else if ((LA346_1==READONLY)) {s = 212;}
 
-				else if ((LA346_1==SORT_IN_TEMPDB)) {s = 213;}
+				else if ((LA346_1==READ_ONLY)) {s = 213;}
 
-				else if ((LA346_1==SPARSE)) {s = 214;}
+				else if ((LA346_1==READPAST)) {s = 214;}
 
-				else if ((LA346_1==SPATIAL_WINDOW_MAX_CELLS)) {s = 215;}
+				else if ((LA346_1==READUNCOMMITTED)) {s = 215;}
 
-				else if ((LA346_1==STATIC)) {s = 216;}
+				else if ((LA346_1==REBUILD)) {s = 216;}
 
-				else if ((LA346_1==STATISTICS_NORECOMPUTE)) {s = 217;}
+				else if ((LA346_1==RELATIVE)) {s = 217;}
 
-				else if ((LA346_1==SWITCH)) {s = 218;}
+				else if ((LA346_1==REMOTE)) {s = 218;}
 
-				else if ((LA346_1==SYSTEM)) {s = 219;}
+				else if ((LA346_1==REMOTE_PROC_TRANSACTIONS)) {s = 219;}
 
-				else if ((LA346_1==TABLOCK)) {s = 220;}
+				else if ((LA346_1==REORGANIZE)) {s = 220;}
 
-				else if ((LA346_1==TABLOCKX)) {s = 221;}
+				else if ((LA346_1==REPEATABLE)) {s = 221;}
 
-				else if ((LA346_1==TEXTIMAGE_ON)) {s = 222;}
+				else if ((LA346_1==REPEATABLEREAD)) {s = 222;}
 
-				else if ((LA346_1==TIES)) {s = 223;}
+				else if ((LA346_1==RESAMPLE)) {s = 223;}
 
-				else if ((LA346_1==TRACK_COLUMNS_UPDATED)) {s = 224;}
+				else if ((LA346_1==RESULT)) {s = 224;}
 
-				else if ((LA346_1==TYPE)) {s = 225;}
+				else if ((LA346_1==RETURNS)) {s = 225;}
 
-				else if ((LA346_1==TYPE_WARNING)) {s = 226;}
+				else if ((LA346_1==ROBUST)) {s = 226;}
 
-				else if ((LA346_1==UNBOUNDED)) {s = 227;}
+				else if ((LA346_1==ROW)) {s = 227;}
 
-				else if ((LA346_1==UNDEFINED)) {s = 228;}
+				else if ((LA346_1==ROWLOCK)) {s = 228;}
 
-				else if ((LA346_1==UNKNOWN)) {s = 229;}
+				else if ((LA346_1==ROWS)) {s = 229;}
 
-				else if ((LA346_1==UPDLOCK)) {s = 230;}
+				else if ((LA346_1==ROWS_PER_BATCH)) {s = 230;}
 
-				else if ((LA346_1==USING)) {s = 231;}
+				else if ((LA346_1==SAMPLE)) {s = 231;}
 
-				else if ((LA346_1==VALUE)) {s = 232;}
+				else if ((LA346_1==SCHEMABINDING)) {s = 232;}
 
-				else if ((LA346_1==VIEW_METADATA)) {s = 233;}
+				else if ((LA346_1==SCROLL)) {s = 233;}
 
-				else if ((LA346_1==VIEWS)) {s = 234;}
+				else if ((LA346_1==SCROLL_LOCKS)) {s = 234;}
 
-				else if ((LA346_1==WITHIN)) {s = 235;}
+				else if ((LA346_1==SELF)) {s = 235;}
 
-				else if ((LA346_1==WORK)) {s = 236;}
+				else if ((LA346_1==SERIALIZABLE)) {s = 236;}
 
-				else if ((LA346_1==XACT_ABORT)) {s = 237;}
+				else if ((LA346_1==SETS)) {s = 237;}
 
-				else if ((LA346_1==XLOCK)) {s = 238;}
+				else if ((LA346_1==SHOWPLAN_ALL)) {s = 238;}
 
-				else if ((LA346_1==XML)) {s = 239;}
+				else if ((LA346_1==SHOWPLAN_TEXT)) {s = 239;}
 
-				else if ((LA346_1==YDM)) {s = 240;}
+				else if ((LA346_1==SHOWPLAN_XML)) {s = 240;}
 
-				else if ((LA346_1==YMD)) {s = 241;}
+				else if ((LA346_1==SIMPLE)) {s = 241;}
 
-				else if ((LA346_1==BR_BIGINT)) {s = 242;}
+				else if ((LA346_1==SINGLE_BLOB)) {s = 242;}
 
-				else if ((LA346_1==BR_BINARY)) {s = 243;}
+				else if ((LA346_1==SINGLE_CLOB)) {s = 243;}
 
-				else if ((LA346_1==BR_BIT)) {s = 244;}
+				else if ((LA346_1==SINGLE_NCLOB)) {s = 244;}
 
-				else if ((LA346_1==BR_CHAR)) {s = 245;}
+				else if ((LA346_1==SORT_IN_TEMPDB)) {s = 245;}
 
-				else if ((LA346_1==BR_CHARACTER)) {s = 246;}
+				else if ((LA346_1==SPARSE)) {s = 246;}
 
-				else if ((LA346_1==BR_DATE)) {s = 247;}
+				else if ((LA346_1==SPATIAL_WINDOW_MAX_CELLS)) {s = 247;}
 
-				else if ((LA346_1==BR_DATETIME)) {s = 248;}
+				else if ((LA346_1==STATIC)) {s = 248;}
 
-				else if ((LA346_1==BR_DATETIME2)) {s = 249;}
+				else if ((LA346_1==STATISTICS_NORECOMPUTE)) {s = 249;}
 
-				else if ((LA346_1==BR_DATETIMEOFFSET)) {s = 250;}
+				else if ((LA346_1==SWITCH)) {s = 250;}
 
-				else if ((LA346_1==BR_DEC)) {s = 251;}
+				else if ((LA346_1==SYSTEM)) {s = 251;}
 
-				else if ((LA346_1==BR_DECIMAL)) {s = 252;}
+				else if ((LA346_1==TABLOCK)) {s = 252;}
 
-				else if ((LA346_1==BR_FLOAT)) {s = 253;}
+				else if ((LA346_1==TABLOCKX)) {s = 253;}
 
-				else if ((LA346_1==BR_HIERARCHYID)) {s = 254;}
+				else if ((LA346_1==TEXTIMAGE_ON)) {s = 254;}
 
-				else if ((LA346_1==BR_IMAGE)) {s = 255;}
+				else if ((LA346_1==TIES)) {s = 255;}
 
-				else if ((LA346_1==BR_INT)) {s = 256;}
+				else if ((LA346_1==TRACK_COLUMNS_UPDATED)) {s = 256;}
 
-				else if ((LA346_1==BR_INTEGER)) {s = 257;}
+				else if ((LA346_1==TYPE)) {s = 257;}
 
-				else if ((LA346_1==BR_MAX)) {s = 258;}
+				else if ((LA346_1==TYPE_WARNING)) {s = 258;}
 
-				else if ((LA346_1==BR_MONEY)) {s = 259;}
+				else if ((LA346_1==UNBOUNDED)) {s = 259;}
 
-				else if ((LA346_1==BR_NCHAR)) {s = 260;}
+				else if ((LA346_1==UNDEFINED)) {s = 260;}
 
-				else if ((LA346_1==BR_NTEXT)) {s = 261;}
+				else if ((LA346_1==UNKNOWN)) {s = 261;}
 
-				else if ((LA346_1==BR_NUMERIC)) {s = 262;}
+				else if ((LA346_1==UPDLOCK)) {s = 262;}
 
-				else if ((LA346_1==BR_NVARCHAR)) {s = 263;}
+				else if ((LA346_1==USING)) {s = 263;}
 
-				else if ((LA346_1==BR_REAL)) {s = 264;}
+				else if ((LA346_1==VALUE)) {s = 264;}
 
-				else if ((LA346_1==BR_ROWVERSION)) {s = 265;}
+				else if ((LA346_1==VIEW_METADATA)) {s = 265;}
 
-				else if ((LA346_1==BR_SMALLDATETIME)) {s = 266;}
+				else if ((LA346_1==VIEWS)) {s = 266;}
 
-				else if ((LA346_1==BR_SMALLINT)) {s = 267;}
+				else if ((LA346_1==WITHIN)) {s = 267;}
 
-				else if ((LA346_1==BR_SMALLMONEY)) {s = 268;}
+				else if ((LA346_1==WORK)) {s = 268;}
 
-				else if ((LA346_1==BR_SQL_VARIANT)) {s = 269;}
+				else if ((LA346_1==XACT_ABORT)) {s = 269;}
 
-				else if ((LA346_1==BR_TEXT)) {s = 270;}
+				else if ((LA346_1==XLOCK)) {s = 270;}
 
-				else if ((LA346_1==BR_TIME)) {s = 271;}
+				else if ((LA346_1==XML)) {s = 271;}
 
-				else if ((LA346_1==BR_TIMESTAMP)) {s = 272;}
+				else if ((LA346_1==YDM)) {s = 272;}
 
-				else if ((LA346_1==BR_TINYINT)) {s = 273;}
+				else if ((LA346_1==YMD)) {s = 273;}
 
-				else if ((LA346_1==BR_UNIQUEIDENTIFIER)) {s = 274;}
+				else if ((LA346_1==BR_BIGINT)) {s = 274;}
 
-				else if ((LA346_1==BR_VARBINARY)) {s = 275;}
+				else if ((LA346_1==BR_BINARY)) {s = 275;}
 
-				else if ((LA346_1==BR_VARCHAR)) {s = 276;}
+				else if ((LA346_1==BR_BIT)) {s = 276;}
 
-				else if ((LA346_1==QT_BIGINT)) {s = 277;}
+				else if ((LA346_1==BR_CHAR)) {s = 277;}
 
-				else if ((LA346_1==QT_BINARY)) {s = 278;}
+				else if ((LA346_1==BR_CHARACTER)) {s = 278;}
 
-				else if ((LA346_1==QT_BIT)) {s = 279;}
+				else if ((LA346_1==BR_DATE)) {s = 279;}
 
-				else if ((LA346_1==QT_CHAR)) {s = 280;}
+				else if ((LA346_1==BR_DATETIME)) {s = 280;}
 
-				else if ((LA346_1==QT_CHARACTER)) {s = 281;}
+				else if ((LA346_1==BR_DATETIME2)) {s = 281;}
 
-				else if ((LA346_1==QT_DATE)) {s = 282;}
+				else if ((LA346_1==BR_DATETIMEOFFSET)) {s = 282;}
 
-				else if ((LA346_1==QT_DATETIME)) {s = 283;}
+				else if ((LA346_1==BR_DEC)) {s = 283;}
 
-				else if ((LA346_1==QT_DATETIME2)) {s = 284;}
+				else if ((LA346_1==BR_DECIMAL)) {s = 284;}
 
-				else if ((LA346_1==QT_DATETIMEOFFSET)) {s = 285;}
+				else if ((LA346_1==BR_FLOAT)) {s = 285;}
 
-				else if ((LA346_1==QT_DEC)) {s = 286;}
+				else if ((LA346_1==BR_HIERARCHYID)) {s = 286;}
 
-				else if ((LA346_1==QT_DECIMAL)) {s = 287;}
+				else if ((LA346_1==BR_IMAGE)) {s = 287;}
 
-				else if ((LA346_1==QT_FLOAT)) {s = 288;}
+				else if ((LA346_1==BR_INT)) {s = 288;}
 
-				else if ((LA346_1==QT_HIERARCHYID)) {s = 289;}
+				else if ((LA346_1==BR_INTEGER)) {s = 289;}
 
-				else if ((LA346_1==QT_IMAGE)) {s = 290;}
+				else if ((LA346_1==BR_MAX)) {s = 290;}
 
-				else if ((LA346_1==QT_INT)) {s = 291;}
+				else if ((LA346_1==BR_MONEY)) {s = 291;}
 
-				else if ((LA346_1==QT_INTEGER)) {s = 292;}
+				else if ((LA346_1==BR_NCHAR)) {s = 292;}
 
-				else if ((LA346_1==QT_MAX)) {s = 293;}
+				else if ((LA346_1==BR_NTEXT)) {s = 293;}
 
-				else if ((LA346_1==QT_MONEY)) {s = 294;}
+				else if ((LA346_1==BR_NUMERIC)) {s = 294;}
 
-				else if ((LA346_1==QT_NCHAR)) {s = 295;}
+				else if ((LA346_1==BR_NVARCHAR)) {s = 295;}
 
-				else if ((LA346_1==QT_NTEXT)) {s = 296;}
+				else if ((LA346_1==BR_REAL)) {s = 296;}
 
-				else if ((LA346_1==QT_NUMERIC)) {s = 297;}
+				else if ((LA346_1==BR_ROWVERSION)) {s = 297;}
 
-				else if ((LA346_1==QT_NVARCHAR)) {s = 298;}
+				else if ((LA346_1==BR_SMALLDATETIME)) {s = 298;}
 
-				else if ((LA346_1==QT_REAL)) {s = 299;}
+				else if ((LA346_1==BR_SMALLINT)) {s = 299;}
 
-				else if ((LA346_1==QT_ROWVERSION)) {s = 300;}
+				else if ((LA346_1==BR_SMALLMONEY)) {s = 300;}
 
-				else if ((LA346_1==QT_SMALLDATETIME)) {s = 301;}
+				else if ((LA346_1==BR_SQL_VARIANT)) {s = 301;}
 
-				else if ((LA346_1==QT_SMALLINT)) {s = 302;}
+				else if ((LA346_1==BR_TEXT)) {s = 302;}
 
-				else if ((LA346_1==QT_SMALLMONEY)) {s = 303;}
+				else if ((LA346_1==BR_TIME)) {s = 303;}
 
-				else if ((LA346_1==QT_SQL_VARIANT)) {s = 304;}
+				else if ((LA346_1==BR_TIMESTAMP)) {s = 304;}
 
-				else if ((LA346_1==QT_TEXT)) {s = 305;}
+				else if ((LA346_1==BR_TINYINT)) {s = 305;}
 
-				else if ((LA346_1==QT_TIME)) {s = 306;}
+				else if ((LA346_1==BR_UNIQUEIDENTIFIER)) {s = 306;}
 
-				else if ((LA346_1==QT_TIMESTAMP)) {s = 307;}
+				else if ((LA346_1==BR_VARBINARY)) {s = 307;}
 
-				else if ((LA346_1==QT_TINYINT)) {s = 308;}
+				else if ((LA346_1==BR_VARCHAR)) {s = 308;}
 
-				else if ((LA346_1==QT_UNIQUEIDENTIFIER)) {s = 309;}
+				else if ((LA346_1==QT_BIGINT)) {s = 309;}
 
-				else if ((LA346_1==QT_VARBINARY)) {s = 310;}
+				else if ((LA346_1==QT_BINARY)) {s = 310;}
 
-				else if ((LA346_1==QT_VARCHAR)) {s = 311;}
+				else if ((LA346_1==QT_BIT)) {s = 311;}
 
-				else if ((LA346_1==LEFT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 312;}
+				else if ((LA346_1==QT_CHAR)) {s = 312;}
 
-				else if ((LA346_1==RIGHT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 313;}
+				else if ((LA346_1==QT_CHARACTER)) {s = 313;}
 
-				else if ((LA346_1==COALESCE) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 314;}
+				else if ((LA346_1==QT_DATE)) {s = 314;}
 
-				else if ((LA346_1==NULLIF) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 315;}
+				else if ((LA346_1==QT_DATETIME)) {s = 315;}
 
-				else if ((LA346_1==UPDATE)) {s = 316;}
+				else if ((LA346_1==QT_DATETIME2)) {s = 316;}
 
-				else if ((LA346_1==CONTAINS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 317;}
+				else if ((LA346_1==QT_DATETIMEOFFSET)) {s = 317;}
 
-				else if ((LA346_1==FREETEXT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 318;}
+				else if ((LA346_1==QT_DEC)) {s = 318;}
 
-				else if ((LA346_1==CAST)) {s = 319;}
+				else if ((LA346_1==QT_DECIMAL)) {s = 319;}
 
-				else if ((LA346_1==CONVERT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 320;}
+				else if ((LA346_1==QT_FLOAT)) {s = 320;}
 
-				else if ((LA346_1==TRY_CONVERT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 321;}
+				else if ((LA346_1==QT_HIERARCHYID)) {s = 321;}
 
-				else if ((LA346_1==PARSE)) {s = 322;}
+				else if ((LA346_1==QT_IMAGE)) {s = 322;}
 
-				else if ((LA346_1==TRY_PARSE)) {s = 323;}
+				else if ((LA346_1==QT_INT)) {s = 323;}
 
-				else if ((LA346_1==CURRENT_TIMESTAMP) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 324;}
+				else if ((LA346_1==QT_INTEGER)) {s = 324;}
 
-				else if ((LA346_1==DATENAME)) {s = 325;}
+				else if ((LA346_1==QT_MAX)) {s = 325;}
 
-				else if ((LA346_1==DATEPART)) {s = 326;}
+				else if ((LA346_1==QT_MONEY)) {s = 326;}
 
-				else if ((LA346_1==CURRENT_USER) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 327;}
+				else if ((LA346_1==QT_NCHAR)) {s = 327;}
 
-				else if ((LA346_1==SESSION_USER) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 328;}
+				else if ((LA346_1==QT_NTEXT)) {s = 328;}
 
-				else if ((LA346_1==SYSTEM_USER) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 329;}
+				else if ((LA346_1==QT_NUMERIC)) {s = 329;}
 
-				else if ((LA346_1==CHECKSUM)) {s = 330;}
+				else if ((LA346_1==QT_NVARCHAR)) {s = 330;}
 
-				else if ((LA346_1==BINARY_CHECKSUM)) {s = 331;}
+				else if ((LA346_1==QT_REAL)) {s = 331;}
 
-				else if ((LA346_1==MIN_ACTIVE_ROWVERSION) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 332;}
+				else if ((LA346_1==QT_ROWVERSION)) {s = 332;}
 
-				else if ((LA346_1==IIF)) {s = 333;}
+				else if ((LA346_1==QT_SMALLDATETIME)) {s = 333;}
 
-				else if ((LA346_1==CHOOSE)) {s = 334;}
+				else if ((LA346_1==QT_SMALLINT)) {s = 334;}
 
-				else if ((LA346_1==CASE) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 335;}
+				else if ((LA346_1==QT_SMALLMONEY)) {s = 335;}
 
-				else if ((LA346_1==IDENTITY) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 336;}
+				else if ((LA346_1==QT_SQL_VARIANT)) {s = 336;}
 
-				else if ((LA346_1==ROW_NUMBER)) {s = 337;}
+				else if ((LA346_1==QT_TEXT)) {s = 337;}
 
-				else if ((LA346_1==RANK)) {s = 338;}
+				else if ((LA346_1==QT_TIME)) {s = 338;}
 
-				else if ((LA346_1==DENSE_RANK)) {s = 339;}
+				else if ((LA346_1==QT_TIMESTAMP)) {s = 339;}
 
-				else if ((LA346_1==NTILE)) {s = 340;}
+				else if ((LA346_1==QT_TINYINT)) {s = 340;}
 
-				else if ((LA346_1==AVG)) {s = 341;}
+				else if ((LA346_1==QT_UNIQUEIDENTIFIER)) {s = 341;}
 
-				else if ((LA346_1==CHECKSUM_AGG)) {s = 342;}
+				else if ((LA346_1==QT_VARBINARY)) {s = 342;}
 
-				else if ((LA346_1==MAX)) {s = 343;}
+				else if ((LA346_1==QT_VARCHAR)) {s = 343;}
 
-				else if ((LA346_1==MIN)) {s = 344;}
+				else if ((LA346_1==LEFT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 344;}
 
-				else if ((LA346_1==STDEV)) {s = 345;}
+				else if ((LA346_1==RIGHT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 345;}
 
-				else if ((LA346_1==STDEVP)) {s = 346;}
+				else if ((LA346_1==COALESCE) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 346;}
 
-				else if ((LA346_1==SUM)) {s = 347;}
+				else if ((LA346_1==NULLIF) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 347;}
 
-				else if ((LA346_1==VAR)) {s = 348;}
+				else if ((LA346_1==UPDATE)) {s = 348;}
 
-				else if ((LA346_1==VARP)) {s = 349;}
+				else if ((LA346_1==CONTAINS) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 349;}
 
-				else if ((LA346_1==COUNT)) {s = 350;}
+				else if ((LA346_1==FREETEXT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 350;}
 
-				else if ((LA346_1==COUNT_BIG)) {s = 351;}
+				else if ((LA346_1==CAST)) {s = 351;}
 
-				else if ((LA346_1==CUME_DIST)) {s = 352;}
+				else if ((LA346_1==CONVERT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 352;}
 
-				else if ((LA346_1==PERCENT_RANK)) {s = 353;}
+				else if ((LA346_1==TRY_CONVERT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 353;}
 
-				else if ((LA346_1==FIRST_VALUE)) {s = 354;}
+				else if ((LA346_1==PARSE)) {s = 354;}
 
-				else if ((LA346_1==LAST_VALUE)) {s = 355;}
+				else if ((LA346_1==TRY_PARSE)) {s = 355;}
 
-				else if ((LA346_1==LAG)) {s = 356;}
+				else if ((LA346_1==CURRENT_TIMESTAMP) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 356;}
 
-				else if ((LA346_1==LEAD)) {s = 357;}
+				else if ((LA346_1==DATENAME)) {s = 357;}
 
-				else if ((LA346_1==PERCENTILE_CONT)) {s = 358;}
+				else if ((LA346_1==DATEPART)) {s = 358;}
 
-				else if ((LA346_1==PERCENTILE_DISC)) {s = 359;}
+				else if ((LA346_1==CURRENT_USER) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 359;}
 
-				else if ((LA346_1==LPAREN)) {s = 360;}
+				else if ((LA346_1==SESSION_USER) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 360;}
 
-				else if ((LA346_1==NEXT)) {s = 361;}
+				else if ((LA346_1==SYSTEM_USER) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 361;}
 
-				else if ((LA346_1==WRITE)) {s = 362;}
+				else if ((LA346_1==CHECKSUM)) {s = 362;}
 
-				else if ((LA346_1==DOT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 363;}
+				else if ((LA346_1==BINARY_CHECKSUM)) {s = 363;}
 
-				else if ((LA346_1==EOF||LA346_1==ALTER||LA346_1==BEGIN||LA346_1==BREAK||LA346_1==CLOSE||LA346_1==COMMIT||LA346_1==CONTINUE||LA346_1==CREATE||LA346_1==DEALLOCATE||LA346_1==DECLARE||LA346_1==DELETE||LA346_1==DROP||LA346_1==ELSE||LA346_1==END||(LA346_1>=EXEC && LA346_1<=EXECUTE)||LA346_1==FETCH||LA346_1==GOTO||LA346_1==IF||LA346_1==INSERT||LA346_1==OPEN||LA346_1==PRINT||LA346_1==RAISERROR||LA346_1==RETURN||LA346_1==ROLLBACK||LA346_1==SAVE||LA346_1==SELECT||LA346_1==SEMICOLON||LA346_1==SET||LA346_1==TRUNCATE||LA346_1==USE||LA346_1==WAITFOR||(LA346_1>=WHILE && LA346_1<=WITH))) {s = 364;}
+				else if ((LA346_1==MIN_ACTIVE_ROWVERSION) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 364;}
+
+				else if ((LA346_1==IIF)) {s = 365;}
+
+				else if ((LA346_1==CHOOSE)) {s = 366;}
+
+				else if ((LA346_1==CASE) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 367;}
+
+				else if ((LA346_1==IDENTITY) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 368;}
+
+				else if ((LA346_1==ROW_NUMBER)) {s = 369;}
+
+				else if ((LA346_1==RANK)) {s = 370;}
+
+				else if ((LA346_1==DENSE_RANK)) {s = 371;}
+
+				else if ((LA346_1==NTILE)) {s = 372;}
+
+				else if ((LA346_1==AVG)) {s = 373;}
+
+				else if ((LA346_1==CHECKSUM_AGG)) {s = 374;}
+
+				else if ((LA346_1==MAX)) {s = 375;}
+
+				else if ((LA346_1==MIN)) {s = 376;}
+
+				else if ((LA346_1==STDEV)) {s = 377;}
+
+				else if ((LA346_1==STDEVP)) {s = 378;}
+
+				else if ((LA346_1==SUM)) {s = 379;}
+
+				else if ((LA346_1==VAR)) {s = 380;}
+
+				else if ((LA346_1==VARP)) {s = 381;}
+
+				else if ((LA346_1==COUNT)) {s = 382;}
+
+				else if ((LA346_1==COUNT_BIG)) {s = 383;}
+
+				else if ((LA346_1==CUME_DIST)) {s = 384;}
+
+				else if ((LA346_1==PERCENT_RANK)) {s = 385;}
+
+				else if ((LA346_1==FIRST_VALUE)) {s = 386;}
+
+				else if ((LA346_1==LAST_VALUE)) {s = 387;}
+
+				else if ((LA346_1==LAG)) {s = 388;}
+
+				else if ((LA346_1==LEAD)) {s = 389;}
+
+				else if ((LA346_1==PERCENTILE_CONT)) {s = 390;}
+
+				else if ((LA346_1==PERCENTILE_DISC)) {s = 391;}
+
+				else if ((LA346_1==LPAREN)) {s = 392;}
+
+				else if ((LA346_1==NEXT)) {s = 393;}
+
+				else if ((LA346_1==WRITE)) {s = 394;}
+
+				else if ((LA346_1==DOT) && (EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 395;}
+
+				else if ((LA346_1==EOF||LA346_1==ALTER||LA346_1==BEGIN||LA346_1==BREAK||LA346_1==CLOSE||LA346_1==COMMIT||LA346_1==CONTINUE||LA346_1==CREATE||LA346_1==DEALLOCATE||LA346_1==DECLARE||LA346_1==DELETE||LA346_1==DROP||LA346_1==ELSE||LA346_1==END||(LA346_1>=EXEC && LA346_1<=EXECUTE)||LA346_1==FETCH||LA346_1==GOTO||LA346_1==IF||LA346_1==INSERT||LA346_1==OPEN||LA346_1==PRINT||LA346_1==RAISERROR||LA346_1==RETURN||LA346_1==ROLLBACK||LA346_1==SAVE||LA346_1==SELECT||LA346_1==SEMICOLON||LA346_1==SET||LA346_1==TRUNCATE||LA346_1==USE||LA346_1==WAITFOR||(LA346_1>=WHILE && LA346_1<=WITH))) {s = 396;}
 
 				input.Seek(index346_1);
 				break;
@@ -4376,9 +4568,9 @@ public partial class TransactSqlParser
 		case 330:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 363;}
+				if ((EvaluatePredicate(synpred12_TransactSql_fragment))) {s = 395;}
 
-				else if ((true)) {s = 364;}
+				else if ((true)) {s = 396;}
 
 				input.Seek(index346_1);
 				break;
@@ -4399,22 +4591,54 @@ public partial class TransactSqlParser
 	private class DFA412 : DFA
 	{
 		private const string DFA412_eotS =
-			"\x16D\xFFFF";
+			"\x18D\xFFFF";
 		private const string DFA412_eofS =
-			"\x16D\xFFFF";
+			"\x18D\xFFFF";
 		private const string DFA412_minS =
-			"\x1\x4\x1\xFFFF\x1\x0\x16A\xFFFF";
+			"\x1\x4\x1\xFFFF\x1\x0\x18A\xFFFF";
 		private const string DFA412_maxS =
-			"\x1\x225\x1\xFFFF\x1\x0\x16A\xFFFF";
+			"\x1\x225\x1\xFFFF\x1\x0\x18A\xFFFF";
 		private const string DFA412_acceptS =
-			"\x1\xFFFF\x1\x1\x1\xFFFF\x1\x2\x169\xFFFF";
+			"\x1\xFFFF\x1\x1\x1\xFFFF\x1\x2\x189\xFFFF";
 		private const string DFA412_specialS =
-			"\x1\x0\x1\xFFFF\x1\x1\x16A\xFFFF}>";
+			"\x1\x0\x1\xFFFF\x1\x1\x18A\xFFFF}>";
 		private static readonly string[] DFA412_transitionS =
 			{
 				"\x2\x3\x1\xFFFF\x1\x3\x1\xFFFF\x2\x3\x3\xFFFF\x6\x3\x1\xFFFF\x2\x3\x2\xFFFF\x1\x3\x1\xFFFF\x3\x3\x2\xFFFF\x4\x3\x2\xFFFF\x23\x3\x2\xFFFF\x3\x3\x1\xFFFF\x6\x3\x1\xFFFF\x2\x3\x1\xFFFF\x1\x3\x2\xFFFF\x2\x3\x3\xFFFF\x1\x3\x3\xFFFF\x2\x3\x1\xFFFF\x1\x3\x1\xFFFF\x3\x3\x3\xFFFF\x1\x3\x1\xFFFF\x2\x3\x1\xFFFF\x1\x3\x1\xFFFF\xA\x3\x1\xFFFF\x2\x3\x2\xFFFF\x1\x3\x1\xFFFF\x1\x3\x1\xFFFF\x1\x3\x2\xFFFF\x1\x3\x3\xFFFF\x1\x3\x2\xFFFF\x5\x3\x2\xFFFF\x2\x3\x2\xFFFF\x1\x3\x5\xFFFF\x2\x3\x2\xFFFF\x3\x3\x1\xFFFF\x9\x3\x1\xFFFF\x6\x3\x1\xFFFF\x5\x3\x1\xFFFF\x3\x3\x2\xFFFF\x1\x3\x1\xFFFF\x23\x3\x3\xFFFF\x2\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x1\xFFFF\x5\x3\x1\xFFFF\x1\x3\x2\xFFFF\x1\x3\x1\xFFFF\x3\x3\x2\xFFFF\x1\x3\x1\xFFFF\x1\x3\x1\xFFFF\x2\x3\x1\xFFFF\x8\x3\x2\xFFFF\x4\x3\x1\xFFFF\x1\x3\x1\x2\x1\xFFFF\x6\x3\x1\xFFFF\x3\x3\x1\xFFFF\x4\x3\x1\xFFFF\x1\x3\x1\xFFFF\x3\x3\x1\xFFFF\x4\x3\x1\xFFFF\xB\x3\x2\xFFFF\x1\x3\x3\xFFFF\x1\x3\x5\xFFFF\x2\x3\x7\xFFFF\x9\x3\x1\xFFFF\x4\x3\x2\xFFFF\x2\x3\x3\xFFFF\x1\x3\x2\xFFFF\x27\x3\x1\xFFFF\xB\x3\x1\xFFFF\x6\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x2\xFFFF\x1\x3\x1\xFFFF\x5\x3\x1\xFFFF\x2\x3\x1\xFFFF\x3\x3\x1\x1\x1\x3\x1\xFFFF\x2\x3\x1\xFFFF\xB\x3\x1\xFFFF\x5\x3\x1\xFFFF\x7\x3\x4\xFFFF\x4\x3\x1\xFFFF\x6\x3\x2\xFFFF\x1\x3\x4\xFFFF\x7\x3\x2\xFFFF\x4\x3\x2\xFFFF\x3\x3\x1\xFFFF\x4\x3\x2\xFFFF\x3\x3\x5\xFFFF\x8\x3",
 				"",
 				"\x1\xFFFF",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
 				"",
 				"",
 				"",
@@ -4802,7 +5026,7 @@ public partial class TransactSqlParser
 			this.transition = DFA412_transition;
 		}
 
-		public override string Description { get { return "2209:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )"; } }
+		public override string Description { get { return "2235:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -4856,21 +5080,24 @@ public partial class TransactSqlParser
 	private class DFA413 : DFA
 	{
 		private const string DFA413_eotS =
-			"\x167\xFFFF";
+			"\x187\xFFFF";
 		private const string DFA413_eofS =
-			"\x167\xFFFF";
+			"\x187\xFFFF";
 		private const string DFA413_minS =
-			"\x1\x4\xB\xFFFF\x127\x0\x7\xFFFF\x1\x0\x2\xFFFF\x2\x0\x1\xFFFF\x2\x0"+
+			"\x1\x4\x2B\xFFFF\x127\x0\x7\xFFFF\x1\x0\x2\xFFFF\x2\x0\x1\xFFFF\x2\x0"+
 			"\x3\xFFFF\x2\x0\x1\xFFFF\x2\x0\x2\xFFFF\x17\x0\x4\xFFFF";
 		private const string DFA413_maxS =
-			"\x1\x225\xB\xFFFF\x127\x0\x7\xFFFF\x1\x0\x2\xFFFF\x2\x0\x1\xFFFF\x2\x0"+
-			"\x3\xFFFF\x2\x0\x1\xFFFF\x2\x0\x2\xFFFF\x17\x0\x4\xFFFF";
+			"\x1\x225\x2B\xFFFF\x127\x0\x7\xFFFF\x1\x0\x2\xFFFF\x2\x0\x1\xFFFF\x2"+
+			"\x0\x3\xFFFF\x2\x0\x1\xFFFF\x2\x0\x2\xFFFF\x17\x0\x4\xFFFF";
 		private const string DFA413_acceptS =
-			"\x1\xFFFF\x1\x1\x8\xFFFF\x1\x2\x1\x3\x127\xFFFF\x7\x4\x1\xFFFF\x2\x5"+
-			"\x2\xFFFF\x1\x5\x2\xFFFF\x3\x5\x2\xFFFF\x1\x5\x2\xFFFF\x2\x5\x17\xFFFF"+
-			"\x1\x6\x1\x7\x2\xFFFF";
+			"\x1\xFFFF\x1\x1\x8\xFFFF\x1\x2\x1\x3\x1\x4\x1\x5\x1\x6\x1\x7\x1\x8\x1"+
+			"\x9\x1\xA\x1\xB\x1\xC\x1\xD\x1\xE\x1\xF\x1\x10\x1\x11\x1\x12\x1\x13\x1"+
+			"\x14\x1\x15\x1\x16\x1\x17\x1\x18\x1\x19\x1\x1A\x1\x1B\x1\x1C\x1\x1D\x1"+
+			"\x1E\x1\x1F\x1\x20\x1\x21\x1\x22\x1\x23\x127\xFFFF\x7\x24\x1\xFFFF\x2"+
+			"\x25\x2\xFFFF\x1\x25\x2\xFFFF\x3\x25\x2\xFFFF\x1\x25\x2\xFFFF\x2\x25"+
+			"\x17\xFFFF\x1\x26\x1\x27\x2\xFFFF";
 		private const string DFA413_specialS =
-			"\x1\x0\xB\xFFFF\x1\x1\x1\x2\x1\x3\x1\x4\x1\x5\x1\x6\x1\x7\x1\x8\x1\x9"+
+			"\x1\x0\x2B\xFFFF\x1\x1\x1\x2\x1\x3\x1\x4\x1\x5\x1\x6\x1\x7\x1\x8\x1\x9"+
 			"\x1\xA\x1\xB\x1\xC\x1\xD\x1\xE\x1\xF\x1\x10\x1\x11\x1\x12\x1\x13\x1\x14"+
 			"\x1\x15\x1\x16\x1\x17\x1\x18\x1\x19\x1\x1A\x1\x1B\x1\x1C\x1\x1D\x1\x1E"+
 			"\x1\x1F\x1\x20\x1\x21\x1\x22\x1\x23\x1\x24\x1\x25\x1\x26\x1\x27\x1\x28"+
@@ -4909,7 +5136,39 @@ public partial class TransactSqlParser
 			"\x1\xFFFF";
 		private static readonly string[] DFA413_transitionS =
 			{
-				"\x1\x34\x1\x35\x1\xFFFF\x1\x36\x1\xFFFF\x1\x37\x1\x38\x3\xFFFF\x1\x39\x1\x3B\x1\x3C\x1\x3D\x1\x3A\x1\x3E\x1\xFFFF\x1\x3F\x1\x40\x2\xFFFF\x1\x1\x1\xFFFF\x1\x41\x1\x42\x1\x150\x2\xFFFF\x1\xF\x1\x10\x1\x146\x1\x11\x2\xFFFF\x1\xED\x1\xEE\x1\xEF\x1\xF0\x1\xF1\x1\xF2\x1\xF3\x1\xF4\x1\xF5\x1\xF6\x1\xF7\x1\xF8\x1\xF9\x1\xFA\x1\xFB\x1\xFC\x1\xFD\x1\xFE\x1\xFF\x1\x100\x1\x101\x1\x102\x1\x103\x1\x104\x1\x105\x1\x106\x1\x107\x1\x108\x1\x109\x1\x10A\x1\x10B\x1\x10C\x1\x10D\x1\x10E\x1\x10F\x2\xFFFF\x1\xE\x1\x43\x1\x44\x1\xFFFF\x1\x14A\x1\x13A\x1\x45\x1\x46\x1\x12\x1\x13\x1\xFFFF\x1\x145\x1\x151\x1\xFFFF\x1\x149\x2\xFFFF\x1\x135\x1\x47\x3\xFFFF\x1\x48\x3\xFFFF\x1\x49\x1\x4A\x1\xFFFF\x1\x138\x1\xFFFF\x1\x13B\x1\x159\x1\x15A\x3\xFFFF\x1\x15B\x1\xFFFF\x1\x13F\x1\x142\x1\xFFFF\x1\x4B\x1\xFFFF\x1\x4C\x1\x4D\x1\x14\x1\x4E\x1\x4F\x1\x140\x1\x141\x1\x15\x1\x16\x1\x17\x1\xFFFF\x1\x18\x1\x19\x2\xFFFF\x1\x50\x1\xFFFF\x1\x14E\x1\xFFFF\x1\x51\x2\xFFFF\x1\x52\x3\xFFFF\x1\x164\x2\xFFFF\x1\x53\x1\x54\x1\x55\x2\x1\x2\xFFFF\x1\x56\x1\x57\x2\xFFFF\x1\x58\x6\xFFFF\x1\x59\x2\xFFFF\x1\x5A\x1\x5C\x1\x5B\x1\xFFFF\x1\x5E\x1\x5F\x1\x60\x1\x61\x1\x62\x1\x64\x1\x63\x1\x65\x1\x66\x1\xFFFF\x1\x5D\x1\x67\x1\x15D\x1\x1A\x1\x68\x1\x69\x1\xFFFF\x1\x6A\x1\x6B\x1\x6C\x1\x6D\x1\x6E\x1\xFFFF\x1\x6F\x1\x70\x1\x139\x2\xFFFF\x1\x71\x1\xFFFF\x21\xB\x1\x73\x1\x31\x3\xFFFF\x1\x72\x1\x74\x1\xFFFF\x1\x1B\x1\x75\x1\xFFFF\x1\x1\x1\x14B\x1\x76\x1\xFFFF\x1\x77\x1\x78\x1\x148\x1\x1C\x1\x79\x1\xFFFF\x1\x7A\x2\xFFFF\x1\x7B\x1\xFFFF\x1\x7C\x1\x1D\x1\x1E\x2\xFFFF\x1\x7D\x1\xFFFF\x1\x1\x1\xFFFF\x1\x7E\x1\x80\x1\xFFFF\x1\x7F\x1\x15F\x1\x81\x1\x82\x1\x83\x1\x15E\x1\x160\x1\x133\x2\xFFFF\x1\x84\x1\x85\x1\x86\x1\x87\x1\xFFFF\x1\x88\x1\x163\x1\xFFFF\x1\x89\x1\x152\x1\x8A\x1\x8B\x1\x8C\x1\x8D\x1\xFFFF\x1\x153\x1\xFFFF\x1\x147\x1\xFFFF\x1\x1F\x1\x8E\x1\x8F\x1\x1\x1\xFFFF\x1\x90\x1\xFFFF\x1\x20\x1\x164\x1\x91\x1\xFFFF\x1\x92\x1\x93\x1\x94\x1\x95\x1\xFFFF\x1\x96\x1\x97\x1\xFFFF\x1\x98\x1\x21\x1\x14F\x1\x1\x1\x136\x1\x22\x1\x99\x1\x23\x2\xFFFF\x1\x9A\x3\xFFFF\x1\x9B\x5\xFFFF\x1\x9D\x1\x9C\x7\xFFFF\x1\x9E\x1\x9F\x1\xA0\x1\xA1\x1\xA2\x1\x13D\x1\xA3\x1\xA4\x1\xA5\x1\xFFFF\x1\x161\x1\x162\x1\x15C\x1\xA6\x3\xFFFF\x1\xA7\x3\xFFFF\x1\xA8\x2\xFFFF\x1\xA9\x1\xC\x1\x110\x1\x111\x1\x112\x1\x113\x1\x114\x1\x115\x1\x116\x1\x117\x1\x118\x1\x119\x1\x11A\x1\x11B\x1\x11C\x1\x11D\x1\x11E\x1\x11F\x1\x120\x1\x121\x1\x122\x1\x123\x1\x124\x1\x125\x1\x126\x1\x127\x1\x128\x1\x129\x1\x12A\x1\x12B\x1\x12C\x1\x12D\x1\x12E\x1\x12F\x1\x130\x1\x131\x1\x132\x1\xAA\x1\xD\x1\xFFFF\x1\xAB\x1\x14D\x1\xAD\x1\xAE\x1\xAF\x1\xB1\x1\xB2\x1\xB0\x1\x24\x1\xB3\x1\xAC\x1\xFFFF\x1\xB4\x1\xB5\x1\xB6\x1\xB7\x1\xB8\x1\xB9\x1\xFFFF\x1\xBA\x1\xBB\x1\xFFFF\x1\xBC\x1\x134\x1\xBD\x2\xFFFF\x1\xBE\x1\xFFFF\x1\xBF\x1\xC0\x1\xC1\x1\x25\x1\x14C\x1\xFFFF\x1\x1\x1\xC2\x1\xFFFF\x1\xC3\x1\xC4\x1\xC5\x1\xFFFF\x1\xC6\x1\xFFFF\x1\xC7\x1\x143\x1\xFFFF\x1\xC8\x1\xC9\x1\xCA\x1\xCB\x1\xCC\x1\xCD\x1\xCE\x1\xCF\x1\x26\x1\x27\x1\x28\x1\xFFFF\x1\xD0\x1\xD1\x1\xD2\x1\x29\x1\xD3\x1\xFFFF\x1\xD4\x1\x154\x1\x155\x1\x156\x1\xD5\x1\xD6\x1\x144\x4\xFFFF\x1\xD7\x1\xD8\x1\x2A\x1\xD9\x1\xFFFF\x1\x32\x1\xDA\x1\xFFFF\x1\x2B\x1\x2C\x1\x2D\x2\xFFFF\x1\xDB\x4\xFFFF\x1\x33\x1\x13C\x1\x13E\x1\xDC\x1\xDD\x1\xDE\x1\xDF\x2\xFFFF\x1\x2E\x1\xE0\x1\x137\x1\xE1\x2\xFFFF\x1\xE2\x1\x1\x1\xE3\x1\xFFFF\x1\x157\x1\x2F\x1\x30\x1\x158\x2\xFFFF\x1\xE5\x1\xE4\x1\xA\x5\xFFFF\x1\xE6\x1\xE7\x1\x164\x1\xE8\x1\xE9\x1\xEA\x1\xEB\x1\xEC",
+				"\x1\x54\x1\x55\x1\xFFFF\x1\x56\x1\xFFFF\x1\x57\x1\x58\x3\xFFFF\x1\x59\x1\x5B\x1\x5C\x1\x5D\x1\x5A\x1\x5E\x1\xFFFF\x1\x5F\x1\x60\x2\xFFFF\x1\x1\x1\xFFFF\x1\x61\x1\x62\x1\x170\x2\xFFFF\x1\x2F\x1\x30\x1\x166\x1\x31\x2\xFFFF\x1\x10D\x1\x10E\x1\x10F\x1\x110\x1\x111\x1\x112\x1\x113\x1\x114\x1\x115\x1\x116\x1\x117\x1\x118\x1\x119\x1\x11A\x1\x11B\x1\x11C\x1\x11D\x1\x11E\x1\x11F\x1\x120\x1\x121\x1\x122\x1\x123\x1\x124\x1\x125\x1\x126\x1\x127\x1\x128\x1\x129\x1\x12A\x1\x12B\x1\x12C\x1\x12D\x1\x12E\x1\x12F\x2\xFFFF\x1\x2E\x1\x63\x1\x64\x1\xFFFF\x1\x16A\x1\x15A\x1\x65\x1\x66\x1\x32\x1\x33\x1\xFFFF\x1\x165\x1\x171\x1\xFFFF\x1\x169\x2\xFFFF\x1\x155\x1\x67\x3\xFFFF\x1\x68\x3\xFFFF\x1\x69\x1\x6A\x1\xFFFF\x1\x158\x1\xFFFF\x1\x15B\x1\x179\x1\x17A\x3\xFFFF\x1\x17B\x1\xFFFF\x1\x15F\x1\x162\x1\xFFFF\x1\x6B\x1\xFFFF\x1\x6C\x1\x6D\x1\x34\x1\x6E\x1\x6F\x1\x160\x1\x161\x1\x35\x1\x36\x1\x37\x1\xFFFF\x1\x38\x1\x39\x2\xFFFF\x1\x70\x1\xFFFF\x1\x16E\x1\xFFFF\x1\x71\x2\xFFFF\x1\x72\x3\xFFFF\x1\x184\x2\xFFFF\x1\x73\x1\x74\x1\x75\x2\x1\x2\xFFFF\x1\x76\x1\x77\x2\xFFFF\x1\x78\x6\xFFFF\x1\x79\x2\xFFFF\x1\x7A\x1\x7C\x1\x7B\x1\xFFFF\x1\x7E\x1\x7F\x1\x80\x1\x81\x1\x82\x1\x84\x1\x83\x1\x85\x1\x86\x1\xFFFF\x1\x7D\x1\x87\x1\x17D\x1\x3A\x1\x88\x1\x89\x1\xFFFF\x1\x8A\x1\x8B\x1\x8C\x1\x8D\x1\x8E\x1\xFFFF\x1\x8F\x1\x90\x1\x159\x2\xFFFF\x1\x91\x1\xFFFF\x1\xB\x1\xC\x1\xD\x1\xE\x1\xF\x1\x10\x1\x11\x1\x12\x1\x13\x1\x14\x1\x15\x1\x16\x1\x17\x1\x18\x1\x19\x1\x1A\x1\x1B\x1\x1C\x1\x1D\x1\x1E\x1\x1F\x1\x20\x1\x21\x1\x22\x1\x23\x1\x24\x1\x25\x1\x26\x1\x27\x1\x28\x1\x29\x1\x2A\x1\x2B\x1\x93\x1\x51\x3\xFFFF\x1\x92\x1\x94\x1\xFFFF\x1\x3B\x1\x95\x1\xFFFF\x1\x1\x1\x16B\x1\x96\x1\xFFFF\x1\x97\x1\x98\x1\x168\x1\x3C\x1\x99\x1\xFFFF\x1\x9A\x2\xFFFF\x1\x9B\x1\xFFFF\x1\x9C\x1\x3D\x1\x3E\x2\xFFFF\x1\x9D\x1\xFFFF\x1\x1\x1\xFFFF\x1\x9E\x1\xA0\x1\xFFFF\x1\x9F\x1\x17F\x1\xA1\x1\xA2\x1\xA3\x1\x17E\x1\x180\x1\x153\x2\xFFFF\x1\xA4\x1\xA5\x1\xA6\x1\xA7\x1\xFFFF\x1\xA8\x1\x183\x1\xFFFF\x1\xA9\x1\x172\x1\xAA\x1\xAB\x1\xAC\x1\xAD\x1\xFFFF\x1\x173\x1\xFFFF\x1\x167\x1\xFFFF\x1\x3F\x1\xAE\x1\xAF\x1\x1\x1\xFFFF\x1\xB0\x1\xFFFF\x1\x40\x1\x184\x1\xB1\x1\xFFFF\x1\xB2\x1\xB3\x1\xB4\x1\xB5\x1\xFFFF\x1\xB6\x1\xB7\x1\xFFFF\x1\xB8\x1\x41\x1\x16F\x1\x1\x1\x156\x1\x42\x1\xB9\x1\x43\x2\xFFFF\x1\xBA\x3\xFFFF\x1\xBB\x5\xFFFF\x1\xBD\x1\xBC\x7\xFFFF\x1\xBE\x1\xBF\x1\xC0\x1\xC1\x1\xC2\x1\x15D\x1\xC3\x1\xC4\x1\xC5\x1\xFFFF\x1\x181\x1\x182\x1\x17C\x1\xC6\x3\xFFFF\x1\xC7\x3\xFFFF\x1\xC8\x2\xFFFF\x1\xC9\x1\x2C\x1\x130\x1\x131\x1\x132\x1\x133\x1\x134\x1\x135\x1\x136\x1\x137\x1\x138\x1\x139\x1\x13A\x1\x13B\x1\x13C\x1\x13D\x1\x13E\x1\x13F\x1\x140\x1\x141\x1\x142\x1\x143\x1\x144\x1\x145\x1\x146\x1\x147\x1\x148\x1\x149\x1\x14A\x1\x14B\x1\x14C\x1\x14D\x1\x14E\x1\x14F\x1\x150\x1\x151\x1\x152\x1\xCA\x1\x2D\x1\xFFFF\x1\xCB\x1\x16D\x1\xCD\x1\xCE\x1\xCF\x1\xD1\x1\xD2\x1\xD0\x1\x44\x1\xD3\x1\xCC\x1\xFFFF\x1\xD4\x1\xD5\x1\xD6\x1\xD7\x1\xD8\x1\xD9\x1\xFFFF\x1\xDA\x1\xDB\x1\xFFFF\x1\xDC\x1\x154\x1\xDD\x2\xFFFF\x1\xDE\x1\xFFFF\x1\xDF\x1\xE0\x1\xE1\x1\x45\x1\x16C\x1\xFFFF\x1\x1\x1\xE2\x1\xFFFF\x1\xE3\x1\xE4\x1\xE5\x1\xFFFF\x1\xE6\x1\xFFFF\x1\xE7\x1\x163\x1\xFFFF\x1\xE8\x1\xE9\x1\xEA\x1\xEB\x1\xEC\x1\xED\x1\xEE\x1\xEF\x1\x46\x1\x47\x1\x48\x1\xFFFF\x1\xF0\x1\xF1\x1\xF2\x1\x49\x1\xF3\x1\xFFFF\x1\xF4\x1\x174\x1\x175\x1\x176\x1\xF5\x1\xF6\x1\x164\x4\xFFFF\x1\xF7\x1\xF8\x1\x4A\x1\xF9\x1\xFFFF\x1\x52\x1\xFA\x1\xFFFF\x1\x4B\x1\x4C\x1\x4D\x2\xFFFF\x1\xFB\x4\xFFFF\x1\x53\x1\x15C\x1\x15E\x1\xFC\x1\xFD\x1\xFE\x1\xFF\x2\xFFFF\x1\x4E\x1\x100\x1\x157\x1\x101\x2\xFFFF\x1\x102\x1\x1\x1\x103\x1\xFFFF\x1\x177\x1\x4F\x1\x50\x1\x178\x2\xFFFF\x1\x105\x1\x104\x1\xA\x5\xFFFF\x1\x106\x1\x107\x1\x184\x1\x108\x1\x109\x1\x10A\x1\x10B\x1\x10C",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
+				"",
 				"",
 				"",
 				"",
@@ -5025,7 +5284,7 @@ public partial class TransactSqlParser
 			this.transition = DFA413_transition;
 		}
 
-		public override string Description { get { return "2196:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );"; } }
+		public override string Description { get { return "2196:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -5048,697 +5307,761 @@ public partial class TransactSqlParser
 
 				else if ((LA413_1==Variable)) {s = 10;}
 
-				else if (((LA413_1>=F_CONNECTIONS && LA413_1<=F_VERSION))) {s = 11;}
+				else if ((LA413_1==F_CONNECTIONS)) {s = 11;}
 
-				else if ((LA413_1==PlainIdentifier)) {s = 12;}
+				else if ((LA413_1==F_CPU_BUSY)) {s = 12;}
 
-				else if ((LA413_1==QuotedIdentifier)) {s = 13;}
+				else if ((LA413_1==F_CURSOR_ROWS)) {s = 13;}
 
-				else if ((LA413_1==BracketedIdentifier)) {s = 14;}
+				else if ((LA413_1==F_DATEFIRST)) {s = 14;}
 
-				else if ((LA413_1==BIGINT)) {s = 15;}
+				else if ((LA413_1==F_DBTS)) {s = 15;}
 
-				else if ((LA413_1==BINARY)) {s = 16;}
+				else if ((LA413_1==F_ERROR)) {s = 16;}
 
-				else if ((LA413_1==BIT)) {s = 17;}
+				else if ((LA413_1==F_FETCH_STATUS)) {s = 17;}
 
-				else if ((LA413_1==CHAR)) {s = 18;}
+				else if ((LA413_1==F_IDENTITY)) {s = 18;}
 
-				else if ((LA413_1==CHARACTER)) {s = 19;}
+				else if ((LA413_1==F_IDLE)) {s = 19;}
 
-				else if ((LA413_1==DATE)) {s = 20;}
+				else if ((LA413_1==F_IO_BUSY)) {s = 20;}
 
-				else if ((LA413_1==DATETIME)) {s = 21;}
+				else if ((LA413_1==F_LANGID)) {s = 21;}
 
-				else if ((LA413_1==DATETIME2)) {s = 22;}
+				else if ((LA413_1==F_LANGUAGE)) {s = 22;}
 
-				else if ((LA413_1==DATETIMEOFFSET)) {s = 23;}
+				else if ((LA413_1==F_LOCK_TIMEOUT)) {s = 23;}
 
-				else if ((LA413_1==DEC)) {s = 24;}
+				else if ((LA413_1==F_MAX_CONNECTIONS)) {s = 24;}
 
-				else if ((LA413_1==DECIMAL)) {s = 25;}
+				else if ((LA413_1==F_MAX_PRECISION)) {s = 25;}
 
-				else if ((LA413_1==FLOAT)) {s = 26;}
+				else if ((LA413_1==F_NESTLEVEL)) {s = 26;}
 
-				else if ((LA413_1==HIERARCHYID)) {s = 27;}
+				else if ((LA413_1==F_OPTIONS)) {s = 27;}
 
-				else if ((LA413_1==IMAGE)) {s = 28;}
+				else if ((LA413_1==F_PACKET_ERRORS)) {s = 28;}
 
-				else if ((LA413_1==INT)) {s = 29;}
+				else if ((LA413_1==F_PACK_RECEIVED)) {s = 29;}
 
-				else if ((LA413_1==INTEGER)) {s = 30;}
+				else if ((LA413_1==F_PACK_SENT)) {s = 30;}
 
-				else if ((LA413_1==MONEY)) {s = 31;}
+				else if ((LA413_1==F_PROCID)) {s = 31;}
 
-				else if ((LA413_1==NCHAR)) {s = 32;}
+				else if ((LA413_1==F_REMSERVER)) {s = 32;}
 
-				else if ((LA413_1==NTEXT)) {s = 33;}
+				else if ((LA413_1==F_ROWCOUNT)) {s = 33;}
 
-				else if ((LA413_1==NUMERIC)) {s = 34;}
+				else if ((LA413_1==F_SERVERNAME)) {s = 34;}
 
-				else if ((LA413_1==NVARCHAR)) {s = 35;}
+				else if ((LA413_1==F_SERVICENAME)) {s = 35;}
 
-				else if ((LA413_1==REAL)) {s = 36;}
+				else if ((LA413_1==F_SPID)) {s = 36;}
 
-				else if ((LA413_1==ROWVERSION)) {s = 37;}
+				else if ((LA413_1==F_TEXTSIZE)) {s = 37;}
 
-				else if ((LA413_1==SMALLDATETIME)) {s = 38;}
+				else if ((LA413_1==F_TIMETICKS)) {s = 38;}
 
-				else if ((LA413_1==SMALLINT)) {s = 39;}
+				else if ((LA413_1==F_TOTAL_ERRORS)) {s = 39;}
 
-				else if ((LA413_1==SMALLMONEY)) {s = 40;}
+				else if ((LA413_1==F_TOTAL_READ)) {s = 40;}
 
-				else if ((LA413_1==SQL_VARIANT)) {s = 41;}
+				else if ((LA413_1==F_TOTAL_WRITE)) {s = 41;}
 
-				else if ((LA413_1==TEXT)) {s = 42;}
+				else if ((LA413_1==F_TRANCOUNT)) {s = 42;}
 
-				else if ((LA413_1==TIME)) {s = 43;}
+				else if ((LA413_1==F_VERSION)) {s = 43;}
 
-				else if ((LA413_1==TIMESTAMP)) {s = 44;}
+				else if ((LA413_1==PlainIdentifier)) {s = 44;}
 
-				else if ((LA413_1==TINYINT)) {s = 45;}
+				else if ((LA413_1==QuotedIdentifier)) {s = 45;}
 
-				else if ((LA413_1==UNIQUEIDENTIFIER)) {s = 46;}
+				else if ((LA413_1==BracketedIdentifier)) {s = 46;}
 
-				else if ((LA413_1==VARBINARY)) {s = 47;}
+				else if ((LA413_1==BIGINT)) {s = 47;}
 
-				else if ((LA413_1==VARCHAR)) {s = 48;}
+				else if ((LA413_1==BINARY)) {s = 48;}
 
-				else if ((LA413_1==GO)) {s = 49;}
+				else if ((LA413_1==BIT)) {s = 49;}
 
-				else if ((LA413_1==THROW)) {s = 50;}
+				else if ((LA413_1==CHAR)) {s = 50;}
 
-				else if ((LA413_1==TRY)) {s = 51;}
+				else if ((LA413_1==CHARACTER)) {s = 51;}
 
-				else if ((LA413_1==ABSOLUTE)) {s = 52;}
+				else if ((LA413_1==DATE)) {s = 52;}
 
-				else if ((LA413_1==ACTION)) {s = 53;}
+				else if ((LA413_1==DATETIME)) {s = 53;}
 
-				else if ((LA413_1==AFTER)) {s = 54;}
+				else if ((LA413_1==DATETIME2)) {s = 54;}
 
-				else if ((LA413_1==ALLOW_PAGE_LOCKS)) {s = 55;}
+				else if ((LA413_1==DATETIMEOFFSET)) {s = 55;}
 
-				else if ((LA413_1==ALLOW_ROW_LOCKS)) {s = 56;}
+				else if ((LA413_1==DEC)) {s = 56;}
 
-				else if ((LA413_1==ANSI_DEFAULTS)) {s = 57;}
+				else if ((LA413_1==DECIMAL)) {s = 57;}
 
-				else if ((LA413_1==ANSI_PADDING)) {s = 58;}
+				else if ((LA413_1==FLOAT)) {s = 58;}
 
-				else if ((LA413_1==ANSI_NULLS)) {s = 59;}
+				else if ((LA413_1==HIERARCHYID)) {s = 59;}
 
-				else if ((LA413_1==ANSI_NULL_DFLT_OFF)) {s = 60;}
+				else if ((LA413_1==IMAGE)) {s = 60;}
 
-				else if ((LA413_1==ANSI_NULL_DFLT_ON)) {s = 61;}
+				else if ((LA413_1==INT)) {s = 61;}
 
-				else if ((LA413_1==ANSI_WARNINGS)) {s = 62;}
+				else if ((LA413_1==INTEGER)) {s = 62;}
 
-				else if ((LA413_1==ARITHABORT)) {s = 63;}
+				else if ((LA413_1==MONEY)) {s = 63;}
 
-				else if ((LA413_1==ARITHIGNORE)) {s = 64;}
+				else if ((LA413_1==NCHAR)) {s = 64;}
 
-				else if ((LA413_1==AT)) {s = 65;}
+				else if ((LA413_1==NTEXT)) {s = 65;}
 
-				else if ((LA413_1==AUTO)) {s = 66;}
+				else if ((LA413_1==NUMERIC)) {s = 66;}
 
-				else if ((LA413_1==CALLED)) {s = 67;}
+				else if ((LA413_1==NVARCHAR)) {s = 67;}
 
-				else if ((LA413_1==CALLER)) {s = 68;}
+				else if ((LA413_1==REAL)) {s = 68;}
 
-				else if ((LA413_1==CATCH)) {s = 69;}
+				else if ((LA413_1==ROWVERSION)) {s = 69;}
 
-				else if ((LA413_1==CHANGE_TRACKING)) {s = 70;}
+				else if ((LA413_1==SMALLDATETIME)) {s = 70;}
 
-				else if ((LA413_1==CODEPAGE)) {s = 71;}
+				else if ((LA413_1==SMALLINT)) {s = 71;}
 
-				else if ((LA413_1==COLUMNS)) {s = 72;}
+				else if ((LA413_1==SMALLMONEY)) {s = 72;}
 
-				else if ((LA413_1==CONCAT)) {s = 73;}
+				else if ((LA413_1==SQL_VARIANT)) {s = 73;}
 
-				else if ((LA413_1==CONCAT_NULL_YIELDS_NULL)) {s = 74;}
+				else if ((LA413_1==TEXT)) {s = 74;}
 
-				else if ((LA413_1==CURSOR_CLOSE_ON_COMMIT)) {s = 75;}
+				else if ((LA413_1==TIME)) {s = 75;}
 
-				else if ((LA413_1==DATABASE_DEFAULT)) {s = 76;}
+				else if ((LA413_1==TIMESTAMP)) {s = 76;}
 
-				else if ((LA413_1==DATA_COMPRESSION)) {s = 77;}
+				else if ((LA413_1==TINYINT)) {s = 77;}
 
-				else if ((LA413_1==DATEFIRST)) {s = 78;}
+				else if ((LA413_1==UNIQUEIDENTIFIER)) {s = 78;}
 
-				else if ((LA413_1==DATEFORMAT)) {s = 79;}
+				else if ((LA413_1==VARBINARY)) {s = 79;}
 
-				else if ((LA413_1==DELAY)) {s = 80;}
+				else if ((LA413_1==VARCHAR)) {s = 80;}
 
-				else if ((LA413_1==DISABLE)) {s = 81;}
+				else if ((LA413_1==GO)) {s = 81;}
 
-				else if ((LA413_1==DMY)) {s = 82;}
+				else if ((LA413_1==THROW)) {s = 82;}
 
-				else if ((LA413_1==DROP_EXISTING)) {s = 83;}
+				else if ((LA413_1==TRY)) {s = 83;}
 
-				else if ((LA413_1==DYM)) {s = 84;}
+				else if ((LA413_1==ABSOLUTE)) {s = 84;}
 
-				else if ((LA413_1==DYNAMIC)) {s = 85;}
+				else if ((LA413_1==ACTION)) {s = 85;}
 
-				else if ((LA413_1==ENABLE)) {s = 86;}
+				else if ((LA413_1==AFTER)) {s = 86;}
 
-				else if ((LA413_1==ENCRYPTION)) {s = 87;}
+				else if ((LA413_1==ALLOW_PAGE_LOCKS)) {s = 87;}
 
-				else if ((LA413_1==ERRORFILE)) {s = 88;}
+				else if ((LA413_1==ALLOW_ROW_LOCKS)) {s = 88;}
 
-				else if ((LA413_1==EXPAND)) {s = 89;}
+				else if ((LA413_1==ANSI_DEFAULTS)) {s = 89;}
 
-				else if ((LA413_1==FAST)) {s = 90;}
+				else if ((LA413_1==ANSI_PADDING)) {s = 90;}
 
-				else if ((LA413_1==FAST_FORWARD)) {s = 91;}
+				else if ((LA413_1==ANSI_NULLS)) {s = 91;}
 
-				else if ((LA413_1==FASTFIRSTROW)) {s = 92;}
+				else if ((LA413_1==ANSI_NULL_DFLT_OFF)) {s = 92;}
 
-				else if ((LA413_1==FIRST)) {s = 93;}
+				else if ((LA413_1==ANSI_NULL_DFLT_ON)) {s = 93;}
 
-				else if ((LA413_1==FILESTREAM)) {s = 94;}
+				else if ((LA413_1==ANSI_WARNINGS)) {s = 94;}
 
-				else if ((LA413_1==FILESTREAM_ON)) {s = 95;}
+				else if ((LA413_1==ARITHABORT)) {s = 95;}
 
-				else if ((LA413_1==FILETABLE)) {s = 96;}
+				else if ((LA413_1==ARITHIGNORE)) {s = 96;}
 
-				else if ((LA413_1==FILETABLE_COLLATE_FILENAME)) {s = 97;}
+				else if ((LA413_1==AT)) {s = 97;}
 
-				else if ((LA413_1==FILETABLE_DIRECTORY)) {s = 98;}
+				else if ((LA413_1==AUTO)) {s = 98;}
 
-				else if ((LA413_1==FILETABLE_NAMESPACE)) {s = 99;}
+				else if ((LA413_1==CALLED)) {s = 99;}
 
-				else if ((LA413_1==FILETABLE_FULLPATH_UNIQUE_CONSTRAINT_NAME)) {s = 100;}
+				else if ((LA413_1==CALLER)) {s = 100;}
 
-				else if ((LA413_1==FILETABLE_PRIMARY_KEY_CONSTRAINT_NAME)) {s = 101;}
+				else if ((LA413_1==CATCH)) {s = 101;}
 
-				else if ((LA413_1==FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)) {s = 102;}
+				else if ((LA413_1==CHANGE_TRACKING)) {s = 102;}
 
-				else if ((LA413_1==FIRSTROW)) {s = 103;}
+				else if ((LA413_1==CODEPAGE)) {s = 103;}
 
-				else if ((LA413_1==FMTONLY)) {s = 104;}
+				else if ((LA413_1==COLUMNS)) {s = 104;}
 
-				else if ((LA413_1==FOLLOWING)) {s = 105;}
+				else if ((LA413_1==CONCAT)) {s = 105;}
 
-				else if ((LA413_1==FORCE)) {s = 106;}
+				else if ((LA413_1==CONCAT_NULL_YIELDS_NULL)) {s = 106;}
 
-				else if ((LA413_1==FORCED)) {s = 107;}
+				else if ((LA413_1==CURSOR_CLOSE_ON_COMMIT)) {s = 107;}
 
-				else if ((LA413_1==FORCEPLAN)) {s = 108;}
+				else if ((LA413_1==DATABASE_DEFAULT)) {s = 108;}
 
-				else if ((LA413_1==FORCESCAN)) {s = 109;}
+				else if ((LA413_1==DATA_COMPRESSION)) {s = 109;}
 
-				else if ((LA413_1==FORCESEEK)) {s = 110;}
+				else if ((LA413_1==DATEFIRST)) {s = 110;}
 
-				else if ((LA413_1==FORMATFILE)) {s = 111;}
+				else if ((LA413_1==DATEFORMAT)) {s = 111;}
 
-				else if ((LA413_1==FORWARD_ONLY)) {s = 112;}
+				else if ((LA413_1==DELAY)) {s = 112;}
 
-				else if ((LA413_1==FULLSCAN)) {s = 113;}
+				else if ((LA413_1==DISABLE)) {s = 113;}
 
-				else if ((LA413_1==GROUPING)) {s = 114;}
+				else if ((LA413_1==DMY)) {s = 114;}
 
-				else if ((LA413_1==GLOBAL)) {s = 115;}
+				else if ((LA413_1==DROP_EXISTING)) {s = 115;}
 
-				else if ((LA413_1==HASH)) {s = 116;}
+				else if ((LA413_1==DYM)) {s = 116;}
 
-				else if ((LA413_1==HINT)) {s = 117;}
+				else if ((LA413_1==DYNAMIC)) {s = 117;}
 
-				else if ((LA413_1==IDENTITY_INSERT)) {s = 118;}
+				else if ((LA413_1==ENABLE)) {s = 118;}
 
-				else if ((LA413_1==IGNORE_DUP_KEY)) {s = 119;}
+				else if ((LA413_1==ENCRYPTION)) {s = 119;}
 
-				else if ((LA413_1==IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX)) {s = 120;}
+				else if ((LA413_1==ERRORFILE)) {s = 120;}
 
-				else if ((LA413_1==IMPLICIT_TRANSACTIONS)) {s = 121;}
+				else if ((LA413_1==EXPAND)) {s = 121;}
 
-				else if ((LA413_1==INCLUDE)) {s = 122;}
+				else if ((LA413_1==FAST)) {s = 122;}
 
-				else if ((LA413_1==INPUT)) {s = 123;}
+				else if ((LA413_1==FAST_FORWARD)) {s = 123;}
 
-				else if ((LA413_1==INSTEAD)) {s = 124;}
+				else if ((LA413_1==FASTFIRSTROW)) {s = 124;}
 
-				else if ((LA413_1==IO)) {s = 125;}
+				else if ((LA413_1==FIRST)) {s = 125;}
 
-				else if ((LA413_1==KEEP)) {s = 126;}
+				else if ((LA413_1==FILESTREAM)) {s = 126;}
 
-				else if ((LA413_1==KEYSET)) {s = 127;}
+				else if ((LA413_1==FILESTREAM_ON)) {s = 127;}
 
-				else if ((LA413_1==KEEPFIXED)) {s = 128;}
+				else if ((LA413_1==FILETABLE)) {s = 128;}
 
-				else if ((LA413_1==LANGUAGE)) {s = 129;}
+				else if ((LA413_1==FILETABLE_COLLATE_FILENAME)) {s = 129;}
 
-				else if ((LA413_1==LAST)) {s = 130;}
+				else if ((LA413_1==FILETABLE_DIRECTORY)) {s = 130;}
 
-				else if ((LA413_1==LASTROW)) {s = 131;}
+				else if ((LA413_1==FILETABLE_NAMESPACE)) {s = 131;}
 
-				else if ((LA413_1==LOB_COMPACTION)) {s = 132;}
+				else if ((LA413_1==FILETABLE_FULLPATH_UNIQUE_CONSTRAINT_NAME)) {s = 132;}
 
-				else if ((LA413_1==LOCAL)) {s = 133;}
+				else if ((LA413_1==FILETABLE_PRIMARY_KEY_CONSTRAINT_NAME)) {s = 133;}
 
-				else if ((LA413_1==LOCK_ESCALATION)) {s = 134;}
+				else if ((LA413_1==FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)) {s = 134;}
 
-				else if ((LA413_1==LOCK_TIMEOUT)) {s = 135;}
+				else if ((LA413_1==FIRSTROW)) {s = 135;}
 
-				else if ((LA413_1==LOOP)) {s = 136;}
+				else if ((LA413_1==FMTONLY)) {s = 136;}
 
-				else if ((LA413_1==MARK)) {s = 137;}
+				else if ((LA413_1==FOLLOWING)) {s = 137;}
 
-				else if ((LA413_1==MAXDOP)) {s = 138;}
+				else if ((LA413_1==FORCE)) {s = 138;}
 
-				else if ((LA413_1==MAXERRORS)) {s = 139;}
+				else if ((LA413_1==FORCED)) {s = 139;}
 
-				else if ((LA413_1==MAXRECURSION)) {s = 140;}
+				else if ((LA413_1==FORCEPLAN)) {s = 140;}
 
-				else if ((LA413_1==MDY)) {s = 141;}
+				else if ((LA413_1==FORCESCAN)) {s = 141;}
 
-				else if ((LA413_1==MOVE)) {s = 142;}
+				else if ((LA413_1==FORCESEEK)) {s = 142;}
 
-				else if ((LA413_1==MYD)) {s = 143;}
+				else if ((LA413_1==FORMATFILE)) {s = 143;}
 
-				else if ((LA413_1==NAME)) {s = 144;}
+				else if ((LA413_1==FORWARD_ONLY)) {s = 144;}
 
-				else if ((LA413_1==NO)) {s = 145;}
+				else if ((LA413_1==FULLSCAN)) {s = 145;}
 
-				else if ((LA413_1==NOCOUNT)) {s = 146;}
+				else if ((LA413_1==GROUPING)) {s = 146;}
 
-				else if ((LA413_1==NOEXEC)) {s = 147;}
+				else if ((LA413_1==GLOBAL)) {s = 147;}
 
-				else if ((LA413_1==NOEXPAND)) {s = 148;}
+				else if ((LA413_1==HASH)) {s = 148;}
 
-				else if ((LA413_1==NOLOCK)) {s = 149;}
+				else if ((LA413_1==HINT)) {s = 149;}
 
-				else if ((LA413_1==NONE)) {s = 150;}
+				else if ((LA413_1==IDENTITY_INSERT)) {s = 150;}
 
-				else if ((LA413_1==NORECOMPUTE)) {s = 151;}
+				else if ((LA413_1==IGNORE_DUP_KEY)) {s = 151;}
 
-				else if ((LA413_1==NOWAIT)) {s = 152;}
+				else if ((LA413_1==IGNORE_NONCLUSTERED_COLUMNSTORE_INDEX)) {s = 152;}
 
-				else if ((LA413_1==NUMERIC_ROUNDABORT)) {s = 153;}
+				else if ((LA413_1==IMPLICIT_TRANSACTIONS)) {s = 153;}
 
-				else if ((LA413_1==OBJECT)) {s = 154;}
+				else if ((LA413_1==INCLUDE)) {s = 154;}
 
-				else if ((LA413_1==ONLINE)) {s = 155;}
+				else if ((LA413_1==INPUT)) {s = 155;}
 
-				else if ((LA413_1==OPTIMIZE)) {s = 156;}
+				else if ((LA413_1==INSTEAD)) {s = 156;}
 
-				else if ((LA413_1==OPTIMISTIC)) {s = 157;}
+				else if ((LA413_1==IO)) {s = 157;}
 
-				else if ((LA413_1==OWNER)) {s = 158;}
+				else if ((LA413_1==KEEP)) {s = 158;}
 
-				else if ((LA413_1==PAD_INDEX)) {s = 159;}
+				else if ((LA413_1==KEYSET)) {s = 159;}
 
-				else if ((LA413_1==PAGE)) {s = 160;}
+				else if ((LA413_1==KEEPFIXED)) {s = 160;}
 
-				else if ((LA413_1==PAGLOCK)) {s = 161;}
+				else if ((LA413_1==LANGUAGE)) {s = 161;}
 
-				else if ((LA413_1==PARAMETERIZATION)) {s = 162;}
+				else if ((LA413_1==LAST)) {s = 162;}
 
-				else if ((LA413_1==PARSEONLY)) {s = 163;}
+				else if ((LA413_1==LASTROW)) {s = 163;}
 
-				else if ((LA413_1==PARTITION)) {s = 164;}
+				else if ((LA413_1==LOB_COMPACTION)) {s = 164;}
 
-				else if ((LA413_1==PARTITIONS)) {s = 165;}
+				else if ((LA413_1==LOCAL)) {s = 165;}
 
-				else if ((LA413_1==PERSISTED)) {s = 166;}
+				else if ((LA413_1==LOCK_ESCALATION)) {s = 166;}
 
-				else if ((LA413_1==PRECEDING)) {s = 167;}
+				else if ((LA413_1==LOCK_TIMEOUT)) {s = 167;}
 
-				else if ((LA413_1==PRIOR)) {s = 168;}
+				else if ((LA413_1==LOOP)) {s = 168;}
 
-				else if ((LA413_1==PROFILE)) {s = 169;}
+				else if ((LA413_1==MARK)) {s = 169;}
 
-				else if ((LA413_1==QUOTED_IDENTIFIER)) {s = 170;}
+				else if ((LA413_1==MAXDOP)) {s = 170;}
 
-				else if ((LA413_1==RANGE)) {s = 171;}
+				else if ((LA413_1==MAXERRORS)) {s = 171;}
 
-				else if ((LA413_1==RECOMPILE)) {s = 172;}
+				else if ((LA413_1==MAXRECURSION)) {s = 172;}
 
-				else if ((LA413_1==READCOMMITTED)) {s = 173;}
+				else if ((LA413_1==MDY)) {s = 173;}
 
-				else if ((LA413_1==READCOMMITTEDLOCK)) {s = 174;}
+				else if ((LA413_1==MOVE)) {s = 174;}
 
-				else if ((LA413_1==READONLY)) {s = 175;}
+				else if ((LA413_1==MYD)) {s = 175;}
 
-				else if ((LA413_1==READ_ONLY)) {s = 176;}
+				else if ((LA413_1==NAME)) {s = 176;}
 
-				else if ((LA413_1==READPAST)) {s = 177;}
+				else if ((LA413_1==NO)) {s = 177;}
 
-				else if ((LA413_1==READUNCOMMITTED)) {s = 178;}
+				else if ((LA413_1==NOCOUNT)) {s = 178;}
 
-				else if ((LA413_1==REBUILD)) {s = 179;}
+				else if ((LA413_1==NOEXEC)) {s = 179;}
 
-				else if ((LA413_1==RELATIVE)) {s = 180;}
+				else if ((LA413_1==NOEXPAND)) {s = 180;}
 
-				else if ((LA413_1==REMOTE)) {s = 181;}
+				else if ((LA413_1==NOLOCK)) {s = 181;}
 
-				else if ((LA413_1==REMOTE_PROC_TRANSACTIONS)) {s = 182;}
+				else if ((LA413_1==NONE)) {s = 182;}
 
-				else if ((LA413_1==REORGANIZE)) {s = 183;}
+				else if ((LA413_1==NORECOMPUTE)) {s = 183;}
 
-				else if ((LA413_1==REPEATABLE)) {s = 184;}
+				else if ((LA413_1==NOWAIT)) {s = 184;}
 
-				else if ((LA413_1==REPEATABLEREAD)) {s = 185;}
+				else if ((LA413_1==NUMERIC_ROUNDABORT)) {s = 185;}
 
-				else if ((LA413_1==RESAMPLE)) {s = 186;}
+				else if ((LA413_1==OBJECT)) {s = 186;}
 
-				else if ((LA413_1==RESULT)) {s = 187;}
+				else if ((LA413_1==ONLINE)) {s = 187;}
 
-				else if ((LA413_1==RETURNS)) {s = 188;}
+				else if ((LA413_1==OPTIMIZE)) {s = 188;}
 
-				else if ((LA413_1==ROBUST)) {s = 189;}
+				else if ((LA413_1==OPTIMISTIC)) {s = 189;}
 
-				else if ((LA413_1==ROW)) {s = 190;}
+				else if ((LA413_1==OWNER)) {s = 190;}
 
-				else if ((LA413_1==ROWLOCK)) {s = 191;}
+				else if ((LA413_1==PAD_INDEX)) {s = 191;}
 
-				else if ((LA413_1==ROWS)) {s = 192;}
+				else if ((LA413_1==PAGE)) {s = 192;}
 
-				else if ((LA413_1==ROWS_PER_BATCH)) {s = 193;}
+				else if ((LA413_1==PAGLOCK)) {s = 193;}
 
-				else if ((LA413_1==SAMPLE)) {s = 194;}
+				else if ((LA413_1==PARAMETERIZATION)) {s = 194;}
 
-				else if ((LA413_1==SCHEMABINDING)) {s = 195;}
+				else if ((LA413_1==PARSEONLY)) {s = 195;}
 
-				else if ((LA413_1==SCROLL)) {s = 196;}
+				else if ((LA413_1==PARTITION)) {s = 196;}
 
-				else if ((LA413_1==SCROLL_LOCKS)) {s = 197;}
+				else if ((LA413_1==PARTITIONS)) {s = 197;}
 
-				else if ((LA413_1==SELF)) {s = 198;}
+				else if ((LA413_1==PERSISTED)) {s = 198;}
 
-				else if ((LA413_1==SERIALIZABLE)) {s = 199;}
+				else if ((LA413_1==PRECEDING)) {s = 199;}
 
-				else if ((LA413_1==SETS)) {s = 200;}
+				else if ((LA413_1==PRIOR)) {s = 200;}
 
-				else if ((LA413_1==SHOWPLAN_ALL)) {s = 201;}
+				else if ((LA413_1==PROFILE)) {s = 201;}
 
-				else if ((LA413_1==SHOWPLAN_TEXT)) {s = 202;}
+				else if ((LA413_1==QUOTED_IDENTIFIER)) {s = 202;}
 
-				else if ((LA413_1==SHOWPLAN_XML)) {s = 203;}
+				else if ((LA413_1==RANGE)) {s = 203;}
 
-				else if ((LA413_1==SIMPLE)) {s = 204;}
+				else if ((LA413_1==RECOMPILE)) {s = 204;}
 
-				else if ((LA413_1==SINGLE_BLOB)) {s = 205;}
+				else if ((LA413_1==READCOMMITTED)) {s = 205;}
 
-				else if ((LA413_1==SINGLE_CLOB)) {s = 206;}
+				else if ((LA413_1==READCOMMITTEDLOCK)) {s = 206;}
 
-				else if ((LA413_1==SINGLE_NCLOB)) {s = 207;}
+				else if ((LA413_1==READONLY)) {s = 207;}
 
-				else if ((LA413_1==SORT_IN_TEMPDB)) {s = 208;}
+				else if ((LA413_1==READ_ONLY)) {s = 208;}
 
-				else if ((LA413_1==SPARSE)) {s = 209;}
+				else if ((LA413_1==READPAST)) {s = 209;}
 
-				else if ((LA413_1==SPATIAL_WINDOW_MAX_CELLS)) {s = 210;}
+				else if ((LA413_1==READUNCOMMITTED)) {s = 210;}
 
-				else if ((LA413_1==STATIC)) {s = 211;}
+				else if ((LA413_1==REBUILD)) {s = 211;}
 
-				else if ((LA413_1==STATISTICS_NORECOMPUTE)) {s = 212;}
+				else if ((LA413_1==RELATIVE)) {s = 212;}
 
-				else if ((LA413_1==SWITCH)) {s = 213;}
+				else if ((LA413_1==REMOTE)) {s = 213;}
 
-				else if ((LA413_1==SYSTEM)) {s = 214;}
+				else if ((LA413_1==REMOTE_PROC_TRANSACTIONS)) {s = 214;}
 
-				else if ((LA413_1==TABLOCK)) {s = 215;}
+				else if ((LA413_1==REORGANIZE)) {s = 215;}
 
-				else if ((LA413_1==TABLOCKX)) {s = 216;}
+				else if ((LA413_1==REPEATABLE)) {s = 216;}
 
-				else if ((LA413_1==TEXTIMAGE_ON)) {s = 217;}
+				else if ((LA413_1==REPEATABLEREAD)) {s = 217;}
 
-				else if ((LA413_1==TIES)) {s = 218;}
+				else if ((LA413_1==RESAMPLE)) {s = 218;}
 
-				else if ((LA413_1==TRACK_COLUMNS_UPDATED)) {s = 219;}
+				else if ((LA413_1==RESULT)) {s = 219;}
 
-				else if ((LA413_1==TYPE)) {s = 220;}
+				else if ((LA413_1==RETURNS)) {s = 220;}
 
-				else if ((LA413_1==TYPE_WARNING)) {s = 221;}
+				else if ((LA413_1==ROBUST)) {s = 221;}
 
-				else if ((LA413_1==UNBOUNDED)) {s = 222;}
+				else if ((LA413_1==ROW)) {s = 222;}
 
-				else if ((LA413_1==UNDEFINED)) {s = 223;}
+				else if ((LA413_1==ROWLOCK)) {s = 223;}
 
-				else if ((LA413_1==UNKNOWN)) {s = 224;}
+				else if ((LA413_1==ROWS)) {s = 224;}
 
-				else if ((LA413_1==UPDLOCK)) {s = 225;}
+				else if ((LA413_1==ROWS_PER_BATCH)) {s = 225;}
 
-				else if ((LA413_1==USING)) {s = 226;}
+				else if ((LA413_1==SAMPLE)) {s = 226;}
 
-				else if ((LA413_1==VALUE)) {s = 227;}
+				else if ((LA413_1==SCHEMABINDING)) {s = 227;}
 
-				else if ((LA413_1==VIEW_METADATA)) {s = 228;}
+				else if ((LA413_1==SCROLL)) {s = 228;}
 
-				else if ((LA413_1==VIEWS)) {s = 229;}
+				else if ((LA413_1==SCROLL_LOCKS)) {s = 229;}
 
-				else if ((LA413_1==WITHIN)) {s = 230;}
+				else if ((LA413_1==SELF)) {s = 230;}
 
-				else if ((LA413_1==WORK)) {s = 231;}
+				else if ((LA413_1==SERIALIZABLE)) {s = 231;}
 
-				else if ((LA413_1==XACT_ABORT)) {s = 232;}
+				else if ((LA413_1==SETS)) {s = 232;}
 
-				else if ((LA413_1==XLOCK)) {s = 233;}
+				else if ((LA413_1==SHOWPLAN_ALL)) {s = 233;}
 
-				else if ((LA413_1==XML)) {s = 234;}
+				else if ((LA413_1==SHOWPLAN_TEXT)) {s = 234;}
 
-				else if ((LA413_1==YDM)) {s = 235;}
+				else if ((LA413_1==SHOWPLAN_XML)) {s = 235;}
 
-				else if ((LA413_1==YMD)) {s = 236;}
+				else if ((LA413_1==SIMPLE)) {s = 236;}
 
-				else if ((LA413_1==BR_BIGINT)) {s = 237;}
+				else if ((LA413_1==SINGLE_BLOB)) {s = 237;}
 
-				else if ((LA413_1==BR_BINARY)) {s = 238;}
+				else if ((LA413_1==SINGLE_CLOB)) {s = 238;}
 
-				else if ((LA413_1==BR_BIT)) {s = 239;}
+				else if ((LA413_1==SINGLE_NCLOB)) {s = 239;}
 
-				else if ((LA413_1==BR_CHAR)) {s = 240;}
+				else if ((LA413_1==SORT_IN_TEMPDB)) {s = 240;}
 
-				else if ((LA413_1==BR_CHARACTER)) {s = 241;}
+				else if ((LA413_1==SPARSE)) {s = 241;}
 
-				else if ((LA413_1==BR_DATE)) {s = 242;}
+				else if ((LA413_1==SPATIAL_WINDOW_MAX_CELLS)) {s = 242;}
 
-				else if ((LA413_1==BR_DATETIME)) {s = 243;}
+				else if ((LA413_1==STATIC)) {s = 243;}
 
-				else if ((LA413_1==BR_DATETIME2)) {s = 244;}
+				else if ((LA413_1==STATISTICS_NORECOMPUTE)) {s = 244;}
 
-				else if ((LA413_1==BR_DATETIMEOFFSET)) {s = 245;}
+				else if ((LA413_1==SWITCH)) {s = 245;}
 
-				else if ((LA413_1==BR_DEC)) {s = 246;}
+				else if ((LA413_1==SYSTEM)) {s = 246;}
 
-				else if ((LA413_1==BR_DECIMAL)) {s = 247;}
+				else if ((LA413_1==TABLOCK)) {s = 247;}
 
-				else if ((LA413_1==BR_FLOAT)) {s = 248;}
+				else if ((LA413_1==TABLOCKX)) {s = 248;}
 
-				else if ((LA413_1==BR_HIERARCHYID)) {s = 249;}
+				else if ((LA413_1==TEXTIMAGE_ON)) {s = 249;}
 
-				else if ((LA413_1==BR_IMAGE)) {s = 250;}
+				else if ((LA413_1==TIES)) {s = 250;}
 
-				else if ((LA413_1==BR_INT)) {s = 251;}
+				else if ((LA413_1==TRACK_COLUMNS_UPDATED)) {s = 251;}
 
-				else if ((LA413_1==BR_INTEGER)) {s = 252;}
+				else if ((LA413_1==TYPE)) {s = 252;}
 
-				else if ((LA413_1==BR_MAX)) {s = 253;}
+				else if ((LA413_1==TYPE_WARNING)) {s = 253;}
 
-				else if ((LA413_1==BR_MONEY)) {s = 254;}
+				else if ((LA413_1==UNBOUNDED)) {s = 254;}
 
-				else if ((LA413_1==BR_NCHAR)) {s = 255;}
+				else if ((LA413_1==UNDEFINED)) {s = 255;}
 
-				else if ((LA413_1==BR_NTEXT)) {s = 256;}
+				else if ((LA413_1==UNKNOWN)) {s = 256;}
 
-				else if ((LA413_1==BR_NUMERIC)) {s = 257;}
+				else if ((LA413_1==UPDLOCK)) {s = 257;}
 
-				else if ((LA413_1==BR_NVARCHAR)) {s = 258;}
+				else if ((LA413_1==USING)) {s = 258;}
 
-				else if ((LA413_1==BR_REAL)) {s = 259;}
+				else if ((LA413_1==VALUE)) {s = 259;}
 
-				else if ((LA413_1==BR_ROWVERSION)) {s = 260;}
+				else if ((LA413_1==VIEW_METADATA)) {s = 260;}
 
-				else if ((LA413_1==BR_SMALLDATETIME)) {s = 261;}
+				else if ((LA413_1==VIEWS)) {s = 261;}
 
-				else if ((LA413_1==BR_SMALLINT)) {s = 262;}
+				else if ((LA413_1==WITHIN)) {s = 262;}
 
-				else if ((LA413_1==BR_SMALLMONEY)) {s = 263;}
+				else if ((LA413_1==WORK)) {s = 263;}
 
-				else if ((LA413_1==BR_SQL_VARIANT)) {s = 264;}
+				else if ((LA413_1==XACT_ABORT)) {s = 264;}
 
-				else if ((LA413_1==BR_TEXT)) {s = 265;}
+				else if ((LA413_1==XLOCK)) {s = 265;}
 
-				else if ((LA413_1==BR_TIME)) {s = 266;}
+				else if ((LA413_1==XML)) {s = 266;}
 
-				else if ((LA413_1==BR_TIMESTAMP)) {s = 267;}
+				else if ((LA413_1==YDM)) {s = 267;}
 
-				else if ((LA413_1==BR_TINYINT)) {s = 268;}
+				else if ((LA413_1==YMD)) {s = 268;}
 
-				else if ((LA413_1==BR_UNIQUEIDENTIFIER)) {s = 269;}
+				else if ((LA413_1==BR_BIGINT)) {s = 269;}
 
-				else if ((LA413_1==BR_VARBINARY)) {s = 270;}
+				else if ((LA413_1==BR_BINARY)) {s = 270;}
 
-				else if ((LA413_1==BR_VARCHAR)) {s = 271;}
+				else if ((LA413_1==BR_BIT)) {s = 271;}
 
-				else if ((LA413_1==QT_BIGINT)) {s = 272;}
+				else if ((LA413_1==BR_CHAR)) {s = 272;}
 
-				else if ((LA413_1==QT_BINARY)) {s = 273;}
+				else if ((LA413_1==BR_CHARACTER)) {s = 273;}
 
-				else if ((LA413_1==QT_BIT)) {s = 274;}
+				else if ((LA413_1==BR_DATE)) {s = 274;}
 
-				else if ((LA413_1==QT_CHAR)) {s = 275;}
+				else if ((LA413_1==BR_DATETIME)) {s = 275;}
 
-				else if ((LA413_1==QT_CHARACTER)) {s = 276;}
+				else if ((LA413_1==BR_DATETIME2)) {s = 276;}
 
-				else if ((LA413_1==QT_DATE)) {s = 277;}
+				else if ((LA413_1==BR_DATETIMEOFFSET)) {s = 277;}
 
-				else if ((LA413_1==QT_DATETIME)) {s = 278;}
+				else if ((LA413_1==BR_DEC)) {s = 278;}
 
-				else if ((LA413_1==QT_DATETIME2)) {s = 279;}
+				else if ((LA413_1==BR_DECIMAL)) {s = 279;}
 
-				else if ((LA413_1==QT_DATETIMEOFFSET)) {s = 280;}
+				else if ((LA413_1==BR_FLOAT)) {s = 280;}
 
-				else if ((LA413_1==QT_DEC)) {s = 281;}
+				else if ((LA413_1==BR_HIERARCHYID)) {s = 281;}
 
-				else if ((LA413_1==QT_DECIMAL)) {s = 282;}
+				else if ((LA413_1==BR_IMAGE)) {s = 282;}
 
-				else if ((LA413_1==QT_FLOAT)) {s = 283;}
+				else if ((LA413_1==BR_INT)) {s = 283;}
 
-				else if ((LA413_1==QT_HIERARCHYID)) {s = 284;}
+				else if ((LA413_1==BR_INTEGER)) {s = 284;}
 
-				else if ((LA413_1==QT_IMAGE)) {s = 285;}
+				else if ((LA413_1==BR_MAX)) {s = 285;}
 
-				else if ((LA413_1==QT_INT)) {s = 286;}
+				else if ((LA413_1==BR_MONEY)) {s = 286;}
 
-				else if ((LA413_1==QT_INTEGER)) {s = 287;}
+				else if ((LA413_1==BR_NCHAR)) {s = 287;}
 
-				else if ((LA413_1==QT_MAX)) {s = 288;}
+				else if ((LA413_1==BR_NTEXT)) {s = 288;}
 
-				else if ((LA413_1==QT_MONEY)) {s = 289;}
+				else if ((LA413_1==BR_NUMERIC)) {s = 289;}
 
-				else if ((LA413_1==QT_NCHAR)) {s = 290;}
+				else if ((LA413_1==BR_NVARCHAR)) {s = 290;}
 
-				else if ((LA413_1==QT_NTEXT)) {s = 291;}
+				else if ((LA413_1==BR_REAL)) {s = 291;}
 
-				else if ((LA413_1==QT_NUMERIC)) {s = 292;}
+				else if ((LA413_1==BR_ROWVERSION)) {s = 292;}
 
-				else if ((LA413_1==QT_NVARCHAR)) {s = 293;}
+				else if ((LA413_1==BR_SMALLDATETIME)) {s = 293;}
 
-				else if ((LA413_1==QT_REAL)) {s = 294;}
+				else if ((LA413_1==BR_SMALLINT)) {s = 294;}
 
-				else if ((LA413_1==QT_ROWVERSION)) {s = 295;}
+				else if ((LA413_1==BR_SMALLMONEY)) {s = 295;}
 
-				else if ((LA413_1==QT_SMALLDATETIME)) {s = 296;}
+				else if ((LA413_1==BR_SQL_VARIANT)) {s = 296;}
 
-				else if ((LA413_1==QT_SMALLINT)) {s = 297;}
+				else if ((LA413_1==BR_TEXT)) {s = 297;}
 
-				else if ((LA413_1==QT_SMALLMONEY)) {s = 298;}
+				else if ((LA413_1==BR_TIME)) {s = 298;}
 
-				else if ((LA413_1==QT_SQL_VARIANT)) {s = 299;}
+				else if ((LA413_1==BR_TIMESTAMP)) {s = 299;}
 
-				else if ((LA413_1==QT_TEXT)) {s = 300;}
+				else if ((LA413_1==BR_TINYINT)) {s = 300;}
 
-				else if ((LA413_1==QT_TIME)) {s = 301;}
+				else if ((LA413_1==BR_UNIQUEIDENTIFIER)) {s = 301;}
 
-				else if ((LA413_1==QT_TIMESTAMP)) {s = 302;}
+				else if ((LA413_1==BR_VARBINARY)) {s = 302;}
 
-				else if ((LA413_1==QT_TINYINT)) {s = 303;}
+				else if ((LA413_1==BR_VARCHAR)) {s = 303;}
 
-				else if ((LA413_1==QT_UNIQUEIDENTIFIER)) {s = 304;}
+				else if ((LA413_1==QT_BIGINT)) {s = 304;}
 
-				else if ((LA413_1==QT_VARBINARY)) {s = 305;}
+				else if ((LA413_1==QT_BINARY)) {s = 305;}
 
-				else if ((LA413_1==QT_VARCHAR)) {s = 306;}
+				else if ((LA413_1==QT_BIT)) {s = 306;}
 
-				else if ((LA413_1==LEFT) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 307;}
+				else if ((LA413_1==QT_CHAR)) {s = 307;}
 
-				else if ((LA413_1==RIGHT) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 308;}
+				else if ((LA413_1==QT_CHARACTER)) {s = 308;}
 
-				else if ((LA413_1==COALESCE) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 309;}
+				else if ((LA413_1==QT_DATE)) {s = 309;}
 
-				else if ((LA413_1==NULLIF) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 310;}
+				else if ((LA413_1==QT_DATETIME)) {s = 310;}
 
-				else if ((LA413_1==UPDATE) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 311;}
+				else if ((LA413_1==QT_DATETIME2)) {s = 311;}
 
-				else if ((LA413_1==CONTAINS) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 312;}
+				else if ((LA413_1==QT_DATETIMEOFFSET)) {s = 312;}
 
-				else if ((LA413_1==FREETEXT) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 313;}
+				else if ((LA413_1==QT_DEC)) {s = 313;}
 
-				else if ((LA413_1==CAST)) {s = 314;}
+				else if ((LA413_1==QT_DECIMAL)) {s = 314;}
 
-				else if ((LA413_1==CONVERT) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 315;}
+				else if ((LA413_1==QT_FLOAT)) {s = 315;}
 
-				else if ((LA413_1==TRY_CONVERT) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 316;}
+				else if ((LA413_1==QT_HIERARCHYID)) {s = 316;}
 
-				else if ((LA413_1==PARSE)) {s = 317;}
+				else if ((LA413_1==QT_IMAGE)) {s = 317;}
 
-				else if ((LA413_1==TRY_PARSE)) {s = 318;}
+				else if ((LA413_1==QT_INT)) {s = 318;}
 
-				else if ((LA413_1==CURRENT_TIMESTAMP) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 319;}
+				else if ((LA413_1==QT_INTEGER)) {s = 319;}
 
-				else if ((LA413_1==DATENAME)) {s = 320;}
+				else if ((LA413_1==QT_MAX)) {s = 320;}
 
-				else if ((LA413_1==DATEPART)) {s = 321;}
+				else if ((LA413_1==QT_MONEY)) {s = 321;}
 
-				else if ((LA413_1==CURRENT_USER) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 322;}
+				else if ((LA413_1==QT_NCHAR)) {s = 322;}
 
-				else if ((LA413_1==SESSION_USER) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 323;}
+				else if ((LA413_1==QT_NTEXT)) {s = 323;}
 
-				else if ((LA413_1==SYSTEM_USER) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 324;}
+				else if ((LA413_1==QT_NUMERIC)) {s = 324;}
 
-				else if ((LA413_1==CHECKSUM)) {s = 325;}
+				else if ((LA413_1==QT_NVARCHAR)) {s = 325;}
 
-				else if ((LA413_1==BINARY_CHECKSUM)) {s = 326;}
+				else if ((LA413_1==QT_REAL)) {s = 326;}
 
-				else if ((LA413_1==MIN_ACTIVE_ROWVERSION) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 327;}
+				else if ((LA413_1==QT_ROWVERSION)) {s = 327;}
 
-				else if ((LA413_1==IIF)) {s = 328;}
+				else if ((LA413_1==QT_SMALLDATETIME)) {s = 328;}
 
-				else if ((LA413_1==CHOOSE)) {s = 329;}
+				else if ((LA413_1==QT_SMALLINT)) {s = 329;}
 
-				else if ((LA413_1==CASE) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 330;}
+				else if ((LA413_1==QT_SMALLMONEY)) {s = 330;}
 
-				else if ((LA413_1==IDENTITY) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 331;}
+				else if ((LA413_1==QT_SQL_VARIANT)) {s = 331;}
 
-				else if ((LA413_1==ROW_NUMBER)) {s = 332;}
+				else if ((LA413_1==QT_TEXT)) {s = 332;}
 
-				else if ((LA413_1==RANK)) {s = 333;}
+				else if ((LA413_1==QT_TIME)) {s = 333;}
 
-				else if ((LA413_1==DENSE_RANK)) {s = 334;}
+				else if ((LA413_1==QT_TIMESTAMP)) {s = 334;}
 
-				else if ((LA413_1==NTILE)) {s = 335;}
+				else if ((LA413_1==QT_TINYINT)) {s = 335;}
 
-				else if ((LA413_1==AVG)) {s = 336;}
+				else if ((LA413_1==QT_UNIQUEIDENTIFIER)) {s = 336;}
 
-				else if ((LA413_1==CHECKSUM_AGG)) {s = 337;}
+				else if ((LA413_1==QT_VARBINARY)) {s = 337;}
 
-				else if ((LA413_1==MAX)) {s = 338;}
+				else if ((LA413_1==QT_VARCHAR)) {s = 338;}
 
-				else if ((LA413_1==MIN)) {s = 339;}
+				else if ((LA413_1==LEFT) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 339;}
 
-				else if ((LA413_1==STDEV)) {s = 340;}
+				else if ((LA413_1==RIGHT) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 340;}
 
-				else if ((LA413_1==STDEVP)) {s = 341;}
+				else if ((LA413_1==COALESCE) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 341;}
 
-				else if ((LA413_1==SUM)) {s = 342;}
+				else if ((LA413_1==NULLIF) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 342;}
 
-				else if ((LA413_1==VAR)) {s = 343;}
+				else if ((LA413_1==UPDATE) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 343;}
 
-				else if ((LA413_1==VARP)) {s = 344;}
+				else if ((LA413_1==CONTAINS) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 344;}
 
-				else if ((LA413_1==COUNT)) {s = 345;}
+				else if ((LA413_1==FREETEXT) && (EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 345;}
 
-				else if ((LA413_1==COUNT_BIG)) {s = 346;}
+				else if ((LA413_1==CAST)) {s = 346;}
 
-				else if ((LA413_1==CUME_DIST)) {s = 347;}
+				else if ((LA413_1==CONVERT) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 347;}
 
-				else if ((LA413_1==PERCENT_RANK)) {s = 348;}
+				else if ((LA413_1==TRY_CONVERT) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 348;}
 
-				else if ((LA413_1==FIRST_VALUE)) {s = 349;}
+				else if ((LA413_1==PARSE)) {s = 349;}
 
-				else if ((LA413_1==LAST_VALUE)) {s = 350;}
+				else if ((LA413_1==TRY_PARSE)) {s = 350;}
 
-				else if ((LA413_1==LAG)) {s = 351;}
+				else if ((LA413_1==CURRENT_TIMESTAMP) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 351;}
 
-				else if ((LA413_1==LEAD)) {s = 352;}
+				else if ((LA413_1==DATENAME)) {s = 352;}
 
-				else if ((LA413_1==PERCENTILE_CONT)) {s = 353;}
+				else if ((LA413_1==DATEPART)) {s = 353;}
 
-				else if ((LA413_1==PERCENTILE_DISC)) {s = 354;}
+				else if ((LA413_1==CURRENT_USER) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 354;}
 
-				else if ((LA413_1==LPAREN)) {s = 355;}
+				else if ((LA413_1==SESSION_USER) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 355;}
 
-				else if ((LA413_1==DOT||LA413_1==NEXT||LA413_1==WRITE)) {s = 356;}
+				else if ((LA413_1==SYSTEM_USER) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 356;}
+
+				else if ((LA413_1==CHECKSUM)) {s = 357;}
+
+				else if ((LA413_1==BINARY_CHECKSUM)) {s = 358;}
+
+				else if ((LA413_1==MIN_ACTIVE_ROWVERSION) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 359;}
+
+				else if ((LA413_1==IIF)) {s = 360;}
+
+				else if ((LA413_1==CHOOSE)) {s = 361;}
+
+				else if ((LA413_1==CASE) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 362;}
+
+				else if ((LA413_1==IDENTITY) && (EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 363;}
+
+				else if ((LA413_1==ROW_NUMBER)) {s = 364;}
+
+				else if ((LA413_1==RANK)) {s = 365;}
+
+				else if ((LA413_1==DENSE_RANK)) {s = 366;}
+
+				else if ((LA413_1==NTILE)) {s = 367;}
+
+				else if ((LA413_1==AVG)) {s = 368;}
+
+				else if ((LA413_1==CHECKSUM_AGG)) {s = 369;}
+
+				else if ((LA413_1==MAX)) {s = 370;}
+
+				else if ((LA413_1==MIN)) {s = 371;}
+
+				else if ((LA413_1==STDEV)) {s = 372;}
+
+				else if ((LA413_1==STDEVP)) {s = 373;}
+
+				else if ((LA413_1==SUM)) {s = 374;}
+
+				else if ((LA413_1==VAR)) {s = 375;}
+
+				else if ((LA413_1==VARP)) {s = 376;}
+
+				else if ((LA413_1==COUNT)) {s = 377;}
+
+				else if ((LA413_1==COUNT_BIG)) {s = 378;}
+
+				else if ((LA413_1==CUME_DIST)) {s = 379;}
+
+				else if ((LA413_1==PERCENT_RANK)) {s = 380;}
+
+				else if ((LA413_1==FIRST_VALUE)) {s = 381;}
+
+				else if ((LA413_1==LAST_VALUE)) {s = 382;}
+
+				else if ((LA413_1==LAG)) {s = 383;}
+
+				else if ((LA413_1==LEAD)) {s = 384;}
+
+				else if ((LA413_1==PERCENTILE_CONT)) {s = 385;}
+
+				else if ((LA413_1==PERCENTILE_DISC)) {s = 386;}
+
+				else if ((LA413_1==LPAREN)) {s = 387;}
+
+				else if ((LA413_1==DOT||LA413_1==NEXT||LA413_1==WRITE)) {s = 388;}
 
 				input.Seek(index413_1);
 				break;
@@ -6040,9 +6363,9 @@ public partial class TransactSqlParser
 		case 295:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 313;}
+				if ((EvaluatePredicate(synpred14_TransactSql_fragment))) {s = 345;}
 
-				else if ((true)) {s = 356;}
+				else if ((true)) {s = 388;}
 
 				input.Seek(index413_1);
 				break;
@@ -6081,9 +6404,9 @@ public partial class TransactSqlParser
 		case 327:
 			{
 				input.Rewind();
-				if ((EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 331;}
+				if ((EvaluatePredicate(synpred15_TransactSql_fragment))) {s = 363;}
 
-				else if ((true)) {s = 356;}
+				else if ((true)) {s = 388;}
 
 				input.Seek(index413_1);
 				break;
@@ -6502,7 +6825,7 @@ public partial class TransactSqlParser
 			this.transition = DFA431_transition;
 		}
 
-		public override string Description { get { return "2316:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )"; } }
+		public override string Description { get { return "2342:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -6523,71 +6846,71 @@ public partial class TransactSqlParser
 			"\x1\xFFFF\x1\x1\x1\x2\x1\x3\x12E\xFFFF\x1\x5\x1\x6\x1\xFFFF\x1\x4\x1"+
 			"\x7\x12E\xFFFF";
 		private const string DFA432_specialS =
-			"\x4\xFFFF\x1\x7E\x1\x74\x1\x91\x1\x113\x1\x12A\x1\x121\x1\x13C\x1\x132"+
-			"\x1\x14F\x1\x145\x1\x162\x1\x158\x1\x173\x1\x16B\x1\x185\x1\x17C\x1\x197"+
-			"\x1\x18E\x1\x1AA\x1\x1A0\x1\x1BC\x1\x1B2\x1\x1CE\x1\x1C5\x1\x1E3\x1\x1D9"+
-			"\x1\x1F9\x1\x1EE\x1\x211\x1\x205\x1\x229\x1\x21D\x1\x240\x1\x234\x1\x256"+
-			"\x1\x24B\x1\xF\x1\xA5\x1\x9B\x1\xB8\x1\x1A2\x1\x1BE\x1\x1B4\x1\x1D0\x1"+
-			"\x1C7\x1\x1E5\x1\x1DB\x1\x1FB\x1\x1F0\x1\x213\x1\x207\x1\x22B\x1\x21F"+
-			"\x1\x242\x1\x236\x1\x258\x1\x24D\x1\x11\x1\x6\x1\x24\x1\x1A\x1\x38\x1"+
-			"\x2E\x1\x4B\x1\x42\x1\x5D\x1\x54\x1\x6F\x1\x66\x1\x83\x1\x79\x1\x96\x1"+
-			"\x8C\x1\xAA\x1\xA0\x1\xBD\x1\xB3\x1\xCF\x1\xC6\x1\xE1\x1\xD8\x1\xF1\x1"+
-			"\xE9\x1\x100\x1\xF8\x1\x10D\x1\x106\x1\x11A\x1\x114\x1\x12C\x1\x123\x1"+
-			"\x13E\x1\x134\x1\x151\x1\x147\x1\x164\x1\x15A\x1\x175\x1\x16D\x1\x187"+
-			"\x1\x17E\x1\x199\x1\x190\x1\x1AC\x1\x1A3\x1\x1BF\x1\x1B5\x1\x1D1\x1\x1C8"+
-			"\x1\x1E6\x1\x1DC\x1\x1FC\x1\x1F1\x1\x214\x1\x208\x1\x22C\x1\x220\x1\x243"+
-			"\x1\x237\x1\x259\x1\x24E\x1\x12\x1\x7\x1\x25\x1\x1B\x1\x39\x1\x2F\x1"+
-			"\x4C\x1\x43\x1\x5E\x1\x55\x1\x70\x1\x67\x1\x84\x1\x7A\x1\x97\x1\x8D\x1"+
-			"\xAB\x1\xA1\x1\xBE\x1\xB4\x1\xD0\x1\xC7\x1\xE2\x1\xD9\x1\xF2\x1\xEA\x1"+
-			"\x101\x1\xF9\x1\x10E\x1\x107\x1\x11B\x1\x115\x1\x12D\x1\x124\x1\x13F"+
-			"\x1\x135\x1\x152\x1\x148\x1\x165\x1\x15B\x1\x176\x1\x16E\x1\x188\x1\x17F"+
-			"\x1\x19A\x1\x191\x1\x1AD\x1\x1A4\x1\x1C0\x1\x1B6\x1\x1D2\x1\x1C9\x1\x1E7"+
-			"\x1\x1DD\x1\x1FD\x1\x1F2\x1\x215\x1\x209\x1\x22D\x1\x221\x1\x244\x1\x238"+
-			"\x1\x25A\x1\x24F\x1\x13\x1\x8\x1\x26\x1\x1C\x1\x3A\x1\x30\x1\x4D\x1\x44"+
-			"\x1\x5F\x1\x56\x1\x71\x1\x68\x1\x85\x1\x7B\x1\x98\x1\x8E\x1\xAC\x1\xA2"+
-			"\x1\xBF\x1\xB5\x1\xD1\x1\xC8\x1\xE3\x1\xDA\x1\xF3\x1\xEB\x1\x102\x1\xFA"+
-			"\x1\x10F\x1\x108\x1\x11C\x1\x116\x1\x12E\x1\x125\x1\x140\x1\x136\x1\x153"+
-			"\x1\x149\x1\x166\x1\x15C\x1\x12B\x1\x122\x1\x13D\x1\x133\x1\x150\x1\x146"+
-			"\x1\x163\x1\x159\x1\x174\x1\x16C\x1\x186\x1\x17D\x1\x198\x1\x18F\x1\x1AB"+
-			"\x1\x1A1\x1\x1BD\x1\x1B3\x1\x1CF\x1\x1C6\x1\x1E4\x1\x1DA\x1\x1FA\x1\x1EF"+
-			"\x1\x212\x1\x206\x1\x22A\x1\x21E\x1\x241\x1\x235\x1\x257\x1\x24C\x1\x10"+
-			"\x1\x5\x1\x23\x1\x137\x1\x154\x1\x14A\x1\x167\x1\x15D\x1\x177\x1\x16F"+
-			"\x1\x189\x1\x180\x1\x19B\x1\x192\x1\x1AE\x1\x1A5\x1\x1C1\x1\x1B7\x1\x1D3"+
-			"\x1\x1CA\x1\x1E8\x1\x1DE\x1\x1FE\x1\x1F3\x1\x216\x1\x20A\x1\x22E\x1\x222"+
-			"\x1\x245\x1\x239\x1\x25B\x1\x250\x1\x14\x1\x9\x1\x27\x1\x1D\x1\x3B\x1"+
-			"\x31\x1\xDC\x1\xD3\x1\xEC\x1\xE4\x1\xFB\x1\xF4\x1\x109\x5\xFFFF\x1\x129"+
-			"\x1\x120\x1\x13B\x1\x1DF\x1\x1D4\x1\x1F4\x1\x1E9\x1\x20B\x1\x1FF\x1\x223"+
-			"\x1\x217\x1\x23A\x1\x22F\x1\x251\x1\x246\x1\xA\x1\x0\x1\x1E\x1\x15\x1"+
-			"\x32\x1\x28\x1\x45\x1\x3C\x1\x57\x1\x4E\x1\x69\x1\x60\x1\x7C\x1\x72\x1"+
-			"\x8F\x1\x86\x1\xA3\x1\x99\x1\xB6\x1\xAD\x1\xC9\x1\xC0\x1\x14E\x1\x144"+
-			"\x1\x161\x1\x34\x1\x2A\x1\x47\x1\x3E\x1\x59\x1\x50\x1\x6B\x1\x62\x1\x7F"+
-			"\x1\x75\x1\x92\x1\x88\x1\xA6\x1\x9C\x1\xB9\x1\xAF\x1\xCB\x1\xC2\x1\xDD"+
-			"\x1\xD4\x1\xED\x1\xE5\x1\xFC\x1\xF5\x1\x10A\x1\x103\x1\x117\x1\x110\x1"+
-			"\x126\x1\x11D\x1\x138\x1\x12F\x1\x14B\x1\x141\x1\x15E\x1\x155\x1\x170"+
-			"\x1\x168\x1\x181\x1\x178\x1\x193\x1\x18A\x1\x1A6\x1\x19C\x1\x1B8\x1\x1AF"+
-			"\x1\x1CB\x1\x1C2\x1\x1E0\x1\x1D6\x1\x1F6\x1\x1EB\x1\x20D\x1\x201\x1\x225"+
-			"\x1\x219\x1\x23C\x1\x231\x1\x253\x1\x248\x1\xC\x1\x2\x1\x20\x1\x17\x1"+
-			"\x35\x1\x2B\x1\x48\x1\x3F\x1\x5A\x1\x51\x1\x6C\x1\x63\x1\x80\x1\x76\x1"+
-			"\x93\x1\x89\x1\xA7\x1\x9D\x1\xBA\x1\xB0\x1\xCC\x1\xC3\x1\xDE\x1\xD5\x1"+
-			"\xEE\x1\xE6\x1\xFD\x1\xF6\x1\x10B\x1\x104\x1\x118\x1\x111\x1\x127\x1"+
-			"\x11E\x1\x139\x1\x130\x1\x14C\x1\x142\x1\x15F\x1\x156\x1\x171\x1\x169"+
-			"\x1\x182\x1\x179\x1\x194\x1\x18B\x1\x1A7\x1\x19D\x1\x1B9\x1\x1B0\x1\x1CC"+
-			"\x1\x1C3\x1\x1E1\x1\x1D7\x1\x1F7\x1\x1EC\x1\x20E\x1\x202\x1\x226\x1\x21A"+
-			"\x1\x23D\x1\x232\x1\x254\x1\x249\x1\xD\x1\x3\x1\x21\x1\x18\x1\x36\x1"+
-			"\x2C\x1\x49\x1\x40\x1\x5B\x1\x52\x1\x6D\x1\x64\x1\x81\x1\x77\x1\x94\x1"+
-			"\x8A\x1\xA8\x1\x9E\x1\xBB\x1\xB1\x1\xCD\x1\xC4\x1\xDF\x1\xD6\x1\xEF\x1"+
-			"\xE7\x1\xFE\x1\xF7\x1\x10C\x1\x105\x1\x119\x1\x112\x1\x128\x1\x11F\x1"+
-			"\x13A\x1\x131\x1\x14D\x1\x143\x1\x160\x1\x157\x1\x172\x1\x16A\x1\x183"+
-			"\x1\x17A\x1\x195\x1\x18C\x1\x1A8\x1\x19E\x1\x1BA\x1\x1B1\x1\x1CD\x1\x1C4"+
-			"\x1\x1E2\x1\x1D8\x1\x1F8\x1\x1ED\x1\x20F\x1\x203\x1\x227\x1\x21B\x1\x23E"+
-			"\x1\x1D5\x1\x1F5\x1\x1EA\x1\x20C\x1\x200\x1\x224\x1\x218\x1\x23B\x1\x230"+
-			"\x1\x252\x1\x247\x1\xB\x1\x1\x1\x1F\x1\x16\x1\x33\x1\x29\x1\x46\x1\x3D"+
-			"\x1\x58\x1\x4F\x1\x6A\x1\x61\x1\x7D\x1\x73\x1\x90\x1\x87\x1\xA4\x1\x9A"+
-			"\x1\xB7\x1\xAE\x1\xCA\x1\xC1\x1\xDB\x1\xD2\x1\x210\x1\x204\x1\x228\x1"+
-			"\x21C\x1\x23F\x1\x233\x1\x255\x1\x24A\x1\xE\x1\x4\x1\x22\x1\x19\x1\x37"+
-			"\x1\x2D\x1\x4A\x1\x41\x1\x5C\x1\x53\x1\x6E\x1\x65\x1\x82\x1\x78\x1\x95"+
-			"\x1\x8B\x1\xA9\x1\x9F\x1\xBC\x1\xB2\x1\xCE\x1\xC5\x1\xE0\x1\xD7\x1\xF0"+
-			"\x1\xE8\x1\xFF\x1\x184\x1\x17B\x1\x196\x1\x18D\x1\x1A9\x1\x19F\x1\x1BB}>";
+			"\x4\xFFFF\x1\x87\x1\x7D\x1\x9A\x1\x103\x1\x123\x1\x117\x1\x13A\x1\x12E"+
+			"\x1\x151\x1\x145\x1\x169\x1\x15D\x1\x180\x1\x175\x1\x196\x1\x18B\x1\x1AC"+
+			"\x1\x1A1\x1\x1C1\x1\x1B6\x1\x1D4\x1\x1CA\x1\x1E7\x1\x1DD\x1\x1F9\x1\x1F0"+
+			"\x1\x20B\x1\x202\x1\x21D\x1\x214\x1\x22F\x1\x226\x1\x242\x1\x238\x1\x255"+
+			"\x1\x24C\x1\xC\x1\xAD\x1\xA4\x1\xBF\x1\x1B8\x1\x1D6\x1\x1CC\x1\x1E9\x1"+
+			"\x1DF\x1\x1FB\x1\x1F2\x1\x20D\x1\x204\x1\x21F\x1\x216\x1\x231\x1\x228"+
+			"\x1\x245\x1\x23B\x1\x258\x1\x24E\x1\xF\x1\x5\x1\x1F\x1\x16\x1\x2D\x1"+
+			"\x26\x1\x3C\x1\x35\x1\x4A\x1\x43\x1\x58\x1\x51\x1\x68\x1\x60\x1\x78\x1"+
+			"\x70\x1\x8C\x1\x82\x1\x9F\x1\x95\x1\xB2\x1\xA8\x1\xC3\x1\xBA\x1\xD3\x1"+
+			"\xCB\x1\xE5\x1\xDC\x1\xF9\x1\xEF\x1\x10E\x1\x104\x1\x125\x1\x119\x1\x13C"+
+			"\x1\x130\x1\x153\x1\x147\x1\x16B\x1\x15F\x1\x182\x1\x177\x1\x198\x1\x18D"+
+			"\x1\x1AE\x1\x1A3\x1\x1C3\x1\x1B9\x1\x1D7\x1\x1CD\x1\x1EA\x1\x1E0\x1\x1FC"+
+			"\x1\x1F3\x1\x20E\x1\x205\x1\x220\x1\x217\x1\x232\x1\x229\x1\x246\x1\x23C"+
+			"\x1\x259\x1\x24F\x1\x10\x1\x6\x1\x20\x1\x17\x1\x2E\x1\x27\x1\x3D\x1\x36"+
+			"\x1\x4B\x1\x44\x1\x59\x1\x52\x1\x69\x1\x61\x1\x79\x1\x71\x1\x8D\x1\x83"+
+			"\x1\xA0\x1\x96\x1\xB3\x1\xA9\x1\xC4\x1\xBB\x1\xD4\x1\xCC\x1\xE6\x1\xDD"+
+			"\x1\xFA\x1\xF0\x1\x10F\x1\x105\x1\x126\x1\x11A\x1\x13D\x1\x131\x1\x154"+
+			"\x1\x148\x1\x16C\x1\x160\x1\x183\x1\x178\x1\x199\x1\x18E\x1\x1AF\x1\x1A4"+
+			"\x1\x1C4\x1\x1BA\x1\x1D8\x1\x1CE\x1\x1EB\x1\x1E1\x1\x1FD\x1\x1F4\x1\x20F"+
+			"\x1\x206\x1\x221\x1\x218\x1\x233\x1\x22A\x1\x247\x1\x23D\x1\x25A\x1\x250"+
+			"\x1\x11\x1\x7\x1\x21\x1\x18\x1\x2F\x1\x28\x1\x3E\x1\x37\x1\x4C\x1\x45"+
+			"\x1\x5A\x1\x53\x1\x6A\x1\x62\x1\x7A\x1\x72\x1\x8E\x1\x84\x1\xA1\x1\x97"+
+			"\x1\xB4\x1\xAA\x1\xC5\x1\xBC\x1\xD5\x1\xCD\x1\xE7\x1\xDE\x1\xFB\x1\xF1"+
+			"\x1\x110\x1\x106\x1\x127\x1\x11B\x1\x13E\x1\x132\x1\x155\x1\x149\x1\x16D"+
+			"\x1\x161\x1\x124\x1\x118\x1\x13B\x1\x12F\x1\x152\x1\x146\x1\x16A\x1\x15E"+
+			"\x1\x181\x1\x176\x1\x197\x1\x18C\x1\x1AD\x1\x1A2\x1\x1C2\x1\x1B7\x1\x1D5"+
+			"\x1\x1CB\x1\x1E8\x1\x1DE\x1\x1FA\x1\x1F1\x1\x20C\x1\x203\x1\x21E\x1\x215"+
+			"\x1\x230\x1\x227\x1\x243\x1\x239\x1\x256\x1\x24D\x1\xD\x1\x3\x1\x1D\x1"+
+			"\x133\x1\x156\x1\x14A\x1\x16E\x1\x162\x1\x184\x1\x179\x1\x19A\x1\x18F"+
+			"\x1\x1B0\x1\x1A5\x1\x1C5\x1\x1BB\x1\x1D9\x1\x1CF\x1\x1EC\x1\x1E2\x1\x1FE"+
+			"\x1\x1F5\x1\x210\x1\x207\x1\x222\x1\x219\x1\x234\x1\x22B\x1\x248\x1\x23E"+
+			"\x1\x25B\x1\x251\x1\x12\x1\x8\x1\x22\x1\x19\x1\x30\x1\x29\x1\xE1\x1\xD8"+
+			"\x1\xF4\x1\xEA\x1\x109\x1\xFE\x1\x11E\x5\xFFFF\x1\x244\x1\x23A\x1\x257"+
+			"\x1\x63\x1\x5B\x1\x73\x1\x6B\x1\x85\x1\x7B\x1\x98\x1\x8F\x1\xAB\x1\xA2"+
+			"\x1\xBD\x1\xB5\x1\xCE\x1\xC6\x1\xDF\x1\xD6\x1\xF2\x1\xE8\x1\x107\x1\xFC"+
+			"\x1\x11C\x1\x111\x1\x134\x1\x128\x1\x14B\x1\x13F\x1\x163\x1\x157\x1\x17A"+
+			"\x1\x16F\x1\x190\x1\x185\x1\x1A6\x1\x19B\x1\xE\x1\x4\x1\x1E\x1\xF5\x1"+
+			"\xEB\x1\x10A\x1\xFF\x1\x11F\x1\x113\x1\x136\x1\x12A\x1\x14D\x1\x141\x1"+
+			"\x165\x1\x159\x1\x17C\x1\x171\x1\x192\x1\x187\x1\x1A8\x1\x19D\x1\x1BD"+
+			"\x1\x1B2\x1\x1D0\x1\x1C6\x1\x1E3\x1\x1DA\x1\x1F6\x1\x1ED\x1\x208\x1\x1FF"+
+			"\x1\x21A\x1\x211\x1\x22C\x1\x223\x1\x23F\x1\x235\x1\x252\x1\x249\x1\x9"+
+			"\x1\x0\x1\x1A\x1\x13\x1\x2A\x1\x23\x1\x38\x1\x31\x1\x46\x1\x3F\x1\x54"+
+			"\x1\x4D\x1\x64\x1\x5D\x1\x75\x1\x6D\x1\x88\x1\x7E\x1\x9B\x1\x91\x1\xAE"+
+			"\x1\xA5\x1\xC0\x1\xB7\x1\xD0\x1\xC8\x1\xE2\x1\xD9\x1\xF6\x1\xEC\x1\x10B"+
+			"\x1\x100\x1\x120\x1\x114\x1\x137\x1\x12B\x1\x14E\x1\x142\x1\x166\x1\x15A"+
+			"\x1\x17D\x1\x172\x1\x193\x1\x188\x1\x1A9\x1\x19E\x1\x1BE\x1\x1B3\x1\x1D1"+
+			"\x1\x1C7\x1\x1E4\x1\x1DB\x1\x1F7\x1\x1EE\x1\x209\x1\x200\x1\x21B\x1\x212"+
+			"\x1\x22D\x1\x224\x1\x240\x1\x236\x1\x253\x1\x24A\x1\xA\x1\x1\x1\x1B\x1"+
+			"\x14\x1\x2B\x1\x24\x1\x39\x1\x32\x1\x47\x1\x40\x1\x55\x1\x4E\x1\x65\x1"+
+			"\x5E\x1\x76\x1\x6E\x1\x89\x1\x7F\x1\x9C\x1\x92\x1\xAF\x1\xA6\x1\xC1\x1"+
+			"\xB8\x1\xD1\x1\xC9\x1\xE3\x1\xDA\x1\xF7\x1\xED\x1\x10C\x1\x101\x1\x121"+
+			"\x1\x115\x1\x138\x1\x12C\x1\x14F\x1\x143\x1\x167\x1\x15B\x1\x17E\x1\x173"+
+			"\x1\x194\x1\x189\x1\x1AA\x1\x19F\x1\x1BF\x1\x1B4\x1\x1D2\x1\x1C8\x1\x1E5"+
+			"\x1\x1DC\x1\x1F8\x1\x1EF\x1\x20A\x1\x201\x1\x21C\x1\x213\x1\x22E\x1\x225"+
+			"\x1\x241\x1\x237\x1\x254\x1\x24B\x1\xB\x1\x2\x1\x1C\x1\x15\x1\x2C\x1"+
+			"\x25\x1\x3A\x1\x33\x1\x48\x1\x41\x1\x56\x1\x4F\x1\x66\x1\x5F\x1\x77\x1"+
+			"\x6F\x1\x8A\x1\x80\x1\x9D\x1\x93\x1\xB0\x1\x5C\x1\x74\x1\x6C\x1\x86\x1"+
+			"\x7C\x1\x99\x1\x90\x1\xAC\x1\xA3\x1\xBE\x1\xB6\x1\xCF\x1\xC7\x1\xE0\x1"+
+			"\xD7\x1\xF3\x1\xE9\x1\x108\x1\xFD\x1\x11D\x1\x112\x1\x135\x1\x129\x1"+
+			"\x14C\x1\x140\x1\x164\x1\x158\x1\x17B\x1\x170\x1\x191\x1\x186\x1\x1A7"+
+			"\x1\x19C\x1\x1BC\x1\x1B1\x1\x8B\x1\x81\x1\x9E\x1\x94\x1\xB1\x1\xA7\x1"+
+			"\xC2\x1\xB9\x1\xD2\x1\xCA\x1\xE4\x1\xDB\x1\xF8\x1\xEE\x1\x10D\x1\x102"+
+			"\x1\x122\x1\x116\x1\x139\x1\x12D\x1\x150\x1\x144\x1\x168\x1\x15C\x1\x17F"+
+			"\x1\x174\x1\x195\x1\x18A\x1\x1AB\x1\x1A0\x1\x1C0\x1\x1B5\x1\x1D3\x1\x1C9"+
+			"\x1\x1E6\x1\x3B\x1\x34\x1\x49\x1\x42\x1\x57\x1\x50\x1\x67}>";
 		private const string DFA432_row0 =
 			"\x2\x136\xC\xFFFF\x1\x136\x4\xFFFF\x1\x136\x38\xFFFF\x1\x136\x5\xFFFF\x1\x136\x2D\xFFFF\x1\x136\x4\xFFFF\x1\x134\xC\xFFFF\x1\x136\x1\xFFFF\x1\x136\x1\xFFFF\x1\x136\x4C\xFFFF\x1\x136\x10\xFFFF\x1\x136\xB\xFFFF\x1\x136\xD\xFFFF\x2\x136\x6\xFFFF\x1\x135\x9\xFFFF\x1\x136\x1\xFFFF\x1\x136\x12\xFFFF\x1\x136\x17\xFFFF\x1\x136\x13\xFFFF\x1\x136\x1\xFFFF\x1\x136\x51\xFFFF\x1\x136";
 		private static readonly string[] DFA432_transitionS =
@@ -6728,7 +7051,7 @@ public partial class TransactSqlParser
 			this.transition = DFA432_transition;
 		}
 
-		public override string Description { get { return "2304:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );"; } }
+		public override string Description { get { return "2330:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -6747,183 +7070,183 @@ public partial class TransactSqlParser
 		case 0:
 		case 1:
 		case 2:
-		case 3:
 		case 4:
+		case 9:
 		case 10:
 		case 11:
-		case 12:
-		case 13:
 		case 14:
+		case 19:
+		case 20:
 		case 21:
-		case 22:
-		case 23:
-		case 24:
-		case 25:
+		case 26:
+		case 27:
+		case 28:
 		case 30:
-		case 31:
-		case 32:
-		case 33:
-		case 34:
-		case 40:
-		case 41:
+		case 35:
+		case 36:
+		case 37:
 		case 42:
 		case 43:
 		case 44:
-		case 45:
+		case 49:
 		case 50:
 		case 51:
 		case 52:
-		case 53:
-		case 54:
-		case 55:
-		case 60:
-		case 61:
-		case 62:
+		case 56:
+		case 57:
+		case 58:
+		case 59:
 		case 63:
 		case 64:
 		case 65:
-		case 69:
+		case 66:
 		case 70:
 		case 71:
 		case 72:
 		case 73:
-		case 74:
+		case 77:
 		case 78:
 		case 79:
 		case 80:
-		case 81:
-		case 82:
-		case 83:
+		case 84:
+		case 85:
+		case 86:
 		case 87:
-		case 88:
-		case 89:
-		case 90:
 		case 91:
 		case 92:
-		case 96:
-		case 97:
-		case 98:
+		case 93:
+		case 94:
+		case 95:
 		case 99:
 		case 100:
 		case 101:
-		case 105:
-		case 106:
+		case 102:
+		case 103:
 		case 107:
 		case 108:
 		case 109:
 		case 110:
-		case 114:
+		case 111:
 		case 115:
+		case 116:
 		case 117:
 		case 118:
 		case 119:
-		case 120:
+		case 123:
 		case 124:
-		case 125:
+		case 126:
 		case 127:
 		case 128:
 		case 129:
-		case 130:
+		case 133:
 		case 134:
-		case 135:
 		case 136:
 		case 137:
 		case 138:
 		case 139:
 		case 143:
 		case 144:
+		case 145:
 		case 146:
 		case 147:
 		case 148:
-		case 149:
+		case 152:
 		case 153:
-		case 154:
+		case 155:
 		case 156:
 		case 157:
 		case 158:
-		case 159:
+		case 162:
 		case 163:
-		case 164:
+		case 165:
 		case 166:
 		case 167:
-		case 168:
-		case 169:
-		case 173:
+		case 171:
+		case 172:
 		case 174:
 		case 175:
 		case 176:
 		case 177:
-		case 178:
+		case 181:
 		case 182:
 		case 183:
+		case 184:
 		case 185:
-		case 186:
-		case 187:
-		case 188:
+		case 189:
+		case 190:
 		case 192:
 		case 193:
 		case 194:
-		case 195:
-		case 196:
-		case 197:
+		case 198:
+		case 199:
+		case 200:
 		case 201:
 		case 202:
-		case 203:
-		case 204:
-		case 205:
 		case 206:
+		case 207:
+		case 208:
+		case 209:
 		case 210:
-		case 212:
-		case 213:
 		case 214:
 		case 215:
+		case 217:
+		case 218:
 		case 219:
-		case 221:
-		case 222:
 		case 223:
 		case 224:
-		case 229:
-		case 230:
-		case 231:
+		case 226:
+		case 227:
+		case 228:
 		case 232:
+		case 233:
+		case 235:
+		case 236:
 		case 237:
 		case 238:
-		case 239:
-		case 240:
+		case 242:
+		case 243:
 		case 245:
 		case 246:
 		case 247:
+		case 248:
 		case 252:
 		case 253:
-		case 254:
 		case 255:
-		case 259:
-		case 260:
-		case 261:
+		case 256:
+		case 257:
+		case 258:
+		case 263:
+		case 264:
 		case 266:
 		case 267:
 		case 268:
-		case 272:
+		case 269:
 		case 273:
 		case 274:
-		case 279:
-		case 280:
-		case 281:
+		case 275:
+		case 276:
+		case 277:
+		case 278:
+		case 284:
 		case 285:
-		case 286:
 		case 287:
 		case 288:
-		case 294:
-		case 295:
+		case 289:
+		case 290:
 		case 296:
 		case 297:
-		case 303:
-		case 304:
-		case 305:
+		case 298:
+		case 299:
+		case 300:
+		case 301:
+		case 308:
+		case 309:
+		case 310:
+		case 311:
 		case 312:
 		case 313:
-		case 314:
-		case 315:
+		case 319:
+		case 320:
 		case 321:
 		case 322:
 		case 323:
@@ -6932,120 +7255,120 @@ public partial class TransactSqlParser
 		case 332:
 		case 333:
 		case 334:
-		case 341:
-		case 342:
+		case 335:
+		case 336:
 		case 343:
-		case 350:
-		case 351:
-		case 352:
-		case 353:
+		case 344:
+		case 345:
+		case 346:
+		case 347:
+		case 348:
+		case 355:
+		case 356:
+		case 357:
+		case 358:
+		case 359:
 		case 360:
-		case 361:
-		case 362:
+		case 367:
 		case 368:
 		case 369:
 		case 370:
-		case 376:
-		case 377:
+		case 371:
+		case 372:
 		case 378:
 		case 379:
-		case 385:
-		case 386:
-		case 387:
-		case 388:
+		case 380:
+		case 381:
+		case 382:
+		case 383:
+		case 389:
+		case 390:
+		case 391:
+		case 392:
+		case 393:
 		case 394:
-		case 395:
-		case 396:
-		case 397:
+		case 400:
+		case 401:
+		case 402:
 		case 403:
 		case 404:
 		case 405:
-		case 406:
+		case 411:
 		case 412:
 		case 413:
 		case 414:
 		case 415:
+		case 416:
 		case 422:
 		case 423:
 		case 424:
 		case 425:
-		case 431:
-		case 432:
+		case 426:
+		case 427:
 		case 433:
-		case 440:
-		case 441:
-		case 442:
-		case 443:
-		case 450:
-		case 451:
-		case 452:
-		case 459:
-		case 460:
-		case 461:
-		case 468:
-		case 469:
-		case 470:
-		case 471:
-		case 472:
-		case 479:
-		case 480:
-		case 481:
-		case 482:
-		case 489:
-		case 490:
-		case 491:
-		case 492:
+		case 434:
+		case 435:
+		case 436:
+		case 437:
+		case 444:
+		case 445:
+		case 446:
+		case 447:
+		case 448:
+		case 454:
+		case 455:
+		case 456:
+		case 457:
+		case 464:
+		case 465:
+		case 466:
+		case 467:
+		case 474:
+		case 475:
+		case 476:
+		case 483:
+		case 484:
+		case 485:
+		case 486:
 		case 493:
-		case 500:
-		case 501:
+		case 494:
+		case 495:
 		case 502:
 		case 503:
 		case 504:
 		case 511:
 		case 512:
 		case 513:
-		case 514:
-		case 515:
-		case 516:
-		case 523:
-		case 524:
-		case 525:
-		case 526:
-		case 527:
-		case 528:
-		case 535:
-		case 536:
-		case 537:
+		case 520:
+		case 521:
+		case 522:
+		case 529:
+		case 530:
+		case 531:
 		case 538:
 		case 539:
 		case 540:
 		case 547:
 		case 548:
 		case 549:
-		case 550:
-		case 551:
-		case 552:
-		case 559:
-		case 560:
-		case 561:
-		case 562:
-		case 563:
+		case 556:
+		case 557:
+		case 558:
+		case 565:
+		case 566:
+		case 567:
 		case 570:
-		case 571:
-		case 572:
-		case 573:
-		case 574:
 		case 575:
-		case 582:
-		case 583:
-		case 584:
+		case 576:
+		case 577:
+		case 580:
 		case 585:
 		case 586:
-		case 593:
+		case 587:
 		case 594:
 		case 595:
 		case 596:
-		case 597:
+		case 599:
 			{
 				input.Rewind();
 				if ((LA432_1==LPAREN) && (EvaluatePredicate(synpred18_TransactSql_fragment))) {s = 309;}
@@ -7057,304 +7380,304 @@ public partial class TransactSqlParser
 				input.Seek(index432_1);
 				break;
 			}
+		case 3:
 		case 5:
 		case 6:
 		case 7:
 		case 8:
-		case 9:
+		case 12:
+		case 13:
 		case 15:
 		case 16:
 		case 17:
 		case 18:
-		case 19:
-		case 20:
-		case 26:
-		case 27:
-		case 28:
+		case 22:
+		case 23:
+		case 24:
+		case 25:
 		case 29:
-		case 35:
-		case 36:
-		case 37:
+		case 31:
+		case 32:
+		case 33:
+		case 34:
 		case 38:
 		case 39:
+		case 40:
+		case 41:
+		case 45:
 		case 46:
 		case 47:
 		case 48:
-		case 49:
-		case 56:
-		case 57:
-		case 58:
-		case 59:
-		case 66:
+		case 53:
+		case 54:
+		case 55:
+		case 60:
+		case 61:
+		case 62:
 		case 67:
 		case 68:
+		case 69:
+		case 74:
 		case 75:
 		case 76:
-		case 77:
-		case 84:
-		case 85:
-		case 86:
-		case 93:
-		case 94:
-		case 95:
-		case 102:
-		case 103:
+		case 81:
+		case 82:
+		case 83:
+		case 88:
+		case 89:
+		case 90:
+		case 96:
+		case 97:
+		case 98:
 		case 104:
-		case 111:
+		case 105:
+		case 106:
 		case 112:
 		case 113:
-		case 116:
+		case 114:
+		case 120:
 		case 121:
 		case 122:
-		case 123:
-		case 126:
+		case 125:
+		case 130:
 		case 131:
 		case 132:
-		case 133:
+		case 135:
 		case 140:
 		case 141:
 		case 142:
-		case 145:
+		case 149:
 		case 150:
 		case 151:
-		case 152:
-		case 155:
+		case 154:
+		case 159:
 		case 160:
 		case 161:
-		case 162:
-		case 165:
+		case 164:
+		case 168:
+		case 169:
 		case 170:
-		case 171:
-		case 172:
+		case 173:
+		case 178:
 		case 179:
 		case 180:
-		case 181:
-		case 184:
-		case 189:
-		case 190:
+		case 186:
+		case 187:
+		case 188:
 		case 191:
-		case 198:
-		case 199:
-		case 200:
-		case 207:
-		case 208:
-		case 209:
+		case 195:
+		case 196:
+		case 197:
+		case 203:
+		case 204:
+		case 205:
 		case 211:
+		case 212:
+		case 213:
 		case 216:
-		case 217:
-		case 218:
 		case 220:
+		case 221:
+		case 222:
 		case 225:
-		case 226:
-		case 227:
-		case 228:
-		case 233:
+		case 229:
+		case 230:
+		case 231:
 		case 234:
-		case 235:
-		case 236:
+		case 239:
+		case 240:
 		case 241:
-		case 242:
-		case 243:
 		case 244:
-		case 248:
 		case 249:
 		case 250:
 		case 251:
-		case 256:
-		case 257:
-		case 258:
+		case 254:
+		case 259:
+		case 260:
+		case 261:
 		case 262:
-		case 263:
-		case 264:
 		case 265:
-		case 269:
 		case 270:
 		case 271:
-		case 275:
-		case 276:
-		case 277:
-		case 278:
+		case 272:
+		case 279:
+		case 280:
+		case 281:
 		case 282:
 		case 283:
-		case 284:
-		case 289:
-		case 290:
+		case 286:
 		case 291:
 		case 292:
 		case 293:
-		case 298:
-		case 299:
-		case 300:
-		case 301:
+		case 294:
+		case 295:
 		case 302:
+		case 303:
+		case 304:
+		case 305:
 		case 306:
 		case 307:
-		case 308:
-		case 309:
-		case 310:
-		case 311:
+		case 314:
+		case 315:
 		case 316:
 		case 317:
 		case 318:
-		case 319:
-		case 320:
 		case 325:
 		case 326:
 		case 327:
 		case 328:
 		case 329:
 		case 330:
-		case 335:
-		case 336:
 		case 337:
 		case 338:
 		case 339:
 		case 340:
-		case 344:
-		case 345:
-		case 346:
-		case 347:
-		case 348:
+		case 341:
+		case 342:
 		case 349:
+		case 350:
+		case 351:
+		case 352:
+		case 353:
 		case 354:
-		case 355:
-		case 356:
-		case 357:
-		case 358:
-		case 359:
+		case 361:
+		case 362:
 		case 363:
 		case 364:
 		case 365:
 		case 366:
-		case 367:
-		case 371:
-		case 372:
 		case 373:
 		case 374:
 		case 375:
-		case 380:
-		case 381:
-		case 382:
-		case 383:
+		case 376:
+		case 377:
 		case 384:
-		case 389:
-		case 390:
-		case 391:
-		case 392:
-		case 393:
+		case 385:
+		case 386:
+		case 387:
+		case 388:
+		case 395:
+		case 396:
+		case 397:
 		case 398:
 		case 399:
-		case 400:
-		case 401:
-		case 402:
+		case 406:
 		case 407:
 		case 408:
 		case 409:
 		case 410:
-		case 411:
-		case 416:
 		case 417:
 		case 418:
 		case 419:
 		case 420:
 		case 421:
-		case 426:
-		case 427:
 		case 428:
 		case 429:
 		case 430:
-		case 434:
-		case 435:
-		case 436:
-		case 437:
+		case 431:
+		case 432:
 		case 438:
 		case 439:
-		case 444:
-		case 445:
-		case 446:
-		case 447:
-		case 448:
+		case 440:
+		case 441:
+		case 442:
+		case 443:
 		case 449:
+		case 450:
+		case 451:
+		case 452:
 		case 453:
-		case 454:
-		case 455:
-		case 456:
-		case 457:
 		case 458:
+		case 459:
+		case 460:
+		case 461:
 		case 462:
 		case 463:
-		case 464:
-		case 465:
-		case 466:
-		case 467:
+		case 468:
+		case 469:
+		case 470:
+		case 471:
+		case 472:
 		case 473:
-		case 474:
-		case 475:
-		case 476:
 		case 477:
 		case 478:
-		case 483:
-		case 484:
-		case 485:
-		case 486:
+		case 479:
+		case 480:
+		case 481:
+		case 482:
 		case 487:
 		case 488:
-		case 494:
-		case 495:
+		case 489:
+		case 490:
+		case 491:
+		case 492:
 		case 496:
 		case 497:
 		case 498:
 		case 499:
+		case 500:
+		case 501:
 		case 505:
 		case 506:
 		case 507:
 		case 508:
 		case 509:
 		case 510:
+		case 514:
+		case 515:
+		case 516:
 		case 517:
 		case 518:
 		case 519:
-		case 520:
-		case 521:
-		case 522:
-		case 529:
-		case 530:
-		case 531:
+		case 523:
+		case 524:
+		case 525:
+		case 526:
+		case 527:
+		case 528:
 		case 532:
 		case 533:
 		case 534:
+		case 535:
+		case 536:
+		case 537:
 		case 541:
 		case 542:
 		case 543:
 		case 544:
 		case 545:
 		case 546:
+		case 550:
+		case 551:
+		case 552:
 		case 553:
 		case 554:
 		case 555:
-		case 556:
-		case 557:
-		case 558:
+		case 559:
+		case 560:
+		case 561:
+		case 562:
+		case 563:
 		case 564:
-		case 565:
-		case 566:
-		case 567:
 		case 568:
 		case 569:
-		case 576:
-		case 577:
+		case 571:
+		case 572:
+		case 573:
+		case 574:
 		case 578:
 		case 579:
-		case 580:
 		case 581:
-		case 587:
+		case 582:
+		case 583:
+		case 584:
 		case 588:
 		case 589:
 		case 590:
 		case 591:
 		case 592:
+		case 593:
+		case 597:
 		case 598:
-		case 599:
 		case 600:
 		case 601:
 		case 602:

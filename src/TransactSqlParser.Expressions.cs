@@ -4073,7 +4073,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "unaryExpression"
 
 	// $ANTLR start "primaryExpression"
-	// TransactSql.g:2196:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );
+	// TransactSql.g:2196:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );
 	[GrammarRule("primaryExpression")]
 	private Expression primaryExpression()
 	{
@@ -4090,8 +4090,8 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2197:5: (c= constant |v= variable |name= ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject )
-			int alt413=7;
+			// TransactSql.g:2197:5: (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject )
+			int alt413=39;
 			try
 			{
 				alt413 = dfa413.Predict(input);
@@ -4131,22 +4131,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2199:7: name= ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
+				// TransactSql.g:2199:7: name= F_CONNECTIONS
 				{
-
-				name=(IToken)input.LT(1);
-				if ((input.LA(1)>=F_CONNECTIONS && input.LA(1)<=F_VERSION))
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
+				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19515); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4155,9 +4142,361 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2206:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
+				// TransactSql.g:2200:7: name= F_CPU_BUSY
 				{
-				PushFollow(Follow._genericScalarFunction_in_primaryExpression19724);
+				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19527); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 5:
+				// TransactSql.g:2201:7: name= F_CURSOR_ROWS
+				{
+				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19539); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 6:
+				// TransactSql.g:2202:7: name= F_DATEFIRST
+				{
+				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19551); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 7:
+				// TransactSql.g:2203:7: name= F_DBTS
+				{
+				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19563); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 8:
+				// TransactSql.g:2204:7: name= F_ERROR
+				{
+				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19575); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 9:
+				// TransactSql.g:2205:7: name= F_FETCH_STATUS
+				{
+				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19587); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 10:
+				// TransactSql.g:2206:7: name= F_IDENTITY
+				{
+				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19599); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 11:
+				// TransactSql.g:2207:7: name= F_IDLE
+				{
+				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19611); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 12:
+				// TransactSql.g:2208:7: name= F_IO_BUSY
+				{
+				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19623); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 13:
+				// TransactSql.g:2209:7: name= F_LANGID
+				{
+				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19635); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 14:
+				// TransactSql.g:2210:7: name= F_LANGUAGE
+				{
+				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19647); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 15:
+				// TransactSql.g:2211:7: name= F_LOCK_TIMEOUT
+				{
+				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19659); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 16:
+				// TransactSql.g:2212:7: name= F_MAX_CONNECTIONS
+				{
+				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19671); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 17:
+				// TransactSql.g:2213:7: name= F_MAX_PRECISION
+				{
+				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19683); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 18:
+				// TransactSql.g:2214:7: name= F_NESTLEVEL
+				{
+				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19695); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 19:
+				// TransactSql.g:2215:7: name= F_OPTIONS
+				{
+				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19707); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 20:
+				// TransactSql.g:2216:7: name= F_PACKET_ERRORS
+				{
+				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19719); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 21:
+				// TransactSql.g:2217:7: name= F_PACK_RECEIVED
+				{
+				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19731); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 22:
+				// TransactSql.g:2218:7: name= F_PACK_SENT
+				{
+				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19743); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 23:
+				// TransactSql.g:2219:7: name= F_PROCID
+				{
+				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19755); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 24:
+				// TransactSql.g:2220:7: name= F_REMSERVER
+				{
+				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19767); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 25:
+				// TransactSql.g:2221:7: name= F_ROWCOUNT
+				{
+				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19779); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 26:
+				// TransactSql.g:2222:7: name= F_SERVERNAME
+				{
+				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19791); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 27:
+				// TransactSql.g:2223:7: name= F_SERVICENAME
+				{
+				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19803); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 28:
+				// TransactSql.g:2224:7: name= F_SPID
+				{
+				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19815); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 29:
+				// TransactSql.g:2225:7: name= F_TEXTSIZE
+				{
+				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19827); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 30:
+				// TransactSql.g:2226:7: name= F_TIMETICKS
+				{
+				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19839); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 31:
+				// TransactSql.g:2227:7: name= F_TOTAL_ERRORS
+				{
+				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19851); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 32:
+				// TransactSql.g:2228:7: name= F_TOTAL_READ
+				{
+				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19863); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 33:
+				// TransactSql.g:2229:7: name= F_TOTAL_WRITE
+				{
+				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19875); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 34:
+				// TransactSql.g:2230:7: name= F_TRANCOUNT
+				{
+				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19887); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 35:
+				// TransactSql.g:2231:7: name= F_VERSION
+				{
+				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19899); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new GlobalVariableExpression(name.Text); 
+				}
+
+				}
+				break;
+			case 36:
+				// TransactSql.g:2232:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
+				{
+				PushFollow(Follow._genericScalarFunction_in_primaryExpression19920);
 				f=genericScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4168,10 +4507,10 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 5:
-				// TransactSql.g:2207:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
+			case 37:
+				// TransactSql.g:2233:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19743);
+				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19939);
 				s=ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4182,11 +4521,11 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 6:
-				// TransactSql.g:2208:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
+			case 38:
+				// TransactSql.g:2234:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19753); if (state.failed) return value;
-				// TransactSql.g:2209:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
+				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19949); if (state.failed) return value;
+				// TransactSql.g:2235:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				int alt412=2;
 				try
 				{
@@ -4199,13 +4538,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt412)
 				{
 				case 1:
-					// TransactSql.g:2209:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
+					// TransactSql.g:2235:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_primaryExpression19774);
+					PushFollow(Follow._selectStatement_in_primaryExpression19970);
 					subquery=selectStatement();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression19776); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression19972); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new SubqueryExpression(subquery); 
@@ -4214,13 +4553,13 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2210:9: inner= expression RPAREN
+					// TransactSql.g:2236:9: inner= expression RPAREN
 					{
-					PushFollow(Follow._expression_in_primaryExpression19790);
+					PushFollow(Follow._expression_in_primaryExpression19986);
 					inner=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression19792); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression19988); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = inner; 
@@ -4233,10 +4572,10 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 7:
-				// TransactSql.g:2212:7: column= dbObject
+			case 39:
+				// TransactSql.g:2238:7: column= dbObject
 				{
-				PushFollow(Follow._dbObject_in_primaryExpression19812);
+				PushFollow(Follow._dbObject_in_primaryExpression20008);
 				column=dbObject();
 				PopFollow();
 				if (state.failed) return value;
@@ -4264,7 +4603,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "primaryExpression"
 
 	// $ANTLR start "genericScalarFunction"
-	// TransactSql.g:2218:1: genericScalarFunction returns [GenericScalarFunctionExpression value] : name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN ;
+	// TransactSql.g:2244:1: genericScalarFunction returns [GenericScalarFunctionExpression value] : name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN ;
 	[GrammarRule("genericScalarFunction")]
 	private GenericScalarFunctionExpression genericScalarFunction()
 	{
@@ -4275,15 +4614,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2219:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
-			// TransactSql.g:2219:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
+			// TransactSql.g:2245:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
+			// TransactSql.g:2245:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
 			{
-			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction19840);
+			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20036);
 			name=genericFunctionIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction19842); if (state.failed) return value;
-			// TransactSql.g:2219:45: (arguments= genericFunctionArguments )?
+			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20038); if (state.failed) return value;
+			// TransactSql.g:2245:45: (arguments= genericFunctionArguments )?
 			int alt414=2;
 			int LA414_1 = input.LA(1);
 
@@ -4294,9 +4633,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt414)
 			{
 			case 1:
-				// TransactSql.g:2219:47: arguments= genericFunctionArguments
+				// TransactSql.g:2245:47: arguments= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction19848);
+				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20044);
 				arguments=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -4306,7 +4645,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction19853); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20049); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new GenericScalarFunctionExpression(name, arguments); 
@@ -4329,7 +4668,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericScalarFunction"
 
 	// $ANTLR start "genericFunctionIdentifier"
-	// TransactSql.g:2226:1: genericFunctionIdentifier returns [DbObject value] : first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* ;
+	// TransactSql.g:2252:1: genericFunctionIdentifier returns [DbObject value] : first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* ;
 	[GrammarRule("genericFunctionIdentifier")]
 	private DbObject genericFunctionIdentifier()
 	{
@@ -4341,10 +4680,10 @@ public partial class TransactSqlParser : Parser
 		 List<Identifier> parts = new List<Identifier>(); 
 		try
 		{
-			// TransactSql.g:2228:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* )
-			// TransactSql.g:2228:7: first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )*
+			// TransactSql.g:2254:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* )
+			// TransactSql.g:2254:7: first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )*
 			{
-			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier19892);
+			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20088);
 			first=genericFunctionNamePart();
 			PopFollow();
 			if (state.failed) return value;
@@ -4352,7 +4691,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 parts.Add(first); 
 			}
-			// TransactSql.g:2229:7: ( DOT next= genericFunctionNamePart )*
+			// TransactSql.g:2255:7: ( DOT next= genericFunctionNamePart )*
 			while (true)
 			{
 				int alt415=2;
@@ -4366,10 +4705,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt415 )
 				{
 				case 1:
-					// TransactSql.g:2229:9: DOT next= genericFunctionNamePart
+					// TransactSql.g:2255:9: DOT next= genericFunctionNamePart
 					{
-					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier19904); if (state.failed) return value;
-					PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier19908);
+					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20100); if (state.failed) return value;
+					PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20104);
 					next=genericFunctionNamePart();
 					PopFollow();
 					if (state.failed) return value;
@@ -4411,7 +4750,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionIdentifier"
 
 	// $ANTLR start "genericFunctionNamePart"
-	// TransactSql.g:2234:1: genericFunctionNamePart returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT );
+	// TransactSql.g:2260:1: genericFunctionNamePart returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT );
 	[GrammarRule("genericFunctionNamePart")]
 	private Identifier genericFunctionNamePart()
 	{
@@ -4425,7 +4764,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2235:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT )
+			// TransactSql.g:2261:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT )
 			int alt416=17;
 			int LA416_1 = input.LA(1);
 
@@ -4506,9 +4845,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt416)
 			{
 			case 1:
-				// TransactSql.g:2235:7: t= PlainIdentifier
+				// TransactSql.g:2261:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart19945); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20141); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4517,9 +4856,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2236:7: t= QuotedIdentifier
+				// TransactSql.g:2262:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart19957); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20153); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -4528,9 +4867,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2237:7: t= BracketedIdentifier
+				// TransactSql.g:2263:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart19969); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20165); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -4539,9 +4878,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2238:7: b= builtinTypeIdentifier
+				// TransactSql.g:2264:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart19981);
+				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20177);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4553,9 +4892,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2239:7: t= GO
+				// TransactSql.g:2265:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart19993); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20189); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4564,9 +4903,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2240:7: t= THROW
+				// TransactSql.g:2266:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20005); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20201); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4575,9 +4914,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2241:7: t= TRY
+				// TransactSql.g:2267:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20017); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20213); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4586,9 +4925,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2242:7: n= nonKeyword
+				// TransactSql.g:2268:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20029);
+				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20225);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -4600,9 +4939,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2243:7: br= builtinTypeBracketedIdentifier
+				// TransactSql.g:2269:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20041);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20237);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4614,9 +4953,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2244:7: qt= builtinTypeQuotedIdentifier
+				// TransactSql.g:2270:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20053);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20249);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4628,9 +4967,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2245:7: t= LEFT
+				// TransactSql.g:2271:7: t= LEFT
 				{
-				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20065); if (state.failed) return value;
+				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20261); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4639,9 +4978,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:2246:7: t= RIGHT
+				// TransactSql.g:2272:7: t= RIGHT
 				{
-				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20077); if (state.failed) return value;
+				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20273); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4650,9 +4989,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:2247:7: t= COALESCE
+				// TransactSql.g:2273:7: t= COALESCE
 				{
-				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20089); if (state.failed) return value;
+				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20285); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4661,9 +5000,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:2248:7: t= NULLIF
+				// TransactSql.g:2274:7: t= NULLIF
 				{
-				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20101); if (state.failed) return value;
+				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20297); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4672,9 +5011,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:2249:7: t= UPDATE
+				// TransactSql.g:2275:7: t= UPDATE
 				{
-				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20113); if (state.failed) return value;
+				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20309); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4683,9 +5022,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:2250:7: t= CONTAINS
+				// TransactSql.g:2276:7: t= CONTAINS
 				{
-				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20125); if (state.failed) return value;
+				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20321); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4694,9 +5033,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:2251:7: t= FREETEXT
+				// TransactSql.g:2277:7: t= FREETEXT
 				{
-				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20137); if (state.failed) return value;
+				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20333); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4721,20 +5060,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionNamePart"
 
 	// $ANTLR start "ntExpression"
-	// TransactSql.g:2261:1: ntExpression : ntAndExpression ( OR ntAndExpression )* ;
+	// TransactSql.g:2287:1: ntExpression : ntAndExpression ( OR ntAndExpression )* ;
 	[GrammarRule("ntExpression")]
 	private void ntExpression()
 	{
 		try
 		{
-			// TransactSql.g:2262:5: ( ntAndExpression ( OR ntAndExpression )* )
-			// TransactSql.g:2262:7: ntAndExpression ( OR ntAndExpression )*
+			// TransactSql.g:2288:5: ( ntAndExpression ( OR ntAndExpression )* )
+			// TransactSql.g:2288:7: ntAndExpression ( OR ntAndExpression )*
 			{
-			PushFollow(Follow._ntAndExpression_in_ntExpression20163);
+			PushFollow(Follow._ntAndExpression_in_ntExpression20359);
 			ntAndExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2262:23: ( OR ntAndExpression )*
+			// TransactSql.g:2288:23: ( OR ntAndExpression )*
 			while (true)
 			{
 				int alt417=2;
@@ -4748,10 +5087,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt417 )
 				{
 				case 1:
-					// TransactSql.g:2262:25: OR ntAndExpression
+					// TransactSql.g:2288:25: OR ntAndExpression
 					{
-					Match(input,OR,Follow._OR_in_ntExpression20167); if (state.failed) return;
-					PushFollow(Follow._ntAndExpression_in_ntExpression20169);
+					Match(input,OR,Follow._OR_in_ntExpression20363); if (state.failed) return;
+					PushFollow(Follow._ntAndExpression_in_ntExpression20365);
 					ntAndExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -4784,20 +5123,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntExpression"
 
 	// $ANTLR start "ntAndExpression"
-	// TransactSql.g:2265:1: ntAndExpression : ntNotExpression ( AND ntNotExpression )* ;
+	// TransactSql.g:2291:1: ntAndExpression : ntNotExpression ( AND ntNotExpression )* ;
 	[GrammarRule("ntAndExpression")]
 	private void ntAndExpression()
 	{
 		try
 		{
-			// TransactSql.g:2266:5: ( ntNotExpression ( AND ntNotExpression )* )
-			// TransactSql.g:2266:7: ntNotExpression ( AND ntNotExpression )*
+			// TransactSql.g:2292:5: ( ntNotExpression ( AND ntNotExpression )* )
+			// TransactSql.g:2292:7: ntNotExpression ( AND ntNotExpression )*
 			{
-			PushFollow(Follow._ntNotExpression_in_ntAndExpression20189);
+			PushFollow(Follow._ntNotExpression_in_ntAndExpression20385);
 			ntNotExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2266:23: ( AND ntNotExpression )*
+			// TransactSql.g:2292:23: ( AND ntNotExpression )*
 			while (true)
 			{
 				int alt418=2;
@@ -4811,10 +5150,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt418 )
 				{
 				case 1:
-					// TransactSql.g:2266:25: AND ntNotExpression
+					// TransactSql.g:2292:25: AND ntNotExpression
 					{
-					Match(input,AND,Follow._AND_in_ntAndExpression20193); if (state.failed) return;
-					PushFollow(Follow._ntNotExpression_in_ntAndExpression20195);
+					Match(input,AND,Follow._AND_in_ntAndExpression20389); if (state.failed) return;
+					PushFollow(Follow._ntNotExpression_in_ntAndExpression20391);
 					ntNotExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -4847,13 +5186,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntAndExpression"
 
 	// $ANTLR start "ntNotExpression"
-	// TransactSql.g:2269:1: ntNotExpression : ( NOT ntNotExpression | ntPredicateExpression );
+	// TransactSql.g:2295:1: ntNotExpression : ( NOT ntNotExpression | ntPredicateExpression );
 	[GrammarRule("ntNotExpression")]
 	private void ntNotExpression()
 	{
 		try
 		{
-			// TransactSql.g:2270:5: ( NOT ntNotExpression | ntPredicateExpression )
+			// TransactSql.g:2296:5: ( NOT ntNotExpression | ntPredicateExpression )
 			int alt419=2;
 			int LA419_1 = input.LA(1);
 
@@ -4874,10 +5213,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt419)
 			{
 			case 1:
-				// TransactSql.g:2270:7: NOT ntNotExpression
+				// TransactSql.g:2296:7: NOT ntNotExpression
 				{
-				Match(input,NOT,Follow._NOT_in_ntNotExpression20215); if (state.failed) return;
-				PushFollow(Follow._ntNotExpression_in_ntNotExpression20217);
+				Match(input,NOT,Follow._NOT_in_ntNotExpression20411); if (state.failed) return;
+				PushFollow(Follow._ntNotExpression_in_ntNotExpression20413);
 				ntNotExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -4885,9 +5224,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2271:7: ntPredicateExpression
+				// TransactSql.g:2297:7: ntPredicateExpression
 				{
-				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20225);
+				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20421);
 				ntPredicateExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -4911,13 +5250,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntNotExpression"
 
 	// $ANTLR start "ntPredicateExpression"
-	// TransactSql.g:2274:1: ntPredicateExpression : ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? );
+	// TransactSql.g:2300:1: ntPredicateExpression : ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? );
 	[GrammarRule("ntPredicateExpression")]
 	private void ntPredicateExpression()
 	{
 		try
 		{
-			// TransactSql.g:2275:5: ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? )
+			// TransactSql.g:2301:5: ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? )
 			int alt426=2;
 			int LA426_1 = input.LA(1);
 
@@ -4938,26 +5277,26 @@ public partial class TransactSqlParser : Parser
 			switch (alt426)
 			{
 			case 1:
-				// TransactSql.g:2275:7: EXISTS LPAREN selectStatement RPAREN
+				// TransactSql.g:2301:7: EXISTS LPAREN selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20242); if (state.failed) return;
-				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20244); if (state.failed) return;
-				PushFollow(Follow._selectStatement_in_ntPredicateExpression20246);
+				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20438); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20440); if (state.failed) return;
+				PushFollow(Follow._selectStatement_in_ntPredicateExpression20442);
 				selectStatement();
 				PopFollow();
 				if (state.failed) return;
-				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20248); if (state.failed) return;
+				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20444); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				// TransactSql.g:2276:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
+				// TransactSql.g:2302:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				{
-				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20256);
+				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20452);
 				ntAdditiveExpression();
 				PopFollow();
 				if (state.failed) return;
-				// TransactSql.g:2277:7: ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
+				// TransactSql.g:2303:7: ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				int alt425=4;
 				switch (input.LA(1))
 				{
@@ -4987,13 +5326,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt425)
 				{
 				case 1:
-					// TransactSql.g:2277:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
+					// TransactSql.g:2303:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20266);
+					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20462);
 					comparisonOperator();
 					PopFollow();
 					if (state.failed) return;
-					// TransactSql.g:2278:9: ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
+					// TransactSql.g:2304:9: ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					int alt420=2;
 					int LA420_1 = input.LA(1);
 
@@ -5014,7 +5353,7 @@ public partial class TransactSqlParser : Parser
 					switch (alt420)
 					{
 					case 1:
-						// TransactSql.g:2278:11: ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
+						// TransactSql.g:2304:11: ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
 						{
 						if (input.LA(1)==ALL||input.LA(1)==ANY||input.LA(1)==SOME)
 						{
@@ -5028,19 +5367,19 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20292); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20294);
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20488); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20490);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20296); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20492); if (state.failed) return;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2279:11: ntAdditiveExpression
+						// TransactSql.g:2305:11: ntAdditiveExpression
 						{
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20308);
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20504);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5053,9 +5392,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2281:9: ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
+					// TransactSql.g:2307:9: ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
 					{
-					// TransactSql.g:2281:9: ( NOT )?
+					// TransactSql.g:2307:9: ( NOT )?
 					int alt421=2;
 					int LA421_1 = input.LA(1);
 
@@ -5066,16 +5405,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt421)
 					{
 					case 1:
-						// TransactSql.g:2281:11: NOT
+						// TransactSql.g:2307:11: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20330); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20526); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					// TransactSql.g:2282:9: ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
+					// TransactSql.g:2308:9: ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
 					int alt423=4;
 					switch (input.LA(1))
 					{
@@ -5120,14 +5459,14 @@ public partial class TransactSqlParser : Parser
 					switch (alt423)
 					{
 					case 1:
-						// TransactSql.g:2282:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
+						// TransactSql.g:2308:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20345); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20347);
+						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20541); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20543);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						// TransactSql.g:2282:37: ( ESCAPE ntAdditiveExpression )?
+						// TransactSql.g:2308:37: ( ESCAPE ntAdditiveExpression )?
 						int alt422=2;
 						int LA422_1 = input.LA(1);
 
@@ -5138,10 +5477,10 @@ public partial class TransactSqlParser : Parser
 						switch (alt422)
 						{
 						case 1:
-							// TransactSql.g:2282:39: ESCAPE ntAdditiveExpression
+							// TransactSql.g:2308:39: ESCAPE ntAdditiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20351); if (state.failed) return;
-							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20353);
+							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20547); if (state.failed) return;
+							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20549);
 							ntAdditiveExpression();
 							PopFollow();
 							if (state.failed) return;
@@ -5154,15 +5493,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2283:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
+						// TransactSql.g:2309:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20368); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20370);
+						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20564); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20566);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,AND,Follow._AND_in_ntPredicateExpression20372); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20374);
+						Match(input,AND,Follow._AND_in_ntPredicateExpression20568); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20570);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5170,28 +5509,28 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 3:
-						// TransactSql.g:2284:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
+						// TransactSql.g:2310:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20397); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20399); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20401);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20593); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20595); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20597);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20403); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20599); if (state.failed) return;
 
 						}
 						break;
 					case 4:
-						// TransactSql.g:2285:11: IN LPAREN genericFunctionArguments RPAREN
+						// TransactSql.g:2311:11: IN LPAREN genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20415); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20417); if (state.failed) return;
-						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20419);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20611); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20613); if (state.failed) return;
+						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20615);
 						genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20421); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20617); if (state.failed) return;
 
 						}
 						break;
@@ -5201,10 +5540,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2287:9: IS ( NOT )? NULL
+					// TransactSql.g:2313:9: IS ( NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_ntPredicateExpression20441); if (state.failed) return;
-					// TransactSql.g:2287:12: ( NOT )?
+					Match(input,IS,Follow._IS_in_ntPredicateExpression20637); if (state.failed) return;
+					// TransactSql.g:2313:12: ( NOT )?
 					int alt424=2;
 					int LA424_1 = input.LA(1);
 
@@ -5215,16 +5554,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt424)
 					{
 					case 1:
-						// TransactSql.g:2287:14: NOT
+						// TransactSql.g:2313:14: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20445); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20641); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20450); if (state.failed) return;
+					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20646); if (state.failed) return;
 
 					}
 					break;
@@ -5250,20 +5589,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntPredicateExpression"
 
 	// $ANTLR start "ntAdditiveExpression"
-	// TransactSql.g:2291:1: ntAdditiveExpression : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* ;
+	// TransactSql.g:2317:1: ntAdditiveExpression : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* ;
 	[GrammarRule("ntAdditiveExpression")]
 	private void ntAdditiveExpression()
 	{
 		try
 		{
-			// TransactSql.g:2292:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
-			// TransactSql.g:2292:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+			// TransactSql.g:2318:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
+			// TransactSql.g:2318:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			{
-			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20476);
+			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20672);
 			ntMultiplicativeExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2292:34: ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+			// TransactSql.g:2318:34: ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			while (true)
 			{
 				int alt427=2;
@@ -5277,7 +5616,7 @@ public partial class TransactSqlParser : Parser
 				switch ( alt427 )
 				{
 				case 1:
-					// TransactSql.g:2292:36: ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression
+					// TransactSql.g:2318:36: ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression
 					{
 					if (input.LA(1)==AMPERSAND||input.LA(1)==CHEVRON||input.LA(1)==MINUS||input.LA(1)==PIPE||input.LA(1)==PLUS)
 					{
@@ -5291,7 +5630,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20502);
+					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20698);
 					ntMultiplicativeExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5324,20 +5663,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntAdditiveExpression"
 
 	// $ANTLR start "ntMultiplicativeExpression"
-	// TransactSql.g:2295:1: ntMultiplicativeExpression : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* ;
+	// TransactSql.g:2321:1: ntMultiplicativeExpression : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* ;
 	[GrammarRule("ntMultiplicativeExpression")]
 	private void ntMultiplicativeExpression()
 	{
 		try
 		{
-			// TransactSql.g:2296:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
-			// TransactSql.g:2296:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+			// TransactSql.g:2322:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
+			// TransactSql.g:2322:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			{
-			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20522);
+			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20718);
 			ntUnaryExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2296:25: ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+			// TransactSql.g:2322:25: ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			while (true)
 			{
 				int alt428=2;
@@ -5351,7 +5690,7 @@ public partial class TransactSqlParser : Parser
 				switch ( alt428 )
 				{
 				case 1:
-					// TransactSql.g:2296:27: ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression
+					// TransactSql.g:2322:27: ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression
 					{
 					if (input.LA(1)==ASTERISK||input.LA(1)==DIVIDE||input.LA(1)==MODULO)
 					{
@@ -5365,7 +5704,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20540);
+					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20736);
 					ntUnaryExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5398,13 +5737,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntMultiplicativeExpression"
 
 	// $ANTLR start "ntUnaryExpression"
-	// TransactSql.g:2299:1: ntUnaryExpression : ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? );
+	// TransactSql.g:2325:1: ntUnaryExpression : ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? );
 	[GrammarRule("ntUnaryExpression")]
 	private void ntUnaryExpression()
 	{
 		try
 		{
-			// TransactSql.g:2300:5: ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? )
+			// TransactSql.g:2326:5: ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? )
 			int alt430=2;
 			int LA430_1 = input.LA(1);
 
@@ -5425,7 +5764,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt430)
 			{
 			case 1:
-				// TransactSql.g:2300:7: ( TILDE | PLUS | MINUS ) ntUnaryExpression
+				// TransactSql.g:2326:7: ( TILDE | PLUS | MINUS ) ntUnaryExpression
 				{
 				if (input.LA(1)==MINUS||input.LA(1)==PLUS||input.LA(1)==TILDE)
 				{
@@ -5439,7 +5778,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20574);
+				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20770);
 				ntUnaryExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5447,13 +5786,13 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2301:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
+				// TransactSql.g:2327:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
 				{
-				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20582);
+				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20778);
 				ntPrimaryExpression();
 				PopFollow();
 				if (state.failed) return;
-				// TransactSql.g:2301:27: ( options {greedy=true; } : collation )?
+				// TransactSql.g:2327:27: ( options {greedy=true; } : collation )?
 				int alt429=2;
 				int LA429_1 = input.LA(1);
 
@@ -5464,9 +5803,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt429)
 				{
 				case 1:
-					// TransactSql.g:2301:58: collation
+					// TransactSql.g:2327:58: collation
 					{
-					PushFollow(Follow._collation_in_ntUnaryExpression20599);
+					PushFollow(Follow._collation_in_ntUnaryExpression20795);
 					collation();
 					PopFollow();
 					if (state.failed) return;
@@ -5495,13 +5834,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntUnaryExpression"
 
 	// $ANTLR start "ntPrimaryExpression"
-	// TransactSql.g:2304:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );
+	// TransactSql.g:2330:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );
 	[GrammarRule("ntPrimaryExpression")]
 	private void ntPrimaryExpression()
 	{
 		try
 		{
-			// TransactSql.g:2305:5: ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier )
+			// TransactSql.g:2331:5: ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier )
 			int alt432=7;
 			try
 			{
@@ -5514,9 +5853,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt432)
 			{
 			case 1:
-				// TransactSql.g:2305:7: constant
+				// TransactSql.g:2331:7: constant
 				{
-				PushFollow(Follow._constant_in_ntPrimaryExpression20619);
+				PushFollow(Follow._constant_in_ntPrimaryExpression20815);
 				constant();
 				PopFollow();
 				if (state.failed) return;
@@ -5524,9 +5863,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2306:7: variable
+				// TransactSql.g:2332:7: variable
 				{
-				PushFollow(Follow._variable_in_ntPrimaryExpression20627);
+				PushFollow(Follow._variable_in_ntPrimaryExpression20823);
 				variable();
 				PopFollow();
 				if (state.failed) return;
@@ -5534,7 +5873,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2307:7: ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
+				// TransactSql.g:2333:7: ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
 				{
 				if ((input.LA(1)>=F_CONNECTIONS && input.LA(1)<=F_VERSION))
 				{
@@ -5551,9 +5890,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2313:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
+				// TransactSql.g:2339:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression20834);
+				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21030);
 				genericScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5561,9 +5900,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2314:7: ntSpecialScalarFunction
+				// TransactSql.g:2340:7: ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression20842);
+				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21038);
 				ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5571,10 +5910,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2315:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
+				// TransactSql.g:2341:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression20850); if (state.failed) return;
-				// TransactSql.g:2316:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
+				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21046); if (state.failed) return;
+				// TransactSql.g:2342:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				int alt431=2;
 				try
 				{
@@ -5587,24 +5926,24 @@ public partial class TransactSqlParser : Parser
 				switch (alt431)
 				{
 				case 1:
-					// TransactSql.g:2316:9: ( selectStatement RPAREN )=> selectStatement RPAREN
+					// TransactSql.g:2342:9: ( selectStatement RPAREN )=> selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_ntPrimaryExpression20869);
+					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21065);
 					selectStatement();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression20871); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21067); if (state.failed) return;
 
 					}
 					break;
 				case 2:
-					// TransactSql.g:2317:9: ntExpression RPAREN
+					// TransactSql.g:2343:9: ntExpression RPAREN
 					{
-					PushFollow(Follow._ntExpression_in_ntPrimaryExpression20881);
+					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21077);
 					ntExpression();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression20883); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21079); if (state.failed) return;
 
 					}
 					break;
@@ -5614,9 +5953,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2319:7: genericFunctionIdentifier
+				// TransactSql.g:2345:7: genericFunctionIdentifier
 				{
-				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression20899);
+				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21095);
 				genericFunctionIdentifier();
 				PopFollow();
 				if (state.failed) return;
@@ -5640,7 +5979,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntPrimaryExpression"
 
 	// $ANTLR start "genericFunctionArguments"
-	// TransactSql.g:2325:1: genericFunctionArguments returns [List<Expression> value] : first= expression ( COMMA next= expression )* ;
+	// TransactSql.g:2351:1: genericFunctionArguments returns [List<Expression> value] : first= expression ( COMMA next= expression )* ;
 	[GrammarRule("genericFunctionArguments")]
 	private List<Expression> genericFunctionArguments()
 	{
@@ -5651,10 +5990,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2326:5: (first= expression ( COMMA next= expression )* )
-			// TransactSql.g:2326:7: first= expression ( COMMA next= expression )*
+			// TransactSql.g:2352:5: (first= expression ( COMMA next= expression )* )
+			// TransactSql.g:2352:7: first= expression ( COMMA next= expression )*
 			{
-			PushFollow(Follow._expression_in_genericFunctionArguments20925);
+			PushFollow(Follow._expression_in_genericFunctionArguments21121);
 			first=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -5662,7 +6001,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<Expression> { first }; 
 			}
-			// TransactSql.g:2327:7: ( COMMA next= expression )*
+			// TransactSql.g:2353:7: ( COMMA next= expression )*
 			while (true)
 			{
 				int alt433=2;
@@ -5676,10 +6015,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt433 )
 				{
 				case 1:
-					// TransactSql.g:2327:9: COMMA next= expression
+					// TransactSql.g:2353:9: COMMA next= expression
 					{
-					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments20937); if (state.failed) return value;
-					PushFollow(Follow._expression_in_genericFunctionArguments20941);
+					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21133); if (state.failed) return value;
+					PushFollow(Follow._expression_in_genericFunctionArguments21137);
 					next=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -5716,13 +6055,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionArguments"
 
 	// $ANTLR start "specialScalarFunctionStart"
-	// TransactSql.g:2331:1: specialScalarFunctionStart : ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY );
+	// TransactSql.g:2357:1: specialScalarFunctionStart : ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY );
 	[GrammarRule("specialScalarFunctionStart")]
 	private void specialScalarFunctionStart()
 	{
 		try
 		{
-			// TransactSql.g:2332:5: ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY )
+			// TransactSql.g:2358:5: ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY )
 			int alt434=10;
 			switch (input.LA(1))
 			{
@@ -5818,7 +6157,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt434)
 			{
 			case 1:
-				// TransactSql.g:2332:7: ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
+				// TransactSql.g:2358:7: ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
 				{
 				if (input.LA(1)==AVG||input.LA(1)==BINARY_CHECKSUM||input.LA(1)==CAST||(input.LA(1)>=CHECKSUM && input.LA(1)<=CHECKSUM_AGG)||input.LA(1)==CHOOSE||(input.LA(1)>=COUNT && input.LA(1)<=COUNT_BIG)||input.LA(1)==CUME_DIST||(input.LA(1)>=DATENAME && input.LA(1)<=DATEPART)||input.LA(1)==DENSE_RANK||input.LA(1)==FIRST_VALUE||input.LA(1)==IIF||input.LA(1)==LAG||(input.LA(1)>=LAST_VALUE && input.LA(1)<=LEAD)||input.LA(1)==MAX||input.LA(1)==MIN||input.LA(1)==NTILE||input.LA(1)==PARSE||(input.LA(1)>=PERCENTILE_CONT && input.LA(1)<=PERCENT_RANK)||input.LA(1)==RANK||input.LA(1)==ROW_NUMBER||(input.LA(1)>=STDEV && input.LA(1)<=SUM)||input.LA(1)==TRY_PARSE||input.LA(1)==VAR||input.LA(1)==VARP)
 				{
@@ -5832,70 +6171,70 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21134); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21330); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				// TransactSql.g:2338:7: CONVERT
+				// TransactSql.g:2364:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21142); if (state.failed) return;
+				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21338); if (state.failed) return;
 
 				}
 				break;
 			case 3:
-				// TransactSql.g:2339:7: TRY_CONVERT
+				// TransactSql.g:2365:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21150); if (state.failed) return;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21346); if (state.failed) return;
 
 				}
 				break;
 			case 4:
-				// TransactSql.g:2340:7: CURRENT_TIMESTAMP
+				// TransactSql.g:2366:7: CURRENT_TIMESTAMP
 				{
-				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21158); if (state.failed) return;
+				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21354); if (state.failed) return;
 
 				}
 				break;
 			case 5:
-				// TransactSql.g:2341:7: CURRENT_USER
+				// TransactSql.g:2367:7: CURRENT_USER
 				{
-				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21166); if (state.failed) return;
+				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21362); if (state.failed) return;
 
 				}
 				break;
 			case 6:
-				// TransactSql.g:2342:7: SESSION_USER
+				// TransactSql.g:2368:7: SESSION_USER
 				{
-				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21174); if (state.failed) return;
+				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21370); if (state.failed) return;
 
 				}
 				break;
 			case 7:
-				// TransactSql.g:2343:7: SYSTEM_USER
+				// TransactSql.g:2369:7: SYSTEM_USER
 				{
-				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21182); if (state.failed) return;
+				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21378); if (state.failed) return;
 
 				}
 				break;
 			case 8:
-				// TransactSql.g:2344:7: MIN_ACTIVE_ROWVERSION
+				// TransactSql.g:2370:7: MIN_ACTIVE_ROWVERSION
 				{
-				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21190); if (state.failed) return;
+				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21386); if (state.failed) return;
 
 				}
 				break;
 			case 9:
-				// TransactSql.g:2345:7: CASE
+				// TransactSql.g:2371:7: CASE
 				{
-				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21198); if (state.failed) return;
+				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21394); if (state.failed) return;
 
 				}
 				break;
 			case 10:
-				// TransactSql.g:2346:7: IDENTITY
+				// TransactSql.g:2372:7: IDENTITY
 				{
-				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21206); if (state.failed) return;
+				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21402); if (state.failed) return;
 
 				}
 				break;
@@ -5916,7 +6255,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "specialScalarFunctionStart"
 
 	// $ANTLR start "defaultSupportingExpression"
-	// TransactSql.g:2350:1: defaultSupportingExpression returns [Expression value] : ( DEFAULT |e= expression );
+	// TransactSql.g:2376:1: defaultSupportingExpression returns [Expression value] : ( DEFAULT |e= expression );
 	[GrammarRule("defaultSupportingExpression")]
 	private Expression defaultSupportingExpression()
 	{
@@ -5926,7 +6265,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2351:5: ( DEFAULT |e= expression )
+			// TransactSql.g:2377:5: ( DEFAULT |e= expression )
 			int alt435=2;
 			int LA435_1 = input.LA(1);
 
@@ -5947,9 +6286,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt435)
 			{
 			case 1:
-				// TransactSql.g:2351:7: DEFAULT
+				// TransactSql.g:2377:7: DEFAULT
 				{
-				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21228); if (state.failed) return value;
+				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21424); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DefaultExpression(); 
@@ -5958,9 +6297,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2352:7: e= expression
+				// TransactSql.g:2378:7: e= expression
 				{
-				PushFollow(Follow._expression_in_defaultSupportingExpression21240);
+				PushFollow(Follow._expression_in_defaultSupportingExpression21436);
 				e=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -5988,7 +6327,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "defaultSupportingExpression"
 
 	// $ANTLR start "assignmentOperator"
-	// TransactSql.g:2355:1: assignmentOperator returns [AssignmentType value] : ( EQUAL |c= compoundAssignmentOperator );
+	// TransactSql.g:2381:1: assignmentOperator returns [AssignmentType value] : ( EQUAL |c= compoundAssignmentOperator );
 	[GrammarRule("assignmentOperator")]
 	private AssignmentType assignmentOperator()
 	{
@@ -5998,7 +6337,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2356:5: ( EQUAL |c= compoundAssignmentOperator )
+			// TransactSql.g:2382:5: ( EQUAL |c= compoundAssignmentOperator )
 			int alt436=2;
 			int LA436_1 = input.LA(1);
 
@@ -6019,9 +6358,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt436)
 			{
 			case 1:
-				// TransactSql.g:2356:7: EQUAL
+				// TransactSql.g:2382:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21263); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21459); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = AssignmentType.Assign; 
@@ -6030,9 +6369,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2357:7: c= compoundAssignmentOperator
+				// TransactSql.g:2383:7: c= compoundAssignmentOperator
 				{
-				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21275);
+				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21471);
 				c=compoundAssignmentOperator();
 				PopFollow();
 				if (state.failed) return value;
@@ -6060,7 +6399,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "assignmentOperator"
 
 	// $ANTLR start "compoundAssignmentOperator"
-	// TransactSql.g:2360:1: compoundAssignmentOperator returns [AssignmentType value] : ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign );
+	// TransactSql.g:2386:1: compoundAssignmentOperator returns [AssignmentType value] : ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign );
 	[GrammarRule("compoundAssignmentOperator")]
 	private AssignmentType compoundAssignmentOperator()
 	{
@@ -6068,7 +6407,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2361:5: ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign )
+			// TransactSql.g:2387:5: ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign )
 			int alt437=8;
 			switch (input.LA(1))
 			{
@@ -6123,9 +6462,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt437)
 			{
 			case 1:
-				// TransactSql.g:2361:7: addAssign
+				// TransactSql.g:2387:7: addAssign
 				{
-				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21298);
+				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21494);
 				addAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6137,9 +6476,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2362:7: subAssign
+				// TransactSql.g:2388:7: subAssign
 				{
-				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21308);
+				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21504);
 				subAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6151,9 +6490,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2363:7: mulAssign
+				// TransactSql.g:2389:7: mulAssign
 				{
-				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21318);
+				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21514);
 				mulAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6165,9 +6504,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2364:7: divAssign
+				// TransactSql.g:2390:7: divAssign
 				{
-				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21328);
+				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21524);
 				divAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6179,9 +6518,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2365:7: modAssign
+				// TransactSql.g:2391:7: modAssign
 				{
-				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21338);
+				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21534);
 				modAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6193,9 +6532,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2366:7: bitXorAssign
+				// TransactSql.g:2392:7: bitXorAssign
 				{
-				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21348);
+				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21544);
 				bitXorAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6207,9 +6546,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2367:7: bitAndAssign
+				// TransactSql.g:2393:7: bitAndAssign
 				{
-				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21358);
+				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21554);
 				bitAndAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6221,9 +6560,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2368:7: bitOrAssign
+				// TransactSql.g:2394:7: bitOrAssign
 				{
-				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21368);
+				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21564);
 				bitOrAssign();
 				PopFollow();
 				if (state.failed) return value;
