@@ -1624,9 +1624,14 @@ triggerDmlOperation returns [TriggerDmlOperationType value = TriggerDmlOperation
     | DELETE { value = TriggerDmlOperationType.DELETE; }
     ;
 
+// The first commit's `a | ( COMMA b )*` let no option follow the first one (and crashed on a leading
+// comma); mended in src/TransactSqlParser.35.cs to the same two decisions, the loop reached from both.
 dmlTriggerOptions returns [System.Collections.Generic.List<DmlTriggerOption> value]
-    : a=dmlTriggerOption { value = new System.Collections.Generic.List<DmlTriggerOption>{a}; }
-    | ( COMMA b=dmlTriggerOption { value.Add(b); } )*
+@init { value = new System.Collections.Generic.List<DmlTriggerOption>(); }
+    : ( a=dmlTriggerOption { value = new System.Collections.Generic.List<DmlTriggerOption>{a}; }
+      |
+      )
+      ( COMMA b=dmlTriggerOption { value.Add(b); } )*
     ;
 
 dmlTriggerOption returns [DmlTriggerOption value]

@@ -500,7 +500,7 @@ public partial class TransactSqlParser : Parser {
     private System.Collections.Generic.List<DmlTriggerOption> 
     dmlTriggerOptions()
     {   
-        System.Collections.Generic.List<DmlTriggerOption> value = null;
+        System.Collections.Generic.List<DmlTriggerOption> value = new System.Collections.Generic.List<DmlTriggerOption>();
 
         DmlTriggerOption a;
         DmlTriggerOption b;
@@ -540,7 +540,7 @@ public partial class TransactSqlParser : Parser {
             	    	}
 
             	    }
-            	    break;
+            	    goto case 2;
             	case 2 :
             	    // TransactSqlParser.g:1011:4: ( COMMA b= dmlTriggerOption )*
             	    {

@@ -7,7 +7,7 @@ namespace Translator
 public partial class TransactSqlParser : Parser
 {
 	// $ANTLR start "procedureParameter"
-	// TransactSql.g:1722:1: procedureParameter returns [ProcedureParameter value] : name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? ;
+	// TransactSql.g:1727:1: procedureParameter returns [ProcedureParameter value] : name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? ;
 	[GrammarRule("procedureParameter")]
 	private ProcedureParameter procedureParameter()
 	{
@@ -23,14 +23,14 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1723:5: (name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? )
-			// TransactSql.g:1723:7: name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )?
+			// TransactSql.g:1728:5: (name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? )
+			// TransactSql.g:1728:7: name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )?
 			{
-			PushFollow(Follow._variable_in_procedureParameter15370);
+			PushFollow(Follow._variable_in_procedureParameter15395);
 			name=variable();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1723:21: ( AS )?
+			// TransactSql.g:1728:21: ( AS )?
 			int alt329=2;
 			int LA329_1 = input.LA(1);
 
@@ -41,16 +41,16 @@ public partial class TransactSqlParser : Parser
 			switch (alt329)
 			{
 			case 1:
-				// TransactSql.g:1723:23: AS
+				// TransactSql.g:1728:23: AS
 				{
-				Match(input,AS,Follow._AS_in_procedureParameter15374); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_procedureParameter15399); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1724:7: (type= dataType |cursor= CURSOR )
+			// TransactSql.g:1729:7: (type= dataType |cursor= CURSOR )
 			int alt330=2;
 			int LA330_1 = input.LA(1);
 
@@ -71,9 +71,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt330)
 			{
 			case 1:
-				// TransactSql.g:1724:9: type= dataType
+				// TransactSql.g:1729:9: type= dataType
 				{
-				PushFollow(Follow._dataType_in_procedureParameter15389);
+				PushFollow(Follow._dataType_in_procedureParameter15414);
 				type=dataType();
 				PopFollow();
 				if (state.failed) return value;
@@ -81,16 +81,16 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1724:25: cursor= CURSOR
+				// TransactSql.g:1729:25: cursor= CURSOR
 				{
-				cursor=(IToken)Match(input,CURSOR,Follow._CURSOR_in_procedureParameter15395); if (state.failed) return value;
+				cursor=(IToken)Match(input,CURSOR,Follow._CURSOR_in_procedureParameter15420); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1725:7: (varying= VARYING )?
+			// TransactSql.g:1730:7: (varying= VARYING )?
 			int alt331=2;
 			int LA331_1 = input.LA(1);
 
@@ -101,16 +101,16 @@ public partial class TransactSqlParser : Parser
 			switch (alt331)
 			{
 			case 1:
-				// TransactSql.g:1725:9: varying= VARYING
+				// TransactSql.g:1730:9: varying= VARYING
 				{
-				varying=(IToken)Match(input,VARYING,Follow._VARYING_in_procedureParameter15409); if (state.failed) return value;
+				varying=(IToken)Match(input,VARYING,Follow._VARYING_in_procedureParameter15434); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1726:7: ( EQUAL defaultValue= constant )?
+			// TransactSql.g:1731:7: ( EQUAL defaultValue= constant )?
 			int alt332=2;
 			int LA332_1 = input.LA(1);
 
@@ -121,10 +121,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt332)
 			{
 			case 1:
-				// TransactSql.g:1726:9: EQUAL defaultValue= constant
+				// TransactSql.g:1731:9: EQUAL defaultValue= constant
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_procedureParameter15422); if (state.failed) return value;
-				PushFollow(Follow._constant_in_procedureParameter15426);
+				Match(input,EQUAL,Follow._EQUAL_in_procedureParameter15447); if (state.failed) return value;
+				PushFollow(Follow._constant_in_procedureParameter15451);
 				defaultValue=constant();
 				PopFollow();
 				if (state.failed) return value;
@@ -134,7 +134,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1727:7: (isOutput= outputToken )?
+			// TransactSql.g:1732:7: (isOutput= outputToken )?
 			int alt333=2;
 			int LA333_1 = input.LA(1);
 
@@ -145,9 +145,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt333)
 			{
 			case 1:
-				// TransactSql.g:1727:9: isOutput= outputToken
+				// TransactSql.g:1732:9: isOutput= outputToken
 				{
-				PushFollow(Follow._outputToken_in_procedureParameter15441);
+				PushFollow(Follow._outputToken_in_procedureParameter15466);
 				isOutput=outputToken();
 				PopFollow();
 				if (state.failed) return value;
@@ -157,7 +157,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1728:7: (readOnly= READONLY )?
+			// TransactSql.g:1733:7: (readOnly= READONLY )?
 			int alt334=2;
 			int LA334_1 = input.LA(1);
 
@@ -168,9 +168,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt334)
 			{
 			case 1:
-				// TransactSql.g:1728:9: readOnly= READONLY
+				// TransactSql.g:1733:9: readOnly= READONLY
 				{
-				readOnly=(IToken)Match(input,READONLY,Follow._READONLY_in_procedureParameter15456); if (state.failed) return value;
+				readOnly=(IToken)Match(input,READONLY,Follow._READONLY_in_procedureParameter15481); if (state.failed) return value;
 
 				}
 				break;
@@ -199,7 +199,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "procedureParameter"
 
 	// $ANTLR start "withProcedureOptions"
-	// TransactSql.g:1733:1: withProcedureOptions returns [List<ProcedureOption> value] : WITH o1= procedureOption ( COMMA o2= procedureOption )* ;
+	// TransactSql.g:1738:1: withProcedureOptions returns [List<ProcedureOption> value] : WITH o1= procedureOption ( COMMA o2= procedureOption )* ;
 	[GrammarRule("withProcedureOptions")]
 	private List<ProcedureOption> withProcedureOptions()
 	{
@@ -210,11 +210,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1734:5: ( WITH o1= procedureOption ( COMMA o2= procedureOption )* )
-			// TransactSql.g:1734:7: WITH o1= procedureOption ( COMMA o2= procedureOption )*
+			// TransactSql.g:1739:5: ( WITH o1= procedureOption ( COMMA o2= procedureOption )* )
+			// TransactSql.g:1739:7: WITH o1= procedureOption ( COMMA o2= procedureOption )*
 			{
-			Match(input,WITH,Follow._WITH_in_withProcedureOptions15489); if (state.failed) return value;
-			PushFollow(Follow._procedureOption_in_withProcedureOptions15493);
+			Match(input,WITH,Follow._WITH_in_withProcedureOptions15514); if (state.failed) return value;
+			PushFollow(Follow._procedureOption_in_withProcedureOptions15518);
 			o1=procedureOption();
 			PopFollow();
 			if (state.failed) return value;
@@ -222,7 +222,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<ProcedureOption> { o1 }; 
 			}
-			// TransactSql.g:1735:7: ( COMMA o2= procedureOption )*
+			// TransactSql.g:1740:7: ( COMMA o2= procedureOption )*
 			while (true)
 			{
 				int alt335=2;
@@ -236,10 +236,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt335 )
 				{
 				case 1:
-					// TransactSql.g:1735:9: COMMA o2= procedureOption
+					// TransactSql.g:1740:9: COMMA o2= procedureOption
 					{
-					Match(input,COMMA,Follow._COMMA_in_withProcedureOptions15505); if (state.failed) return value;
-					PushFollow(Follow._procedureOption_in_withProcedureOptions15509);
+					Match(input,COMMA,Follow._COMMA_in_withProcedureOptions15530); if (state.failed) return value;
+					PushFollow(Follow._procedureOption_in_withProcedureOptions15534);
 					o2=procedureOption();
 					PopFollow();
 					if (state.failed) return value;
@@ -276,7 +276,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "withProcedureOptions"
 
 	// $ANTLR start "procedureOption"
-	// TransactSql.g:1738:1: procedureOption returns [ProcedureOption value] : ( ENCRYPTION | RECOMPILE | EXECUTE AS executeAs= executeAsContext );
+	// TransactSql.g:1743:1: procedureOption returns [ProcedureOption value] : ( ENCRYPTION | RECOMPILE | EXECUTE AS executeAs= executeAsContext );
 	[GrammarRule("procedureOption")]
 	private ProcedureOption procedureOption()
 	{
@@ -286,7 +286,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1739:5: ( ENCRYPTION | RECOMPILE | EXECUTE AS executeAs= executeAsContext )
+			// TransactSql.g:1744:5: ( ENCRYPTION | RECOMPILE | EXECUTE AS executeAs= executeAsContext )
 			int alt336=3;
 			switch (input.LA(1))
 			{
@@ -316,9 +316,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt336)
 			{
 			case 1:
-				// TransactSql.g:1739:7: ENCRYPTION
+				// TransactSql.g:1744:7: ENCRYPTION
 				{
-				Match(input,ENCRYPTION,Follow._ENCRYPTION_in_procedureOption15535); if (state.failed) return value;
+				Match(input,ENCRYPTION,Follow._ENCRYPTION_in_procedureOption15560); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ProcedureOption(ProcedureOptionType.Encryption, null); 
@@ -327,9 +327,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1740:7: RECOMPILE
+				// TransactSql.g:1745:7: RECOMPILE
 				{
-				Match(input,RECOMPILE,Follow._RECOMPILE_in_procedureOption15545); if (state.failed) return value;
+				Match(input,RECOMPILE,Follow._RECOMPILE_in_procedureOption15570); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ProcedureOption(ProcedureOptionType.Recompile, null); 
@@ -338,11 +338,11 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1741:7: EXECUTE AS executeAs= executeAsContext
+				// TransactSql.g:1746:7: EXECUTE AS executeAs= executeAsContext
 				{
-				Match(input,EXECUTE,Follow._EXECUTE_in_procedureOption15555); if (state.failed) return value;
-				Match(input,AS,Follow._AS_in_procedureOption15557); if (state.failed) return value;
-				PushFollow(Follow._executeAsContext_in_procedureOption15561);
+				Match(input,EXECUTE,Follow._EXECUTE_in_procedureOption15580); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_procedureOption15582); if (state.failed) return value;
+				PushFollow(Follow._executeAsContext_in_procedureOption15586);
 				executeAs=executeAsContext();
 				PopFollow();
 				if (state.failed) return value;
@@ -370,7 +370,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "procedureOption"
 
 	// $ANTLR start "executeAsContext"
-	// TransactSql.g:1745:1: executeAsContext returns [ExecuteAsContext value] : ( CALLER | SELF | OWNER |user= stringLiteral );
+	// TransactSql.g:1750:1: executeAsContext returns [ExecuteAsContext value] : ( CALLER | SELF | OWNER |user= stringLiteral );
 	[GrammarRule("executeAsContext")]
 	private ExecuteAsContext executeAsContext()
 	{
@@ -380,7 +380,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1746:5: ( CALLER | SELF | OWNER |user= stringLiteral )
+			// TransactSql.g:1751:5: ( CALLER | SELF | OWNER |user= stringLiteral )
 			int alt337=4;
 			switch (input.LA(1))
 			{
@@ -416,9 +416,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt337)
 			{
 			case 1:
-				// TransactSql.g:1746:7: CALLER
+				// TransactSql.g:1751:7: CALLER
 				{
-				Match(input,CALLER,Follow._CALLER_in_executeAsContext15585); if (state.failed) return value;
+				Match(input,CALLER,Follow._CALLER_in_executeAsContext15610); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Caller, null); 
@@ -427,9 +427,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1747:7: SELF
+				// TransactSql.g:1752:7: SELF
 				{
-				Match(input,SELF,Follow._SELF_in_executeAsContext15595); if (state.failed) return value;
+				Match(input,SELF,Follow._SELF_in_executeAsContext15620); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Self, null); 
@@ -438,9 +438,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1748:7: OWNER
+				// TransactSql.g:1753:7: OWNER
 				{
-				Match(input,OWNER,Follow._OWNER_in_executeAsContext15605); if (state.failed) return value;
+				Match(input,OWNER,Follow._OWNER_in_executeAsContext15630); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Owner, null); 
@@ -449,9 +449,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1749:7: user= stringLiteral
+				// TransactSql.g:1754:7: user= stringLiteral
 				{
-				PushFollow(Follow._stringLiteral_in_executeAsContext15617);
+				PushFollow(Follow._stringLiteral_in_executeAsContext15642);
 				user=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -479,7 +479,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "executeAsContext"
 
 	// $ANTLR start "alterProcedureStatement"
-	// TransactSql.g:1753:1: alterProcedureStatement returns [AlterProcedureStatement value] : ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements ;
+	// TransactSql.g:1758:1: alterProcedureStatement returns [AlterProcedureStatement value] : ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements ;
 	[GrammarRule("alterProcedureStatement")]
 	private AlterProcedureStatement alterProcedureStatement()
 	{
@@ -494,10 +494,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1754:5: ( ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements )
-			// TransactSql.g:1754:7: ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements
+			// TransactSql.g:1759:5: ( ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements )
+			// TransactSql.g:1759:7: ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements
 			{
-			Match(input,ALTER,Follow._ALTER_in_alterProcedureStatement15641); if (state.failed) return value;
+			Match(input,ALTER,Follow._ALTER_in_alterProcedureStatement15666); if (state.failed) return value;
 			if ((input.LA(1)>=PROC && input.LA(1)<=PROCEDURE))
 			{
 				input.Consume();
@@ -510,11 +510,11 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._dbObject_in_alterProcedureStatement15655);
+			PushFollow(Follow._dbObject_in_alterProcedureStatement15680);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1754:48: ( SEMICOLON number= Integer )?
+			// TransactSql.g:1759:48: ( SEMICOLON number= Integer )?
 			int alt338=2;
 			int LA338_1 = input.LA(1);
 
@@ -525,17 +525,17 @@ public partial class TransactSqlParser : Parser
 			switch (alt338)
 			{
 			case 1:
-				// TransactSql.g:1754:50: SEMICOLON number= Integer
+				// TransactSql.g:1759:50: SEMICOLON number= Integer
 				{
-				Match(input,SEMICOLON,Follow._SEMICOLON_in_alterProcedureStatement15659); if (state.failed) return value;
-				number=(IToken)Match(input,Integer,Follow._Integer_in_alterProcedureStatement15663); if (state.failed) return value;
+				Match(input,SEMICOLON,Follow._SEMICOLON_in_alterProcedureStatement15684); if (state.failed) return value;
+				number=(IToken)Match(input,Integer,Follow._Integer_in_alterProcedureStatement15688); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1754:78: (parameters= procedureParameters )?
+			// TransactSql.g:1759:78: (parameters= procedureParameters )?
 			int alt339=2;
 			int LA339_1 = input.LA(1);
 
@@ -546,9 +546,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt339)
 			{
 			case 1:
-				// TransactSql.g:1754:80: parameters= procedureParameters
+				// TransactSql.g:1759:80: parameters= procedureParameters
 				{
-				PushFollow(Follow._procedureParameters_in_alterProcedureStatement15672);
+				PushFollow(Follow._procedureParameters_in_alterProcedureStatement15697);
 				parameters=procedureParameters();
 				PopFollow();
 				if (state.failed) return value;
@@ -558,7 +558,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1755:7: (procedureOptions= withProcedureOptions )?
+			// TransactSql.g:1760:7: (procedureOptions= withProcedureOptions )?
 			int alt340=2;
 			int LA340_1 = input.LA(1);
 
@@ -569,9 +569,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt340)
 			{
 			case 1:
-				// TransactSql.g:1755:9: procedureOptions= withProcedureOptions
+				// TransactSql.g:1760:9: procedureOptions= withProcedureOptions
 				{
-				PushFollow(Follow._withProcedureOptions_in_alterProcedureStatement15687);
+				PushFollow(Follow._withProcedureOptions_in_alterProcedureStatement15712);
 				procedureOptions=withProcedureOptions();
 				PopFollow();
 				if (state.failed) return value;
@@ -581,7 +581,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1755:50: ( FOR forReplication= REPLICATION )?
+			// TransactSql.g:1760:50: ( FOR forReplication= REPLICATION )?
 			int alt341=2;
 			int LA341_1 = input.LA(1);
 
@@ -592,18 +592,18 @@ public partial class TransactSqlParser : Parser
 			switch (alt341)
 			{
 			case 1:
-				// TransactSql.g:1755:52: FOR forReplication= REPLICATION
+				// TransactSql.g:1760:52: FOR forReplication= REPLICATION
 				{
-				Match(input,FOR,Follow._FOR_in_alterProcedureStatement15694); if (state.failed) return value;
-				forReplication=(IToken)Match(input,REPLICATION,Follow._REPLICATION_in_alterProcedureStatement15698); if (state.failed) return value;
+				Match(input,FOR,Follow._FOR_in_alterProcedureStatement15719); if (state.failed) return value;
+				forReplication=(IToken)Match(input,REPLICATION,Follow._REPLICATION_in_alterProcedureStatement15723); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			Match(input,AS,Follow._AS_in_alterProcedureStatement15703); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_alterProcedureStatement15707);
+			Match(input,AS,Follow._AS_in_alterProcedureStatement15728); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_alterProcedureStatement15732);
 			statements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
@@ -629,7 +629,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "alterProcedureStatement"
 
 	// $ANTLR start "dropProcedureStatement"
-	// TransactSql.g:1759:1: dropProcedureStatement returns [DropProcedureStatement value] : DROP ( PROC | PROCEDURE ) procedures= dbObjectList ;
+	// TransactSql.g:1764:1: dropProcedureStatement returns [DropProcedureStatement value] : DROP ( PROC | PROCEDURE ) procedures= dbObjectList ;
 	[GrammarRule("dropProcedureStatement")]
 	private DropProcedureStatement dropProcedureStatement()
 	{
@@ -639,10 +639,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1760:5: ( DROP ( PROC | PROCEDURE ) procedures= dbObjectList )
-			// TransactSql.g:1760:7: DROP ( PROC | PROCEDURE ) procedures= dbObjectList
+			// TransactSql.g:1765:5: ( DROP ( PROC | PROCEDURE ) procedures= dbObjectList )
+			// TransactSql.g:1765:7: DROP ( PROC | PROCEDURE ) procedures= dbObjectList
 			{
-			Match(input,DROP,Follow._DROP_in_dropProcedureStatement15736); if (state.failed) return value;
+			Match(input,DROP,Follow._DROP_in_dropProcedureStatement15761); if (state.failed) return value;
 			if ((input.LA(1)>=PROC && input.LA(1)<=PROCEDURE))
 			{
 				input.Consume();
@@ -655,7 +655,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._dbObjectList_in_dropProcedureStatement15750);
+			PushFollow(Follow._dbObjectList_in_dropProcedureStatement15775);
 			procedures=dbObjectList();
 			PopFollow();
 			if (state.failed) return value;
@@ -681,7 +681,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dropProcedureStatement"
 
 	// $ANTLR start "createTypeStatement"
-	// TransactSql.g:1766:1: createTypeStatement returns [CreateTypeStatement value] : CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) ;
+	// TransactSql.g:1771:1: createTypeStatement returns [CreateTypeStatement value] : CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) ;
 	[GrammarRule("createTypeStatement")]
 	private CreateTypeStatement createTypeStatement()
 	{
@@ -694,16 +694,16 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1767:5: ( CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) )
-			// TransactSql.g:1767:7: CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
+			// TransactSql.g:1772:5: ( CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) )
+			// TransactSql.g:1772:7: CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
 			{
-			Match(input,CREATE,Follow._CREATE_in_createTypeStatement15776); if (state.failed) return value;
-			Match(input,TYPE,Follow._TYPE_in_createTypeStatement15778); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_createTypeStatement15782);
+			Match(input,CREATE,Follow._CREATE_in_createTypeStatement15801); if (state.failed) return value;
+			Match(input,TYPE,Follow._TYPE_in_createTypeStatement15803); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_createTypeStatement15807);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1768:7: ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
+			// TransactSql.g:1773:7: ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
 			int alt343=2;
 			int LA343_1 = input.LA(1);
 
@@ -724,14 +724,14 @@ public partial class TransactSqlParser : Parser
 			switch (alt343)
 			{
 			case 1:
-				// TransactSql.g:1768:9: FROM baseType= dataType (nullable= nullOrNotNull )?
+				// TransactSql.g:1773:9: FROM baseType= dataType (nullable= nullOrNotNull )?
 				{
-				Match(input,FROM,Follow._FROM_in_createTypeStatement15792); if (state.failed) return value;
-				PushFollow(Follow._dataType_in_createTypeStatement15796);
+				Match(input,FROM,Follow._FROM_in_createTypeStatement15817); if (state.failed) return value;
+				PushFollow(Follow._dataType_in_createTypeStatement15821);
 				baseType=dataType();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:1768:32: (nullable= nullOrNotNull )?
+				// TransactSql.g:1773:32: (nullable= nullOrNotNull )?
 				int alt342=2;
 				int LA342_1 = input.LA(1);
 
@@ -742,9 +742,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt342)
 				{
 				case 1:
-					// TransactSql.g:1768:34: nullable= nullOrNotNull
+					// TransactSql.g:1773:34: nullable= nullOrNotNull
 					{
-					PushFollow(Follow._nullOrNotNull_in_createTypeStatement15802);
+					PushFollow(Follow._nullOrNotNull_in_createTypeStatement15827);
 					nullable=nullOrNotNull();
 					PopFollow();
 					if (state.failed) return value;
@@ -762,11 +762,11 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1769:9: AS TABLE columns= createTableDefinitions
+				// TransactSql.g:1774:9: AS TABLE columns= createTableDefinitions
 				{
-				Match(input,AS,Follow._AS_in_createTypeStatement15817); if (state.failed) return value;
-				Match(input,TABLE,Follow._TABLE_in_createTypeStatement15819); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_createTypeStatement15823);
+				Match(input,AS,Follow._AS_in_createTypeStatement15842); if (state.failed) return value;
+				Match(input,TABLE,Follow._TABLE_in_createTypeStatement15844); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_createTypeStatement15848);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -797,7 +797,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "createTypeStatement"
 
 	// $ANTLR start "dropTypeStatement"
-	// TransactSql.g:1773:1: dropTypeStatement returns [DropTypeStatement value] : DROP TYPE name= dbObject ;
+	// TransactSql.g:1778:1: dropTypeStatement returns [DropTypeStatement value] : DROP TYPE name= dbObject ;
 	[GrammarRule("dropTypeStatement")]
 	private DropTypeStatement dropTypeStatement()
 	{
@@ -807,12 +807,12 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1774:5: ( DROP TYPE name= dbObject )
-			// TransactSql.g:1774:7: DROP TYPE name= dbObject
+			// TransactSql.g:1779:5: ( DROP TYPE name= dbObject )
+			// TransactSql.g:1779:7: DROP TYPE name= dbObject
 			{
-			Match(input,DROP,Follow._DROP_in_dropTypeStatement15854); if (state.failed) return value;
-			Match(input,TYPE,Follow._TYPE_in_dropTypeStatement15856); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_dropTypeStatement15860);
+			Match(input,DROP,Follow._DROP_in_dropTypeStatement15879); if (state.failed) return value;
+			Match(input,TYPE,Follow._TYPE_in_dropTypeStatement15881); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_dropTypeStatement15885);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -838,7 +838,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dropTypeStatement"
 
 	// $ANTLR start "blockStatement"
-	// TransactSql.g:1780:1: blockStatement returns [BlockStatement value] : BEGIN statements= simpleStatements END ;
+	// TransactSql.g:1785:1: blockStatement returns [BlockStatement value] : BEGIN statements= simpleStatements END ;
 	[GrammarRule("blockStatement")]
 	private BlockStatement blockStatement()
 	{
@@ -848,15 +848,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1781:5: ( BEGIN statements= simpleStatements END )
-			// TransactSql.g:1781:7: BEGIN statements= simpleStatements END
+			// TransactSql.g:1786:5: ( BEGIN statements= simpleStatements END )
+			// TransactSql.g:1786:7: BEGIN statements= simpleStatements END
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_blockStatement15886); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_blockStatement15890);
+			Match(input,BEGIN,Follow._BEGIN_in_blockStatement15911); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_blockStatement15915);
 			statements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_blockStatement15892); if (state.failed) return value;
+			Match(input,END,Follow._END_in_blockStatement15917); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new BlockStatement(statements); 
@@ -879,7 +879,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "blockStatement"
 
 	// $ANTLR start "ifStatement"
-	// TransactSql.g:1786:1: ifStatement returns [IfStatement value] : IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? ;
+	// TransactSql.g:1791:1: ifStatement returns [IfStatement value] : IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? ;
 	[GrammarRule("ifStatement")]
 	private IfStatement ifStatement()
 	{
@@ -891,19 +891,19 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1787:5: ( IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? )
-			// TransactSql.g:1787:7: IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
+			// TransactSql.g:1792:5: ( IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? )
+			// TransactSql.g:1792:7: IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
 			{
-			Match(input,IF,Follow._IF_in_ifStatement15917); if (state.failed) return value;
-			PushFollow(Follow._expression_in_ifStatement15921);
+			Match(input,IF,Follow._IF_in_ifStatement15942); if (state.failed) return value;
+			PushFollow(Follow._expression_in_ifStatement15946);
 			condition=expression();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._simpleStatement_in_ifStatement15925);
+			PushFollow(Follow._simpleStatement_in_ifStatement15950);
 			thenStatement=simpleStatement();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1788:7: ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
+			// TransactSql.g:1793:7: ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
 			int alt345=2;
 			int LA345_1 = input.LA(1);
 
@@ -928,9 +928,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt345)
 			{
 			case 1:
-				// TransactSql.g:1788:9: ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement
+				// TransactSql.g:1793:9: ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement
 				{
-				// TransactSql.g:1788:35: ( SEMICOLON )*
+				// TransactSql.g:1793:35: ( SEMICOLON )*
 				while (true)
 				{
 					int alt344=2;
@@ -944,9 +944,9 @@ public partial class TransactSqlParser : Parser
 					switch ( alt344 )
 					{
 					case 1:
-						// TransactSql.g:1788:37: SEMICOLON
+						// TransactSql.g:1793:37: SEMICOLON
 						{
-						Match(input,SEMICOLON,Follow._SEMICOLON_in_ifStatement15951); if (state.failed) return value;
+						Match(input,SEMICOLON,Follow._SEMICOLON_in_ifStatement15976); if (state.failed) return value;
 
 						}
 						break;
@@ -959,8 +959,8 @@ public partial class TransactSqlParser : Parser
 				loop344:
 					;
 
-				Match(input,ELSE,Follow._ELSE_in_ifStatement15956); if (state.failed) return value;
-				PushFollow(Follow._simpleStatement_in_ifStatement15960);
+				Match(input,ELSE,Follow._ELSE_in_ifStatement15981); if (state.failed) return value;
+				PushFollow(Follow._simpleStatement_in_ifStatement15985);
 				elseStatement=simpleStatement();
 				PopFollow();
 				if (state.failed) return value;
@@ -992,7 +992,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ifStatement"
 
 	// $ANTLR start "whileStatement"
-	// TransactSql.g:1792:1: whileStatement returns [WhileStatement value] : WHILE condition= expression body= simpleStatement ;
+	// TransactSql.g:1797:1: whileStatement returns [WhileStatement value] : WHILE condition= expression body= simpleStatement ;
 	[GrammarRule("whileStatement")]
 	private WhileStatement whileStatement()
 	{
@@ -1003,15 +1003,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1793:5: ( WHILE condition= expression body= simpleStatement )
-			// TransactSql.g:1793:7: WHILE condition= expression body= simpleStatement
+			// TransactSql.g:1798:5: ( WHILE condition= expression body= simpleStatement )
+			// TransactSql.g:1798:7: WHILE condition= expression body= simpleStatement
 			{
-			Match(input,WHILE,Follow._WHILE_in_whileStatement15992); if (state.failed) return value;
-			PushFollow(Follow._expression_in_whileStatement15996);
+			Match(input,WHILE,Follow._WHILE_in_whileStatement16017); if (state.failed) return value;
+			PushFollow(Follow._expression_in_whileStatement16021);
 			condition=expression();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._simpleStatement_in_whileStatement16000);
+			PushFollow(Follow._simpleStatement_in_whileStatement16025);
 			body=simpleStatement();
 			PopFollow();
 			if (state.failed) return value;
@@ -1037,7 +1037,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "whileStatement"
 
 	// $ANTLR start "breakStatement"
-	// TransactSql.g:1796:1: breakStatement returns [BreakStatement value] : BREAK ;
+	// TransactSql.g:1801:1: breakStatement returns [BreakStatement value] : BREAK ;
 	[GrammarRule("breakStatement")]
 	private BreakStatement breakStatement()
 	{
@@ -1045,10 +1045,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1797:5: ( BREAK )
-			// TransactSql.g:1797:7: BREAK
+			// TransactSql.g:1802:5: ( BREAK )
+			// TransactSql.g:1802:7: BREAK
 			{
-			Match(input,BREAK,Follow._BREAK_in_breakStatement16023); if (state.failed) return value;
+			Match(input,BREAK,Follow._BREAK_in_breakStatement16048); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new BreakStatement(); 
@@ -1071,7 +1071,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "breakStatement"
 
 	// $ANTLR start "continueStatement"
-	// TransactSql.g:1800:1: continueStatement returns [ContinueStatement value] : CONTINUE ;
+	// TransactSql.g:1805:1: continueStatement returns [ContinueStatement value] : CONTINUE ;
 	[GrammarRule("continueStatement")]
 	private ContinueStatement continueStatement()
 	{
@@ -1079,10 +1079,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1801:5: ( CONTINUE )
-			// TransactSql.g:1801:7: CONTINUE
+			// TransactSql.g:1806:5: ( CONTINUE )
+			// TransactSql.g:1806:7: CONTINUE
 			{
-			Match(input,CONTINUE,Follow._CONTINUE_in_continueStatement16046); if (state.failed) return value;
+			Match(input,CONTINUE,Follow._CONTINUE_in_continueStatement16071); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new ContinueStatement(); 
@@ -1105,7 +1105,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "continueStatement"
 
 	// $ANTLR start "gotoStatement"
-	// TransactSql.g:1804:1: gotoStatement returns [GotoStatement value] : GOTO label= statementEndIdentifier ;
+	// TransactSql.g:1809:1: gotoStatement returns [GotoStatement value] : GOTO label= statementEndIdentifier ;
 	[GrammarRule("gotoStatement")]
 	private GotoStatement gotoStatement()
 	{
@@ -1115,11 +1115,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1805:5: ( GOTO label= statementEndIdentifier )
-			// TransactSql.g:1805:7: GOTO label= statementEndIdentifier
+			// TransactSql.g:1810:5: ( GOTO label= statementEndIdentifier )
+			// TransactSql.g:1810:7: GOTO label= statementEndIdentifier
 			{
-			Match(input,GOTO,Follow._GOTO_in_gotoStatement16069); if (state.failed) return value;
-			PushFollow(Follow._statementEndIdentifier_in_gotoStatement16073);
+			Match(input,GOTO,Follow._GOTO_in_gotoStatement16094); if (state.failed) return value;
+			PushFollow(Follow._statementEndIdentifier_in_gotoStatement16098);
 			label=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1145,7 +1145,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "gotoStatement"
 
 	// $ANTLR start "labelStatement"
-	// TransactSql.g:1809:1: labelStatement returns [LabelStatement value] : label= statementEndIdentifier COLON ;
+	// TransactSql.g:1814:1: labelStatement returns [LabelStatement value] : label= statementEndIdentifier COLON ;
 	[GrammarRule("labelStatement")]
 	private LabelStatement labelStatement()
 	{
@@ -1155,14 +1155,14 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1810:5: (label= statementEndIdentifier COLON )
-			// TransactSql.g:1810:7: label= statementEndIdentifier COLON
+			// TransactSql.g:1815:5: (label= statementEndIdentifier COLON )
+			// TransactSql.g:1815:7: label= statementEndIdentifier COLON
 			{
-			PushFollow(Follow._statementEndIdentifier_in_labelStatement16099);
+			PushFollow(Follow._statementEndIdentifier_in_labelStatement16124);
 			label=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COLON,Follow._COLON_in_labelStatement16101); if (state.failed) return value;
+			Match(input,COLON,Follow._COLON_in_labelStatement16126); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new LabelStatement(label); 
@@ -1185,7 +1185,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "labelStatement"
 
 	// $ANTLR start "waitForStatement"
-	// TransactSql.g:1814:1: waitForStatement returns [WaitForStatement value] : WAITFOR kind= ( DELAY | TIME ) time= expression ;
+	// TransactSql.g:1819:1: waitForStatement returns [WaitForStatement value] : WAITFOR kind= ( DELAY | TIME ) time= expression ;
 	[GrammarRule("waitForStatement")]
 	private WaitForStatement waitForStatement()
 	{
@@ -1196,10 +1196,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1815:5: ( WAITFOR kind= ( DELAY | TIME ) time= expression )
-			// TransactSql.g:1815:7: WAITFOR kind= ( DELAY | TIME ) time= expression
+			// TransactSql.g:1820:5: ( WAITFOR kind= ( DELAY | TIME ) time= expression )
+			// TransactSql.g:1820:7: WAITFOR kind= ( DELAY | TIME ) time= expression
 			{
-			Match(input,WAITFOR,Follow._WAITFOR_in_waitForStatement16125); if (state.failed) return value;
+			Match(input,WAITFOR,Follow._WAITFOR_in_waitForStatement16150); if (state.failed) return value;
 
 			kind=(IToken)input.LT(1);
 			if (input.LA(1)==DELAY||input.LA(1)==TIME)
@@ -1214,7 +1214,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._expression_in_waitForStatement16141);
+			PushFollow(Follow._expression_in_waitForStatement16166);
 			time=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -1240,7 +1240,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "waitForStatement"
 
 	// $ANTLR start "tryStatement"
-	// TransactSql.g:1820:1: tryStatement returns [TryStatement value] : BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH ;
+	// TransactSql.g:1825:1: tryStatement returns [TryStatement value] : BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH ;
 	[GrammarRule("tryStatement")]
 	private TryStatement tryStatement()
 	{
@@ -1251,25 +1251,25 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1821:5: ( BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH )
-			// TransactSql.g:1821:7: BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH
+			// TransactSql.g:1826:5: ( BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH )
+			// TransactSql.g:1826:7: BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16171); if (state.failed) return value;
-			Match(input,TRY,Follow._TRY_in_tryStatement16173); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_tryStatement16177);
+			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16196); if (state.failed) return value;
+			Match(input,TRY,Follow._TRY_in_tryStatement16198); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_tryStatement16202);
 			tryStatements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_tryStatement16179); if (state.failed) return value;
-			Match(input,TRY,Follow._TRY_in_tryStatement16181); if (state.failed) return value;
-			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16189); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_tryStatement16191); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_tryStatement16195);
+			Match(input,END,Follow._END_in_tryStatement16204); if (state.failed) return value;
+			Match(input,TRY,Follow._TRY_in_tryStatement16206); if (state.failed) return value;
+			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16214); if (state.failed) return value;
+			Match(input,CATCH,Follow._CATCH_in_tryStatement16216); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_tryStatement16220);
 			catchStatements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_tryStatement16197); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_tryStatement16199); if (state.failed) return value;
+			Match(input,END,Follow._END_in_tryStatement16222); if (state.failed) return value;
+			Match(input,CATCH,Follow._CATCH_in_tryStatement16224); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new TryStatement(tryStatements, catchStatements); 
@@ -1292,7 +1292,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "tryStatement"
 
 	// $ANTLR start "returnStatement"
-	// TransactSql.g:1828:1: returnStatement returns [ReturnStatement value] : RETURN ( ( ntExpression )=>returnValue= expression )? ;
+	// TransactSql.g:1833:1: returnStatement returns [ReturnStatement value] : RETURN ( ( ntExpression )=>returnValue= expression )? ;
 	[GrammarRule("returnStatement")]
 	private ReturnStatement returnStatement()
 	{
@@ -1302,11 +1302,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1829:5: ( RETURN ( ( ntExpression )=>returnValue= expression )? )
-			// TransactSql.g:1829:7: RETURN ( ( ntExpression )=>returnValue= expression )?
+			// TransactSql.g:1834:5: ( RETURN ( ( ntExpression )=>returnValue= expression )? )
+			// TransactSql.g:1834:7: RETURN ( ( ntExpression )=>returnValue= expression )?
 			{
-			Match(input,RETURN,Follow._RETURN_in_returnStatement16230); if (state.failed) return value;
-			// TransactSql.g:1829:14: ( ( ntExpression )=>returnValue= expression )?
+			Match(input,RETURN,Follow._RETURN_in_returnStatement16255); if (state.failed) return value;
+			// TransactSql.g:1834:14: ( ( ntExpression )=>returnValue= expression )?
 			int alt346=2;
 			try
 			{
@@ -1319,9 +1319,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt346)
 			{
 			case 1:
-				// TransactSql.g:1829:16: ( ntExpression )=>returnValue= expression
+				// TransactSql.g:1834:16: ( ntExpression )=>returnValue= expression
 				{
-				PushFollow(Follow._expression_in_returnStatement16243);
+				PushFollow(Follow._expression_in_returnStatement16268);
 				returnValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -1353,7 +1353,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "returnStatement"
 
 	// $ANTLR start "throwStatement"
-	// TransactSql.g:1833:1: throwStatement returns [ThrowStatement value] : THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? ;
+	// TransactSql.g:1838:1: throwStatement returns [ThrowStatement value] : THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? ;
 	[GrammarRule("throwStatement")]
 	private ThrowStatement throwStatement()
 	{
@@ -1369,11 +1369,11 @@ public partial class TransactSqlParser : Parser
 		 Expression errorNumber = null; Expression message = null; Expression errorState = null; 
 		try
 		{
-			// TransactSql.g:1835:5: ( THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? )
-			// TransactSql.g:1835:7: THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
+			// TransactSql.g:1840:5: ( THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? )
+			// TransactSql.g:1840:7: THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			{
-			Match(input,THROW,Follow._THROW_in_throwStatement16275); if (state.failed) return value;
-			// TransactSql.g:1836:7: ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
+			Match(input,THROW,Follow._THROW_in_throwStatement16300); if (state.failed) return value;
+			// TransactSql.g:1841:7: ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			int alt350=2;
 			int LA350_1 = input.LA(1);
 
@@ -1384,9 +1384,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt350)
 			{
 			case 1:
-				// TransactSql.g:1836:9: (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable )
+				// TransactSql.g:1841:9: (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable )
 				{
-				// TransactSql.g:1836:9: (n1= constant |v1= variable )
+				// TransactSql.g:1841:9: (n1= constant |v1= variable )
 				int alt347=2;
 				int LA347_1 = input.LA(1);
 
@@ -1407,9 +1407,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt347)
 				{
 				case 1:
-					// TransactSql.g:1836:11: n1= constant
+					// TransactSql.g:1841:11: n1= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16289);
+					PushFollow(Follow._constant_in_throwStatement16314);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1421,9 +1421,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1836:47: v1= variable
+					// TransactSql.g:1841:47: v1= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16297);
+					PushFollow(Follow._variable_in_throwStatement16322);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1437,8 +1437,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16303); if (state.failed) return value;
-				// TransactSql.g:1837:9: (n2= constant |v2= variable )
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16328); if (state.failed) return value;
+				// TransactSql.g:1842:9: (n2= constant |v2= variable )
 				int alt348=2;
 				int LA348_1 = input.LA(1);
 
@@ -1459,9 +1459,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt348)
 				{
 				case 1:
-					// TransactSql.g:1837:11: n2= constant
+					// TransactSql.g:1842:11: n2= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16317);
+					PushFollow(Follow._constant_in_throwStatement16342);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1473,9 +1473,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1837:43: v2= variable
+					// TransactSql.g:1842:43: v2= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16325);
+					PushFollow(Follow._variable_in_throwStatement16350);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1489,8 +1489,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16331); if (state.failed) return value;
-				// TransactSql.g:1838:9: (n3= constant |v3= variable )
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16356); if (state.failed) return value;
+				// TransactSql.g:1843:9: (n3= constant |v3= variable )
 				int alt349=2;
 				int LA349_1 = input.LA(1);
 
@@ -1511,9 +1511,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt349)
 				{
 				case 1:
-					// TransactSql.g:1838:11: n3= constant
+					// TransactSql.g:1843:11: n3= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16345);
+					PushFollow(Follow._constant_in_throwStatement16370);
 					n3=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1525,9 +1525,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1838:46: v3= variable
+					// TransactSql.g:1843:46: v3= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16353);
+					PushFollow(Follow._variable_in_throwStatement16378);
 					v3=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1568,7 +1568,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "throwStatement"
 
 	// $ANTLR start "declareStatement"
-	// TransactSql.g:1845:1: declareStatement returns [DeclareStatement value] : DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* ;
+	// TransactSql.g:1850:1: declareStatement returns [DeclareStatement value] : DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* ;
 	[GrammarRule("declareStatement")]
 	private DeclareStatement declareStatement()
 	{
@@ -1580,11 +1580,11 @@ public partial class TransactSqlParser : Parser
 		 List<VariableDeclaration> declarations = new List<VariableDeclaration>(); 
 		try
 		{
-			// TransactSql.g:1847:5: ( DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* )
-			// TransactSql.g:1847:7: DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )*
+			// TransactSql.g:1852:5: ( DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* )
+			// TransactSql.g:1852:7: DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )*
 			{
-			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16402); if (state.failed) return value;
-			PushFollow(Follow._variableDeclaration_in_declareStatement16406);
+			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16427); if (state.failed) return value;
+			PushFollow(Follow._variableDeclaration_in_declareStatement16431);
 			d1=variableDeclaration();
 			PopFollow();
 			if (state.failed) return value;
@@ -1592,7 +1592,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 declarations.Add(d1); 
 			}
-			// TransactSql.g:1848:7: ( COMMA d2= variableDeclaration )*
+			// TransactSql.g:1853:7: ( COMMA d2= variableDeclaration )*
 			while (true)
 			{
 				int alt351=2;
@@ -1606,10 +1606,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt351 )
 				{
 				case 1:
-					// TransactSql.g:1848:9: COMMA d2= variableDeclaration
+					// TransactSql.g:1853:9: COMMA d2= variableDeclaration
 					{
-					Match(input,COMMA,Follow._COMMA_in_declareStatement16418); if (state.failed) return value;
-					PushFollow(Follow._variableDeclaration_in_declareStatement16422);
+					Match(input,COMMA,Follow._COMMA_in_declareStatement16443); if (state.failed) return value;
+					PushFollow(Follow._variableDeclaration_in_declareStatement16447);
 					d2=variableDeclaration();
 					PopFollow();
 					if (state.failed) return value;
@@ -1651,7 +1651,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "declareStatement"
 
 	// $ANTLR start "variableDeclaration"
-	// TransactSql.g:1853:1: variableDeclaration returns [VariableDeclaration value] : name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) ;
+	// TransactSql.g:1858:1: variableDeclaration returns [VariableDeclaration value] : name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) ;
 	[GrammarRule("variableDeclaration")]
 	private VariableDeclaration variableDeclaration()
 	{
@@ -1664,14 +1664,14 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1854:5: (name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) )
-			// TransactSql.g:1854:7: name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
+			// TransactSql.g:1859:5: (name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) )
+			// TransactSql.g:1859:7: name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
 			{
-			PushFollow(Follow._variable_in_variableDeclaration16459);
+			PushFollow(Follow._variable_in_variableDeclaration16484);
 			name=variable();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1854:21: ( AS )?
+			// TransactSql.g:1859:21: ( AS )?
 			int alt352=2;
 			int LA352_1 = input.LA(1);
 
@@ -1682,16 +1682,16 @@ public partial class TransactSqlParser : Parser
 			switch (alt352)
 			{
 			case 1:
-				// TransactSql.g:1854:23: AS
+				// TransactSql.g:1859:23: AS
 				{
-				Match(input,AS,Follow._AS_in_variableDeclaration16463); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_variableDeclaration16488); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1855:7: ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
+			// TransactSql.g:1860:7: ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
 			int alt354=2;
 			int LA354_1 = input.LA(1);
 
@@ -1712,10 +1712,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt354)
 			{
 			case 1:
-				// TransactSql.g:1855:9: TABLE columns= createTableDefinitions
+				// TransactSql.g:1860:9: TABLE columns= createTableDefinitions
 				{
-				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16476); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16480);
+				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16501); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16505);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -1727,13 +1727,13 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1856:9: type= dataType ( EQUAL initialValue= expression )?
+				// TransactSql.g:1861:9: type= dataType ( EQUAL initialValue= expression )?
 				{
-				PushFollow(Follow._dataType_in_variableDeclaration16494);
+				PushFollow(Follow._dataType_in_variableDeclaration16519);
 				type=dataType();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:1856:23: ( EQUAL initialValue= expression )?
+				// TransactSql.g:1861:23: ( EQUAL initialValue= expression )?
 				int alt353=2;
 				int LA353_1 = input.LA(1);
 
@@ -1744,10 +1744,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt353)
 				{
 				case 1:
-					// TransactSql.g:1856:25: EQUAL initialValue= expression
+					// TransactSql.g:1861:25: EQUAL initialValue= expression
 					{
-					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16498); if (state.failed) return value;
-					PushFollow(Follow._expression_in_variableDeclaration16502);
+					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16523); if (state.failed) return value;
+					PushFollow(Follow._expression_in_variableDeclaration16527);
 					initialValue=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -1784,7 +1784,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "variableDeclaration"
 
 	// $ANTLR start "cursorDeclaration"
-	// TransactSql.g:1863:1: cursorDeclaration returns [DeclareStatement value] : ( DECLARE cursorVariable= variable CURSOR | DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )? );
+	// TransactSql.g:1868:1: cursorDeclaration returns [DeclareStatement value] : ( DECLARE cursorVariable= variable CURSOR | DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )? );
 	[GrammarRule("cursorDeclaration")]
 	private DeclareStatement cursorDeclaration()
 	{
@@ -1801,7 +1801,7 @@ public partial class TransactSqlParser : Parser
 		 List<CursorOption> cursorOptions = new List<CursorOption>(); List<Identifier> updateColumns = null; 
 		try
 		{
-			// TransactSql.g:1865:5: ( DECLARE cursorVariable= variable CURSOR | DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )? )
+			// TransactSql.g:1870:5: ( DECLARE cursorVariable= variable CURSOR | DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )? )
 			int alt359=2;
 			int LA359_1 = input.LA(1);
 
@@ -1833,14 +1833,14 @@ public partial class TransactSqlParser : Parser
 			switch (alt359)
 			{
 			case 1:
-				// TransactSql.g:1865:7: DECLARE cursorVariable= variable CURSOR
+				// TransactSql.g:1870:7: DECLARE cursorVariable= variable CURSOR
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16544); if (state.failed) return value;
-				PushFollow(Follow._variable_in_cursorDeclaration16548);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16569); if (state.failed) return value;
+				PushFollow(Follow._variable_in_cursorDeclaration16573);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16550); if (state.failed) return value;
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16575); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DeclareCursorVariableStatement(cursorVariable); 
@@ -1849,15 +1849,15 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1866:7: DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
+				// TransactSql.g:1871:7: DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16560); if (state.failed) return value;
-				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16564);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16585); if (state.failed) return value;
+				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16589);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16566); if (state.failed) return value;
-				// TransactSql.g:1866:50: (option= cursorOption )*
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16591); if (state.failed) return value;
+				// TransactSql.g:1871:50: (option= cursorOption )*
 				while (true)
 				{
 					int alt355=2;
@@ -1871,9 +1871,9 @@ public partial class TransactSqlParser : Parser
 					switch ( alt355 )
 					{
 					case 1:
-						// TransactSql.g:1866:52: option= cursorOption
+						// TransactSql.g:1871:52: option= cursorOption
 						{
-						PushFollow(Follow._cursorOption_in_cursorDeclaration16572);
+						PushFollow(Follow._cursorOption_in_cursorDeclaration16597);
 						option=cursorOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -1893,12 +1893,12 @@ public partial class TransactSqlParser : Parser
 				loop355:
 					;
 
-				Match(input,FOR,Follow._FOR_in_cursorDeclaration16585); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_cursorDeclaration16589);
+				Match(input,FOR,Follow._FOR_in_cursorDeclaration16610); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_cursorDeclaration16614);
 				query=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:1868:7: ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
+				// TransactSql.g:1873:7: ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
 				int alt358=2;
 				int LA358_1 = input.LA(1);
 
@@ -1909,11 +1909,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt358)
 				{
 				case 1:
-					// TransactSql.g:1868:9: FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )?
+					// TransactSql.g:1873:9: FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )?
 					{
-					Match(input,FOR,Follow._FOR_in_cursorDeclaration16599); if (state.failed) return value;
-					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16603); if (state.failed) return value;
-					// TransactSql.g:1869:9: ( OF c1= identifier ( COMMA c2= identifier )* )?
+					Match(input,FOR,Follow._FOR_in_cursorDeclaration16624); if (state.failed) return value;
+					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16628); if (state.failed) return value;
+					// TransactSql.g:1874:9: ( OF c1= identifier ( COMMA c2= identifier )* )?
 					int alt357=2;
 					int LA357_1 = input.LA(1);
 
@@ -1924,10 +1924,10 @@ public partial class TransactSqlParser : Parser
 					switch (alt357)
 					{
 					case 1:
-						// TransactSql.g:1869:11: OF c1= identifier ( COMMA c2= identifier )*
+						// TransactSql.g:1874:11: OF c1= identifier ( COMMA c2= identifier )*
 						{
-						Match(input,OF,Follow._OF_in_cursorDeclaration16615); if (state.failed) return value;
-						PushFollow(Follow._identifier_in_cursorDeclaration16619);
+						Match(input,OF,Follow._OF_in_cursorDeclaration16640); if (state.failed) return value;
+						PushFollow(Follow._identifier_in_cursorDeclaration16644);
 						c1=identifier();
 						PopFollow();
 						if (state.failed) return value;
@@ -1935,7 +1935,7 @@ public partial class TransactSqlParser : Parser
 						{
 							 updateColumns = new List<Identifier> { c1 }; 
 						}
-						// TransactSql.g:1870:11: ( COMMA c2= identifier )*
+						// TransactSql.g:1875:11: ( COMMA c2= identifier )*
 						while (true)
 						{
 							int alt356=2;
@@ -1949,10 +1949,10 @@ public partial class TransactSqlParser : Parser
 							switch ( alt356 )
 							{
 							case 1:
-								// TransactSql.g:1870:13: COMMA c2= identifier
+								// TransactSql.g:1875:13: COMMA c2= identifier
 								{
-								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16635); if (state.failed) return value;
-								PushFollow(Follow._identifier_in_cursorDeclaration16639);
+								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16660); if (state.failed) return value;
+								PushFollow(Follow._identifier_in_cursorDeclaration16664);
 								c2=identifier();
 								PopFollow();
 								if (state.failed) return value;
@@ -2006,7 +2006,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "cursorDeclaration"
 
 	// $ANTLR start "cursorOption"
-	// TransactSql.g:1876:1: cursorOption returns [CursorOption value] : ( LOCAL | GLOBAL | FORWARD_ONLY | SCROLL | STATIC | KEYSET | DYNAMIC | FAST_FORWARD | READ_ONLY | SCROLL_LOCKS | OPTIMISTIC | TYPE_WARNING );
+	// TransactSql.g:1881:1: cursorOption returns [CursorOption value] : ( LOCAL | GLOBAL | FORWARD_ONLY | SCROLL | STATIC | KEYSET | DYNAMIC | FAST_FORWARD | READ_ONLY | SCROLL_LOCKS | OPTIMISTIC | TYPE_WARNING );
 	[GrammarRule("cursorOption")]
 	private CursorOption cursorOption()
 	{
@@ -2014,7 +2014,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1877:5: ( LOCAL | GLOBAL | FORWARD_ONLY | SCROLL | STATIC | KEYSET | DYNAMIC | FAST_FORWARD | READ_ONLY | SCROLL_LOCKS | OPTIMISTIC | TYPE_WARNING )
+			// TransactSql.g:1882:5: ( LOCAL | GLOBAL | FORWARD_ONLY | SCROLL | STATIC | KEYSET | DYNAMIC | FAST_FORWARD | READ_ONLY | SCROLL_LOCKS | OPTIMISTIC | TYPE_WARNING )
 			int alt360=12;
 			switch (input.LA(1))
 			{
@@ -2089,9 +2089,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt360)
 			{
 			case 1:
-				// TransactSql.g:1877:7: LOCAL
+				// TransactSql.g:1882:7: LOCAL
 				{
-				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16693); if (state.failed) return value;
+				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16718); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Local; 
@@ -2100,9 +2100,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1878:7: GLOBAL
+				// TransactSql.g:1883:7: GLOBAL
 				{
-				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16703); if (state.failed) return value;
+				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16728); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Global; 
@@ -2111,9 +2111,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1879:7: FORWARD_ONLY
+				// TransactSql.g:1884:7: FORWARD_ONLY
 				{
-				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16713); if (state.failed) return value;
+				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16738); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ForwardOnly; 
@@ -2122,9 +2122,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1880:7: SCROLL
+				// TransactSql.g:1885:7: SCROLL
 				{
-				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16723); if (state.failed) return value;
+				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16748); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Scroll; 
@@ -2133,9 +2133,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:1881:7: STATIC
+				// TransactSql.g:1886:7: STATIC
 				{
-				Match(input,STATIC,Follow._STATIC_in_cursorOption16733); if (state.failed) return value;
+				Match(input,STATIC,Follow._STATIC_in_cursorOption16758); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Static; 
@@ -2144,9 +2144,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:1882:7: KEYSET
+				// TransactSql.g:1887:7: KEYSET
 				{
-				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16743); if (state.failed) return value;
+				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16768); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Keyset; 
@@ -2155,9 +2155,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:1883:7: DYNAMIC
+				// TransactSql.g:1888:7: DYNAMIC
 				{
-				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16753); if (state.failed) return value;
+				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16778); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Dynamic; 
@@ -2166,9 +2166,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:1884:7: FAST_FORWARD
+				// TransactSql.g:1889:7: FAST_FORWARD
 				{
-				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16763); if (state.failed) return value;
+				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16788); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.FastForward; 
@@ -2177,9 +2177,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:1885:7: READ_ONLY
+				// TransactSql.g:1890:7: READ_ONLY
 				{
-				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16773); if (state.failed) return value;
+				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16798); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ReadOnly; 
@@ -2188,9 +2188,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:1886:7: SCROLL_LOCKS
+				// TransactSql.g:1891:7: SCROLL_LOCKS
 				{
-				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16783); if (state.failed) return value;
+				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16808); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ScrollLocks; 
@@ -2199,9 +2199,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:1887:7: OPTIMISTIC
+				// TransactSql.g:1892:7: OPTIMISTIC
 				{
-				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16793); if (state.failed) return value;
+				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16818); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Optimistic; 
@@ -2210,9 +2210,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:1888:7: TYPE_WARNING
+				// TransactSql.g:1893:7: TYPE_WARNING
 				{
-				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16803); if (state.failed) return value;
+				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16828); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.TypeWarning; 
@@ -2237,7 +2237,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "cursorOption"
 
 	// $ANTLR start "openCursorStatement"
-	// TransactSql.g:1891:1: openCursorStatement returns [OpenCursorStatement value] : OPEN source= cursorSource ;
+	// TransactSql.g:1896:1: openCursorStatement returns [OpenCursorStatement value] : OPEN source= cursorSource ;
 	[GrammarRule("openCursorStatement")]
 	private OpenCursorStatement openCursorStatement()
 	{
@@ -2247,11 +2247,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1892:5: ( OPEN source= cursorSource )
-			// TransactSql.g:1892:7: OPEN source= cursorSource
+			// TransactSql.g:1897:5: ( OPEN source= cursorSource )
+			// TransactSql.g:1897:7: OPEN source= cursorSource
 			{
-			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16826); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_openCursorStatement16830);
+			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16851); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_openCursorStatement16855);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -2277,7 +2277,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "openCursorStatement"
 
 	// $ANTLR start "cursorSource"
-	// TransactSql.g:1897:1: cursorSource returns [CursorSource value] : ( (global= GLOBAL )? name= statementEndIdentifier |cursorVariable= variable );
+	// TransactSql.g:1902:1: cursorSource returns [CursorSource value] : ( (global= GLOBAL )? name= statementEndIdentifier |cursorVariable= variable );
 	[GrammarRule("cursorSource")]
 	private CursorSource cursorSource()
 	{
@@ -2289,7 +2289,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1898:5: ( (global= GLOBAL )? name= statementEndIdentifier |cursorVariable= variable )
+			// TransactSql.g:1903:5: ( (global= GLOBAL )? name= statementEndIdentifier |cursorVariable= variable )
 			int alt362=2;
 			int LA362_1 = input.LA(1);
 
@@ -2310,9 +2310,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt362)
 			{
 			case 1:
-				// TransactSql.g:1898:7: (global= GLOBAL )? name= statementEndIdentifier
+				// TransactSql.g:1903:7: (global= GLOBAL )? name= statementEndIdentifier
 				{
-				// TransactSql.g:1898:7: (global= GLOBAL )?
+				// TransactSql.g:1903:7: (global= GLOBAL )?
 				int alt361=2;
 				try
 				{
@@ -2325,16 +2325,16 @@ public partial class TransactSqlParser : Parser
 				switch (alt361)
 				{
 				case 1:
-					// TransactSql.g:1898:9: global= GLOBAL
+					// TransactSql.g:1903:9: global= GLOBAL
 					{
-					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16859); if (state.failed) return value;
+					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16884); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				PushFollow(Follow._statementEndIdentifier_in_cursorSource16866);
+				PushFollow(Follow._statementEndIdentifier_in_cursorSource16891);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2346,9 +2346,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1899:7: cursorVariable= variable
+				// TransactSql.g:1904:7: cursorVariable= variable
 				{
-				PushFollow(Follow._variable_in_cursorSource16878);
+				PushFollow(Follow._variable_in_cursorSource16903);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
