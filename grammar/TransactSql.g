@@ -231,7 +231,7 @@ setColumnAssignment returns [SetAssignment self]
 
 setVariableAssignment returns [SetAssignment self]
 @init { y0 = AssignmentType.AddAssign; y2 = AssignmentType.AddAssign; }
-    : ( EQUAL dbObject )=> EQUAL x0=dbObject y0=assignmentOperator y1=expression
+    : ( EQUAL dbObject assignmentOperator )=> EQUAL x0=dbObject y0=assignmentOperator y1=expression
       { self = new SetVariableColumnAssignment(x0, y0, y1); }
     | y2=assignmentOperator y3=expression
       { self = new SetVariableAssignment(y2, y3); }

@@ -11,6 +11,8 @@ differences and the DFA state counts (from the eot strings) of both sides. With 
 brings into src/ what the code lacks: the rule methods absent from src/ (TransactSqlParser.<Area>.cs)
 and the Follow class (TransactSqlParser.Follow.cs), whose first-commit names get the sets of the
 same elements, matched by their order within each rule.
+A first-commit DFA whose own SpecialStateTransition names other states than the generated one
+gets the generated DFA laid out in the states it names (fit_dfa).
 """
 import argparse
 import os
@@ -246,6 +248,112 @@ def fill_dfa(n, g, body, files):
     return have_tables, have_ctor, fields, rows, ctor
 
 
+def sst_cases(text, n):
+    """{special state: {token: (predicate, target)}} of SpecialStateTransition n written as case labels."""
+    m = re.search(rf"int SpecialStateTransition{n}\(DFA dfa.*?NoViableAltException", text, re.S)
+    num = {v: k for k, v in tokens().items()}
+    tok = lambda t: int(t) if t.isdigit() else num[t]
+    parts, cases, rules = re.split(r"\bcase (\d+):", m.group(0) if m else ""), {}, {}
+    for k in range(len(parts) - 2, 0, -2):  # a label with no code of its own shares the next one's
+        found = re.findall(r"if \(\((.*?)\)\s*\{\s*s\s*=\s*(\d+);\s*\}", parts[k + 1], re.S)
+        if found:
+            rules = {}
+            for cond, target in found:
+                pred = "".join(re.findall(r"EvaluatePredicate\((\w+)\)", cond))
+                for lo, hi in re.findall(r"LA\w+\s*>=\s*(\w+)\s*&&\s*LA\w+\s*<=\s*(\w+)", cond):
+                    rules.update({t: (pred, int(target)) for t in range(tok(lo), tok(hi) + 1)})
+                rules.update({tok(t): (pred, int(target)) for t in re.findall(r"LA\w+\s*==\s*(\w+)", cond)})
+        cases[int(parts[k])] = rules
+    return cases
+
+
+def rle(values):
+    out, i = [], 0
+    while i < len(values):
+        j = i
+        while j < len(values) and values[j] == values[i] and j - i < 0xFFFF:
+            j += 1
+        out += [j - i, values[i] & 0xFFFF]
+        i = j
+    return '"' + "".join(f"\\x{v:X}" for v in out) + '"'
+
+
+def fit_dfa(n, body, gen_sst, src_text):
+    """Lays generated DFA n out in the states the first commit's SpecialStateTransition n names, where its
+    cases differ from the generated ones: equivalent states are merged, the special states take the first
+    commit's transitions (a token it lacks fails there), and the rest fill the free state numbers."""
+    old, new = sst_cases(src_text, n), sst_cases(gen_sst, n)
+    if not any(old.values()) or sorted(sorted(c.items()) for c in old.values()) == sorted(sorted(c.items()) for c in new.values()):
+        return body
+    def unpack(lit):
+        v = [-1 if ord(c) == 0xFFFF else ord(c) for c in cs_string(lit)]
+        return sum(([v[i + 1]] * v[i] for i in range(0, len(v) - 1, 2)), [])
+    t = {k: unpack(v) for k, v in re.findall(r"private const string DFA\d+_(\w+)S =\s*(" + LIT + ");", body)}
+    rows = [unpack(l) for l in re.findall(LIT, re.search(r"_transitionS =\s*(\{.*?\n\t\t\t?\});", body, re.S).group(1))]
+    size = len(rows)
+    spec = {s: t["special"][s] for s in range(size) if t["special"][s] >= 0}
+    # a generated special state keeps only the tokens of the first commit's case that it covers
+    match = {s: next((k for k, c in sorted(old.items()) if c and all(new[spec[s]].get(x, (None,))[0] == p for x, (p, _) in c.items())), None) for s in spec}
+    if None in match.values():
+        return body
+    def edges(s):
+        if s in spec:
+            return {x: (p, new[spec[s]][x][1]) for x, (p, _) in old[match[s]].items()}
+        lo = t["min"][s]
+        return {lo + i: ("", d) for i, d in enumerate(rows[s]) if d >= 0}
+    out = {s: edges(s) for s in range(size)}
+    key = lambda s: (t["accept"][s], s in spec, t["accept"][t["eof"][s]] if t["eof"][s] >= 0 else -1)
+    cls = {s: key(s) for s in range(size)}
+    while True:  # merge states that predict alike
+        sig = {s: (cls[s], cls.get(t["eot"][s]), tuple(sorted((x, p, cls[d]) for x, (p, d) in out[s].items()))) for s in range(size)}
+        ids = {v: i for i, v in enumerate(sorted(set(sig.values()), key=str))}
+        nxt = {s: ids[sig[s]] for s in range(size)}
+        if len(set(nxt.values())) == len(set(cls.values())):
+            break
+        cls = nxt
+    cls = nxt
+    where = {0: cls[0]}  # first-commit state number -> class
+    for s, k in match.items():
+        for x, (p, d) in old[k].items():
+            if where.setdefault(d, cls[out[s][x][1]]) != cls[out[s][x][1]]:
+                return body
+    number = {}
+    for d in sorted(where, reverse=True):
+        number[where[d]] = d
+    free = (i for i in range(1, 1 << 16) if i not in where)
+    case = {cls[s]: k for s, k in match.items()}
+    for s in range(size):
+        if cls[s] not in number:
+            number[cls[s]] = next(free)
+            where[number[cls[s]]] = cls[s]
+    rep = {}
+    for s in range(size):
+        rep.setdefault(cls[s], s)
+    total = max(where) + 1
+    cols = {k: [] for k in ("eot", "eof", "min", "max", "accept", "special")}
+    table = []
+    for d in range(total):
+        s = rep.get(where.get(d))
+        if s is None:
+            vals = {"eot": -1, "eof": -1, "min": -1, "max": -1, "accept": -1, "special": -1}
+            table.append([])
+        else:
+            e = {x: number[cls[d2]] for x, (p, d2) in out[s].items()} if s not in spec else {}
+            lo, hi = (min(e), max(e)) if e else (-1, -1)
+            vals = {"eot": number[cls[t["eot"][s]]] if t["eot"][s] >= 0 else -1,
+                    "eof": number[cls[t["eof"][s]]] if t["eof"][s] >= 0 else -1,
+                    "min": lo, "max": hi,
+                    "accept": t["accept"][s], "special": case[cls[s]] if s in spec else -1}
+            table.append([e.get(x, -1) for x in range(lo, hi + 1)] if e else [])
+        for k in cols:
+            cols[k].append(vals[k])
+    print(f"  DFA{n}: {size} generated states laid out in {total} to fit the first commit's SpecialStateTransition{n}")
+    for k, v in cols.items():
+        body = re.sub(rf"(private const string DFA\d+_{k}S =\s*)" + LIT, lambda m: m.group(1) + rle(v), body)
+    lits = ",\n\t\t\t\t".join(rle(r) if r else '""' for r in table)
+    return re.sub(r"(_transitionS =\s*)\{.*?\n\t\t\t?\};", lambda m: m.group(1) + "{\n\t\t\t\t" + lits + "\n\t\t\t};", body, flags=re.S)
+
+
 def write_dfas(gen, gen_methods, src_methods, new_files):
     """Fills the first commit's DFAs from the generated ones; writes absent classes to TransactSqlParser.DFA.cs."""
     paths = [os.path.join(SRC, f) for f in sorted(os.listdir(SRC)) if f.endswith(".cs")]
@@ -260,6 +368,8 @@ def write_dfas(gen, gen_methods, src_methods, new_files):
             print(f"DFA{n}: no generated counterpart")
             continue
         body = classes[g]
+        if f"SpecialStateTransition{n}(DFA" in src_text and g in ssts:
+            body = fit_dfa(n, body, ssts[g], src_text)
         states = ord(cs_string(re.search(r"_eotS =\s*(" + LIT + ")", body).group(1))[0])
         print(f"DFA{n} <- generated DFA{g}, {states} states")
         if re.search(rf"class DFA{n}\b", src_text):
@@ -283,7 +393,7 @@ def write_dfas(gen, gen_methods, src_methods, new_files):
                          .replace(f"decisionNumber = {g};", f"decisionNumber = {n};"))))
         if f"SpecialStateTransition{n}(DFA" not in src_text and g in ssts:
             extra.append(rename_sst(ssts[g], g, n))
-        elif g in ssts:
+        elif g in ssts and body is classes[g]:
             print(f"  SpecialStateTransition{n} is the first commit's; check it against generated {g}")
     # Generated DFAs that no first-commit DFA stands for serve the new rules only.
     rename = {g: n for n, g in mapping.items()}

@@ -453,6 +453,10 @@ namespace Translator
             dbObject();
             PopFollow();
             if (state.failed) return ;
+            PushFollow(Follow._assignmentOperator_in_synpred2_TransactSql1992);
+            assignmentOperator();
+            PopFollow();
+            if (state.failed) return ;
         }
         // $ANTLR end synpred2_TransactSql
 

@@ -26,7 +26,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1728:5: (name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? )
 			// TransactSql.g:1728:7: name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )?
 			{
-			PushFollow(Follow._variable_in_procedureParameter15395);
+			PushFollow(Follow._variable_in_procedureParameter15397);
 			name=variable();
 			PopFollow();
 			if (state.failed) return value;
@@ -43,7 +43,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1728:23: AS
 				{
-				Match(input,AS,Follow._AS_in_procedureParameter15399); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_procedureParameter15401); if (state.failed) return value;
 
 				}
 				break;
@@ -73,7 +73,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1729:9: type= dataType
 				{
-				PushFollow(Follow._dataType_in_procedureParameter15414);
+				PushFollow(Follow._dataType_in_procedureParameter15416);
 				type=dataType();
 				PopFollow();
 				if (state.failed) return value;
@@ -83,7 +83,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1729:25: cursor= CURSOR
 				{
-				cursor=(IToken)Match(input,CURSOR,Follow._CURSOR_in_procedureParameter15420); if (state.failed) return value;
+				cursor=(IToken)Match(input,CURSOR,Follow._CURSOR_in_procedureParameter15422); if (state.failed) return value;
 
 				}
 				break;
@@ -103,7 +103,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1730:9: varying= VARYING
 				{
-				varying=(IToken)Match(input,VARYING,Follow._VARYING_in_procedureParameter15434); if (state.failed) return value;
+				varying=(IToken)Match(input,VARYING,Follow._VARYING_in_procedureParameter15436); if (state.failed) return value;
 
 				}
 				break;
@@ -123,8 +123,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1731:9: EQUAL defaultValue= constant
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_procedureParameter15447); if (state.failed) return value;
-				PushFollow(Follow._constant_in_procedureParameter15451);
+				Match(input,EQUAL,Follow._EQUAL_in_procedureParameter15449); if (state.failed) return value;
+				PushFollow(Follow._constant_in_procedureParameter15453);
 				defaultValue=constant();
 				PopFollow();
 				if (state.failed) return value;
@@ -147,7 +147,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1732:9: isOutput= outputToken
 				{
-				PushFollow(Follow._outputToken_in_procedureParameter15466);
+				PushFollow(Follow._outputToken_in_procedureParameter15468);
 				isOutput=outputToken();
 				PopFollow();
 				if (state.failed) return value;
@@ -170,7 +170,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1733:9: readOnly= READONLY
 				{
-				readOnly=(IToken)Match(input,READONLY,Follow._READONLY_in_procedureParameter15481); if (state.failed) return value;
+				readOnly=(IToken)Match(input,READONLY,Follow._READONLY_in_procedureParameter15483); if (state.failed) return value;
 
 				}
 				break;
@@ -213,8 +213,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1739:5: ( WITH o1= procedureOption ( COMMA o2= procedureOption )* )
 			// TransactSql.g:1739:7: WITH o1= procedureOption ( COMMA o2= procedureOption )*
 			{
-			Match(input,WITH,Follow._WITH_in_withProcedureOptions15514); if (state.failed) return value;
-			PushFollow(Follow._procedureOption_in_withProcedureOptions15518);
+			Match(input,WITH,Follow._WITH_in_withProcedureOptions15516); if (state.failed) return value;
+			PushFollow(Follow._procedureOption_in_withProcedureOptions15520);
 			o1=procedureOption();
 			PopFollow();
 			if (state.failed) return value;
@@ -238,8 +238,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1740:9: COMMA o2= procedureOption
 					{
-					Match(input,COMMA,Follow._COMMA_in_withProcedureOptions15530); if (state.failed) return value;
-					PushFollow(Follow._procedureOption_in_withProcedureOptions15534);
+					Match(input,COMMA,Follow._COMMA_in_withProcedureOptions15532); if (state.failed) return value;
+					PushFollow(Follow._procedureOption_in_withProcedureOptions15536);
 					o2=procedureOption();
 					PopFollow();
 					if (state.failed) return value;
@@ -318,7 +318,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1744:7: ENCRYPTION
 				{
-				Match(input,ENCRYPTION,Follow._ENCRYPTION_in_procedureOption15560); if (state.failed) return value;
+				Match(input,ENCRYPTION,Follow._ENCRYPTION_in_procedureOption15562); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ProcedureOption(ProcedureOptionType.Encryption, null); 
@@ -329,7 +329,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1745:7: RECOMPILE
 				{
-				Match(input,RECOMPILE,Follow._RECOMPILE_in_procedureOption15570); if (state.failed) return value;
+				Match(input,RECOMPILE,Follow._RECOMPILE_in_procedureOption15572); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ProcedureOption(ProcedureOptionType.Recompile, null); 
@@ -340,9 +340,9 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1746:7: EXECUTE AS executeAs= executeAsContext
 				{
-				Match(input,EXECUTE,Follow._EXECUTE_in_procedureOption15580); if (state.failed) return value;
-				Match(input,AS,Follow._AS_in_procedureOption15582); if (state.failed) return value;
-				PushFollow(Follow._executeAsContext_in_procedureOption15586);
+				Match(input,EXECUTE,Follow._EXECUTE_in_procedureOption15582); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_procedureOption15584); if (state.failed) return value;
+				PushFollow(Follow._executeAsContext_in_procedureOption15588);
 				executeAs=executeAsContext();
 				PopFollow();
 				if (state.failed) return value;
@@ -418,7 +418,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1751:7: CALLER
 				{
-				Match(input,CALLER,Follow._CALLER_in_executeAsContext15610); if (state.failed) return value;
+				Match(input,CALLER,Follow._CALLER_in_executeAsContext15612); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Caller, null); 
@@ -429,7 +429,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1752:7: SELF
 				{
-				Match(input,SELF,Follow._SELF_in_executeAsContext15620); if (state.failed) return value;
+				Match(input,SELF,Follow._SELF_in_executeAsContext15622); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Self, null); 
@@ -440,7 +440,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1753:7: OWNER
 				{
-				Match(input,OWNER,Follow._OWNER_in_executeAsContext15630); if (state.failed) return value;
+				Match(input,OWNER,Follow._OWNER_in_executeAsContext15632); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Owner, null); 
@@ -451,7 +451,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1754:7: user= stringLiteral
 				{
-				PushFollow(Follow._stringLiteral_in_executeAsContext15642);
+				PushFollow(Follow._stringLiteral_in_executeAsContext15644);
 				user=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -497,7 +497,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1759:5: ( ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements )
 			// TransactSql.g:1759:7: ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements
 			{
-			Match(input,ALTER,Follow._ALTER_in_alterProcedureStatement15666); if (state.failed) return value;
+			Match(input,ALTER,Follow._ALTER_in_alterProcedureStatement15668); if (state.failed) return value;
 			if ((input.LA(1)>=PROC && input.LA(1)<=PROCEDURE))
 			{
 				input.Consume();
@@ -510,7 +510,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._dbObject_in_alterProcedureStatement15680);
+			PushFollow(Follow._dbObject_in_alterProcedureStatement15682);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -527,8 +527,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1759:50: SEMICOLON number= Integer
 				{
-				Match(input,SEMICOLON,Follow._SEMICOLON_in_alterProcedureStatement15684); if (state.failed) return value;
-				number=(IToken)Match(input,Integer,Follow._Integer_in_alterProcedureStatement15688); if (state.failed) return value;
+				Match(input,SEMICOLON,Follow._SEMICOLON_in_alterProcedureStatement15686); if (state.failed) return value;
+				number=(IToken)Match(input,Integer,Follow._Integer_in_alterProcedureStatement15690); if (state.failed) return value;
 
 				}
 				break;
@@ -548,7 +548,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1759:80: parameters= procedureParameters
 				{
-				PushFollow(Follow._procedureParameters_in_alterProcedureStatement15697);
+				PushFollow(Follow._procedureParameters_in_alterProcedureStatement15699);
 				parameters=procedureParameters();
 				PopFollow();
 				if (state.failed) return value;
@@ -571,7 +571,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1760:9: procedureOptions= withProcedureOptions
 				{
-				PushFollow(Follow._withProcedureOptions_in_alterProcedureStatement15712);
+				PushFollow(Follow._withProcedureOptions_in_alterProcedureStatement15714);
 				procedureOptions=withProcedureOptions();
 				PopFollow();
 				if (state.failed) return value;
@@ -594,16 +594,16 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1760:52: FOR forReplication= REPLICATION
 				{
-				Match(input,FOR,Follow._FOR_in_alterProcedureStatement15719); if (state.failed) return value;
-				forReplication=(IToken)Match(input,REPLICATION,Follow._REPLICATION_in_alterProcedureStatement15723); if (state.failed) return value;
+				Match(input,FOR,Follow._FOR_in_alterProcedureStatement15721); if (state.failed) return value;
+				forReplication=(IToken)Match(input,REPLICATION,Follow._REPLICATION_in_alterProcedureStatement15725); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			Match(input,AS,Follow._AS_in_alterProcedureStatement15728); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_alterProcedureStatement15732);
+			Match(input,AS,Follow._AS_in_alterProcedureStatement15730); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_alterProcedureStatement15734);
 			statements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
@@ -642,7 +642,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1765:5: ( DROP ( PROC | PROCEDURE ) procedures= dbObjectList )
 			// TransactSql.g:1765:7: DROP ( PROC | PROCEDURE ) procedures= dbObjectList
 			{
-			Match(input,DROP,Follow._DROP_in_dropProcedureStatement15761); if (state.failed) return value;
+			Match(input,DROP,Follow._DROP_in_dropProcedureStatement15763); if (state.failed) return value;
 			if ((input.LA(1)>=PROC && input.LA(1)<=PROCEDURE))
 			{
 				input.Consume();
@@ -655,7 +655,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._dbObjectList_in_dropProcedureStatement15775);
+			PushFollow(Follow._dbObjectList_in_dropProcedureStatement15777);
 			procedures=dbObjectList();
 			PopFollow();
 			if (state.failed) return value;
@@ -697,9 +697,9 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1772:5: ( CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) )
 			// TransactSql.g:1772:7: CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
 			{
-			Match(input,CREATE,Follow._CREATE_in_createTypeStatement15801); if (state.failed) return value;
-			Match(input,TYPE,Follow._TYPE_in_createTypeStatement15803); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_createTypeStatement15807);
+			Match(input,CREATE,Follow._CREATE_in_createTypeStatement15803); if (state.failed) return value;
+			Match(input,TYPE,Follow._TYPE_in_createTypeStatement15805); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_createTypeStatement15809);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -726,8 +726,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1773:9: FROM baseType= dataType (nullable= nullOrNotNull )?
 				{
-				Match(input,FROM,Follow._FROM_in_createTypeStatement15817); if (state.failed) return value;
-				PushFollow(Follow._dataType_in_createTypeStatement15821);
+				Match(input,FROM,Follow._FROM_in_createTypeStatement15819); if (state.failed) return value;
+				PushFollow(Follow._dataType_in_createTypeStatement15823);
 				baseType=dataType();
 				PopFollow();
 				if (state.failed) return value;
@@ -744,7 +744,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1773:34: nullable= nullOrNotNull
 					{
-					PushFollow(Follow._nullOrNotNull_in_createTypeStatement15827);
+					PushFollow(Follow._nullOrNotNull_in_createTypeStatement15829);
 					nullable=nullOrNotNull();
 					PopFollow();
 					if (state.failed) return value;
@@ -764,9 +764,9 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1774:9: AS TABLE columns= createTableDefinitions
 				{
-				Match(input,AS,Follow._AS_in_createTypeStatement15842); if (state.failed) return value;
-				Match(input,TABLE,Follow._TABLE_in_createTypeStatement15844); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_createTypeStatement15848);
+				Match(input,AS,Follow._AS_in_createTypeStatement15844); if (state.failed) return value;
+				Match(input,TABLE,Follow._TABLE_in_createTypeStatement15846); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_createTypeStatement15850);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -810,9 +810,9 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1779:5: ( DROP TYPE name= dbObject )
 			// TransactSql.g:1779:7: DROP TYPE name= dbObject
 			{
-			Match(input,DROP,Follow._DROP_in_dropTypeStatement15879); if (state.failed) return value;
-			Match(input,TYPE,Follow._TYPE_in_dropTypeStatement15881); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_dropTypeStatement15885);
+			Match(input,DROP,Follow._DROP_in_dropTypeStatement15881); if (state.failed) return value;
+			Match(input,TYPE,Follow._TYPE_in_dropTypeStatement15883); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_dropTypeStatement15887);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -851,12 +851,12 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1786:5: ( BEGIN statements= simpleStatements END )
 			// TransactSql.g:1786:7: BEGIN statements= simpleStatements END
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_blockStatement15911); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_blockStatement15915);
+			Match(input,BEGIN,Follow._BEGIN_in_blockStatement15913); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_blockStatement15917);
 			statements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_blockStatement15917); if (state.failed) return value;
+			Match(input,END,Follow._END_in_blockStatement15919); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new BlockStatement(statements); 
@@ -894,12 +894,12 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1792:5: ( IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? )
 			// TransactSql.g:1792:7: IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
 			{
-			Match(input,IF,Follow._IF_in_ifStatement15942); if (state.failed) return value;
-			PushFollow(Follow._expression_in_ifStatement15946);
+			Match(input,IF,Follow._IF_in_ifStatement15944); if (state.failed) return value;
+			PushFollow(Follow._expression_in_ifStatement15948);
 			condition=expression();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._simpleStatement_in_ifStatement15950);
+			PushFollow(Follow._simpleStatement_in_ifStatement15952);
 			thenStatement=simpleStatement();
 			PopFollow();
 			if (state.failed) return value;
@@ -946,7 +946,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1793:37: SEMICOLON
 						{
-						Match(input,SEMICOLON,Follow._SEMICOLON_in_ifStatement15976); if (state.failed) return value;
+						Match(input,SEMICOLON,Follow._SEMICOLON_in_ifStatement15978); if (state.failed) return value;
 
 						}
 						break;
@@ -959,8 +959,8 @@ public partial class TransactSqlParser : Parser
 				loop344:
 					;
 
-				Match(input,ELSE,Follow._ELSE_in_ifStatement15981); if (state.failed) return value;
-				PushFollow(Follow._simpleStatement_in_ifStatement15985);
+				Match(input,ELSE,Follow._ELSE_in_ifStatement15983); if (state.failed) return value;
+				PushFollow(Follow._simpleStatement_in_ifStatement15987);
 				elseStatement=simpleStatement();
 				PopFollow();
 				if (state.failed) return value;
@@ -1006,12 +1006,12 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1798:5: ( WHILE condition= expression body= simpleStatement )
 			// TransactSql.g:1798:7: WHILE condition= expression body= simpleStatement
 			{
-			Match(input,WHILE,Follow._WHILE_in_whileStatement16017); if (state.failed) return value;
-			PushFollow(Follow._expression_in_whileStatement16021);
+			Match(input,WHILE,Follow._WHILE_in_whileStatement16019); if (state.failed) return value;
+			PushFollow(Follow._expression_in_whileStatement16023);
 			condition=expression();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._simpleStatement_in_whileStatement16025);
+			PushFollow(Follow._simpleStatement_in_whileStatement16027);
 			body=simpleStatement();
 			PopFollow();
 			if (state.failed) return value;
@@ -1048,7 +1048,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1802:5: ( BREAK )
 			// TransactSql.g:1802:7: BREAK
 			{
-			Match(input,BREAK,Follow._BREAK_in_breakStatement16048); if (state.failed) return value;
+			Match(input,BREAK,Follow._BREAK_in_breakStatement16050); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new BreakStatement(); 
@@ -1082,7 +1082,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1806:5: ( CONTINUE )
 			// TransactSql.g:1806:7: CONTINUE
 			{
-			Match(input,CONTINUE,Follow._CONTINUE_in_continueStatement16071); if (state.failed) return value;
+			Match(input,CONTINUE,Follow._CONTINUE_in_continueStatement16073); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new ContinueStatement(); 
@@ -1118,8 +1118,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1810:5: ( GOTO label= statementEndIdentifier )
 			// TransactSql.g:1810:7: GOTO label= statementEndIdentifier
 			{
-			Match(input,GOTO,Follow._GOTO_in_gotoStatement16094); if (state.failed) return value;
-			PushFollow(Follow._statementEndIdentifier_in_gotoStatement16098);
+			Match(input,GOTO,Follow._GOTO_in_gotoStatement16096); if (state.failed) return value;
+			PushFollow(Follow._statementEndIdentifier_in_gotoStatement16100);
 			label=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1158,11 +1158,11 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1815:5: (label= statementEndIdentifier COLON )
 			// TransactSql.g:1815:7: label= statementEndIdentifier COLON
 			{
-			PushFollow(Follow._statementEndIdentifier_in_labelStatement16124);
+			PushFollow(Follow._statementEndIdentifier_in_labelStatement16126);
 			label=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COLON,Follow._COLON_in_labelStatement16126); if (state.failed) return value;
+			Match(input,COLON,Follow._COLON_in_labelStatement16128); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new LabelStatement(label); 
@@ -1199,7 +1199,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1820:5: ( WAITFOR kind= ( DELAY | TIME ) time= expression )
 			// TransactSql.g:1820:7: WAITFOR kind= ( DELAY | TIME ) time= expression
 			{
-			Match(input,WAITFOR,Follow._WAITFOR_in_waitForStatement16150); if (state.failed) return value;
+			Match(input,WAITFOR,Follow._WAITFOR_in_waitForStatement16152); if (state.failed) return value;
 
 			kind=(IToken)input.LT(1);
 			if (input.LA(1)==DELAY||input.LA(1)==TIME)
@@ -1214,7 +1214,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._expression_in_waitForStatement16166);
+			PushFollow(Follow._expression_in_waitForStatement16168);
 			time=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -1254,22 +1254,22 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1826:5: ( BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH )
 			// TransactSql.g:1826:7: BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16196); if (state.failed) return value;
-			Match(input,TRY,Follow._TRY_in_tryStatement16198); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_tryStatement16202);
+			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16198); if (state.failed) return value;
+			Match(input,TRY,Follow._TRY_in_tryStatement16200); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_tryStatement16204);
 			tryStatements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_tryStatement16204); if (state.failed) return value;
-			Match(input,TRY,Follow._TRY_in_tryStatement16206); if (state.failed) return value;
-			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16214); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_tryStatement16216); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_tryStatement16220);
+			Match(input,END,Follow._END_in_tryStatement16206); if (state.failed) return value;
+			Match(input,TRY,Follow._TRY_in_tryStatement16208); if (state.failed) return value;
+			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16216); if (state.failed) return value;
+			Match(input,CATCH,Follow._CATCH_in_tryStatement16218); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_tryStatement16222);
 			catchStatements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_tryStatement16222); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_tryStatement16224); if (state.failed) return value;
+			Match(input,END,Follow._END_in_tryStatement16224); if (state.failed) return value;
+			Match(input,CATCH,Follow._CATCH_in_tryStatement16226); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new TryStatement(tryStatements, catchStatements); 
@@ -1305,7 +1305,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1834:5: ( RETURN ( ( ntExpression )=>returnValue= expression )? )
 			// TransactSql.g:1834:7: RETURN ( ( ntExpression )=>returnValue= expression )?
 			{
-			Match(input,RETURN,Follow._RETURN_in_returnStatement16255); if (state.failed) return value;
+			Match(input,RETURN,Follow._RETURN_in_returnStatement16257); if (state.failed) return value;
 			// TransactSql.g:1834:14: ( ( ntExpression )=>returnValue= expression )?
 			int alt346=2;
 			try
@@ -1321,7 +1321,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1834:16: ( ntExpression )=>returnValue= expression
 				{
-				PushFollow(Follow._expression_in_returnStatement16268);
+				PushFollow(Follow._expression_in_returnStatement16270);
 				returnValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -1372,7 +1372,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1840:5: ( THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? )
 			// TransactSql.g:1840:7: THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			{
-			Match(input,THROW,Follow._THROW_in_throwStatement16300); if (state.failed) return value;
+			Match(input,THROW,Follow._THROW_in_throwStatement16302); if (state.failed) return value;
 			// TransactSql.g:1841:7: ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			int alt350=2;
 			int LA350_1 = input.LA(1);
@@ -1409,7 +1409,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1841:11: n1= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16314);
+					PushFollow(Follow._constant_in_throwStatement16316);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1423,7 +1423,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1841:47: v1= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16322);
+					PushFollow(Follow._variable_in_throwStatement16324);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1437,7 +1437,7 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16328); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16330); if (state.failed) return value;
 				// TransactSql.g:1842:9: (n2= constant |v2= variable )
 				int alt348=2;
 				int LA348_1 = input.LA(1);
@@ -1461,7 +1461,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1842:11: n2= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16342);
+					PushFollow(Follow._constant_in_throwStatement16344);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1475,7 +1475,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1842:43: v2= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16350);
+					PushFollow(Follow._variable_in_throwStatement16352);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1489,7 +1489,7 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16356); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16358); if (state.failed) return value;
 				// TransactSql.g:1843:9: (n3= constant |v3= variable )
 				int alt349=2;
 				int LA349_1 = input.LA(1);
@@ -1513,7 +1513,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1843:11: n3= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16370);
+					PushFollow(Follow._constant_in_throwStatement16372);
 					n3=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1527,7 +1527,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1843:46: v3= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16378);
+					PushFollow(Follow._variable_in_throwStatement16380);
 					v3=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1583,8 +1583,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1852:5: ( DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* )
 			// TransactSql.g:1852:7: DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )*
 			{
-			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16427); if (state.failed) return value;
-			PushFollow(Follow._variableDeclaration_in_declareStatement16431);
+			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16429); if (state.failed) return value;
+			PushFollow(Follow._variableDeclaration_in_declareStatement16433);
 			d1=variableDeclaration();
 			PopFollow();
 			if (state.failed) return value;
@@ -1608,8 +1608,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1853:9: COMMA d2= variableDeclaration
 					{
-					Match(input,COMMA,Follow._COMMA_in_declareStatement16443); if (state.failed) return value;
-					PushFollow(Follow._variableDeclaration_in_declareStatement16447);
+					Match(input,COMMA,Follow._COMMA_in_declareStatement16445); if (state.failed) return value;
+					PushFollow(Follow._variableDeclaration_in_declareStatement16449);
 					d2=variableDeclaration();
 					PopFollow();
 					if (state.failed) return value;
@@ -1667,7 +1667,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1859:5: (name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) )
 			// TransactSql.g:1859:7: name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
 			{
-			PushFollow(Follow._variable_in_variableDeclaration16484);
+			PushFollow(Follow._variable_in_variableDeclaration16486);
 			name=variable();
 			PopFollow();
 			if (state.failed) return value;
@@ -1684,7 +1684,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1859:23: AS
 				{
-				Match(input,AS,Follow._AS_in_variableDeclaration16488); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_variableDeclaration16490); if (state.failed) return value;
 
 				}
 				break;
@@ -1714,8 +1714,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1860:9: TABLE columns= createTableDefinitions
 				{
-				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16501); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16505);
+				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16503); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16507);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -1729,7 +1729,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1861:9: type= dataType ( EQUAL initialValue= expression )?
 				{
-				PushFollow(Follow._dataType_in_variableDeclaration16519);
+				PushFollow(Follow._dataType_in_variableDeclaration16521);
 				type=dataType();
 				PopFollow();
 				if (state.failed) return value;
@@ -1746,8 +1746,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1861:25: EQUAL initialValue= expression
 					{
-					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16523); if (state.failed) return value;
-					PushFollow(Follow._expression_in_variableDeclaration16527);
+					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16525); if (state.failed) return value;
+					PushFollow(Follow._expression_in_variableDeclaration16529);
 					initialValue=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -1835,12 +1835,12 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1870:7: DECLARE cursorVariable= variable CURSOR
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16569); if (state.failed) return value;
-				PushFollow(Follow._variable_in_cursorDeclaration16573);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16571); if (state.failed) return value;
+				PushFollow(Follow._variable_in_cursorDeclaration16575);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16575); if (state.failed) return value;
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16577); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DeclareCursorVariableStatement(cursorVariable); 
@@ -1851,12 +1851,12 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1871:7: DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16585); if (state.failed) return value;
-				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16589);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16587); if (state.failed) return value;
+				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16591);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16591); if (state.failed) return value;
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16593); if (state.failed) return value;
 				// TransactSql.g:1871:50: (option= cursorOption )*
 				while (true)
 				{
@@ -1873,7 +1873,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1871:52: option= cursorOption
 						{
-						PushFollow(Follow._cursorOption_in_cursorDeclaration16597);
+						PushFollow(Follow._cursorOption_in_cursorDeclaration16599);
 						option=cursorOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -1893,8 +1893,8 @@ public partial class TransactSqlParser : Parser
 				loop355:
 					;
 
-				Match(input,FOR,Follow._FOR_in_cursorDeclaration16610); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_cursorDeclaration16614);
+				Match(input,FOR,Follow._FOR_in_cursorDeclaration16612); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_cursorDeclaration16616);
 				query=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
@@ -1911,8 +1911,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1873:9: FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )?
 					{
-					Match(input,FOR,Follow._FOR_in_cursorDeclaration16624); if (state.failed) return value;
-					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16628); if (state.failed) return value;
+					Match(input,FOR,Follow._FOR_in_cursorDeclaration16626); if (state.failed) return value;
+					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16630); if (state.failed) return value;
 					// TransactSql.g:1874:9: ( OF c1= identifier ( COMMA c2= identifier )* )?
 					int alt357=2;
 					int LA357_1 = input.LA(1);
@@ -1926,8 +1926,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1874:11: OF c1= identifier ( COMMA c2= identifier )*
 						{
-						Match(input,OF,Follow._OF_in_cursorDeclaration16640); if (state.failed) return value;
-						PushFollow(Follow._identifier_in_cursorDeclaration16644);
+						Match(input,OF,Follow._OF_in_cursorDeclaration16642); if (state.failed) return value;
+						PushFollow(Follow._identifier_in_cursorDeclaration16646);
 						c1=identifier();
 						PopFollow();
 						if (state.failed) return value;
@@ -1951,8 +1951,8 @@ public partial class TransactSqlParser : Parser
 							case 1:
 								// TransactSql.g:1875:13: COMMA c2= identifier
 								{
-								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16660); if (state.failed) return value;
-								PushFollow(Follow._identifier_in_cursorDeclaration16664);
+								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16662); if (state.failed) return value;
+								PushFollow(Follow._identifier_in_cursorDeclaration16666);
 								c2=identifier();
 								PopFollow();
 								if (state.failed) return value;
@@ -2091,7 +2091,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1882:7: LOCAL
 				{
-				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16718); if (state.failed) return value;
+				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16720); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Local; 
@@ -2102,7 +2102,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1883:7: GLOBAL
 				{
-				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16728); if (state.failed) return value;
+				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16730); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Global; 
@@ -2113,7 +2113,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1884:7: FORWARD_ONLY
 				{
-				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16738); if (state.failed) return value;
+				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16740); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ForwardOnly; 
@@ -2124,7 +2124,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1885:7: SCROLL
 				{
-				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16748); if (state.failed) return value;
+				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16750); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Scroll; 
@@ -2135,7 +2135,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:1886:7: STATIC
 				{
-				Match(input,STATIC,Follow._STATIC_in_cursorOption16758); if (state.failed) return value;
+				Match(input,STATIC,Follow._STATIC_in_cursorOption16760); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Static; 
@@ -2146,7 +2146,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:1887:7: KEYSET
 				{
-				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16768); if (state.failed) return value;
+				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16770); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Keyset; 
@@ -2157,7 +2157,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:1888:7: DYNAMIC
 				{
-				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16778); if (state.failed) return value;
+				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16780); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Dynamic; 
@@ -2168,7 +2168,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:1889:7: FAST_FORWARD
 				{
-				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16788); if (state.failed) return value;
+				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16790); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.FastForward; 
@@ -2179,7 +2179,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:1890:7: READ_ONLY
 				{
-				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16798); if (state.failed) return value;
+				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16800); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ReadOnly; 
@@ -2190,7 +2190,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:1891:7: SCROLL_LOCKS
 				{
-				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16808); if (state.failed) return value;
+				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16810); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ScrollLocks; 
@@ -2201,7 +2201,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:1892:7: OPTIMISTIC
 				{
-				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16818); if (state.failed) return value;
+				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16820); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Optimistic; 
@@ -2212,7 +2212,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:1893:7: TYPE_WARNING
 				{
-				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16828); if (state.failed) return value;
+				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16830); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.TypeWarning; 
@@ -2250,8 +2250,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1897:5: ( OPEN source= cursorSource )
 			// TransactSql.g:1897:7: OPEN source= cursorSource
 			{
-			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16851); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_openCursorStatement16855);
+			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16853); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_openCursorStatement16857);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -2327,14 +2327,14 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1903:9: global= GLOBAL
 					{
-					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16884); if (state.failed) return value;
+					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16886); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				PushFollow(Follow._statementEndIdentifier_in_cursorSource16891);
+				PushFollow(Follow._statementEndIdentifier_in_cursorSource16893);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2348,7 +2348,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1904:7: cursorVariable= variable
 				{
-				PushFollow(Follow._variable_in_cursorSource16903);
+				PushFollow(Follow._variable_in_cursorSource16905);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
