@@ -1821,10 +1821,10 @@ waitForStatement returns [WaitForStatement value]
       { value = new WaitForStatement(kind.Type == DELAY ? WaitForType.Delay : WaitForType.Time, time); }
     ;
 
-// A CATCH block needs a statement, as a TRY block does.
+// A TRY block needs a statement; a CATCH block may be empty (catchBlock, at the grammar's end).
 tryStatement returns [TryStatement value]
     : BEGIN TRY tryStatements=simpleStatements END TRY
-      BEGIN CATCH catchStatements=simpleStatements END CATCH
+      BEGIN CATCH catchStatements=catchBlock
       { value = new TryStatement(tryStatements, catchStatements); }
     ;
 
@@ -3186,4 +3186,11 @@ bitAndAssign
 
 bitOrAssign
     : PIPE EQUAL
+    ;
+
+// The statements of a CATCH block, none or more, and its END CATCH. It stands last, so that its
+// decision follows the first commit's numbered ones.
+catchBlock returns [List<Statement> value]
+    : ( statements=simpleStatements )? END CATCH
+      { value = statements ?? new List<Statement>(); }
     ;

@@ -1935,119 +1935,128 @@ public partial class TransactSqlParser
 		switch (_s)
 		{
 		case 0:
-		case 1:
 		case 2:
+		case 3:
 		case 4:
 		case 6:
 		case 7:
-		case 9:
-		case 10:
+		case 8:
+		case 12:
 		case 13:
 		case 14:
 		case 15:
 		case 16:
+		case 17:
 		case 18:
-		case 19:
 		case 20:
+		case 21:
 		case 22:
 		case 23:
 		case 24:
-		case 29:
+		case 25:
+		case 28:
 		case 30:
 		case 31:
+		case 32:
 		case 34:
+		case 36:
 		case 37:
 		case 38:
 		case 39:
-		case 42:
+		case 40:
 		case 43:
 		case 44:
-		case 48:
-		case 49:
+		case 45:
+		case 47:
 		case 50:
+		case 51:
+		case 53:
 		case 54:
+		case 55:
 		case 57:
 		case 58:
 		case 59:
-		case 62:
-		case 63:
+		case 60:
 		case 64:
+		case 65:
+		case 66:
+		case 67:
+		case 68:
 		case 69:
 		case 70:
 		case 71:
+		case 72:
 		case 73:
+		case 74:
+		case 75:
 		case 76:
 		case 77:
 		case 78:
+		case 79:
 		case 80:
 		case 81:
 		case 82:
-		case 86:
+		case 83:
+		case 84:
 		case 87:
-		case 88:
 		case 89:
 		case 90:
 		case 91:
 		case 92:
-		case 93:
 		case 94:
 		case 95:
 		case 96:
+		case 97:
 		case 98:
 		case 99:
-		case 103:
+		case 100:
 		case 104:
 		case 105:
 		case 106:
 		case 107:
 		case 108:
 		case 109:
-		case 112:
-		case 113:
-		case 114:
+		case 110:
+		case 111:
 		case 117:
 		case 118:
 		case 119:
+		case 120:
 		case 121:
 		case 122:
 		case 123:
 		case 124:
 		case 126:
-		case 127:
-		case 128:
+		case 129:
+		case 130:
+		case 132:
+		case 133:
 		case 134:
-		case 135:
 		case 136:
-		case 137:
-		case 138:
-		case 139:
 		case 140:
 		case 141:
+		case 142:
 		case 143:
 		case 144:
 		case 146:
 		case 147:
-		case 148:
 		case 150:
 		case 151:
 		case 152:
-		case 155:
 		case 156:
 		case 157:
+		case 158:
+		case 159:
 		case 160:
 		case 161:
-		case 162:
-		case 163:
 		case 164:
 		case 165:
 		case 166:
 		case 167:
 		case 168:
-		case 169:
 		case 170:
 		case 171:
 		case 172:
-		case 173:
 		case 174:
 		case 175:
 		case 176:
@@ -2055,105 +2064,96 @@ public partial class TransactSqlParser
 		case 180:
 		case 181:
 		case 182:
-		case 184:
-		case 185:
+		case 183:
 		case 186:
 		case 187:
-		case 189:
+		case 188:
+		case 190:
 		case 191:
 		case 192:
-		case 193:
 		case 195:
 		case 196:
 		case 197:
-		case 199:
+		case 198:
+		case 200:
 		case 201:
 		case 202:
-		case 203:
-		case 204:
+		case 206:
 		case 207:
-		case 210:
+		case 208:
 		case 211:
 		case 212:
+		case 213:
+		case 214:
 		case 216:
 		case 217:
 		case 218:
+		case 219:
 		case 220:
 		case 221:
 		case 222:
-		case 223:
 		case 224:
 		case 226:
+		case 227:
 		case 228:
 		case 229:
 		case 230:
+		case 231:
+		case 232:
 		case 233:
-		case 234:
-		case 235:
+		case 236:
+		case 237:
 		case 238:
-		case 239:
-		case 240:
-		case 241:
 		case 242:
-		case 245:
+		case 243:
+		case 244:
+		case 246:
 		case 247:
 		case 248:
-		case 250:
+		case 249:
+		case 251:
+		case 252:
 		case 253:
-		case 254:
-		case 255:
+		case 256:
+		case 257:
 		case 258:
-		case 259:
-		case 260:
-		case 261:
-		case 262:
 		case 263:
+		case 264:
 		case 265:
 		case 266:
-		case 267:
-		case 268:
+		case 269:
 		case 270:
 		case 271:
-		case 272:
+		case 274:
 		case 275:
 		case 276:
-		case 277:
-		case 279:
 		case 280:
 		case 281:
 		case 282:
-		case 285:
+		case 284:
+		case 286:
 		case 287:
 		case 288:
-		case 289:
-		case 290:
-		case 291:
 		case 292:
-		case 295:
-		case 297:
-		case 298:
+		case 293:
+		case 294:
 		case 299:
+		case 300:
 		case 301:
-		case 302:
 		case 303:
-		case 304:
-		case 308:
-		case 309:
-		case 310:
+		case 305:
+		case 306:
+		case 307:
 		case 311:
 		case 312:
 		case 313:
-		case 315:
-		case 316:
 		case 317:
 		case 318:
 		case 319:
 		case 320:
-		case 321:
+		case 322:
 		case 323:
 		case 324:
-		case 325:
-		case 326:
 			{
 				input.Rewind();
 				if ((LA188_1==COLON) && (EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
@@ -2163,108 +2163,108 @@ public partial class TransactSqlParser
 				input.Seek(index188_1);
 				break;
 			}
-		case 3:
-		case 8:
+		case 1:
+		case 5:
+		case 9:
+		case 10:
 		case 11:
-		case 12:
-		case 17:
-		case 21:
-		case 25:
+		case 19:
 		case 26:
 		case 27:
-		case 28:
-		case 32:
+		case 29:
 		case 33:
 		case 35:
-		case 36:
-		case 40:
 		case 41:
-		case 45:
+		case 42:
 		case 46:
-		case 47:
+		case 48:
+		case 49:
 		case 52:
-		case 53:
-		case 55:
 		case 56:
-		case 60:
 		case 61:
-		case 65:
-		case 66:
-		case 67:
-		case 68:
-		case 72:
-		case 74:
-		case 75:
-		case 79:
-		case 83:
-		case 84:
+		case 62:
+		case 63:
 		case 85:
-		case 97:
-		case 100:
+		case 86:
+		case 88:
+		case 93:
 		case 101:
 		case 102:
-		case 111:
+		case 103:
+		case 112:
+		case 113:
+		case 114:
 		case 115:
 		case 116:
-		case 120:
 		case 125:
-		case 129:
-		case 130:
+		case 127:
+		case 128:
 		case 131:
-		case 132:
-		case 133:
-		case 142:
+		case 135:
+		case 137:
+		case 138:
+		case 139:
 		case 145:
+		case 148:
 		case 149:
 		case 153:
 		case 154:
-		case 158:
-		case 159:
+		case 155:
+		case 162:
+		case 169:
+		case 173:
 		case 178:
 		case 179:
-		case 183:
-		case 188:
-		case 190:
+		case 184:
+		case 185:
+		case 189:
 		case 194:
-		case 198:
-		case 200:
+		case 199:
+		case 203:
+		case 204:
 		case 205:
-		case 206:
-		case 208:
 		case 209:
-		case 213:
+		case 210:
 		case 215:
-		case 219:
+		case 223:
 		case 225:
-		case 227:
-		case 231:
-		case 232:
-		case 236:
-		case 237:
-		case 243:
-		case 244:
-		case 246:
-		case 249:
-		case 251:
-		case 252:
-		case 256:
-		case 264:
-		case 269:
+		case 234:
+		case 235:
+		case 239:
+		case 250:
+		case 254:
+		case 255:
+		case 259:
+		case 260:
+		case 261:
+		case 262:
+		case 267:
+		case 268:
+		case 272:
 		case 273:
-		case 274:
+		case 277:
 		case 278:
+		case 279:
 		case 283:
-		case 284:
-		case 286:
-		case 293:
-		case 294:
+		case 285:
+		case 289:
+		case 290:
+		case 291:
+		case 295:
 		case 296:
-		case 300:
-		case 305:
-		case 306:
-		case 307:
+		case 297:
+		case 298:
+		case 302:
+		case 304:
+		case 308:
+		case 309:
+		case 310:
 		case 314:
-		case 322:
+		case 315:
+		case 316:
+		case 321:
+		case 325:
+		case 326:
 			{
 				input.Rewind();
 				if ((LA188_1==COLON) && (EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
@@ -2274,7 +2274,7 @@ public partial class TransactSqlParser
 				input.Seek(index188_1);
 				break;
 			}
-		case 5:
+		case 163:
 			{
 				input.Rewind();
 				if ((LA188_1==FILESTREAM)) {s = 3;}
@@ -3036,8 +3036,8 @@ public partial class TransactSqlParser
 				input.Seek(index188_1);
 				break;
 			}
-		case 51:
-		case 110:
+		case 193:
+		case 245:
 			{
 				input.Rewind();
 				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 379;}
@@ -3047,8 +3047,8 @@ public partial class TransactSqlParser
 				input.Seek(index188_1);
 				break;
 			}
-		case 214:
-		case 257:
+		case 240:
+		case 241:
 			{
 				input.Rewind();
 				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
@@ -6846,72 +6846,71 @@ public partial class TransactSqlParser
 			"\x1\xFFFF\x1\x1\x1\x2\x1\x3\x12E\xFFFF\x1\x5\x1\x6\x1\xFFFF\x1\x4\x1"+
 			"\x7\x12E\xFFFF";
 		private const string DFA432_specialS =
-			"\x4\xFFFF\x1\x18D\x1\x183\x1\x1A0\x1\x22A\x1\x21E\x1\x23F\x1\x234\x1"+
-			"\x256\x1\x24A\x1\x12\x1\x6\x1\x29\x1\x1E\x1\x40\x1\x35\x1\x56\x1\x4B"+
-			"\x1\x6A\x1\x60\x1\x7D\x1\x73\x1\x90\x1\x86\x1\xA2\x1\x99\x1\xB4\x1\xAB"+
-			"\x1\xC6\x1\xBD\x1\xD9\x1\xCF\x1\xEC\x1\xE2\x1\x100\x1\xF6\x1\x113\x1"+
-			"\x109\x1\x1B3\x1\x1AA\x1\x1C5\x1\x7F\x1\x75\x1\x92\x1\x88\x1\xA4\x1\x9B"+
-			"\x1\xB6\x1\xAD\x1\xC8\x1\xBF\x1\xDB\x1\xD2\x1\xEF\x1\xE5\x1\x102\x1\xF9"+
-			"\x1\x116\x1\x10C\x1\x126\x1\x11E\x1\x135\x1\x12E\x1\x144\x1\x13D\x1\x153"+
-			"\x1\x14C\x1\x161\x1\x15A\x1\x170\x1\x169\x1\x180\x1\x178\x1\x194\x1\x18A"+
-			"\x1\x1A7\x1\x19D\x1\x1BA\x1\x1B0\x1\x1CB\x1\x1C2\x1\x1DB\x1\x1D3\x1\x1ED"+
-			"\x1\x1E4\x1\x201\x1\x1F7\x1\x215\x1\x20B\x1\x22B\x1\x220\x1\x241\x1\x236"+
-			"\x1\x258\x1\x24C\x1\x14\x1\x8\x1\x2B\x1\x20\x1\x42\x1\x37\x1\x58\x1\x4D"+
-			"\x1\x6C\x1\x62\x1\x80\x1\x76\x1\x93\x1\x89\x1\xA5\x1\x9C\x1\xB7\x1\xAE"+
-			"\x1\xC9\x1\xC0\x1\xDC\x1\xD3\x1\xF0\x1\xE6\x1\x103\x1\xFA\x1\x117\x1"+
-			"\x10D\x1\x127\x1\x11F\x1\x136\x1\x12F\x1\x145\x1\x13E\x1\x154\x1\x14D"+
-			"\x1\x162\x1\x15B\x1\x171\x1\x16A\x1\x181\x1\x179\x1\x195\x1\x18B\x1\x1A8"+
-			"\x1\x19E\x1\x1BB\x1\x1B1\x1\x1CC\x1\x1C3\x1\x1DC\x1\x1D4\x1\x1EE\x1\x1E5"+
-			"\x1\x202\x1\x1F8\x1\x216\x1\x20C\x1\x22C\x1\x221\x1\x242\x1\x237\x1\x259"+
-			"\x1\x24D\x1\x15\x1\x9\x1\x2C\x1\x21\x1\x43\x1\x38\x1\x59\x1\x4E\x1\x6D"+
-			"\x1\x63\x1\x81\x1\x77\x1\x94\x1\x8A\x1\xA6\x1\x9D\x1\xB8\x1\xAF\x1\xCA"+
-			"\x1\xC1\x1\xDD\x1\xD4\x1\xF1\x1\xE7\x1\x104\x1\xFB\x1\x118\x1\x10E\x1"+
-			"\x128\x1\x120\x1\x137\x1\x130\x1\x146\x1\x13F\x1\x155\x1\x14E\x1\x163"+
-			"\x1\x15C\x1\x172\x1\x16B\x1\x182\x1\x17A\x1\x196\x1\x18C\x1\x1A9\x1\x19F"+
-			"\x1\x1BC\x1\x1B2\x1\x1CD\x1\x1C4\x1\x1DD\x1\x1D5\x1\x1EF\x1\x1E6\x1\x203"+
-			"\x1\x1F9\x1\x217\x1\x20D\x1\x22D\x1\x222\x1\x243\x1\x238\x1\x25A\x1\x24E"+
-			"\x1\x16\x1\xA\x1\x2D\x1\x21F\x1\x240\x1\x235\x1\x257\x1\x24B\x1\x13\x1"+
-			"\x7\x1\x2A\x1\x1F\x1\x41\x1\x36\x1\x57\x1\x4C\x1\x6B\x1\x61\x1\x7E\x1"+
-			"\x74\x1\x91\x1\x87\x1\xA3\x1\x9A\x1\xB5\x1\xAC\x1\xC7\x1\xBE\x1\xDA\x1"+
-			"\xD0\x1\xED\x1\xE3\x1\x101\x1\xF7\x1\x114\x1\x10A\x1\x125\x1\x11D\x1"+
-			"\x25B\x1\x24F\x1\x17\x1\xB\x1\x2E\x1\x22\x1\x44\x1\x39\x1\x5A\x1\x4F"+
-			"\x1\x6E\x1\x64\x1\x82\x1\x78\x1\x95\x1\x8B\x1\xA7\x1\x9E\x1\xB9\x1\xB0"+
-			"\x1\xCB\x1\xC2\x1\xDE\x1\xD5\x1\xF2\x1\xE8\x1\x105\x1\xFC\x1\x119\x1"+
-			"\x10F\x1\x129\x1\x121\x1\x138\x1\x131\x1\x147\x1\x1E7\x1\x1DE\x1\x1FA"+
-			"\x1\x1F0\x1\x20E\x1\x204\x1\x223\x5\xFFFF\x1\xD1\x1\xEE\x1\xE4\x1\x16C"+
-			"\x1\x164\x1\x17B\x1\x173\x1\x18E\x1\x184\x1\x1A1\x1\x197\x1\x1B4\x1\x1AB"+
-			"\x1\x1C6\x1\x1BD\x1\x1D6\x1\x1CE\x1\x1E8\x1\x1DF\x1\x1FB\x1\x1F1\x1\x20F"+
-			"\x1\x205\x1\x224\x1\x218\x1\x239\x1\x22E\x1\x250\x1\x244\x1\xC\x1\x0"+
-			"\x1\x23\x1\x18\x1\x3A\x1\x2F\x1\x50\x1\x45\x1\xF8\x1\x115\x1\x10B\x1"+
-			"\x1FD\x1\x1F3\x1\x211\x1\x207\x1\x226\x1\x21A\x1\x23B\x1\x230\x1\x252"+
-			"\x1\x246\x1\xE\x1\x2\x1\x25\x1\x1A\x1\x3C\x1\x31\x1\x52\x1\x47\x1\x66"+
-			"\x1\x5C\x1\x79\x1\x6F\x1\x8C\x1\x83\x1\x9F\x1\x96\x1\xB1\x1\xA8\x1\xC3"+
-			"\x1\xBA\x1\xD6\x1\xCC\x1\xE9\x1\xDF\x1\xFD\x1\xF3\x1\x110\x1\x106\x1"+
-			"\x122\x1\x11A\x1\x132\x1\x12A\x1\x140\x1\x139\x1\x14F\x1\x148\x1\x15D"+
-			"\x1\x156\x1\x16D\x1\x166\x1\x17D\x1\x175\x1\x190\x1\x186\x1\x1A3\x1\x199"+
-			"\x1\x1B6\x1\x1AD\x1\x1C8\x1\x1BF\x1\x1D8\x1\x1D0\x1\x1EA\x1\x1E1\x1\x1FE"+
-			"\x1\x1F4\x1\x212\x1\x208\x1\x227\x1\x21B\x1\x23C\x1\x231\x1\x253\x1\x247"+
-			"\x1\xF\x1\x3\x1\x26\x1\x1B\x1\x3D\x1\x32\x1\x53\x1\x48\x1\x67\x1\x5D"+
-			"\x1\x7A\x1\x70\x1\x8D\x1\x84\x1\xA0\x1\x97\x1\xB2\x1\xA9\x1\xC4\x1\xBB"+
-			"\x1\xD7\x1\xCD\x1\xEA\x1\xE0\x1\xFE\x1\xF4\x1\x111\x1\x107\x1\x123\x1"+
-			"\x11B\x1\x133\x1\x12B\x1\x141\x1\x13A\x1\x150\x1\x149\x1\x15E\x1\x157"+
-			"\x1\x16E\x1\x167\x1\x17E\x1\x176\x1\x191\x1\x187\x1\x1A4\x1\x19A\x1\x1B7"+
-			"\x1\x1AE\x1\x1C9\x1\x1C0\x1\x1D9\x1\x1D1\x1\x1EB\x1\x1E2\x1\x1FF\x1\x1F5"+
-			"\x1\x213\x1\x209\x1\x228\x1\x21C\x1\x23D\x1\x232\x1\x254\x1\x248\x1\x10"+
-			"\x1\x4\x1\x27\x1\x1C\x1\x3E\x1\x33\x1\x54\x1\x49\x1\x68\x1\x5E\x1\x7B"+
-			"\x1\x71\x1\x8E\x1\x85\x1\xA1\x1\x98\x1\xB3\x1\xAA\x1\xC5\x1\xBC\x1\xD8"+
-			"\x1\xCE\x1\xEB\x1\xE1\x1\xFF\x1\xF5\x1\x112\x1\x108\x1\x124\x1\x11C\x1"+
-			"\x134\x1\x12C\x1\x142\x1\x13B\x1\x151\x1\x14A\x1\x15F\x1\x158\x1\x16F"+
-			"\x1\x168\x1\x17F\x1\x177\x1\x192\x1\x188\x1\x1A5\x1\x19B\x1\x1B8\x1\x165"+
-			"\x1\x17C\x1\x174\x1\x18F\x1\x185\x1\x1A2\x1\x198\x1\x1B5\x1\x1AC\x1\x1C7"+
-			"\x1\x1BE\x1\x1D7\x1\x1CF\x1\x1E9\x1\x1E0\x1\x1FC\x1\x1F2\x1\x210\x1\x206"+
-			"\x1\x225\x1\x219\x1\x23A\x1\x22F\x1\x251\x1\x245\x1\xD\x1\x1\x1\x24\x1"+
-			"\x19\x1\x3B\x1\x30\x1\x51\x1\x46\x1\x65\x1\x5B\x1\x193\x1\x189\x1\x1A6"+
-			"\x1\x19C\x1\x1B9\x1\x1AF\x1\x1CA\x1\x1C1\x1\x1DA\x1\x1D2\x1\x1EC\x1\x1E3"+
-			"\x1\x200\x1\x1F6\x1\x214\x1\x20A\x1\x229\x1\x21D\x1\x23E\x1\x233\x1\x255"+
-			"\x1\x249\x1\x11\x1\x5\x1\x28\x1\x1D\x1\x3F\x1\x34\x1\x55\x1\x4A\x1\x69"+
-			"\x1\x5F\x1\x7C\x1\x72\x1\x8F\x1\x12D\x1\x143\x1\x13C\x1\x152\x1\x14B"+
-			"\x1\x160\x1\x159}>";
+			"\x4\xFFFF\x1\x9E\x1\x94\x1\xB1\x1\x11A\x1\x13A\x1\x12E\x1\x150\x1\x145"+
+			"\x1\x168\x1\x15C\x1\x180\x1\x174\x1\x197\x1\x18B\x1\x1AD\x1\x1A2\x1\x1C3"+
+			"\x1\x1B8\x1\x1D7\x1\x1CD\x1\x1EB\x1\x1E1\x1\x1FE\x1\x1F4\x1\x210\x1\x207"+
+			"\x1\x222\x1\x219\x1\x234\x1\x22B\x1\x246\x1\x23D\x1\x25A\x1\x250\x1\x11"+
+			"\x1\x7\x1\x24\x1\xC4\x1\xBB\x1\xD6\x1\x1E3\x1\x1D9\x1\x1F6\x1\x1ED\x1"+
+			"\x209\x1\x200\x1\x21B\x1\x212\x1\x22D\x1\x224\x1\x23F\x1\x236\x1\x252"+
+			"\x1\x248\x1\x9\x1\x0\x1\x1C\x1\x13\x1\x2D\x1\x26\x1\x3D\x1\x36\x1\x4B"+
+			"\x1\x44\x1\x5A\x1\x53\x1\x68\x1\x61\x1\x78\x1\x71\x1\x89\x1\x81\x1\x9B"+
+			"\x1\x91\x1\xAE\x1\xA5\x1\xC1\x1\xB8\x1\xD3\x1\xCB\x1\xE4\x1\xDC\x1\xF5"+
+			"\x1\xEC\x1\x108\x1\xFE\x1\x11D\x1\x112\x1\x132\x1\x127\x1\x149\x1\x13E"+
+			"\x1\x160\x1\x154\x1\x178\x1\x16C\x1\x18F\x1\x184\x1\x1A6\x1\x19B\x1\x1BC"+
+			"\x1\x1B1\x1\x1D0\x1\x1C6\x1\x1E4\x1\x1DA\x1\x1F7\x1\x1EE\x1\x20A\x1\x201"+
+			"\x1\x21C\x1\x213\x1\x22E\x1\x225\x1\x240\x1\x237\x1\x253\x1\x249\x1\xA"+
+			"\x1\x1\x1\x1D\x1\x14\x1\x2E\x1\x27\x1\x3E\x1\x37\x1\x4C\x1\x45\x1\x5B"+
+			"\x1\x54\x1\x69\x1\x62\x1\x79\x1\x72\x1\x8A\x1\x82\x1\x9C\x1\x92\x1\xAF"+
+			"\x1\xA6\x1\xC2\x1\xB9\x1\xD4\x1\xCC\x1\xE5\x1\xDD\x1\xF6\x1\xED\x1\x109"+
+			"\x1\xFF\x1\x11E\x1\x113\x1\x133\x1\x128\x1\x14A\x1\x13F\x1\x161\x1\x155"+
+			"\x1\x179\x1\x16D\x1\x190\x1\x185\x1\x1A7\x1\x19C\x1\x1BD\x1\x1B2\x1\x1D1"+
+			"\x1\x1C7\x1\x1E5\x1\x1DB\x1\x1F8\x1\x1EF\x1\x20B\x1\x202\x1\x21D\x1\x214"+
+			"\x1\x22F\x1\x226\x1\x241\x1\x238\x1\x254\x1\x24A\x1\xB\x1\x2\x1\x1E\x1"+
+			"\x15\x1\x2F\x1\x28\x1\x3F\x1\x38\x1\x4D\x1\x46\x1\x5C\x1\x55\x1\x6A\x1"+
+			"\x63\x1\x7A\x1\x73\x1\x8B\x1\x83\x1\x9D\x1\x93\x1\xB0\x1\xA7\x1\xC3\x1"+
+			"\xBA\x1\xD5\x1\xCD\x1\xE6\x1\xDE\x1\xF7\x1\xEE\x1\x10A\x1\x100\x1\x11F"+
+			"\x1\x114\x1\x134\x1\x129\x1\x14B\x1\x140\x1\x162\x1\x156\x1\x17A\x1\x16E"+
+			"\x1\x191\x1\x13B\x1\x12F\x1\x151\x1\x146\x1\x169\x1\x15D\x1\x181\x1\x175"+
+			"\x1\x198\x1\x18C\x1\x1AE\x1\x1A3\x1\x1C4\x1\x1B9\x1\x1D8\x1\x1CE\x1\x1EC"+
+			"\x1\x1E2\x1\x1FF\x1\x1F5\x1\x211\x1\x208\x1\x223\x1\x21A\x1\x235\x1\x22C"+
+			"\x1\x247\x1\x23E\x1\x25B\x1\x251\x1\x12\x1\x8\x1\x25\x1\x1B\x1\x35\x1"+
+			"\x163\x1\x157\x1\x17B\x1\x16F\x1\x192\x1\x186\x1\x1A8\x1\x19D\x1\x1BE"+
+			"\x1\x1B3\x1\x1D2\x1\x1C8\x1\x1E6\x1\x1DC\x1\x1F9\x1\x1F0\x1\x20C\x1\x203"+
+			"\x1\x21E\x1\x215\x1\x230\x1\x227\x1\x242\x1\x239\x1\x255\x1\x24B\x1\xC"+
+			"\x1\x3\x1\x1F\x1\x16\x1\x30\x1\x29\x1\x40\x1\x39\x1\x4E\x1\xF8\x1\xEF"+
+			"\x1\x10B\x1\x101\x1\x120\x1\x115\x1\x135\x5\xFFFF\x1\x259\x1\x24F\x1"+
+			"\x10\x1\x77\x1\x6F\x1\x87\x1\x7F\x1\x99\x1\x8F\x1\xAC\x1\xA3\x1\xBF\x1"+
+			"\xB6\x1\xD1\x1\xC9\x1\xE2\x1\xDA\x1\xF3\x1\xEA\x1\x106\x1\xFC\x1\x11B"+
+			"\x1\x110\x1\x130\x1\x125\x1\x147\x1\x13C\x1\x15E\x1\x152\x1\x176\x1\x16A"+
+			"\x1\x18D\x1\x182\x1\x1A4\x1\x199\x1\x1BA\x1\x1AF\x1\x23\x1\x1A\x1\x34"+
+			"\x1\x10C\x1\x102\x1\x121\x1\x116\x1\x136\x1\x12A\x1\x14C\x1\x141\x1\x164"+
+			"\x1\x158\x1\x17C\x1\x170\x1\x193\x1\x187\x1\x1A9\x1\x19E\x1\x1BF\x1\x1B4"+
+			"\x1\x1D3\x1\x1C9\x1\x1E7\x1\x1DD\x1\x1FA\x1\x1F1\x1\x20D\x1\x204\x1\x21F"+
+			"\x1\x216\x1\x231\x1\x228\x1\x243\x1\x23A\x1\x256\x1\x24C\x1\xD\x1\x4"+
+			"\x1\x20\x1\x17\x1\x31\x1\x2A\x1\x41\x1\x3A\x1\x4F\x1\x47\x1\x5D\x1\x56"+
+			"\x1\x6B\x1\x64\x1\x7B\x1\x74\x1\x8C\x1\x84\x1\x9F\x1\x95\x1\xB2\x1\xA8"+
+			"\x1\xC5\x1\xBC\x1\xD7\x1\xCE\x1\xE7\x1\xDF\x1\xF9\x1\xF0\x1\x10D\x1\x103"+
+			"\x1\x122\x1\x117\x1\x137\x1\x12B\x1\x14D\x1\x142\x1\x165\x1\x159\x1\x17D"+
+			"\x1\x171\x1\x194\x1\x188\x1\x1AA\x1\x19F\x1\x1C0\x1\x1B5\x1\x1D4\x1\x1CA"+
+			"\x1\x1E8\x1\x1DE\x1\x1FB\x1\x1F2\x1\x20E\x1\x205\x1\x220\x1\x217\x1\x232"+
+			"\x1\x229\x1\x244\x1\x23B\x1\x257\x1\x24D\x1\xE\x1\x5\x1\x21\x1\x18\x1"+
+			"\x32\x1\x2B\x1\x42\x1\x3B\x1\x50\x1\x48\x1\x5E\x1\x57\x1\x6C\x1\x65\x1"+
+			"\x7C\x1\x75\x1\x8D\x1\x85\x1\xA0\x1\x96\x1\xB3\x1\xA9\x1\xC6\x1\xBD\x1"+
+			"\xD8\x1\xCF\x1\xE8\x1\xE0\x1\xFA\x1\xF1\x1\x10E\x1\x104\x1\x123\x1\x118"+
+			"\x1\x138\x1\x12C\x1\x14E\x1\x143\x1\x166\x1\x15A\x1\x17E\x1\x172\x1\x195"+
+			"\x1\x189\x1\x1AB\x1\x1A0\x1\x1C1\x1\x1B6\x1\x1D5\x1\x1CB\x1\x1E9\x1\x1DF"+
+			"\x1\x1FC\x1\x1F3\x1\x20F\x1\x206\x1\x221\x1\x218\x1\x233\x1\x22A\x1\x245"+
+			"\x1\x23C\x1\x258\x1\x24E\x1\xF\x1\x6\x1\x22\x1\x19\x1\x33\x1\x2C\x1\x43"+
+			"\x1\x3C\x1\x51\x1\x49\x1\x5F\x1\x58\x1\x6D\x1\x66\x1\x7D\x1\x76\x1\x8E"+
+			"\x1\x86\x1\xA1\x1\x97\x1\xB4\x1\xAA\x1\xC7\x1\x70\x1\x88\x1\x80\x1\x9A"+
+			"\x1\x90\x1\xAD\x1\xA4\x1\xC0\x1\xB7\x1\xD2\x1\xCA\x1\xE3\x1\xDB\x1\xF4"+
+			"\x1\xEB\x1\x107\x1\xFD\x1\x11C\x1\x111\x1\x131\x1\x126\x1\x148\x1\x13D"+
+			"\x1\x15F\x1\x153\x1\x177\x1\x16B\x1\x18E\x1\x183\x1\x1A5\x1\x19A\x1\x1BB"+
+			"\x1\x1B0\x1\x1CF\x1\x1C5\x1\xA2\x1\x98\x1\xB5\x1\xAB\x1\xC8\x1\xBE\x1"+
+			"\xD9\x1\xD0\x1\xE9\x1\xE1\x1\xFB\x1\xF2\x1\x10F\x1\x105\x1\x124\x1\x119"+
+			"\x1\x139\x1\x12D\x1\x14F\x1\x144\x1\x167\x1\x15B\x1\x17F\x1\x173\x1\x196"+
+			"\x1\x18A\x1\x1AC\x1\x1A1\x1\x1C2\x1\x1B7\x1\x1D6\x1\x1CC\x1\x1EA\x1\x1E0"+
+			"\x1\x1FD\x1\x52\x1\x4A\x1\x60\x1\x59\x1\x6E\x1\x67\x1\x7E}>";
 		private const string DFA432_row0 =
 			"\x2\x136\xC\xFFFF\x1\x136\x4\xFFFF\x1\x136\x38\xFFFF\x1\x136\x5\xFFFF\x1\x136\x2D\xFFFF\x1\x136\x4\xFFFF\x1\x134\xC\xFFFF\x1\x136\x1\xFFFF\x1\x136\x1\xFFFF\x1\x136\x4C\xFFFF\x1\x136\x10\xFFFF\x1\x136\xB\xFFFF\x1\x136\xD\xFFFF\x2\x136\x6\xFFFF\x1\x135\x9\xFFFF\x1\x136\x1\xFFFF\x1\x136\x12\xFFFF\x1\x136\x17\xFFFF\x1\x136\x13\xFFFF\x1\x136\x1\xFFFF\x1\x136\x51\xFFFF\x1\x136";
 		private static readonly string[] DFA432_transitionS =
@@ -7072,28 +7071,333 @@ public partial class TransactSqlParser
 		case 1:
 		case 2:
 		case 3:
-		case 4:
-		case 5:
+		case 7:
+		case 8:
+		case 9:
+		case 10:
+		case 11:
 		case 12:
-		case 13:
-		case 14:
-		case 15:
-		case 16:
 		case 17:
-		case 24:
-		case 25:
-		case 26:
+		case 18:
+		case 19:
+		case 20:
+		case 21:
+		case 22:
 		case 27:
 		case 28:
 		case 29:
-		case 35:
+		case 30:
+		case 31:
 		case 36:
 		case 37:
 		case 38:
 		case 39:
 		case 40:
+		case 41:
+		case 45:
+		case 46:
 		case 47:
 		case 48:
+		case 53:
+		case 54:
+		case 55:
+		case 56:
+		case 57:
+		case 61:
+		case 62:
+		case 63:
+		case 64:
+		case 68:
+		case 69:
+		case 70:
+		case 75:
+		case 76:
+		case 77:
+		case 78:
+		case 83:
+		case 84:
+		case 85:
+		case 90:
+		case 91:
+		case 92:
+		case 97:
+		case 98:
+		case 99:
+		case 104:
+		case 105:
+		case 106:
+		case 113:
+		case 114:
+		case 115:
+		case 120:
+		case 121:
+		case 122:
+		case 129:
+		case 130:
+		case 131:
+		case 137:
+		case 138:
+		case 139:
+		case 145:
+		case 146:
+		case 147:
+		case 148:
+		case 155:
+		case 156:
+		case 157:
+		case 158:
+		case 165:
+		case 166:
+		case 167:
+		case 174:
+		case 175:
+		case 176:
+		case 177:
+		case 184:
+		case 185:
+		case 186:
+		case 187:
+		case 193:
+		case 194:
+		case 195:
+		case 196:
+		case 203:
+		case 204:
+		case 205:
+		case 211:
+		case 212:
+		case 213:
+		case 214:
+		case 220:
+		case 221:
+		case 222:
+		case 228:
+		case 229:
+		case 230:
+		case 236:
+		case 237:
+		case 238:
+		case 239:
+		case 245:
+		case 246:
+		case 247:
+		case 248:
+		case 254:
+		case 255:
+		case 256:
+		case 257:
+		case 264:
+		case 265:
+		case 266:
+		case 267:
+		case 274:
+		case 275:
+		case 276:
+		case 277:
+		case 282:
+		case 285:
+		case 286:
+		case 287:
+		case 288:
+		case 295:
+		case 296:
+		case 297:
+		case 302:
+		case 303:
+		case 306:
+		case 307:
+		case 308:
+		case 309:
+		case 314:
+		case 315:
+		case 318:
+		case 319:
+		case 320:
+		case 325:
+		case 326:
+		case 329:
+		case 330:
+		case 331:
+		case 336:
+		case 337:
+		case 340:
+		case 341:
+		case 342:
+		case 343:
+		case 348:
+		case 349:
+		case 352:
+		case 353:
+		case 354:
+		case 355:
+		case 360:
+		case 361:
+		case 364:
+		case 365:
+		case 366:
+		case 367:
+		case 372:
+		case 373:
+		case 376:
+		case 377:
+		case 378:
+		case 379:
+		case 384:
+		case 385:
+		case 388:
+		case 389:
+		case 390:
+		case 395:
+		case 396:
+		case 399:
+		case 400:
+		case 401:
+		case 402:
+		case 407:
+		case 408:
+		case 411:
+		case 412:
+		case 413:
+		case 418:
+		case 419:
+		case 422:
+		case 423:
+		case 424:
+		case 429:
+		case 430:
+		case 433:
+		case 434:
+		case 435:
+		case 440:
+		case 441:
+		case 444:
+		case 445:
+		case 446:
+		case 451:
+		case 452:
+		case 454:
+		case 455:
+		case 456:
+		case 461:
+		case 462:
+		case 464:
+		case 465:
+		case 466:
+		case 471:
+		case 472:
+		case 473:
+		case 474:
+		case 475:
+		case 476:
+		case 481:
+		case 482:
+		case 483:
+		case 484:
+		case 485:
+		case 486:
+		case 491:
+		case 492:
+		case 493:
+		case 494:
+		case 495:
+		case 496:
+		case 500:
+		case 501:
+		case 502:
+		case 503:
+		case 504:
+		case 505:
+		case 510:
+		case 511:
+		case 512:
+		case 513:
+		case 514:
+		case 515:
+		case 519:
+		case 520:
+		case 521:
+		case 522:
+		case 523:
+		case 524:
+		case 528:
+		case 529:
+		case 530:
+		case 531:
+		case 532:
+		case 533:
+		case 537:
+		case 538:
+		case 539:
+		case 540:
+		case 541:
+		case 542:
+		case 546:
+		case 547:
+		case 548:
+		case 549:
+		case 550:
+		case 551:
+		case 555:
+		case 556:
+		case 557:
+		case 558:
+		case 559:
+		case 560:
+		case 564:
+		case 565:
+		case 566:
+		case 567:
+		case 568:
+		case 569:
+		case 573:
+		case 574:
+		case 575:
+		case 576:
+		case 577:
+		case 578:
+		case 582:
+		case 583:
+		case 584:
+		case 585:
+		case 586:
+		case 587:
+		case 592:
+		case 593:
+		case 594:
+		case 595:
+		case 596:
+		case 597:
+		case 602:
+		case 603:
+			{
+				input.Rewind();
+				if ((LA432_1==DOT)) {s = 308;}
+
+				else if ((LA432_1==LPAREN) && (EvaluatePredicate(synpred18_TransactSql_fragment))) {s = 309;}
+
+				else if ((LA432_1==EOF||(LA432_1>=AMPERSAND && LA432_1<=AND)||LA432_1==ASTERISK||LA432_1==BETWEEN||LA432_1==CHEVRON||LA432_1==COLLATE||LA432_1==DIVIDE||LA432_1==EQUAL||LA432_1==ESCAPE||LA432_1==EXCLAMATION||LA432_1==GREATERTHAN||LA432_1==IN||LA432_1==IS||(LA432_1>=LESSTHAN && LA432_1<=LIKE)||LA432_1==MINUS||LA432_1==MODULO||LA432_1==NOT||LA432_1==OR||LA432_1==PIPE||LA432_1==PLUS||LA432_1==RPAREN)) {s = 310;}
+
+				input.Seek(index432_1);
+				break;
+			}
+		case 4:
+		case 5:
+		case 6:
+		case 13:
+		case 14:
+		case 15:
+		case 16:
+		case 23:
+		case 24:
+		case 25:
+		case 26:
+		case 32:
+		case 33:
+		case 34:
+		case 35:
+		case 42:
+		case 43:
+		case 44:
 		case 49:
 		case 50:
 		case 51:
@@ -7101,578 +7405,275 @@ public partial class TransactSqlParser
 		case 58:
 		case 59:
 		case 60:
-		case 61:
-		case 62:
-		case 63:
-		case 69:
-		case 70:
+		case 65:
+		case 66:
+		case 67:
 		case 71:
 		case 72:
 		case 73:
 		case 74:
+		case 79:
 		case 80:
 		case 81:
 		case 82:
-		case 83:
-		case 84:
-		case 85:
-		case 91:
-		case 92:
-		case 93:
-		case 94:
-		case 95:
-		case 101:
-		case 102:
-		case 103:
-		case 104:
-		case 105:
-		case 111:
-		case 112:
-		case 113:
-		case 114:
-		case 121:
-		case 122:
-		case 123:
-		case 124:
-		case 131:
-		case 132:
-		case 133:
-		case 140:
-		case 141:
-		case 142:
-		case 143:
-		case 150:
-		case 151:
-		case 152:
-		case 159:
-		case 160:
-		case 161:
-		case 168:
-		case 169:
-		case 170:
-		case 177:
-		case 178:
-		case 179:
-		case 186:
-		case 187:
-		case 188:
-		case 195:
-		case 196:
-		case 197:
-		case 204:
-		case 205:
-		case 206:
-		case 209:
-		case 214:
-		case 215:
-		case 216:
-		case 223:
-		case 224:
-		case 225:
-		case 228:
-		case 233:
-		case 234:
-		case 235:
-		case 238:
-		case 243:
-		case 244:
-		case 245:
-		case 248:
-		case 253:
-		case 254:
-		case 255:
-		case 262:
-		case 263:
-		case 264:
-		case 267:
-		case 272:
-		case 273:
-		case 274:
-		case 277:
-		case 282:
-		case 283:
-		case 284:
-		case 290:
-		case 291:
-		case 292:
-		case 298:
-		case 299:
-		case 300:
-		case 301:
-		case 306:
-		case 307:
-		case 308:
-		case 313:
-		case 314:
-		case 315:
-		case 316:
-		case 320:
-		case 321:
-		case 322:
-		case 323:
-		case 328:
-		case 329:
-		case 330:
-		case 331:
-		case 335:
-		case 336:
-		case 337:
-		case 338:
-		case 342:
-		case 343:
-		case 344:
-		case 345:
-		case 349:
-		case 350:
-		case 351:
-		case 352:
-		case 356:
-		case 357:
-		case 358:
-		case 359:
-		case 360:
-		case 364:
-		case 365:
-		case 366:
-		case 367:
-		case 371:
-		case 372:
-		case 373:
-		case 374:
-		case 375:
-		case 379:
-		case 380:
-		case 381:
-		case 382:
-		case 383:
-		case 388:
-		case 389:
-		case 390:
-		case 391:
-		case 392:
-		case 393:
-		case 398:
-		case 399:
-		case 400:
-		case 401:
-		case 402:
-		case 403:
-		case 407:
-		case 408:
-		case 409:
-		case 410:
-		case 411:
-		case 412:
-		case 417:
-		case 418:
-		case 419:
-		case 420:
-		case 421:
-		case 422:
-		case 427:
-		case 428:
-		case 429:
-		case 430:
-		case 431:
-		case 436:
-		case 437:
-		case 438:
-		case 439:
-		case 440:
-		case 441:
-		case 445:
-		case 446:
-		case 447:
-		case 448:
-		case 449:
-		case 454:
-		case 455:
-		case 456:
-		case 457:
-		case 458:
-		case 462:
-		case 463:
-		case 464:
-		case 465:
-		case 466:
-		case 470:
-		case 471:
-		case 472:
-		case 473:
-		case 474:
-		case 479:
-		case 480:
-		case 481:
-		case 482:
-		case 483:
-		case 488:
-		case 489:
-		case 490:
-		case 491:
-		case 492:
-		case 497:
-		case 498:
-		case 499:
-		case 500:
-		case 501:
-		case 502:
-		case 507:
-		case 508:
-		case 509:
-		case 510:
-		case 511:
-		case 512:
-		case 517:
-		case 518:
-		case 519:
-		case 520:
-		case 521:
-		case 522:
-		case 527:
-		case 528:
-		case 529:
-		case 530:
-		case 531:
-		case 532:
-		case 536:
-		case 537:
-		case 538:
-		case 539:
-		case 540:
-		case 541:
-		case 548:
-		case 549:
-		case 550:
-		case 551:
-		case 552:
-		case 553:
-		case 558:
-		case 559:
-		case 560:
-		case 561:
-		case 562:
-		case 563:
-		case 569:
-		case 570:
-		case 571:
-		case 572:
-		case 573:
-		case 574:
-		case 580:
-		case 581:
-		case 582:
-		case 583:
-		case 584:
-		case 585:
-		case 592:
-		case 593:
-		case 594:
-		case 595:
-		case 596:
-		case 597:
-			{
-				input.Rewind();
-				if ((LA432_1==LPAREN) && (EvaluatePredicate(synpred18_TransactSql_fragment))) {s = 309;}
-
-				else if ((LA432_1==DOT)) {s = 308;}
-
-				else if ((LA432_1==EOF||(LA432_1>=AMPERSAND && LA432_1<=AND)||LA432_1==ASTERISK||LA432_1==BETWEEN||LA432_1==CHEVRON||LA432_1==COLLATE||LA432_1==DIVIDE||LA432_1==EQUAL||LA432_1==ESCAPE||LA432_1==EXCLAMATION||LA432_1==GREATERTHAN||LA432_1==IN||LA432_1==IS||(LA432_1>=LESSTHAN && LA432_1<=LIKE)||LA432_1==MINUS||LA432_1==MODULO||LA432_1==NOT||LA432_1==OR||LA432_1==PIPE||LA432_1==PLUS||LA432_1==RPAREN)) {s = 310;}
-
-				input.Seek(index432_1);
-				break;
-			}
-		case 6:
-		case 7:
-		case 8:
-		case 9:
-		case 10:
-		case 11:
-		case 18:
-		case 19:
-		case 20:
-		case 21:
-		case 22:
-		case 23:
-		case 30:
-		case 31:
-		case 32:
-		case 33:
-		case 34:
-		case 41:
-		case 42:
-		case 43:
-		case 44:
-		case 45:
-		case 46:
-		case 53:
-		case 54:
-		case 55:
-		case 56:
-		case 57:
-		case 64:
-		case 65:
-		case 66:
-		case 67:
-		case 68:
-		case 75:
-		case 76:
-		case 77:
-		case 78:
-		case 79:
 		case 86:
 		case 87:
 		case 88:
 		case 89:
-		case 90:
+		case 93:
+		case 94:
+		case 95:
 		case 96:
-		case 97:
-		case 98:
-		case 99:
 		case 100:
-		case 106:
+		case 101:
+		case 102:
+		case 103:
 		case 107:
 		case 108:
 		case 109:
 		case 110:
-		case 115:
+		case 111:
+		case 112:
 		case 116:
 		case 117:
 		case 118:
 		case 119:
-		case 120:
+		case 123:
+		case 124:
 		case 125:
 		case 126:
 		case 127:
 		case 128:
-		case 129:
-		case 130:
+		case 132:
+		case 133:
 		case 134:
 		case 135:
 		case 136:
-		case 137:
-		case 138:
-		case 139:
+		case 140:
+		case 141:
+		case 142:
+		case 143:
 		case 144:
-		case 145:
-		case 146:
-		case 147:
-		case 148:
 		case 149:
+		case 150:
+		case 151:
+		case 152:
 		case 153:
 		case 154:
-		case 155:
-		case 156:
-		case 157:
-		case 158:
+		case 159:
+		case 160:
+		case 161:
 		case 162:
 		case 163:
 		case 164:
-		case 165:
-		case 166:
-		case 167:
+		case 168:
+		case 169:
+		case 170:
 		case 171:
 		case 172:
 		case 173:
-		case 174:
-		case 175:
-		case 176:
+		case 178:
+		case 179:
 		case 180:
 		case 181:
 		case 182:
 		case 183:
-		case 184:
-		case 185:
+		case 188:
 		case 189:
 		case 190:
 		case 191:
 		case 192:
-		case 193:
-		case 194:
+		case 197:
 		case 198:
 		case 199:
 		case 200:
 		case 201:
 		case 202:
-		case 203:
+		case 206:
 		case 207:
 		case 208:
+		case 209:
 		case 210:
-		case 211:
-		case 212:
-		case 213:
+		case 215:
+		case 216:
 		case 217:
 		case 218:
 		case 219:
-		case 220:
-		case 221:
-		case 222:
+		case 223:
+		case 224:
+		case 225:
 		case 226:
 		case 227:
-		case 229:
-		case 230:
 		case 231:
 		case 232:
-		case 236:
-		case 237:
-		case 239:
+		case 233:
+		case 234:
+		case 235:
 		case 240:
 		case 241:
 		case 242:
-		case 246:
-		case 247:
+		case 243:
+		case 244:
 		case 249:
 		case 250:
 		case 251:
 		case 252:
-		case 256:
-		case 257:
+		case 253:
 		case 258:
 		case 259:
 		case 260:
 		case 261:
-		case 265:
-		case 266:
+		case 262:
+		case 263:
 		case 268:
 		case 269:
 		case 270:
 		case 271:
-		case 275:
-		case 276:
+		case 272:
+		case 273:
 		case 278:
 		case 279:
 		case 280:
 		case 281:
-		case 285:
-		case 286:
-		case 287:
-		case 288:
+		case 283:
+		case 284:
 		case 289:
+		case 290:
+		case 291:
+		case 292:
 		case 293:
 		case 294:
-		case 295:
-		case 296:
-		case 297:
-		case 302:
-		case 303:
+		case 298:
+		case 299:
+		case 300:
+		case 301:
 		case 304:
 		case 305:
-		case 309:
 		case 310:
 		case 311:
 		case 312:
+		case 313:
+		case 316:
 		case 317:
-		case 318:
-		case 319:
+		case 321:
+		case 322:
+		case 323:
 		case 324:
-		case 325:
-		case 326:
 		case 327:
+		case 328:
 		case 332:
 		case 333:
 		case 334:
+		case 335:
+		case 338:
 		case 339:
-		case 340:
-		case 341:
+		case 344:
+		case 345:
 		case 346:
 		case 347:
-		case 348:
-		case 353:
-		case 354:
-		case 355:
-		case 361:
+		case 350:
+		case 351:
+		case 356:
+		case 357:
+		case 358:
+		case 359:
 		case 362:
 		case 363:
 		case 368:
 		case 369:
 		case 370:
-		case 376:
-		case 377:
-		case 378:
-		case 384:
-		case 385:
+		case 371:
+		case 374:
+		case 375:
+		case 380:
+		case 381:
+		case 382:
+		case 383:
 		case 386:
 		case 387:
+		case 391:
+		case 392:
+		case 393:
 		case 394:
-		case 395:
-		case 396:
 		case 397:
+		case 398:
+		case 403:
 		case 404:
 		case 405:
 		case 406:
-		case 413:
+		case 409:
+		case 410:
 		case 414:
 		case 415:
 		case 416:
-		case 423:
-		case 424:
+		case 417:
+		case 420:
+		case 421:
 		case 425:
 		case 426:
+		case 427:
+		case 428:
+		case 431:
 		case 432:
-		case 433:
-		case 434:
-		case 435:
+		case 436:
+		case 437:
+		case 438:
+		case 439:
 		case 442:
 		case 443:
-		case 444:
+		case 447:
+		case 448:
+		case 449:
 		case 450:
-		case 451:
-		case 452:
 		case 453:
+		case 457:
+		case 458:
 		case 459:
 		case 460:
-		case 461:
+		case 463:
 		case 467:
 		case 468:
 		case 469:
-		case 475:
-		case 476:
+		case 470:
 		case 477:
 		case 478:
-		case 484:
-		case 485:
-		case 486:
+		case 479:
+		case 480:
 		case 487:
-		case 493:
-		case 494:
-		case 495:
-		case 496:
-		case 503:
-		case 504:
-		case 505:
+		case 488:
+		case 489:
+		case 490:
+		case 497:
+		case 498:
+		case 499:
 		case 506:
-		case 513:
-		case 514:
-		case 515:
+		case 507:
+		case 508:
+		case 509:
 		case 516:
-		case 523:
-		case 524:
+		case 517:
+		case 518:
 		case 525:
 		case 526:
-		case 533:
+		case 527:
 		case 534:
 		case 535:
-		case 542:
+		case 536:
 		case 543:
 		case 544:
 		case 545:
-		case 546:
-		case 547:
+		case 552:
+		case 553:
 		case 554:
-		case 555:
-		case 556:
-		case 557:
-		case 564:
-		case 565:
-		case 566:
-		case 567:
-		case 568:
-		case 575:
-		case 576:
-		case 577:
-		case 578:
+		case 561:
+		case 562:
+		case 563:
+		case 570:
+		case 571:
+		case 572:
 		case 579:
-		case 586:
-		case 587:
+		case 580:
+		case 581:
 		case 588:
 		case 589:
 		case 590:
@@ -7681,13 +7682,11 @@ public partial class TransactSqlParser
 		case 599:
 		case 600:
 		case 601:
-		case 602:
-		case 603:
 			{
 				input.Rewind();
-				if ((LA432_1==DOT)) {s = 308;}
+				if ((LA432_1==LPAREN) && (EvaluatePredicate(synpred18_TransactSql_fragment))) {s = 309;}
 
-				else if ((LA432_1==LPAREN) && (EvaluatePredicate(synpred18_TransactSql_fragment))) {s = 309;}
+				else if ((LA432_1==DOT)) {s = 308;}
 
 				else if ((LA432_1==EOF||(LA432_1>=AMPERSAND && LA432_1<=AND)||LA432_1==ASTERISK||LA432_1==BETWEEN||LA432_1==CHEVRON||LA432_1==COLLATE||LA432_1==DIVIDE||LA432_1==EQUAL||LA432_1==ESCAPE||LA432_1==EXCLAMATION||LA432_1==GREATERTHAN||LA432_1==IN||LA432_1==IS||(LA432_1>=LESSTHAN && LA432_1<=LIKE)||LA432_1==MINUS||LA432_1==MODULO||LA432_1==NOT||LA432_1==OR||LA432_1==PIPE||LA432_1==PLUS||LA432_1==RPAREN)) {s = 310;}
 

@@ -38,7 +38,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1923:9: option= fetchCursorOption
 					{
-					PushFollow(Follow._fetchCursorOption_in_fetchCursorOptions17021);
+					PushFollow(Follow._fetchCursorOption_in_fetchCursorOptions17017);
 					option=fetchCursorOption();
 					PopFollow();
 					if (state.failed) return value;
@@ -141,7 +141,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1929:7: NEXT
 				{
-				Match(input,NEXT,Follow._NEXT_in_fetchCursorOption17053); if (state.failed) return value;
+				Match(input,NEXT,Follow._NEXT_in_fetchCursorOption17049); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Next, null); 
@@ -152,7 +152,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1930:7: PRIOR
 				{
-				Match(input,PRIOR,Follow._PRIOR_in_fetchCursorOption17063); if (state.failed) return value;
+				Match(input,PRIOR,Follow._PRIOR_in_fetchCursorOption17059); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Prior, null); 
@@ -163,7 +163,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1931:7: FIRST
 				{
-				Match(input,FIRST,Follow._FIRST_in_fetchCursorOption17073); if (state.failed) return value;
+				Match(input,FIRST,Follow._FIRST_in_fetchCursorOption17069); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.First, null); 
@@ -174,7 +174,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1932:7: LAST
 				{
-				Match(input,LAST,Follow._LAST_in_fetchCursorOption17083); if (state.failed) return value;
+				Match(input,LAST,Follow._LAST_in_fetchCursorOption17079); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Last, null); 
@@ -185,7 +185,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:1933:7: ABSOLUTE (n1= constant |v1= variable )
 				{
-				Match(input,ABSOLUTE,Follow._ABSOLUTE_in_fetchCursorOption17093); if (state.failed) return value;
+				Match(input,ABSOLUTE,Follow._ABSOLUTE_in_fetchCursorOption17089); if (state.failed) return value;
 				// TransactSql.g:1933:16: (n1= constant |v1= variable )
 				int alt367=2;
 				int LA367_1 = input.LA(1);
@@ -209,7 +209,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1933:18: n1= constant
 					{
-					PushFollow(Follow._constant_in_fetchCursorOption17099);
+					PushFollow(Follow._constant_in_fetchCursorOption17095);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -223,7 +223,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1933:49: v1= variable
 					{
-					PushFollow(Follow._variable_in_fetchCursorOption17107);
+					PushFollow(Follow._variable_in_fetchCursorOption17103);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -247,7 +247,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:1935:7: RELATIVE (n2= constant |v2= variable )
 				{
-				Match(input,RELATIVE,Follow._RELATIVE_in_fetchCursorOption17127); if (state.failed) return value;
+				Match(input,RELATIVE,Follow._RELATIVE_in_fetchCursorOption17123); if (state.failed) return value;
 				// TransactSql.g:1935:16: (n2= constant |v2= variable )
 				int alt368=2;
 				int LA368_1 = input.LA(1);
@@ -271,7 +271,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1935:18: n2= constant
 					{
-					PushFollow(Follow._constant_in_fetchCursorOption17133);
+					PushFollow(Follow._constant_in_fetchCursorOption17129);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -285,7 +285,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1935:49: v2= variable
 					{
-					PushFollow(Follow._variable_in_fetchCursorOption17141);
+					PushFollow(Follow._variable_in_fetchCursorOption17137);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -337,7 +337,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1941:5: (v1= variable ( COMMA v2= variable )* )
 			// TransactSql.g:1941:7: v1= variable ( COMMA v2= variable )*
 			{
-			PushFollow(Follow._variable_in_variableList17177);
+			PushFollow(Follow._variable_in_variableList17173);
 			v1=variable();
 			PopFollow();
 			if (state.failed) return value;
@@ -361,8 +361,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1942:9: COMMA v2= variable
 					{
-					Match(input,COMMA,Follow._COMMA_in_variableList17189); if (state.failed) return value;
-					PushFollow(Follow._variable_in_variableList17193);
+					Match(input,COMMA,Follow._COMMA_in_variableList17185); if (state.failed) return value;
+					PushFollow(Follow._variable_in_variableList17189);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -412,8 +412,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1946:5: ( CLOSE source= cursorSource )
 			// TransactSql.g:1946:7: CLOSE source= cursorSource
 			{
-			Match(input,CLOSE,Follow._CLOSE_in_closeStatement17219); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_closeStatement17223);
+			Match(input,CLOSE,Follow._CLOSE_in_closeStatement17215); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_closeStatement17219);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -452,8 +452,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1950:5: ( DEALLOCATE source= cursorSource )
 			// TransactSql.g:1950:7: DEALLOCATE source= cursorSource
 			{
-			Match(input,DEALLOCATE,Follow._DEALLOCATE_in_deallocateStatement17246); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_deallocateStatement17250);
+			Match(input,DEALLOCATE,Follow._DEALLOCATE_in_deallocateStatement17242); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_deallocateStatement17246);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -571,8 +571,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1959:7: SET variables= selectVariableList
 				{
-				Match(input,SET,Follow._SET_in_setStatement17282); if (state.failed) return value;
-				PushFollow(Follow._selectVariableList_in_setStatement17286);
+				Match(input,SET,Follow._SET_in_setStatement17278); if (state.failed) return value;
+				PushFollow(Follow._selectVariableList_in_setStatement17282);
 				variables=selectVariableList();
 				PopFollow();
 				if (state.failed) return value;
@@ -586,8 +586,8 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1960:7: SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff
 				{
-				Match(input,SET,Follow._SET_in_setStatement17296); if (state.failed) return value;
-				PushFollow(Follow._setOnOffOption_in_setStatement17300);
+				Match(input,SET,Follow._SET_in_setStatement17292); if (state.failed) return value;
+				PushFollow(Follow._setOnOffOption_in_setStatement17296);
 				o1=setOnOffOption();
 				PopFollow();
 				if (state.failed) return value;
@@ -611,8 +611,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1960:55: COMMA o2= setOnOffOption
 						{
-						Match(input,COMMA,Follow._COMMA_in_setStatement17306); if (state.failed) return value;
-						PushFollow(Follow._setOnOffOption_in_setStatement17310);
+						Match(input,COMMA,Follow._COMMA_in_setStatement17302); if (state.failed) return value;
+						PushFollow(Follow._setOnOffOption_in_setStatement17306);
 						o2=setOnOffOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -632,7 +632,7 @@ public partial class TransactSqlParser : Parser
 				loop371:
 					;
 
-				PushFollow(Follow._onOff_in_setStatement17319);
+				PushFollow(Follow._onOff_in_setStatement17315);
 				on1=onOff();
 				PopFollow();
 				if (state.failed) return value;
@@ -646,13 +646,13 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1962:7: SET IDENTITY_INSERT table= dbObject on2= onOff
 				{
-				Match(input,SET,Follow._SET_in_setStatement17335); if (state.failed) return value;
-				Match(input,IDENTITY_INSERT,Follow._IDENTITY_INSERT_in_setStatement17337); if (state.failed) return value;
-				PushFollow(Follow._dbObject_in_setStatement17341);
+				Match(input,SET,Follow._SET_in_setStatement17331); if (state.failed) return value;
+				Match(input,IDENTITY_INSERT,Follow._IDENTITY_INSERT_in_setStatement17333); if (state.failed) return value;
+				PushFollow(Follow._dbObject_in_setStatement17337);
 				table=dbObject();
 				PopFollow();
 				if (state.failed) return value;
-				PushFollow(Follow._onOff_in_setStatement17345);
+				PushFollow(Follow._onOff_in_setStatement17341);
 				on2=onOff();
 				PopFollow();
 				if (state.failed) return value;
@@ -666,12 +666,12 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1963:7: SET option= setValueOption optionValue= expression
 				{
-				Match(input,SET,Follow._SET_in_setStatement17355); if (state.failed) return value;
-				PushFollow(Follow._setValueOption_in_setStatement17359);
+				Match(input,SET,Follow._SET_in_setStatement17351); if (state.failed) return value;
+				PushFollow(Follow._setValueOption_in_setStatement17355);
 				option=setValueOption();
 				PopFollow();
 				if (state.failed) return value;
-				PushFollow(Follow._expression_in_setStatement17363);
+				PushFollow(Follow._expression_in_setStatement17359);
 				optionValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -873,7 +873,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1967:7: ANSI_DEFAULTS
 				{
-				Match(input,ANSI_DEFAULTS,Follow._ANSI_DEFAULTS_in_setOnOffOption17386); if (state.failed) return value;
+				Match(input,ANSI_DEFAULTS,Follow._ANSI_DEFAULTS_in_setOnOffOption17382); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiDefaults; 
@@ -884,7 +884,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1968:7: ANSI_NULLS
 				{
-				Match(input,ANSI_NULLS,Follow._ANSI_NULLS_in_setOnOffOption17396); if (state.failed) return value;
+				Match(input,ANSI_NULLS,Follow._ANSI_NULLS_in_setOnOffOption17392); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNulls; 
@@ -895,7 +895,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1969:7: ANSI_NULL_DFLT_OFF
 				{
-				Match(input,ANSI_NULL_DFLT_OFF,Follow._ANSI_NULL_DFLT_OFF_in_setOnOffOption17406); if (state.failed) return value;
+				Match(input,ANSI_NULL_DFLT_OFF,Follow._ANSI_NULL_DFLT_OFF_in_setOnOffOption17402); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNullDfltOff; 
@@ -906,7 +906,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1970:7: ANSI_NULL_DFLT_ON
 				{
-				Match(input,ANSI_NULL_DFLT_ON,Follow._ANSI_NULL_DFLT_ON_in_setOnOffOption17416); if (state.failed) return value;
+				Match(input,ANSI_NULL_DFLT_ON,Follow._ANSI_NULL_DFLT_ON_in_setOnOffOption17412); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNullDfltOn; 
@@ -917,7 +917,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:1971:7: ANSI_PADDING
 				{
-				Match(input,ANSI_PADDING,Follow._ANSI_PADDING_in_setOnOffOption17426); if (state.failed) return value;
+				Match(input,ANSI_PADDING,Follow._ANSI_PADDING_in_setOnOffOption17422); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiPadding; 
@@ -928,7 +928,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:1972:7: ANSI_WARNINGS
 				{
-				Match(input,ANSI_WARNINGS,Follow._ANSI_WARNINGS_in_setOnOffOption17436); if (state.failed) return value;
+				Match(input,ANSI_WARNINGS,Follow._ANSI_WARNINGS_in_setOnOffOption17432); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiWarnings; 
@@ -939,7 +939,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:1973:7: ARITHABORT
 				{
-				Match(input,ARITHABORT,Follow._ARITHABORT_in_setOnOffOption17446); if (state.failed) return value;
+				Match(input,ARITHABORT,Follow._ARITHABORT_in_setOnOffOption17442); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ArithAbort; 
@@ -950,7 +950,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:1974:7: ARITHIGNORE
 				{
-				Match(input,ARITHIGNORE,Follow._ARITHIGNORE_in_setOnOffOption17456); if (state.failed) return value;
+				Match(input,ARITHIGNORE,Follow._ARITHIGNORE_in_setOnOffOption17452); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ArithIgnore; 
@@ -961,7 +961,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:1975:7: CONCAT_NULL_YIELDS_NULL
 				{
-				Match(input,CONCAT_NULL_YIELDS_NULL,Follow._CONCAT_NULL_YIELDS_NULL_in_setOnOffOption17466); if (state.failed) return value;
+				Match(input,CONCAT_NULL_YIELDS_NULL,Follow._CONCAT_NULL_YIELDS_NULL_in_setOnOffOption17462); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ConcatNullYieldsNull; 
@@ -972,7 +972,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:1976:7: CURSOR_CLOSE_ON_COMMIT
 				{
-				Match(input,CURSOR_CLOSE_ON_COMMIT,Follow._CURSOR_CLOSE_ON_COMMIT_in_setOnOffOption17476); if (state.failed) return value;
+				Match(input,CURSOR_CLOSE_ON_COMMIT,Follow._CURSOR_CLOSE_ON_COMMIT_in_setOnOffOption17472); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.CursorCloseOnCommit; 
@@ -983,7 +983,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:1977:7: FMTONLY
 				{
-				Match(input,FMTONLY,Follow._FMTONLY_in_setOnOffOption17486); if (state.failed) return value;
+				Match(input,FMTONLY,Follow._FMTONLY_in_setOnOffOption17482); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.FmtOnly; 
@@ -994,7 +994,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:1978:7: FORCEPLAN
 				{
-				Match(input,FORCEPLAN,Follow._FORCEPLAN_in_setOnOffOption17496); if (state.failed) return value;
+				Match(input,FORCEPLAN,Follow._FORCEPLAN_in_setOnOffOption17492); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ForcePlan; 
@@ -1005,7 +1005,7 @@ public partial class TransactSqlParser : Parser
 			case 13:
 				// TransactSql.g:1979:7: IMPLICIT_TRANSACTIONS
 				{
-				Match(input,IMPLICIT_TRANSACTIONS,Follow._IMPLICIT_TRANSACTIONS_in_setOnOffOption17506); if (state.failed) return value;
+				Match(input,IMPLICIT_TRANSACTIONS,Follow._IMPLICIT_TRANSACTIONS_in_setOnOffOption17502); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ImplicitTransactions; 
@@ -1016,7 +1016,7 @@ public partial class TransactSqlParser : Parser
 			case 14:
 				// TransactSql.g:1980:7: NOCOUNT
 				{
-				Match(input,NOCOUNT,Follow._NOCOUNT_in_setOnOffOption17516); if (state.failed) return value;
+				Match(input,NOCOUNT,Follow._NOCOUNT_in_setOnOffOption17512); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NoCount; 
@@ -1027,7 +1027,7 @@ public partial class TransactSqlParser : Parser
 			case 15:
 				// TransactSql.g:1981:7: NOEXEC
 				{
-				Match(input,NOEXEC,Follow._NOEXEC_in_setOnOffOption17526); if (state.failed) return value;
+				Match(input,NOEXEC,Follow._NOEXEC_in_setOnOffOption17522); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NoExec; 
@@ -1038,7 +1038,7 @@ public partial class TransactSqlParser : Parser
 			case 16:
 				// TransactSql.g:1982:7: NUMERIC_ROUNDABORT
 				{
-				Match(input,NUMERIC_ROUNDABORT,Follow._NUMERIC_ROUNDABORT_in_setOnOffOption17536); if (state.failed) return value;
+				Match(input,NUMERIC_ROUNDABORT,Follow._NUMERIC_ROUNDABORT_in_setOnOffOption17532); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NumericRoundAbort; 
@@ -1049,7 +1049,7 @@ public partial class TransactSqlParser : Parser
 			case 17:
 				// TransactSql.g:1983:7: PARSEONLY
 				{
-				Match(input,PARSEONLY,Follow._PARSEONLY_in_setOnOffOption17546); if (state.failed) return value;
+				Match(input,PARSEONLY,Follow._PARSEONLY_in_setOnOffOption17542); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ParseOnly; 
@@ -1060,7 +1060,7 @@ public partial class TransactSqlParser : Parser
 			case 18:
 				// TransactSql.g:1984:7: QUOTED_IDENTIFIER
 				{
-				Match(input,QUOTED_IDENTIFIER,Follow._QUOTED_IDENTIFIER_in_setOnOffOption17556); if (state.failed) return value;
+				Match(input,QUOTED_IDENTIFIER,Follow._QUOTED_IDENTIFIER_in_setOnOffOption17552); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.QuotedIdentifier; 
@@ -1071,7 +1071,7 @@ public partial class TransactSqlParser : Parser
 			case 19:
 				// TransactSql.g:1985:7: REMOTE_PROC_TRANSACTIONS
 				{
-				Match(input,REMOTE_PROC_TRANSACTIONS,Follow._REMOTE_PROC_TRANSACTIONS_in_setOnOffOption17566); if (state.failed) return value;
+				Match(input,REMOTE_PROC_TRANSACTIONS,Follow._REMOTE_PROC_TRANSACTIONS_in_setOnOffOption17562); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.RemoteProcTransactions; 
@@ -1082,7 +1082,7 @@ public partial class TransactSqlParser : Parser
 			case 20:
 				// TransactSql.g:1986:7: SHOWPLAN_ALL
 				{
-				Match(input,SHOWPLAN_ALL,Follow._SHOWPLAN_ALL_in_setOnOffOption17576); if (state.failed) return value;
+				Match(input,SHOWPLAN_ALL,Follow._SHOWPLAN_ALL_in_setOnOffOption17572); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanAll; 
@@ -1093,7 +1093,7 @@ public partial class TransactSqlParser : Parser
 			case 21:
 				// TransactSql.g:1987:7: SHOWPLAN_TEXT
 				{
-				Match(input,SHOWPLAN_TEXT,Follow._SHOWPLAN_TEXT_in_setOnOffOption17586); if (state.failed) return value;
+				Match(input,SHOWPLAN_TEXT,Follow._SHOWPLAN_TEXT_in_setOnOffOption17582); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanText; 
@@ -1104,7 +1104,7 @@ public partial class TransactSqlParser : Parser
 			case 22:
 				// TransactSql.g:1988:7: SHOWPLAN_XML
 				{
-				Match(input,SHOWPLAN_XML,Follow._SHOWPLAN_XML_in_setOnOffOption17596); if (state.failed) return value;
+				Match(input,SHOWPLAN_XML,Follow._SHOWPLAN_XML_in_setOnOffOption17592); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanXml; 
@@ -1115,7 +1115,7 @@ public partial class TransactSqlParser : Parser
 			case 23:
 				// TransactSql.g:1989:7: XACT_ABORT
 				{
-				Match(input,XACT_ABORT,Follow._XACT_ABORT_in_setOnOffOption17606); if (state.failed) return value;
+				Match(input,XACT_ABORT,Follow._XACT_ABORT_in_setOnOffOption17602); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.XactAbort; 
@@ -1126,8 +1126,8 @@ public partial class TransactSqlParser : Parser
 			case 24:
 				// TransactSql.g:1990:7: STATISTICS IO
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17616); if (state.failed) return value;
-				Match(input,IO,Follow._IO_in_setOnOffOption17618); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17612); if (state.failed) return value;
+				Match(input,IO,Follow._IO_in_setOnOffOption17614); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsIo; 
@@ -1138,8 +1138,8 @@ public partial class TransactSqlParser : Parser
 			case 25:
 				// TransactSql.g:1991:7: STATISTICS PROFILE
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17628); if (state.failed) return value;
-				Match(input,PROFILE,Follow._PROFILE_in_setOnOffOption17630); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17624); if (state.failed) return value;
+				Match(input,PROFILE,Follow._PROFILE_in_setOnOffOption17626); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsProfile; 
@@ -1150,8 +1150,8 @@ public partial class TransactSqlParser : Parser
 			case 26:
 				// TransactSql.g:1992:7: STATISTICS TIME
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17640); if (state.failed) return value;
-				Match(input,TIME,Follow._TIME_in_setOnOffOption17642); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17636); if (state.failed) return value;
+				Match(input,TIME,Follow._TIME_in_setOnOffOption17638); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsTime; 
@@ -1162,8 +1162,8 @@ public partial class TransactSqlParser : Parser
 			case 27:
 				// TransactSql.g:1993:7: STATISTICS XML
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17652); if (state.failed) return value;
-				Match(input,XML,Follow._XML_in_setOnOffOption17654); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17648); if (state.failed) return value;
+				Match(input,XML,Follow._XML_in_setOnOffOption17650); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsXml; 
@@ -1233,7 +1233,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1998:7: DATEFIRST
 				{
-				Match(input,DATEFIRST,Follow._DATEFIRST_in_setValueOption17678); if (state.failed) return value;
+				Match(input,DATEFIRST,Follow._DATEFIRST_in_setValueOption17674); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.DateFirst; 
@@ -1244,7 +1244,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1999:7: DATEFORMAT
 				{
-				Match(input,DATEFORMAT,Follow._DATEFORMAT_in_setValueOption17688); if (state.failed) return value;
+				Match(input,DATEFORMAT,Follow._DATEFORMAT_in_setValueOption17684); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.DateFormat; 
@@ -1255,7 +1255,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2000:7: LANGUAGE
 				{
-				Match(input,LANGUAGE,Follow._LANGUAGE_in_setValueOption17698); if (state.failed) return value;
+				Match(input,LANGUAGE,Follow._LANGUAGE_in_setValueOption17694); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.Language; 
@@ -1266,7 +1266,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2001:7: LOCK_TIMEOUT
 				{
-				Match(input,LOCK_TIMEOUT,Follow._LOCK_TIMEOUT_in_setValueOption17708); if (state.failed) return value;
+				Match(input,LOCK_TIMEOUT,Follow._LOCK_TIMEOUT_in_setValueOption17704); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.LockTimeout; 
@@ -1304,8 +1304,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2005:5: ( USE database= statementEndIdentifier )
 			// TransactSql.g:2005:7: USE database= statementEndIdentifier
 			{
-			Match(input,USE,Follow._USE_in_useStatement17731); if (state.failed) return value;
-			PushFollow(Follow._statementEndIdentifier_in_useStatement17735);
+			Match(input,USE,Follow._USE_in_useStatement17727); if (state.failed) return value;
+			PushFollow(Follow._statementEndIdentifier_in_useStatement17731);
 			database=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1344,8 +1344,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2009:5: ( PRINT message= expression )
 			// TransactSql.g:2009:7: PRINT message= expression
 			{
-			Match(input,PRINT,Follow._PRINT_in_printStatement17758); if (state.failed) return value;
-			PushFollow(Follow._expression_in_printStatement17762);
+			Match(input,PRINT,Follow._PRINT_in_printStatement17754); if (state.failed) return value;
+			PushFollow(Follow._expression_in_printStatement17758);
 			message=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -1386,7 +1386,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2015:5: ( BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? )
 			// TransactSql.g:2015:7: BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_beginTransactionStatement17787); if (state.failed) return value;
+			Match(input,BEGIN,Follow._BEGIN_in_beginTransactionStatement17783); if (state.failed) return value;
 			if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 			{
 				input.Consume();
@@ -1414,7 +1414,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2015:38: name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )?
 				{
-				PushFollow(Follow._transactionName_in_beginTransactionStatement17803);
+				PushFollow(Follow._transactionName_in_beginTransactionStatement17799);
 				name=transactionName();
 				PopFollow();
 				if (state.failed) return value;
@@ -1450,8 +1450,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2015:61: WITH withMark= MARK (description= stringLiteral )?
 					{
-					Match(input,WITH,Follow._WITH_in_beginTransactionStatement17807); if (state.failed) return value;
-					withMark=(IToken)Match(input,MARK,Follow._MARK_in_beginTransactionStatement17811); if (state.failed) return value;
+					Match(input,WITH,Follow._WITH_in_beginTransactionStatement17803); if (state.failed) return value;
+					withMark=(IToken)Match(input,MARK,Follow._MARK_in_beginTransactionStatement17807); if (state.failed) return value;
 					// TransactSql.g:2015:80: (description= stringLiteral )?
 					int alt375=2;
 					int LA375_1 = input.LA(1);
@@ -1465,7 +1465,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2015:82: description= stringLiteral
 						{
-						PushFollow(Follow._stringLiteral_in_beginTransactionStatement17817);
+						PushFollow(Follow._stringLiteral_in_beginTransactionStatement17813);
 						description=stringLiteral();
 						PopFollow();
 						if (state.failed) return value;
@@ -1520,7 +1520,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2021:5: ( COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
 			// TransactSql.g:2021:7: COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			{
-			Match(input,COMMIT,Follow._COMMIT_in_commitTransactionStatement17856); if (state.failed) return value;
+			Match(input,COMMIT,Follow._COMMIT_in_commitTransactionStatement17852); if (state.failed) return value;
 			// TransactSql.g:2021:14: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			int alt379=3;
 			int LA379_1 = input.LA(1);
@@ -1570,7 +1570,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2021:41: name= transactionName
 					{
-					PushFollow(Follow._transactionName_in_commitTransactionStatement17874);
+					PushFollow(Follow._transactionName_in_commitTransactionStatement17870);
 					name=transactionName();
 					PopFollow();
 					if (state.failed) return value;
@@ -1585,7 +1585,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2021:67: WORK
 				{
-				Match(input,WORK,Follow._WORK_in_commitTransactionStatement17881); if (state.failed) return value;
+				Match(input,WORK,Follow._WORK_in_commitTransactionStatement17877); if (state.failed) return value;
 
 				}
 				break;
@@ -1627,7 +1627,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2027:5: ( ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
 			// TransactSql.g:2027:7: ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			{
-			Match(input,ROLLBACK,Follow._ROLLBACK_in_rollbackTransactionStatement17914); if (state.failed) return value;
+			Match(input,ROLLBACK,Follow._ROLLBACK_in_rollbackTransactionStatement17910); if (state.failed) return value;
 			// TransactSql.g:2027:16: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			int alt381=3;
 			int LA381_1 = input.LA(1);
@@ -1677,7 +1677,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2027:43: name= transactionName
 					{
-					PushFollow(Follow._transactionName_in_rollbackTransactionStatement17932);
+					PushFollow(Follow._transactionName_in_rollbackTransactionStatement17928);
 					name=transactionName();
 					PopFollow();
 					if (state.failed) return value;
@@ -1692,7 +1692,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2027:69: WORK
 				{
-				Match(input,WORK,Follow._WORK_in_rollbackTransactionStatement17939); if (state.failed) return value;
+				Match(input,WORK,Follow._WORK_in_rollbackTransactionStatement17935); if (state.failed) return value;
 
 				}
 				break;
@@ -1734,7 +1734,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2033:5: ( SAVE ( TRAN | TRANSACTION ) (name= transactionName )? )
 			// TransactSql.g:2033:7: SAVE ( TRAN | TRANSACTION ) (name= transactionName )?
 			{
-			Match(input,SAVE,Follow._SAVE_in_saveTransactionStatement17972); if (state.failed) return value;
+			Match(input,SAVE,Follow._SAVE_in_saveTransactionStatement17968); if (state.failed) return value;
 			if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 			{
 				input.Consume();
@@ -1762,7 +1762,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2033:37: name= transactionName
 				{
-				PushFollow(Follow._transactionName_in_saveTransactionStatement17988);
+				PushFollow(Follow._transactionName_in_saveTransactionStatement17984);
 				name=transactionName();
 				PopFollow();
 				if (state.failed) return value;
@@ -1828,7 +1828,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2038:7: name= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_transactionName18022);
+				PushFollow(Follow._statementEndIdentifier_in_transactionName18018);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -1842,7 +1842,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2039:7: nameVariable= variable
 				{
-				PushFollow(Follow._variable_in_transactionName18034);
+				PushFollow(Follow._variable_in_transactionName18030);
 				nameVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -1908,7 +1908,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2049:9: i1= identifier
 				{
-				PushFollow(Follow._identifier_in_dbObject18071);
+				PushFollow(Follow._identifier_in_dbObject18067);
 				i1=identifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -1922,7 +1922,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2050:9: DOT ( DOT )* i1= identifier
 				{
-				Match(input,DOT,Follow._DOT_in_dbObject18083); if (state.failed) return value;
+				Match(input,DOT,Follow._DOT_in_dbObject18079); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -1943,7 +1943,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2051:11: DOT
 						{
-						Match(input,DOT,Follow._DOT_in_dbObject18097); if (state.failed) return value;
+						Match(input,DOT,Follow._DOT_in_dbObject18093); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -1960,7 +1960,7 @@ public partial class TransactSqlParser : Parser
 				loop384:
 					;
 
-				PushFollow(Follow._identifier_in_dbObject18114);
+				PushFollow(Follow._identifier_in_dbObject18110);
 				i1=identifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -1996,7 +1996,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2054:9: DOT ( DOT )* i2= identifier
 					{
-					Match(input,DOT,Follow._DOT_in_dbObject18134); if (state.failed) return value;
+					Match(input,DOT,Follow._DOT_in_dbObject18130); if (state.failed) return value;
 					// TransactSql.g:2054:13: ( DOT )*
 					while (true)
 					{
@@ -2013,7 +2013,7 @@ public partial class TransactSqlParser : Parser
 						case 1:
 							// TransactSql.g:2054:15: DOT
 							{
-							Match(input,DOT,Follow._DOT_in_dbObject18138); if (state.failed) return value;
+							Match(input,DOT,Follow._DOT_in_dbObject18134); if (state.failed) return value;
 							if (state.backtracking == 0)
 							{
 								 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -2030,7 +2030,7 @@ public partial class TransactSqlParser : Parser
 					loop386:
 						;
 
-					PushFollow(Follow._identifier_in_dbObject18147);
+					PushFollow(Follow._identifier_in_dbObject18143);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2086,7 +2086,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2059:5: (d1= dbObject ( COMMA d2= dbObject )* )
 			// TransactSql.g:2059:7: d1= dbObject ( COMMA d2= dbObject )*
 			{
-			PushFollow(Follow._dbObject_in_dbObjectList18183);
+			PushFollow(Follow._dbObject_in_dbObjectList18179);
 			d1=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -2110,8 +2110,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2060:9: COMMA d2= dbObject
 					{
-					Match(input,COMMA,Follow._COMMA_in_dbObjectList18195); if (state.failed) return value;
-					PushFollow(Follow._dbObject_in_dbObjectList18199);
+					Match(input,COMMA,Follow._COMMA_in_dbObjectList18191); if (state.failed) return value;
+					PushFollow(Follow._dbObject_in_dbObjectList18195);
 					d2=dbObject();
 					PopFollow();
 					if (state.failed) return value;
@@ -2162,8 +2162,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2064:5: ( LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN )
 			// TransactSql.g:2064:7: LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18225); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_identifierListInParens18229);
+			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18221); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_identifierListInParens18225);
 			i1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2187,8 +2187,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2065:9: COMMA i2= identifier
 					{
-					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18241); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_identifierListInParens18245);
+					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18237); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_identifierListInParens18241);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2208,7 +2208,7 @@ public partial class TransactSqlParser : Parser
 			loop389:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18258); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18254); if (state.failed) return value;
 
 			}
 
@@ -2261,7 +2261,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2070:7: i= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18281);
+				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18277);
 				i=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2275,7 +2275,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2071:7: l= identifierListInParens
 				{
-				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18293);
+				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18289);
 				l=identifierListInParens();
 				PopFollow();
 				if (state.failed) return value;
@@ -2319,8 +2319,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2076:5: ( LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN )
 			// TransactSql.g:2076:7: LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18317); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_orderedColumnsInParens18321);
+			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18313); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_orderedColumnsInParens18317);
 			c1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2337,7 +2337,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2076:30: d1= orderDirection
 				{
-				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18327);
+				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18323);
 				d1=orderDirection();
 				PopFollow();
 				if (state.failed) return value;
@@ -2367,8 +2367,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2078:9: COMMA c2= identifier (d2= orderDirection )?
 					{
-					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18348); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_orderedColumnsInParens18352);
+					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18344); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_orderedColumnsInParens18348);
 					c2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2389,7 +2389,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2078:64: d2= orderDirection
 						{
-						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18360);
+						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18356);
 						d2=orderDirection();
 						PopFollow();
 						if (state.failed) return value;
@@ -2415,7 +2415,7 @@ public partial class TransactSqlParser : Parser
 			loop393:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18390); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18386); if (state.failed) return value;
 
 			}
 
@@ -2447,8 +2447,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2085:5: ( COLLATE name= identifier )
 			// TransactSql.g:2085:7: COLLATE name= identifier
 			{
-			Match(input,COLLATE,Follow._COLLATE_in_collation18411); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_collation18415);
+			Match(input,COLLATE,Follow._COLLATE_in_collation18407); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_collation18411);
 			name=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2487,7 +2487,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2089:5: (name= Variable )
 			// TransactSql.g:2089:7: name= Variable
 			{
-			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18440); if (state.failed) return value;
+			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18436); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new VariableExpression(name.Text); 
@@ -2582,7 +2582,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2094:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18466); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18462); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Integer, t.Text); 
@@ -2593,7 +2593,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2095:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18478); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18474); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Decimal, t.Text); 
@@ -2604,7 +2604,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2096:7: t= Real
 				{
-				t=(IToken)Match(input,Real,Follow._Real_in_constant18490); if (state.failed) return value;
+				t=(IToken)Match(input,Real,Follow._Real_in_constant18486); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Real, t.Text); 
@@ -2615,7 +2615,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2097:7: t= Money
 				{
-				t=(IToken)Match(input,Money,Follow._Money_in_constant18502); if (state.failed) return value;
+				t=(IToken)Match(input,Money,Follow._Money_in_constant18498); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Money, t.Text); 
@@ -2626,7 +2626,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2098:7: t= HexLiteral
 				{
-				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18514); if (state.failed) return value;
+				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18510); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Binary, t.Text); 
@@ -2637,7 +2637,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2099:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18526); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18522); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.String, t.Text); 
@@ -2648,7 +2648,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2100:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18538); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18534); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.UnicodeString, t.Text); 
@@ -2659,7 +2659,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2101:7: t= DateTime
 				{
-				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18550); if (state.failed) return value;
+				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18546); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.DateTime, t.Text); 
@@ -2670,7 +2670,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2102:7: t= NULL
 				{
-				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18562); if (state.failed) return value;
+				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18558); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Null, t.Text); 
@@ -2728,7 +2728,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2106:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18587); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18583); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(false, t.Text); 
@@ -2739,7 +2739,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2107:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18599); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18595); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(true, t.Text); 
@@ -2797,7 +2797,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2111:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18624); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18620); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2808,7 +2808,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2112:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18636); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18632); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2847,7 +2847,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2120:5: (left= andExpression ( OR right= andExpression )* )
 			// TransactSql.g:2120:7: left= andExpression ( OR right= andExpression )*
 			{
-			PushFollow(Follow._andExpression_in_expression18665);
+			PushFollow(Follow._andExpression_in_expression18661);
 			left=andExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2871,8 +2871,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2121:9: OR right= andExpression
 					{
-					Match(input,OR,Follow._OR_in_expression18677); if (state.failed) return value;
-					PushFollow(Follow._andExpression_in_expression18681);
+					Match(input,OR,Follow._OR_in_expression18673); if (state.failed) return value;
+					PushFollow(Follow._andExpression_in_expression18677);
 					right=andExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -2923,7 +2923,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2125:5: (left= notExpression ( AND right= notExpression )* )
 			// TransactSql.g:2125:7: left= notExpression ( AND right= notExpression )*
 			{
-			PushFollow(Follow._notExpression_in_andExpression18709);
+			PushFollow(Follow._notExpression_in_andExpression18705);
 			left=notExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2947,8 +2947,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2126:9: AND right= notExpression
 					{
-					Match(input,AND,Follow._AND_in_andExpression18721); if (state.failed) return value;
-					PushFollow(Follow._notExpression_in_andExpression18725);
+					Match(input,AND,Follow._AND_in_andExpression18717); if (state.failed) return value;
+					PushFollow(Follow._notExpression_in_andExpression18721);
 					right=notExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3019,8 +3019,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2130:7: NOT operand= notExpression
 				{
-				Match(input,NOT,Follow._NOT_in_notExpression18751); if (state.failed) return value;
-				PushFollow(Follow._notExpression_in_notExpression18755);
+				Match(input,NOT,Follow._NOT_in_notExpression18747); if (state.failed) return value;
+				PushFollow(Follow._notExpression_in_notExpression18751);
 				operand=notExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3034,7 +3034,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2131:7: p= predicateExpression
 				{
-				PushFollow(Follow._predicateExpression_in_notExpression18767);
+				PushFollow(Follow._predicateExpression_in_notExpression18763);
 				p=predicateExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3105,13 +3105,13 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2137:7: EXISTS LPAREN subquery= selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18792); if (state.failed) return value;
-				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18794); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_predicateExpression18798);
+				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18788); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18790); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_predicateExpression18794);
 				subquery=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18800); if (state.failed) return value;
+				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18796); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExistsExpression(subquery); 
@@ -3122,7 +3122,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2138:7: left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
 				{
-				PushFollow(Follow._additiveExpression_in_predicateExpression18812);
+				PushFollow(Follow._additiveExpression_in_predicateExpression18808);
 				left=additiveExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3171,7 +3171,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2139:9: op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_predicateExpression18826);
+					PushFollow(Follow._comparisonOperator_in_predicateExpression18822);
 					op=comparisonOperator();
 					PopFollow();
 					if (state.failed) return value;
@@ -3212,12 +3212,12 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18854); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression18858);
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18850); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression18854);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18860); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18856); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new QuantifiedComparisonExpression(value, op, quantifier.Type == ALL ? ComparisonQuantifier.All : quantifier.Type == ANY ? ComparisonQuantifier.Any : ComparisonQuantifier.Some, subquery); 
@@ -3228,7 +3228,7 @@ public partial class TransactSqlParser : Parser
 					case 2:
 						// TransactSql.g:2142:11: right= additiveExpression
 						{
-						PushFollow(Follow._additiveExpression_in_predicateExpression18886);
+						PushFollow(Follow._additiveExpression_in_predicateExpression18882);
 						right=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3260,7 +3260,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2145:11: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18922); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18918); if (state.failed) return value;
 
 						}
 						break;
@@ -3314,8 +3314,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2146:11: LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_predicateExpression18937); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18941);
+						Match(input,LIKE,Follow._LIKE_in_predicateExpression18933); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18937);
 						pattern=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3332,8 +3332,8 @@ public partial class TransactSqlParser : Parser
 						case 1:
 							// TransactSql.g:2146:45: ESCAPE escape= additiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18945); if (state.failed) return value;
-							PushFollow(Follow._additiveExpression_in_predicateExpression18949);
+							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18941); if (state.failed) return value;
+							PushFollow(Follow._additiveExpression_in_predicateExpression18945);
 							escape=additiveExpression();
 							PopFollow();
 							if (state.failed) return value;
@@ -3353,13 +3353,13 @@ public partial class TransactSqlParser : Parser
 					case 2:
 						// TransactSql.g:2148:11: BETWEEN low= additiveExpression AND high= additiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18976); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18980);
+						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18972); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18976);
 						low=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,AND,Follow._AND_in_predicateExpression18982); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18986);
+						Match(input,AND,Follow._AND_in_predicateExpression18978); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18982);
 						high=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3373,13 +3373,13 @@ public partial class TransactSqlParser : Parser
 					case 3:
 						// TransactSql.g:2150:11: ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19021); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19023); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression19027);
+						Match(input,IN,Follow._IN_in_predicateExpression19017); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19019); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression19023);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19029); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19025); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InSubqueryExpression(value, negated != null, subquery); 
@@ -3390,13 +3390,13 @@ public partial class TransactSqlParser : Parser
 					case 4:
 						// TransactSql.g:2152:11: IN LPAREN list= genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19053); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19055); if (state.failed) return value;
-						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19059);
+						Match(input,IN,Follow._IN_in_predicateExpression19049); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19051); if (state.failed) return value;
+						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19055);
 						list=genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19061); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19057); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InListExpression(value, negated != null, list); 
@@ -3412,7 +3412,7 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2155:9: IS (negated= NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_predicateExpression19093); if (state.failed) return value;
+					Match(input,IS,Follow._IS_in_predicateExpression19089); if (state.failed) return value;
 					// TransactSql.g:2155:12: (negated= NOT )?
 					int alt404=2;
 					int LA404_1 = input.LA(1);
@@ -3426,14 +3426,14 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2155:14: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19099); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19095); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_predicateExpression19104); if (state.failed) return value;
+					Match(input,NULL,Follow._NULL_in_predicateExpression19100); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new IsNullExpression(value, negated != null); 
@@ -3566,7 +3566,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2162:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19145); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19141); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.Equal; 
@@ -3577,7 +3577,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2163:7: notEqual
 				{
-				PushFollow(Follow._notEqual_in_comparisonOperator19155);
+				PushFollow(Follow._notEqual_in_comparisonOperator19151);
 				notEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3591,7 +3591,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2164:7: lessThanOrEqual
 				{
-				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19165);
+				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19161);
 				lessThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3605,7 +3605,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2165:7: greaterThanOrEqual
 				{
-				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19175);
+				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19171);
 				greaterThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3619,7 +3619,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2166:7: LESSTHAN
 				{
-				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19185); if (state.failed) return value;
+				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19181); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.LessThan; 
@@ -3630,7 +3630,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2167:7: GREATERTHAN
 				{
-				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19195); if (state.failed) return value;
+				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19191); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.GreaterThan; 
@@ -3669,7 +3669,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2171:5: (left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* )
 			// TransactSql.g:2171:7: left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
 			{
-			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19220);
+			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19216);
 			left=multiplicativeExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3715,8 +3715,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2172:9: PLUS right= multiplicativeExpression
 					{
-					Match(input,PLUS,Follow._PLUS_in_additiveExpression19232); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19236);
+					Match(input,PLUS,Follow._PLUS_in_additiveExpression19228); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19232);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3730,8 +3730,8 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2173:9: MINUS right= multiplicativeExpression
 					{
-					Match(input,MINUS,Follow._MINUS_in_additiveExpression19248); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19252);
+					Match(input,MINUS,Follow._MINUS_in_additiveExpression19244); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19248);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3745,8 +3745,8 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2174:9: AMPERSAND right= multiplicativeExpression
 					{
-					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19264); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19268);
+					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19260); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19264);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3760,8 +3760,8 @@ public partial class TransactSqlParser : Parser
 				case 4:
 					// TransactSql.g:2175:9: CHEVRON right= multiplicativeExpression
 					{
-					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19280); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19284);
+					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19276); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19280);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3775,8 +3775,8 @@ public partial class TransactSqlParser : Parser
 				case 5:
 					// TransactSql.g:2176:9: PIPE right= multiplicativeExpression
 					{
-					Match(input,PIPE,Follow._PIPE_in_additiveExpression19296); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19300);
+					Match(input,PIPE,Follow._PIPE_in_additiveExpression19292); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19296);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3827,7 +3827,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2181:5: (left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* )
 			// TransactSql.g:2181:7: left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
 			{
-			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19334);
+			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19330);
 			left=unaryExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3863,8 +3863,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2182:9: ASTERISK right= unaryExpression
 					{
-					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19346); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19350);
+					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19342); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19346);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3878,8 +3878,8 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2183:9: DIVIDE right= unaryExpression
 					{
-					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19362); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19366);
+					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19358); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19362);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3893,8 +3893,8 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2184:9: MODULO right= unaryExpression
 					{
-					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19378); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19382);
+					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19374); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19378);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3974,8 +3974,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2191:7: TILDE operand= unaryExpression
 				{
-				Match(input,TILDE,Follow._TILDE_in_unaryExpression19416); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19420);
+				Match(input,TILDE,Follow._TILDE_in_unaryExpression19412); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19416);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3989,8 +3989,8 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2192:7: PLUS operand= unaryExpression
 				{
-				Match(input,PLUS,Follow._PLUS_in_unaryExpression19430); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19434);
+				Match(input,PLUS,Follow._PLUS_in_unaryExpression19426); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19430);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4004,8 +4004,8 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2193:7: MINUS operand= unaryExpression
 				{
-				Match(input,MINUS,Follow._MINUS_in_unaryExpression19444); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19448);
+				Match(input,MINUS,Follow._MINUS_in_unaryExpression19440); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19444);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4019,7 +4019,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2194:7: primary= primaryExpression ( options {greedy=true; } :collationName= collation )?
 				{
-				PushFollow(Follow._primaryExpression_in_unaryExpression19460);
+				PushFollow(Follow._primaryExpression_in_unaryExpression19456);
 				primary=primaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4040,7 +4040,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2195:38: collationName= collation
 					{
-					PushFollow(Follow._collation_in_unaryExpression19487);
+					PushFollow(Follow._collation_in_unaryExpression19483);
 					collationName=collation();
 					PopFollow();
 					if (state.failed) return value;
@@ -4105,7 +4105,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2202:7: c= constant
 				{
-				PushFollow(Follow._constant_in_primaryExpression19518);
+				PushFollow(Follow._constant_in_primaryExpression19514);
 				c=constant();
 				PopFollow();
 				if (state.failed) return value;
@@ -4119,7 +4119,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2203:7: v= variable
 				{
-				PushFollow(Follow._variable_in_primaryExpression19530);
+				PushFollow(Follow._variable_in_primaryExpression19526);
 				v=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -4133,7 +4133,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2204:7: name= F_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19542); if (state.failed) return value;
+				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19538); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4144,7 +4144,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2205:7: name= F_CPU_BUSY
 				{
-				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19554); if (state.failed) return value;
+				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19550); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4155,7 +4155,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2206:7: name= F_CURSOR_ROWS
 				{
-				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19566); if (state.failed) return value;
+				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19562); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4166,7 +4166,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2207:7: name= F_DATEFIRST
 				{
-				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19578); if (state.failed) return value;
+				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19574); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4177,7 +4177,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2208:7: name= F_DBTS
 				{
-				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19590); if (state.failed) return value;
+				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19586); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4188,7 +4188,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2209:7: name= F_ERROR
 				{
-				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19602); if (state.failed) return value;
+				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19598); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4199,7 +4199,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2210:7: name= F_FETCH_STATUS
 				{
-				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19614); if (state.failed) return value;
+				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19610); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4210,7 +4210,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:2211:7: name= F_IDENTITY
 				{
-				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19626); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19622); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4221,7 +4221,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:2212:7: name= F_IDLE
 				{
-				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19638); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19634); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4232,7 +4232,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:2213:7: name= F_IO_BUSY
 				{
-				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19650); if (state.failed) return value;
+				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19646); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4243,7 +4243,7 @@ public partial class TransactSqlParser : Parser
 			case 13:
 				// TransactSql.g:2214:7: name= F_LANGID
 				{
-				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19662); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19658); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4254,7 +4254,7 @@ public partial class TransactSqlParser : Parser
 			case 14:
 				// TransactSql.g:2215:7: name= F_LANGUAGE
 				{
-				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19674); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19670); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4265,7 +4265,7 @@ public partial class TransactSqlParser : Parser
 			case 15:
 				// TransactSql.g:2216:7: name= F_LOCK_TIMEOUT
 				{
-				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19686); if (state.failed) return value;
+				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19682); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4276,7 +4276,7 @@ public partial class TransactSqlParser : Parser
 			case 16:
 				// TransactSql.g:2217:7: name= F_MAX_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19698); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19694); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4287,7 +4287,7 @@ public partial class TransactSqlParser : Parser
 			case 17:
 				// TransactSql.g:2218:7: name= F_MAX_PRECISION
 				{
-				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19710); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19706); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4298,7 +4298,7 @@ public partial class TransactSqlParser : Parser
 			case 18:
 				// TransactSql.g:2219:7: name= F_NESTLEVEL
 				{
-				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19722); if (state.failed) return value;
+				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19718); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4309,7 +4309,7 @@ public partial class TransactSqlParser : Parser
 			case 19:
 				// TransactSql.g:2220:7: name= F_OPTIONS
 				{
-				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19734); if (state.failed) return value;
+				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19730); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4320,7 +4320,7 @@ public partial class TransactSqlParser : Parser
 			case 20:
 				// TransactSql.g:2221:7: name= F_PACKET_ERRORS
 				{
-				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19746); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19742); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4331,7 +4331,7 @@ public partial class TransactSqlParser : Parser
 			case 21:
 				// TransactSql.g:2222:7: name= F_PACK_RECEIVED
 				{
-				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19758); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19754); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4342,7 +4342,7 @@ public partial class TransactSqlParser : Parser
 			case 22:
 				// TransactSql.g:2223:7: name= F_PACK_SENT
 				{
-				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19770); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19766); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4353,7 +4353,7 @@ public partial class TransactSqlParser : Parser
 			case 23:
 				// TransactSql.g:2224:7: name= F_PROCID
 				{
-				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19782); if (state.failed) return value;
+				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19778); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4364,7 +4364,7 @@ public partial class TransactSqlParser : Parser
 			case 24:
 				// TransactSql.g:2225:7: name= F_REMSERVER
 				{
-				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19794); if (state.failed) return value;
+				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19790); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4375,7 +4375,7 @@ public partial class TransactSqlParser : Parser
 			case 25:
 				// TransactSql.g:2226:7: name= F_ROWCOUNT
 				{
-				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19806); if (state.failed) return value;
+				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19802); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4386,7 +4386,7 @@ public partial class TransactSqlParser : Parser
 			case 26:
 				// TransactSql.g:2227:7: name= F_SERVERNAME
 				{
-				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19818); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19814); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4397,7 +4397,7 @@ public partial class TransactSqlParser : Parser
 			case 27:
 				// TransactSql.g:2228:7: name= F_SERVICENAME
 				{
-				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19830); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19826); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4408,7 +4408,7 @@ public partial class TransactSqlParser : Parser
 			case 28:
 				// TransactSql.g:2229:7: name= F_SPID
 				{
-				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19842); if (state.failed) return value;
+				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19838); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4419,7 +4419,7 @@ public partial class TransactSqlParser : Parser
 			case 29:
 				// TransactSql.g:2230:7: name= F_TEXTSIZE
 				{
-				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19854); if (state.failed) return value;
+				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19850); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4430,7 +4430,7 @@ public partial class TransactSqlParser : Parser
 			case 30:
 				// TransactSql.g:2231:7: name= F_TIMETICKS
 				{
-				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19866); if (state.failed) return value;
+				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19862); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4441,7 +4441,7 @@ public partial class TransactSqlParser : Parser
 			case 31:
 				// TransactSql.g:2232:7: name= F_TOTAL_ERRORS
 				{
-				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19878); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19874); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4452,7 +4452,7 @@ public partial class TransactSqlParser : Parser
 			case 32:
 				// TransactSql.g:2233:7: name= F_TOTAL_READ
 				{
-				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19890); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19886); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4463,7 +4463,7 @@ public partial class TransactSqlParser : Parser
 			case 33:
 				// TransactSql.g:2234:7: name= F_TOTAL_WRITE
 				{
-				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19902); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19898); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4474,7 +4474,7 @@ public partial class TransactSqlParser : Parser
 			case 34:
 				// TransactSql.g:2235:7: name= F_TRANCOUNT
 				{
-				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19914); if (state.failed) return value;
+				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19910); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4485,7 +4485,7 @@ public partial class TransactSqlParser : Parser
 			case 35:
 				// TransactSql.g:2236:7: name= F_VERSION
 				{
-				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19926); if (state.failed) return value;
+				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19922); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4496,7 +4496,7 @@ public partial class TransactSqlParser : Parser
 			case 36:
 				// TransactSql.g:2237:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_primaryExpression19947);
+				PushFollow(Follow._genericScalarFunction_in_primaryExpression19943);
 				f=genericScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4510,7 +4510,7 @@ public partial class TransactSqlParser : Parser
 			case 37:
 				// TransactSql.g:2238:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19966);
+				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19962);
 				s=ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4524,7 +4524,7 @@ public partial class TransactSqlParser : Parser
 			case 38:
 				// TransactSql.g:2239:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19976); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19972); if (state.failed) return value;
 				// TransactSql.g:2240:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				int alt412=2;
 				try
@@ -4540,11 +4540,11 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2240:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_primaryExpression19997);
+					PushFollow(Follow._selectStatement_in_primaryExpression19993);
 					subquery=selectStatement();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression19999); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression19995); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new SubqueryExpression(subquery); 
@@ -4555,11 +4555,11 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2241:9: inner= expression RPAREN
 					{
-					PushFollow(Follow._expression_in_primaryExpression20013);
+					PushFollow(Follow._expression_in_primaryExpression20009);
 					inner=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20015); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20011); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = inner; 
@@ -4575,7 +4575,7 @@ public partial class TransactSqlParser : Parser
 			case 39:
 				// TransactSql.g:2243:7: column= dbObject
 				{
-				PushFollow(Follow._dbObject_in_primaryExpression20035);
+				PushFollow(Follow._dbObject_in_primaryExpression20031);
 				column=dbObject();
 				PopFollow();
 				if (state.failed) return value;
@@ -4617,11 +4617,11 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2250:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
 			// TransactSql.g:2250:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
 			{
-			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20063);
+			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20059);
 			name=genericFunctionIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20065); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20061); if (state.failed) return value;
 			// TransactSql.g:2250:45: (arguments= genericFunctionArguments )?
 			int alt414=2;
 			int LA414_1 = input.LA(1);
@@ -4635,7 +4635,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2250:47: arguments= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20071);
+				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20067);
 				arguments=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -4645,7 +4645,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20076); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20072); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new GenericScalarFunctionExpression(name, arguments); 
@@ -4683,7 +4683,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2259:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* )
 			// TransactSql.g:2259:7: first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )*
 			{
-			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20115);
+			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20111);
 			first=genericFunctionNamePart();
 			PopFollow();
 			if (state.failed) return value;
@@ -4707,8 +4707,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2260:9: DOT next= genericFunctionNamePart
 					{
-					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20127); if (state.failed) return value;
-					PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20131);
+					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20123); if (state.failed) return value;
+					PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20127);
 					next=genericFunctionNamePart();
 					PopFollow();
 					if (state.failed) return value;
@@ -4847,7 +4847,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2266:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20168); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20164); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4858,7 +4858,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2267:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20180); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20176); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -4869,7 +4869,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2268:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20192); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20188); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -4880,7 +4880,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2269:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20204);
+				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20200);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4894,7 +4894,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2270:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20216); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20212); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4905,7 +4905,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2271:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20228); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20224); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4916,7 +4916,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2272:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20240); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20236); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4927,7 +4927,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2273:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20252);
+				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20248);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -4941,7 +4941,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2274:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20264);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20260);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4955,7 +4955,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:2275:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20276);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20272);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4969,7 +4969,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:2276:7: t= LEFT
 				{
-				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20288); if (state.failed) return value;
+				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20284); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4980,7 +4980,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:2277:7: t= RIGHT
 				{
-				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20300); if (state.failed) return value;
+				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20296); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4991,7 +4991,7 @@ public partial class TransactSqlParser : Parser
 			case 13:
 				// TransactSql.g:2278:7: t= COALESCE
 				{
-				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20312); if (state.failed) return value;
+				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20308); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5002,7 +5002,7 @@ public partial class TransactSqlParser : Parser
 			case 14:
 				// TransactSql.g:2279:7: t= NULLIF
 				{
-				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20324); if (state.failed) return value;
+				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20320); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5013,7 +5013,7 @@ public partial class TransactSqlParser : Parser
 			case 15:
 				// TransactSql.g:2280:7: t= UPDATE
 				{
-				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20336); if (state.failed) return value;
+				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20332); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5024,7 +5024,7 @@ public partial class TransactSqlParser : Parser
 			case 16:
 				// TransactSql.g:2281:7: t= CONTAINS
 				{
-				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20348); if (state.failed) return value;
+				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20344); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5035,7 +5035,7 @@ public partial class TransactSqlParser : Parser
 			case 17:
 				// TransactSql.g:2282:7: t= FREETEXT
 				{
-				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20360); if (state.failed) return value;
+				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20356); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5069,7 +5069,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2293:5: ( ntAndExpression ( OR ntAndExpression )* )
 			// TransactSql.g:2293:7: ntAndExpression ( OR ntAndExpression )*
 			{
-			PushFollow(Follow._ntAndExpression_in_ntExpression20386);
+			PushFollow(Follow._ntAndExpression_in_ntExpression20382);
 			ntAndExpression();
 			PopFollow();
 			if (state.failed) return;
@@ -5089,8 +5089,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2293:25: OR ntAndExpression
 					{
-					Match(input,OR,Follow._OR_in_ntExpression20390); if (state.failed) return;
-					PushFollow(Follow._ntAndExpression_in_ntExpression20392);
+					Match(input,OR,Follow._OR_in_ntExpression20386); if (state.failed) return;
+					PushFollow(Follow._ntAndExpression_in_ntExpression20388);
 					ntAndExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5132,7 +5132,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2297:5: ( ntNotExpression ( AND ntNotExpression )* )
 			// TransactSql.g:2297:7: ntNotExpression ( AND ntNotExpression )*
 			{
-			PushFollow(Follow._ntNotExpression_in_ntAndExpression20412);
+			PushFollow(Follow._ntNotExpression_in_ntAndExpression20408);
 			ntNotExpression();
 			PopFollow();
 			if (state.failed) return;
@@ -5152,8 +5152,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2297:25: AND ntNotExpression
 					{
-					Match(input,AND,Follow._AND_in_ntAndExpression20416); if (state.failed) return;
-					PushFollow(Follow._ntNotExpression_in_ntAndExpression20418);
+					Match(input,AND,Follow._AND_in_ntAndExpression20412); if (state.failed) return;
+					PushFollow(Follow._ntNotExpression_in_ntAndExpression20414);
 					ntNotExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5215,8 +5215,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2301:7: NOT ntNotExpression
 				{
-				Match(input,NOT,Follow._NOT_in_ntNotExpression20438); if (state.failed) return;
-				PushFollow(Follow._ntNotExpression_in_ntNotExpression20440);
+				Match(input,NOT,Follow._NOT_in_ntNotExpression20434); if (state.failed) return;
+				PushFollow(Follow._ntNotExpression_in_ntNotExpression20436);
 				ntNotExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5226,7 +5226,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2302:7: ntPredicateExpression
 				{
-				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20448);
+				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20444);
 				ntPredicateExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5279,20 +5279,20 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2306:7: EXISTS LPAREN selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20465); if (state.failed) return;
-				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20467); if (state.failed) return;
-				PushFollow(Follow._selectStatement_in_ntPredicateExpression20469);
+				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20461); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20463); if (state.failed) return;
+				PushFollow(Follow._selectStatement_in_ntPredicateExpression20465);
 				selectStatement();
 				PopFollow();
 				if (state.failed) return;
-				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20471); if (state.failed) return;
+				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20467); if (state.failed) return;
 
 				}
 				break;
 			case 2:
 				// TransactSql.g:2307:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				{
-				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20479);
+				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20475);
 				ntAdditiveExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5328,7 +5328,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2308:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20489);
+					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20485);
 					comparisonOperator();
 					PopFollow();
 					if (state.failed) return;
@@ -5367,19 +5367,19 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20515); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20517);
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20511); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20513);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20519); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20515); if (state.failed) return;
 
 						}
 						break;
 					case 2:
 						// TransactSql.g:2310:11: ntAdditiveExpression
 						{
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20531);
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20527);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5407,7 +5407,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2312:11: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20553); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20549); if (state.failed) return;
 
 						}
 						break;
@@ -5461,8 +5461,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2313:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20568); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20570);
+						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20564); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20566);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5479,8 +5479,8 @@ public partial class TransactSqlParser : Parser
 						case 1:
 							// TransactSql.g:2313:39: ESCAPE ntAdditiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20574); if (state.failed) return;
-							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20576);
+							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20570); if (state.failed) return;
+							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20572);
 							ntAdditiveExpression();
 							PopFollow();
 							if (state.failed) return;
@@ -5495,13 +5495,13 @@ public partial class TransactSqlParser : Parser
 					case 2:
 						// TransactSql.g:2314:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20591); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20593);
+						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20587); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20589);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,AND,Follow._AND_in_ntPredicateExpression20595); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20597);
+						Match(input,AND,Follow._AND_in_ntPredicateExpression20591); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20593);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5511,26 +5511,26 @@ public partial class TransactSqlParser : Parser
 					case 3:
 						// TransactSql.g:2315:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20620); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20622); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20624);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20616); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20618); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20620);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20626); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20622); if (state.failed) return;
 
 						}
 						break;
 					case 4:
 						// TransactSql.g:2316:11: IN LPAREN genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20638); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20640); if (state.failed) return;
-						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20642);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20634); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20636); if (state.failed) return;
+						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20638);
 						genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20644); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20640); if (state.failed) return;
 
 						}
 						break;
@@ -5542,7 +5542,7 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2318:9: IS ( NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_ntPredicateExpression20664); if (state.failed) return;
+					Match(input,IS,Follow._IS_in_ntPredicateExpression20660); if (state.failed) return;
 					// TransactSql.g:2318:12: ( NOT )?
 					int alt424=2;
 					int LA424_1 = input.LA(1);
@@ -5556,14 +5556,14 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2318:14: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20668); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20664); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20673); if (state.failed) return;
+					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20669); if (state.failed) return;
 
 					}
 					break;
@@ -5598,7 +5598,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2323:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
 			// TransactSql.g:2323:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			{
-			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20699);
+			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20695);
 			ntMultiplicativeExpression();
 			PopFollow();
 			if (state.failed) return;
@@ -5630,7 +5630,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20725);
+					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20721);
 					ntMultiplicativeExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5672,7 +5672,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2327:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
 			// TransactSql.g:2327:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			{
-			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20745);
+			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20741);
 			ntUnaryExpression();
 			PopFollow();
 			if (state.failed) return;
@@ -5704,7 +5704,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20763);
+					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20759);
 					ntUnaryExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5778,7 +5778,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20797);
+				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20793);
 				ntUnaryExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5788,7 +5788,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2332:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
 				{
-				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20805);
+				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20801);
 				ntPrimaryExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5805,7 +5805,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2332:58: collation
 					{
-					PushFollow(Follow._collation_in_ntUnaryExpression20822);
+					PushFollow(Follow._collation_in_ntUnaryExpression20818);
 					collation();
 					PopFollow();
 					if (state.failed) return;
@@ -5855,7 +5855,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2336:7: constant
 				{
-				PushFollow(Follow._constant_in_ntPrimaryExpression20842);
+				PushFollow(Follow._constant_in_ntPrimaryExpression20838);
 				constant();
 				PopFollow();
 				if (state.failed) return;
@@ -5865,7 +5865,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2337:7: variable
 				{
-				PushFollow(Follow._variable_in_ntPrimaryExpression20850);
+				PushFollow(Follow._variable_in_ntPrimaryExpression20846);
 				variable();
 				PopFollow();
 				if (state.failed) return;
@@ -5892,7 +5892,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2344:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21057);
+				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21053);
 				genericScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5902,7 +5902,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2345:7: ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21065);
+				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21061);
 				ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5912,7 +5912,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2346:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21073); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21069); if (state.failed) return;
 				// TransactSql.g:2347:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				int alt431=2;
 				try
@@ -5928,22 +5928,22 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2347:9: ( selectStatement RPAREN )=> selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21092);
+					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21088);
 					selectStatement();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21094); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21090); if (state.failed) return;
 
 					}
 					break;
 				case 2:
 					// TransactSql.g:2348:9: ntExpression RPAREN
 					{
-					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21104);
+					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21100);
 					ntExpression();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21106); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21102); if (state.failed) return;
 
 					}
 					break;
@@ -5955,7 +5955,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2350:7: genericFunctionIdentifier
 				{
-				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21122);
+				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21118);
 				genericFunctionIdentifier();
 				PopFollow();
 				if (state.failed) return;
@@ -5993,7 +5993,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2357:5: (first= expression ( COMMA next= expression )* )
 			// TransactSql.g:2357:7: first= expression ( COMMA next= expression )*
 			{
-			PushFollow(Follow._expression_in_genericFunctionArguments21148);
+			PushFollow(Follow._expression_in_genericFunctionArguments21144);
 			first=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -6017,8 +6017,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2358:9: COMMA next= expression
 					{
-					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21160); if (state.failed) return value;
-					PushFollow(Follow._expression_in_genericFunctionArguments21164);
+					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21156); if (state.failed) return value;
+					PushFollow(Follow._expression_in_genericFunctionArguments21160);
 					next=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -6171,70 +6171,70 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21357); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21353); if (state.failed) return;
 
 				}
 				break;
 			case 2:
 				// TransactSql.g:2369:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21365); if (state.failed) return;
+				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21361); if (state.failed) return;
 
 				}
 				break;
 			case 3:
 				// TransactSql.g:2370:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21373); if (state.failed) return;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21369); if (state.failed) return;
 
 				}
 				break;
 			case 4:
 				// TransactSql.g:2371:7: CURRENT_TIMESTAMP
 				{
-				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21381); if (state.failed) return;
+				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21377); if (state.failed) return;
 
 				}
 				break;
 			case 5:
 				// TransactSql.g:2372:7: CURRENT_USER
 				{
-				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21389); if (state.failed) return;
+				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21385); if (state.failed) return;
 
 				}
 				break;
 			case 6:
 				// TransactSql.g:2373:7: SESSION_USER
 				{
-				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21397); if (state.failed) return;
+				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21393); if (state.failed) return;
 
 				}
 				break;
 			case 7:
 				// TransactSql.g:2374:7: SYSTEM_USER
 				{
-				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21405); if (state.failed) return;
+				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21401); if (state.failed) return;
 
 				}
 				break;
 			case 8:
 				// TransactSql.g:2375:7: MIN_ACTIVE_ROWVERSION
 				{
-				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21413); if (state.failed) return;
+				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21409); if (state.failed) return;
 
 				}
 				break;
 			case 9:
 				// TransactSql.g:2376:7: CASE
 				{
-				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21421); if (state.failed) return;
+				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21417); if (state.failed) return;
 
 				}
 				break;
 			case 10:
 				// TransactSql.g:2377:7: IDENTITY
 				{
-				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21429); if (state.failed) return;
+				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21425); if (state.failed) return;
 
 				}
 				break;
@@ -6288,7 +6288,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2382:7: DEFAULT
 				{
-				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21451); if (state.failed) return value;
+				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21447); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DefaultExpression(); 
@@ -6299,7 +6299,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2383:7: e= expression
 				{
-				PushFollow(Follow._expression_in_defaultSupportingExpression21463);
+				PushFollow(Follow._expression_in_defaultSupportingExpression21459);
 				e=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -6360,7 +6360,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2387:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21486); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21482); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = AssignmentType.Assign; 
@@ -6371,7 +6371,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2388:7: c= compoundAssignmentOperator
 				{
-				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21498);
+				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21494);
 				c=compoundAssignmentOperator();
 				PopFollow();
 				if (state.failed) return value;
@@ -6464,7 +6464,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2392:7: addAssign
 				{
-				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21521);
+				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21517);
 				addAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6478,7 +6478,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2393:7: subAssign
 				{
-				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21531);
+				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21527);
 				subAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6492,7 +6492,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2394:7: mulAssign
 				{
-				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21541);
+				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21537);
 				mulAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6506,7 +6506,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2395:7: divAssign
 				{
-				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21551);
+				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21547);
 				divAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6520,7 +6520,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2396:7: modAssign
 				{
-				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21561);
+				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21557);
 				modAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6534,7 +6534,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2397:7: bitXorAssign
 				{
-				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21571);
+				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21567);
 				bitXorAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6548,7 +6548,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2398:7: bitAndAssign
 				{
-				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21581);
+				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21577);
 				bitAndAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6562,7 +6562,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2399:7: bitOrAssign
 				{
-				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21591);
+				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21587);
 				bitOrAssign();
 				PopFollow();
 				if (state.failed) return value;

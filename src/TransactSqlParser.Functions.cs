@@ -38,7 +38,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2461:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_convertOrTryConvert22398); if (state.failed) return value;
+				Match(input,CONVERT,Follow._CONVERT_in_convertOrTryConvert22394); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -49,7 +49,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2462:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_convertOrTryConvert22408); if (state.failed) return value;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_convertOrTryConvert22404); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -105,7 +105,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2466:7: PARSE
 				{
-				Match(input,PARSE,Follow._PARSE_in_parseOrTryParse22431); if (state.failed) return value;
+				Match(input,PARSE,Follow._PARSE_in_parseOrTryParse22427); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -116,7 +116,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2467:7: TRY_PARSE
 				{
-				Match(input,TRY_PARSE,Follow._TRY_PARSE_in_parseOrTryParse22441); if (state.failed) return value;
+				Match(input,TRY_PARSE,Follow._TRY_PARSE_in_parseOrTryParse22437); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -172,7 +172,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2471:7: CHECKSUM
 				{
-				Match(input,CHECKSUM,Follow._CHECKSUM_in_checksumOrBinaryChecksum22464); if (state.failed) return value;
+				Match(input,CHECKSUM,Follow._CHECKSUM_in_checksumOrBinaryChecksum22460); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -183,7 +183,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2472:7: BINARY_CHECKSUM
 				{
-				Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_checksumOrBinaryChecksum22474); if (state.failed) return value;
+				Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_checksumOrBinaryChecksum22470); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -241,7 +241,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2477:7: ASTERISK
 				{
-				Match(input,ASTERISK,Follow._ASTERISK_in_asteriskOrExpressionList22498); if (state.failed) return value;
+				Match(input,ASTERISK,Follow._ASTERISK_in_asteriskOrExpressionList22494); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new List<Expression>(); 
@@ -252,7 +252,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2478:7: list= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_asteriskOrExpressionList22510);
+				PushFollow(Follow._genericFunctionArguments_in_asteriskOrExpressionList22506);
 				list=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -312,13 +312,13 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2483:9: WHEN when= expression THEN then= expression
 					{
-					Match(input,WHEN,Follow._WHEN_in_caseWhenClauses22540); if (state.failed) return value;
-					PushFollow(Follow._expression_in_caseWhenClauses22544);
+					Match(input,WHEN,Follow._WHEN_in_caseWhenClauses22536); if (state.failed) return value;
+					PushFollow(Follow._expression_in_caseWhenClauses22540);
 					when=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,THEN,Follow._THEN_in_caseWhenClauses22546); if (state.failed) return value;
-					PushFollow(Follow._expression_in_caseWhenClauses22550);
+					Match(input,THEN,Follow._THEN_in_caseWhenClauses22542); if (state.failed) return value;
+					PushFollow(Follow._expression_in_caseWhenClauses22546);
 					then=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -373,8 +373,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2487:5: ( ELSE e= expression )
 			// TransactSql.g:2487:7: ELSE e= expression
 			{
-			Match(input,ELSE,Follow._ELSE_in_caseElseClause22576); if (state.failed) return value;
-			PushFollow(Follow._expression_in_caseElseClause22580);
+			Match(input,ELSE,Follow._ELSE_in_caseElseClause22572); if (state.failed) return value;
+			PushFollow(Follow._expression_in_caseElseClause22576);
 			e=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -419,8 +419,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2493:5: ( OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN )
 			// TransactSql.g:2493:7: OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN
 			{
-			Match(input,OVER,Follow._OVER_in_overClause22609); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_overClause22611); if (state.failed) return value;
+			Match(input,OVER,Follow._OVER_in_overClause22605); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_overClause22607); if (state.failed) return value;
 			// TransactSql.g:2494:7: ( PARTITION BY p1= expression ( COMMA p2= expression )* )?
 			int alt460=2;
 			int LA460_1 = input.LA(1);
@@ -434,9 +434,9 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2494:9: PARTITION BY p1= expression ( COMMA p2= expression )*
 				{
-				Match(input,PARTITION,Follow._PARTITION_in_overClause22621); if (state.failed) return value;
-				Match(input,BY,Follow._BY_in_overClause22623); if (state.failed) return value;
-				PushFollow(Follow._expression_in_overClause22627);
+				Match(input,PARTITION,Follow._PARTITION_in_overClause22617); if (state.failed) return value;
+				Match(input,BY,Follow._BY_in_overClause22619); if (state.failed) return value;
+				PushFollow(Follow._expression_in_overClause22623);
 				p1=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -460,8 +460,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2495:11: COMMA p2= expression
 						{
-						Match(input,COMMA,Follow._COMMA_in_overClause22641); if (state.failed) return value;
-						PushFollow(Follow._expression_in_overClause22645);
+						Match(input,COMMA,Follow._COMMA_in_overClause22637); if (state.failed) return value;
+						PushFollow(Follow._expression_in_overClause22641);
 						p2=expression();
 						PopFollow();
 						if (state.failed) return value;
@@ -499,7 +499,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2497:9: orderBy= orderByClause
 				{
-				PushFollow(Follow._orderByClause_in_overClause22671);
+				PushFollow(Follow._orderByClause_in_overClause22667);
 				orderBy=orderByClause();
 				PopFollow();
 				if (state.failed) return value;
@@ -559,13 +559,13 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2499:11: BETWEEN start= windowFrameBound AND end= windowFrameBound
 					{
-					Match(input,BETWEEN,Follow._BETWEEN_in_overClause22706); if (state.failed) return value;
-					PushFollow(Follow._windowFrameBound_in_overClause22710);
+					Match(input,BETWEEN,Follow._BETWEEN_in_overClause22702); if (state.failed) return value;
+					PushFollow(Follow._windowFrameBound_in_overClause22706);
 					start=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,AND,Follow._AND_in_overClause22712); if (state.failed) return value;
-					PushFollow(Follow._windowFrameBound_in_overClause22716);
+					Match(input,AND,Follow._AND_in_overClause22708); if (state.failed) return value;
+					PushFollow(Follow._windowFrameBound_in_overClause22712);
 					end=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
@@ -575,7 +575,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2500:11: start= windowFrameBound
 					{
-					PushFollow(Follow._windowFrameBound_in_overClause22730);
+					PushFollow(Follow._windowFrameBound_in_overClause22726);
 					start=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
@@ -595,7 +595,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_overClause22767); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_overClause22763); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new OverClause(partitionBy, orderBy, windowFrame); 
@@ -660,7 +660,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2509:7: UNBOUNDED ( PRECEDING | FOLLOWING )
 				{
-				Match(input,UNBOUNDED,Follow._UNBOUNDED_in_windowFrameBound22796); if (state.failed) return value;
+				Match(input,UNBOUNDED,Follow._UNBOUNDED_in_windowFrameBound22792); if (state.failed) return value;
 				// TransactSql.g:2510:7: ( PRECEDING | FOLLOWING )
 				int alt464=2;
 				int LA464_1 = input.LA(1);
@@ -684,7 +684,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2510:9: PRECEDING
 					{
-					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22806); if (state.failed) return value;
+					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22802); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.UnboundedPreceding, 0); 
@@ -695,7 +695,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2511:9: FOLLOWING
 					{
-					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22818); if (state.failed) return value;
+					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22814); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.UnboundedFollowing, 0); 
@@ -711,8 +711,8 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2513:7: CURRENT ROW
 				{
-				Match(input,CURRENT,Follow._CURRENT_in_windowFrameBound22836); if (state.failed) return value;
-				Match(input,ROW,Follow._ROW_in_windowFrameBound22838); if (state.failed) return value;
+				Match(input,CURRENT,Follow._CURRENT_in_windowFrameBound22832); if (state.failed) return value;
+				Match(input,ROW,Follow._ROW_in_windowFrameBound22834); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new WindowFrameBound(WindowFrameBoundType.CurrentRow, 0); 
@@ -723,7 +723,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2514:7: offset= Integer ( PRECEDING | FOLLOWING )
 				{
-				offset=(IToken)Match(input,Integer,Follow._Integer_in_windowFrameBound22850); if (state.failed) return value;
+				offset=(IToken)Match(input,Integer,Follow._Integer_in_windowFrameBound22846); if (state.failed) return value;
 				// TransactSql.g:2515:7: ( PRECEDING | FOLLOWING )
 				int alt465=2;
 				int LA465_1 = input.LA(1);
@@ -747,7 +747,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2515:9: PRECEDING
 					{
-					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22860); if (state.failed) return value;
+					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22856); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.Preceding, int.Parse(offset.Text)); 
@@ -758,7 +758,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2516:9: FOLLOWING
 					{
-					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22872); if (state.failed) return value;
+					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22868); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.Following, int.Parse(offset.Text)); 
@@ -828,7 +828,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2521:7: ROW_NUMBER
 				{
-				Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_rankingFunctionType22903); if (state.failed) return value;
+				Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_rankingFunctionType22899); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.RowNumber; 
@@ -839,7 +839,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2522:7: RANK
 				{
-				Match(input,RANK,Follow._RANK_in_rankingFunctionType22913); if (state.failed) return value;
+				Match(input,RANK,Follow._RANK_in_rankingFunctionType22909); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.Rank; 
@@ -850,7 +850,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2523:7: DENSE_RANK
 				{
-				Match(input,DENSE_RANK,Follow._DENSE_RANK_in_rankingFunctionType22923); if (state.failed) return value;
+				Match(input,DENSE_RANK,Follow._DENSE_RANK_in_rankingFunctionType22919); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.DenseRank; 
@@ -945,7 +945,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2527:7: AVG
 				{
-				Match(input,AVG,Follow._AVG_in_simpleAggregateFunctionType22946); if (state.failed) return value;
+				Match(input,AVG,Follow._AVG_in_simpleAggregateFunctionType22942); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Avg; 
@@ -956,7 +956,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2528:7: CHECKSUM_AGG
 				{
-				Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_simpleAggregateFunctionType22956); if (state.failed) return value;
+				Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_simpleAggregateFunctionType22952); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.ChecksumAgg; 
@@ -967,7 +967,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2529:7: MAX
 				{
-				Match(input,MAX,Follow._MAX_in_simpleAggregateFunctionType22966); if (state.failed) return value;
+				Match(input,MAX,Follow._MAX_in_simpleAggregateFunctionType22962); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Max; 
@@ -978,7 +978,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2530:7: MIN
 				{
-				Match(input,MIN,Follow._MIN_in_simpleAggregateFunctionType22976); if (state.failed) return value;
+				Match(input,MIN,Follow._MIN_in_simpleAggregateFunctionType22972); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Min; 
@@ -989,7 +989,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2531:7: STDEV
 				{
-				Match(input,STDEV,Follow._STDEV_in_simpleAggregateFunctionType22986); if (state.failed) return value;
+				Match(input,STDEV,Follow._STDEV_in_simpleAggregateFunctionType22982); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.StDev; 
@@ -1000,7 +1000,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2532:7: STDEVP
 				{
-				Match(input,STDEVP,Follow._STDEVP_in_simpleAggregateFunctionType22996); if (state.failed) return value;
+				Match(input,STDEVP,Follow._STDEVP_in_simpleAggregateFunctionType22992); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.StDevP; 
@@ -1011,7 +1011,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2533:7: SUM
 				{
-				Match(input,SUM,Follow._SUM_in_simpleAggregateFunctionType23006); if (state.failed) return value;
+				Match(input,SUM,Follow._SUM_in_simpleAggregateFunctionType23002); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Sum; 
@@ -1022,7 +1022,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2534:7: VAR
 				{
-				Match(input,VAR,Follow._VAR_in_simpleAggregateFunctionType23016); if (state.failed) return value;
+				Match(input,VAR,Follow._VAR_in_simpleAggregateFunctionType23012); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Var; 
@@ -1033,7 +1033,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2535:7: VARP
 				{
-				Match(input,VARP,Follow._VARP_in_simpleAggregateFunctionType23026); if (state.failed) return value;
+				Match(input,VARP,Follow._VARP_in_simpleAggregateFunctionType23022); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.VarP; 
@@ -1089,7 +1089,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2539:7: COUNT
 				{
-				Match(input,COUNT,Follow._COUNT_in_countFunctionType23049); if (state.failed) return value;
+				Match(input,COUNT,Follow._COUNT_in_countFunctionType23045); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CountFunctionType.Count; 
@@ -1100,7 +1100,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2540:7: COUNT_BIG
 				{
-				Match(input,COUNT_BIG,Follow._COUNT_BIG_in_countFunctionType23059); if (state.failed) return value;
+				Match(input,COUNT_BIG,Follow._COUNT_BIG_in_countFunctionType23055); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CountFunctionType.CountBig; 
@@ -1156,7 +1156,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2544:7: CUME_DIST
 				{
-				Match(input,CUME_DIST,Follow._CUME_DIST_in_cumePercentFunctionType23082); if (state.failed) return value;
+				Match(input,CUME_DIST,Follow._CUME_DIST_in_cumePercentFunctionType23078); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CumePercentFunctionType.CumeDist; 
@@ -1167,7 +1167,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2545:7: PERCENT_RANK
 				{
-				Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_cumePercentFunctionType23092); if (state.failed) return value;
+				Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_cumePercentFunctionType23088); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CumePercentFunctionType.PercentRank; 
@@ -1223,7 +1223,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2549:7: FIRST_VALUE
 				{
-				Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_firstLastValueFunctionType23115); if (state.failed) return value;
+				Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_firstLastValueFunctionType23111); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = FirstLastValueFunctionType.FirstValue; 
@@ -1234,7 +1234,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2550:7: LAST_VALUE
 				{
-				Match(input,LAST_VALUE,Follow._LAST_VALUE_in_firstLastValueFunctionType23125); if (state.failed) return value;
+				Match(input,LAST_VALUE,Follow._LAST_VALUE_in_firstLastValueFunctionType23121); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = FirstLastValueFunctionType.LastValue; 
@@ -1290,7 +1290,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2554:7: LAG
 				{
-				Match(input,LAG,Follow._LAG_in_lagLeadFunctionType23148); if (state.failed) return value;
+				Match(input,LAG,Follow._LAG_in_lagLeadFunctionType23144); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = LagLeadFunctionType.Lag; 
@@ -1301,7 +1301,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2555:7: LEAD
 				{
-				Match(input,LEAD,Follow._LEAD_in_lagLeadFunctionType23158); if (state.failed) return value;
+				Match(input,LEAD,Follow._LEAD_in_lagLeadFunctionType23154); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = LagLeadFunctionType.Lead; 
@@ -1357,7 +1357,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2559:7: PERCENTILE_CONT
 				{
-				Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_percentileContDiscFunctionType23181); if (state.failed) return value;
+				Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_percentileContDiscFunctionType23177); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = PercentileContDiscFunctionType.PercentileCont; 
@@ -1368,7 +1368,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2560:7: PERCENTILE_DISC
 				{
-				Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_percentileContDiscFunctionType23191); if (state.failed) return value;
+				Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_percentileContDiscFunctionType23187); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = PercentileContDiscFunctionType.PercentileDisc; 
@@ -1424,7 +1424,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2564:7: ASC
 				{
-				Match(input,ASC,Follow._ASC_in_orderDirection23214); if (state.failed) return value;
+				Match(input,ASC,Follow._ASC_in_orderDirection23210); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = OrderDirection.Asc; 
@@ -1435,7 +1435,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2565:7: DESC
 				{
-				Match(input,DESC,Follow._DESC_in_orderDirection23224); if (state.failed) return value;
+				Match(input,DESC,Follow._DESC_in_orderDirection23220); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = OrderDirection.Desc; 
@@ -1510,7 +1510,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2571:7: q= openQueryFunction
 				{
-				PushFollow(Follow._openQueryFunction_in_rowsetFunction23251);
+				PushFollow(Follow._openQueryFunction_in_rowsetFunction23247);
 				q=openQueryFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1524,7 +1524,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2572:7: r= openRowsetFunction
 				{
-				PushFollow(Follow._openRowsetFunction_in_rowsetFunction23263);
+				PushFollow(Follow._openRowsetFunction_in_rowsetFunction23259);
 				r=openRowsetFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1538,7 +1538,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2573:7: d= openDataSourceFunction
 				{
-				PushFollow(Follow._openDataSourceFunction_in_rowsetFunction23275);
+				PushFollow(Follow._openDataSourceFunction_in_rowsetFunction23271);
 				d=openDataSourceFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1552,7 +1552,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2574:7: x= openXmlFunction
 				{
-				PushFollow(Follow._openXmlFunction_in_rowsetFunction23287);
+				PushFollow(Follow._openXmlFunction_in_rowsetFunction23283);
 				x=openXmlFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1594,18 +1594,18 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2579:5: ( OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN )
 			// TransactSql.g:2579:7: OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN
 			{
-			Match(input,OPENQUERY,Follow._OPENQUERY_in_openQueryFunction23311); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openQueryFunction23313); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_openQueryFunction23317);
+			Match(input,OPENQUERY,Follow._OPENQUERY_in_openQueryFunction23307); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openQueryFunction23309); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_openQueryFunction23313);
 			server=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openQueryFunction23319); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openQueryFunction23323);
+			Match(input,COMMA,Follow._COMMA_in_openQueryFunction23315); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openQueryFunction23319);
 			query=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,RPAREN,Follow._RPAREN_in_openQueryFunction23325); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openQueryFunction23321); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new OpenQueryFunction(server, query); 
@@ -1651,8 +1651,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2588:5: ( OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN )
 			// TransactSql.g:2588:7: OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN
 			{
-			Match(input,OPENROWSET,Follow._OPENROWSET_in_openRowsetFunction23362); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openRowsetFunction23364); if (state.failed) return value;
+			Match(input,OPENROWSET,Follow._OPENROWSET_in_openRowsetFunction23358); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openRowsetFunction23360); if (state.failed) return value;
 			// TransactSql.g:2589:7: (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) )
 			int alt480=2;
 			int LA480_1 = input.LA(1);
@@ -1676,12 +1676,12 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2589:9: provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral )
 				{
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23376);
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23372);
 				provider=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23378); if (state.failed) return value;
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23382);
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23374); if (state.failed) return value;
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23378);
 				connection=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -1698,13 +1698,13 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2590:11: SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral
 					{
-					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23394); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23398);
+					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23390); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23394);
 					user=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23400); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23404);
+					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23396); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23400);
 					password=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
@@ -1714,7 +1714,7 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23417); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23413); if (state.failed) return value;
 				// TransactSql.g:2591:15: (table= dbObject |query= stringLiteral )
 				int alt477=2;
 				int LA477_1 = input.LA(1);
@@ -1738,7 +1738,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2591:17: table= dbObject
 					{
-					PushFollow(Follow._dbObject_in_openRowsetFunction23423);
+					PushFollow(Follow._dbObject_in_openRowsetFunction23419);
 					table=dbObject();
 					PopFollow();
 					if (state.failed) return value;
@@ -1748,7 +1748,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2591:34: query= stringLiteral
 					{
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23429);
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23425);
 					query=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
@@ -1768,12 +1768,12 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2593:9: BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
 				{
-				Match(input,BULK,Follow._BULK_in_openRowsetFunction23451); if (state.failed) return value;
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23455);
+				Match(input,BULK,Follow._BULK_in_openRowsetFunction23447); if (state.failed) return value;
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23451);
 				dataFile=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23457); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23453); if (state.failed) return value;
 				// TransactSql.g:2594:9: ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
 				int alt479=4;
 				switch (input.LA(1))
@@ -1811,9 +1811,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2594:11: FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )*
 					{
-					Match(input,FORMATFILE,Follow._FORMATFILE_in_openRowsetFunction23469); if (state.failed) return value;
-					Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23471); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23475);
+					Match(input,FORMATFILE,Follow._FORMATFILE_in_openRowsetFunction23465); if (state.failed) return value;
+					Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23467); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23471);
 					formatFile=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
@@ -1833,7 +1833,7 @@ public partial class TransactSqlParser : Parser
 						case 1:
 							// TransactSql.g:2595:13: COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer )
 							{
-							Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23489); if (state.failed) return value;
+							Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23485); if (state.failed) return value;
 
 							name=(IToken)input.LT(1);
 							if (input.LA(1)==CODEPAGE||input.LA(1)==ERRORFILE||input.LA(1)==FIRSTROW||input.LA(1)==LASTROW||input.LA(1)==MAXERRORS||input.LA(1)==ROWS_PER_BATCH)
@@ -1848,7 +1848,7 @@ public partial class TransactSqlParser : Parser
 								throw mse;
 							}
 
-							Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23531); if (state.failed) return value;
+							Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23527); if (state.failed) return value;
 
 							setting=(IToken)input.LT(1);
 							if (input.LA(1)==ASCIIStringLiteral||input.LA(1)==Integer||input.LA(1)==UnicodeStringLiteral)
@@ -1889,7 +1889,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2600:11: SINGLE_BLOB
 					{
-					Match(input,SINGLE_BLOB,Follow._SINGLE_BLOB_in_openRowsetFunction23598); if (state.failed) return value;
+					Match(input,SINGLE_BLOB,Follow._SINGLE_BLOB_in_openRowsetFunction23594); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleBlob, null, options); 
@@ -1900,7 +1900,7 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2601:11: SINGLE_CLOB
 					{
-					Match(input,SINGLE_CLOB,Follow._SINGLE_CLOB_in_openRowsetFunction23612); if (state.failed) return value;
+					Match(input,SINGLE_CLOB,Follow._SINGLE_CLOB_in_openRowsetFunction23608); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleClob, null, options); 
@@ -1911,7 +1911,7 @@ public partial class TransactSqlParser : Parser
 				case 4:
 					// TransactSql.g:2602:11: SINGLE_NCLOB
 					{
-					Match(input,SINGLE_NCLOB,Follow._SINGLE_NCLOB_in_openRowsetFunction23626); if (state.failed) return value;
+					Match(input,SINGLE_NCLOB,Follow._SINGLE_NCLOB_in_openRowsetFunction23622); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleNClob, null, options); 
@@ -1927,7 +1927,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_openRowsetFunction23654); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openRowsetFunction23650); if (state.failed) return value;
 
 			}
 
@@ -1961,20 +1961,20 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2610:5: ( OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject )
 			// TransactSql.g:2610:7: OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject
 			{
-			Match(input,OPENDATASOURCE,Follow._OPENDATASOURCE_in_openDataSourceFunction23676); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openDataSourceFunction23678); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23682);
+			Match(input,OPENDATASOURCE,Follow._OPENDATASOURCE_in_openDataSourceFunction23672); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openDataSourceFunction23674); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23678);
 			provider=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openDataSourceFunction23684); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23688);
+			Match(input,COMMA,Follow._COMMA_in_openDataSourceFunction23680); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23684);
 			initString=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,RPAREN,Follow._RPAREN_in_openDataSourceFunction23690); if (state.failed) return value;
-			Match(input,DOT,Follow._DOT_in_openDataSourceFunction23692); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_openDataSourceFunction23696);
+			Match(input,RPAREN,Follow._RPAREN_in_openDataSourceFunction23686); if (state.failed) return value;
+			Match(input,DOT,Follow._DOT_in_openDataSourceFunction23688); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_openDataSourceFunction23692);
 			table=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -2017,14 +2017,14 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2617:5: ( OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )? )
 			// TransactSql.g:2617:7: OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
 			{
-			Match(input,OPENXML,Follow._OPENXML_in_openXmlFunction23727); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23729); if (state.failed) return value;
-			PushFollow(Follow._expression_in_openXmlFunction23733);
+			Match(input,OPENXML,Follow._OPENXML_in_openXmlFunction23723); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23725); if (state.failed) return value;
+			PushFollow(Follow._expression_in_openXmlFunction23729);
 			document=expression();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openXmlFunction23735); if (state.failed) return value;
-			PushFollow(Follow._expression_in_openXmlFunction23739);
+			Match(input,COMMA,Follow._COMMA_in_openXmlFunction23731); if (state.failed) return value;
+			PushFollow(Follow._expression_in_openXmlFunction23735);
 			rowPattern=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2041,8 +2041,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2617:72: COMMA flags= expression
 				{
-				Match(input,COMMA,Follow._COMMA_in_openXmlFunction23743); if (state.failed) return value;
-				PushFollow(Follow._expression_in_openXmlFunction23747);
+				Match(input,COMMA,Follow._COMMA_in_openXmlFunction23739); if (state.failed) return value;
+				PushFollow(Follow._expression_in_openXmlFunction23743);
 				flags=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -2052,7 +2052,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23752); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23748); if (state.failed) return value;
 			// TransactSql.g:2618:7: ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
 			int alt483=2;
 			int LA483_1 = input.LA(1);
@@ -2071,8 +2071,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2618:9: WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
 				{
-				Match(input,WITH,Follow._WITH_in_openXmlFunction23762); if (state.failed) return value;
-				Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23764); if (state.failed) return value;
+				Match(input,WITH,Follow._WITH_in_openXmlFunction23758); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23760); if (state.failed) return value;
 				// TransactSql.g:2619:9: (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
 				int alt482=2;
 				try
@@ -2088,22 +2088,22 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2619:11: columns= openXmlColumnSpecs RPAREN
 					{
-					PushFollow(Follow._openXmlColumnSpecs_in_openXmlFunction23778);
+					PushFollow(Follow._openXmlColumnSpecs_in_openXmlFunction23774);
 					columns=openXmlColumnSpecs();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23780); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23776); if (state.failed) return value;
 
 					}
 					break;
 				case 2:
 					// TransactSql.g:2620:11: table= dbObject RPAREN
 					{
-					PushFollow(Follow._dbObject_in_openXmlFunction23794);
+					PushFollow(Follow._dbObject_in_openXmlFunction23790);
 					table=dbObject();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23796); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23792); if (state.failed) return value;
 
 					}
 					break;
@@ -2155,11 +2155,11 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2627:5: (n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )* )
 			// TransactSql.g:2627:7: n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )*
 			{
-			PushFollow(Follow._identifier_in_openXmlColumnSpecs23846);
+			PushFollow(Follow._identifier_in_openXmlColumnSpecs23842);
 			n1=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._dataType_in_openXmlColumnSpecs23850);
+			PushFollow(Follow._dataType_in_openXmlColumnSpecs23846);
 			t1=dataType();
 			PopFollow();
 			if (state.failed) return value;
@@ -2176,7 +2176,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2627:35: p1= stringLiteral
 				{
-				PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23856);
+				PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23852);
 				p1=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -2206,12 +2206,12 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2629:9: COMMA n2= identifier t2= dataType (p2= stringLiteral )?
 					{
-					Match(input,COMMA,Follow._COMMA_in_openXmlColumnSpecs23877); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_openXmlColumnSpecs23881);
+					Match(input,COMMA,Follow._COMMA_in_openXmlColumnSpecs23873); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_openXmlColumnSpecs23877);
 					n2=identifier();
 					PopFollow();
 					if (state.failed) return value;
-					PushFollow(Follow._dataType_in_openXmlColumnSpecs23885);
+					PushFollow(Follow._dataType_in_openXmlColumnSpecs23881);
 					t2=dataType();
 					PopFollow();
 					if (state.failed) return value;
@@ -2232,7 +2232,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2629:58: p2= stringLiteral
 						{
-						PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23893);
+						PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23889);
 						p2=stringLiteral();
 						PopFollow();
 						if (state.failed) return value;
@@ -2349,7 +2349,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2641:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_identifier23944); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_identifier23940); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2360,7 +2360,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2642:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_identifier23956); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_identifier23952); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2371,7 +2371,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2643:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_identifier23968); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_identifier23964); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2382,7 +2382,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2644:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_identifier23980);
+				PushFollow(Follow._builtinTypeIdentifier_in_identifier23976);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2396,7 +2396,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2645:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_identifier23992);
+				PushFollow(Follow._functionKeywordIdentifier_in_identifier23988);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2410,7 +2410,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2646:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_identifier24004); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_identifier24000); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2421,7 +2421,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2647:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_identifier24016); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_identifier24012); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2432,7 +2432,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2648:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_identifier24028); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_identifier24024); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2443,7 +2443,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2649:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_identifier24040);
+				PushFollow(Follow._nonKeyword_in_identifier24036);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -2457,7 +2457,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:2650:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_identifier24052);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_identifier24048);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2471,7 +2471,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:2651:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_identifier24064);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_identifier24060);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2561,7 +2561,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2657:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_statementEndIdentifier24091); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_statementEndIdentifier24087); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2572,7 +2572,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2658:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_statementEndIdentifier24103); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_statementEndIdentifier24099); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2583,7 +2583,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2659:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_statementEndIdentifier24115); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_statementEndIdentifier24111); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2594,7 +2594,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2660:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_statementEndIdentifier24127);
+				PushFollow(Follow._builtinTypeIdentifier_in_statementEndIdentifier24123);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2608,7 +2608,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2661:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_statementEndIdentifier24139);
+				PushFollow(Follow._functionKeywordIdentifier_in_statementEndIdentifier24135);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2622,7 +2622,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2662:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_statementEndIdentifier24151);
+				PushFollow(Follow._nonKeyword_in_statementEndIdentifier24147);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -2636,7 +2636,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2663:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_statementEndIdentifier24163);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_statementEndIdentifier24159);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2650,7 +2650,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2664:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_statementEndIdentifier24175);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_statementEndIdentifier24171);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2964,7 +2964,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2670:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericTypeIdentifier24202); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericTypeIdentifier24198); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2975,7 +2975,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2671:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericTypeIdentifier24214); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericTypeIdentifier24210); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2986,7 +2986,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2672:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericTypeIdentifier24226); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericTypeIdentifier24222); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2997,7 +2997,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2673:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_genericTypeIdentifier24238);
+				PushFollow(Follow._functionKeywordIdentifier_in_genericTypeIdentifier24234);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -3011,7 +3011,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2674:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericTypeIdentifier24250); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericTypeIdentifier24246); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3022,7 +3022,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2675:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericTypeIdentifier24262); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericTypeIdentifier24258); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3033,7 +3033,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2676:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericTypeIdentifier24274); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericTypeIdentifier24270); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3044,7 +3044,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2677:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericTypeIdentifier24286);
+				PushFollow(Follow._nonKeyword_in_genericTypeIdentifier24282);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -3265,18 +3265,18 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2687:9: gti1= genericTypeIdentifier DOT
 					{
-					PushFollow(Follow._genericTypeIdentifier_in_dataType24319);
+					PushFollow(Follow._genericTypeIdentifier_in_dataType24315);
 					gti1=genericTypeIdentifier();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,DOT,Follow._DOT_in_dataType24321); if (state.failed) return value;
+					Match(input,DOT,Follow._DOT_in_dataType24317); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				PushFollow(Follow._genericTypeIdentifier_in_dataType24328);
+				PushFollow(Follow._genericTypeIdentifier_in_dataType24324);
 				gti2=genericTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -3342,9 +3342,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2691:44: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24388); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24392); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24394); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24384); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24388); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24390); if (state.failed) return value;
 
 					}
 					break;
@@ -3413,9 +3413,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2695:38: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24457); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24461); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24463); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24453); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24457); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24459); if (state.failed) return value;
 
 					}
 					break;
@@ -3462,9 +3462,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2697:53: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24498); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24502); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24504); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24494); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24498); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24500); if (state.failed) return value;
 
 					}
 					break;
@@ -3555,9 +3555,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2703:53: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24595); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24599); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24601); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24591); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24595); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24597); if (state.failed) return value;
 
 					}
 					break;
@@ -3604,9 +3604,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2705:68: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24636); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24640); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24642); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24632); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24636); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24638); if (state.failed) return value;
 
 					}
 					break;
@@ -3653,8 +3653,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2707:35: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24677); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24681); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24673); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24677); if (state.failed) return value;
 					// TransactSql.g:2707:57: ( COMMA scale= Integer )?
 					int alt496=2;
 					int LA496_1 = input.LA(1);
@@ -3668,15 +3668,15 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2707:59: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType24685); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24689); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType24681); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24685); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24694); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24690); if (state.failed) return value;
 
 					}
 					break;
@@ -3723,8 +3723,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2709:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24729); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24733); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24725); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24729); if (state.failed) return value;
 					// TransactSql.g:2709:69: ( COMMA scale= Integer )?
 					int alt498=2;
 					int LA498_1 = input.LA(1);
@@ -3738,15 +3738,15 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2709:71: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType24737); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24741); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType24733); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24737); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24746); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24742); if (state.failed) return value;
 
 					}
 					break;
@@ -3793,9 +3793,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2711:41: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24781); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24785); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24787); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24777); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24781); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24783); if (state.failed) return value;
 
 					}
 					break;
@@ -3952,9 +3952,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2723:41: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24962); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24966); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24968); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24958); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24962); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24964); if (state.failed) return value;
 
 					}
 					break;
@@ -4023,8 +4023,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2727:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25031); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25035); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25027); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25031); if (state.failed) return value;
 					// TransactSql.g:2727:69: ( COMMA scale= Integer )?
 					int alt502=2;
 					int LA502_1 = input.LA(1);
@@ -4038,15 +4038,15 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2727:71: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType25039); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType25043); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType25035); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType25039); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25048); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25044); if (state.failed) return value;
 
 					}
 					break;
@@ -4093,7 +4093,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2729:50: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25083); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25079); if (state.failed) return value;
 					// TransactSql.g:2729:57: (max= MAX |length= Integer )
 					int alt504=2;
 					int LA504_1 = input.LA(1);
@@ -4117,21 +4117,21 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2729:59: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25089); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25085); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
 						// TransactSql.g:2729:69: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25095); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25091); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25099); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25095); if (state.failed) return value;
 
 					}
 					break;
@@ -4332,9 +4332,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2745:38: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25330); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25334); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25336); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25326); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25330); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25332); if (state.failed) return value;
 
 					}
 					break;
@@ -4447,7 +4447,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2753:53: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25455); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25451); if (state.failed) return value;
 					// TransactSql.g:2753:60: (max= MAX |length= Integer )
 					int alt507=2;
 					int LA507_1 = input.LA(1);
@@ -4471,21 +4471,21 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2753:62: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25461); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25457); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
 						// TransactSql.g:2753:72: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25467); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25463); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25471); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25467); if (state.failed) return value;
 
 					}
 					break;
@@ -4532,7 +4532,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2755:47: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25506); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25502); if (state.failed) return value;
 					// TransactSql.g:2755:54: (max= MAX |length= Integer )
 					int alt509=2;
 					int LA509_1 = input.LA(1);
@@ -4556,21 +4556,21 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2755:56: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25512); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25508); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
 						// TransactSql.g:2755:66: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25518); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25514); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25522); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25518); if (state.failed) return value;
 
 					}
 					break;
@@ -4587,8 +4587,8 @@ public partial class TransactSqlParser : Parser
 			case 36:
 				// TransactSql.g:2757:7: DOUBLE PRECISION
 				{
-				Match(input,DOUBLE,Follow._DOUBLE_in_dataType25541); if (state.failed) return value;
-				Match(input,PRECISION,Follow._PRECISION_in_dataType25543); if (state.failed) return value;
+				Match(input,DOUBLE,Follow._DOUBLE_in_dataType25537); if (state.failed) return value;
+				Match(input,PRECISION,Follow._PRECISION_in_dataType25539); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Float); 
@@ -4599,7 +4599,7 @@ public partial class TransactSqlParser : Parser
 			case 37:
 				// TransactSql.g:2759:7: NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				{
-				Match(input,NATIONAL,Follow._NATIONAL_in_dataType25559); if (state.failed) return value;
+				Match(input,NATIONAL,Follow._NATIONAL_in_dataType25555); if (state.failed) return value;
 				if ((input.LA(1)>=CHAR && input.LA(1)<=CHARACTER))
 				{
 					input.Consume();
@@ -4625,7 +4625,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2759:68: varying= VARYING
 					{
-					varying=(IToken)Match(input,VARYING,Follow._VARYING_in_dataType25588); if (state.failed) return value;
+					varying=(IToken)Match(input,VARYING,Follow._VARYING_in_dataType25584); if (state.failed) return value;
 
 					}
 					break;
@@ -4650,7 +4650,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2760:9: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25601); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25597); if (state.failed) return value;
 					// TransactSql.g:2760:16: (max= MAX |length= Integer )
 					int alt512=2;
 					int LA512_1 = input.LA(1);
@@ -4674,21 +4674,21 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2760:18: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25607); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25603); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
 						// TransactSql.g:2760:28: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25613); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25609); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25617); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25613); if (state.failed) return value;
 
 					}
 					break;

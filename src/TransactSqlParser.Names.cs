@@ -204,7 +204,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2882:7: t= BIGINT
 				{
-				t=(IToken)Match(input,BIGINT,Follow._BIGINT_in_builtinTypeIdentifier26526); if (state.failed) return value;
+				t=(IToken)Match(input,BIGINT,Follow._BIGINT_in_builtinTypeIdentifier26522); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -215,7 +215,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2883:7: t= BINARY
 				{
-				t=(IToken)Match(input,BINARY,Follow._BINARY_in_builtinTypeIdentifier26538); if (state.failed) return value;
+				t=(IToken)Match(input,BINARY,Follow._BINARY_in_builtinTypeIdentifier26534); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -226,7 +226,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2884:7: t= BIT
 				{
-				t=(IToken)Match(input,BIT,Follow._BIT_in_builtinTypeIdentifier26550); if (state.failed) return value;
+				t=(IToken)Match(input,BIT,Follow._BIT_in_builtinTypeIdentifier26546); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -237,7 +237,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2885:7: t= CHAR
 				{
-				t=(IToken)Match(input,CHAR,Follow._CHAR_in_builtinTypeIdentifier26562); if (state.failed) return value;
+				t=(IToken)Match(input,CHAR,Follow._CHAR_in_builtinTypeIdentifier26558); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -248,7 +248,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2886:7: t= CHARACTER
 				{
-				t=(IToken)Match(input,CHARACTER,Follow._CHARACTER_in_builtinTypeIdentifier26574); if (state.failed) return value;
+				t=(IToken)Match(input,CHARACTER,Follow._CHARACTER_in_builtinTypeIdentifier26570); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -259,7 +259,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2887:7: t= DATE
 				{
-				t=(IToken)Match(input,DATE,Follow._DATE_in_builtinTypeIdentifier26586); if (state.failed) return value;
+				t=(IToken)Match(input,DATE,Follow._DATE_in_builtinTypeIdentifier26582); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -270,7 +270,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2888:7: t= DATETIME
 				{
-				t=(IToken)Match(input,DATETIME,Follow._DATETIME_in_builtinTypeIdentifier26598); if (state.failed) return value;
+				t=(IToken)Match(input,DATETIME,Follow._DATETIME_in_builtinTypeIdentifier26594); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -281,7 +281,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2889:7: t= DATETIME2
 				{
-				t=(IToken)Match(input,DATETIME2,Follow._DATETIME2_in_builtinTypeIdentifier26610); if (state.failed) return value;
+				t=(IToken)Match(input,DATETIME2,Follow._DATETIME2_in_builtinTypeIdentifier26606); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -292,7 +292,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2890:7: t= DATETIMEOFFSET
 				{
-				t=(IToken)Match(input,DATETIMEOFFSET,Follow._DATETIMEOFFSET_in_builtinTypeIdentifier26622); if (state.failed) return value;
+				t=(IToken)Match(input,DATETIMEOFFSET,Follow._DATETIMEOFFSET_in_builtinTypeIdentifier26618); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -303,7 +303,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:2891:7: t= DEC
 				{
-				t=(IToken)Match(input,DEC,Follow._DEC_in_builtinTypeIdentifier26634); if (state.failed) return value;
+				t=(IToken)Match(input,DEC,Follow._DEC_in_builtinTypeIdentifier26630); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -314,7 +314,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:2892:7: t= DECIMAL
 				{
-				t=(IToken)Match(input,DECIMAL,Follow._DECIMAL_in_builtinTypeIdentifier26646); if (state.failed) return value;
+				t=(IToken)Match(input,DECIMAL,Follow._DECIMAL_in_builtinTypeIdentifier26642); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -325,7 +325,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:2893:7: t= FLOAT
 				{
-				t=(IToken)Match(input,FLOAT,Follow._FLOAT_in_builtinTypeIdentifier26658); if (state.failed) return value;
+				t=(IToken)Match(input,FLOAT,Follow._FLOAT_in_builtinTypeIdentifier26654); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -336,7 +336,7 @@ public partial class TransactSqlParser : Parser
 			case 13:
 				// TransactSql.g:2894:7: t= HIERARCHYID
 				{
-				t=(IToken)Match(input,HIERARCHYID,Follow._HIERARCHYID_in_builtinTypeIdentifier26670); if (state.failed) return value;
+				t=(IToken)Match(input,HIERARCHYID,Follow._HIERARCHYID_in_builtinTypeIdentifier26666); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -347,7 +347,7 @@ public partial class TransactSqlParser : Parser
 			case 14:
 				// TransactSql.g:2895:7: t= IMAGE
 				{
-				t=(IToken)Match(input,IMAGE,Follow._IMAGE_in_builtinTypeIdentifier26682); if (state.failed) return value;
+				t=(IToken)Match(input,IMAGE,Follow._IMAGE_in_builtinTypeIdentifier26678); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -358,7 +358,7 @@ public partial class TransactSqlParser : Parser
 			case 15:
 				// TransactSql.g:2896:7: t= INT
 				{
-				t=(IToken)Match(input,INT,Follow._INT_in_builtinTypeIdentifier26694); if (state.failed) return value;
+				t=(IToken)Match(input,INT,Follow._INT_in_builtinTypeIdentifier26690); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -369,7 +369,7 @@ public partial class TransactSqlParser : Parser
 			case 16:
 				// TransactSql.g:2897:7: t= INTEGER
 				{
-				t=(IToken)Match(input,INTEGER,Follow._INTEGER_in_builtinTypeIdentifier26706); if (state.failed) return value;
+				t=(IToken)Match(input,INTEGER,Follow._INTEGER_in_builtinTypeIdentifier26702); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -380,7 +380,7 @@ public partial class TransactSqlParser : Parser
 			case 17:
 				// TransactSql.g:2898:7: t= MONEY
 				{
-				t=(IToken)Match(input,MONEY,Follow._MONEY_in_builtinTypeIdentifier26718); if (state.failed) return value;
+				t=(IToken)Match(input,MONEY,Follow._MONEY_in_builtinTypeIdentifier26714); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -391,7 +391,7 @@ public partial class TransactSqlParser : Parser
 			case 18:
 				// TransactSql.g:2899:7: t= NCHAR
 				{
-				t=(IToken)Match(input,NCHAR,Follow._NCHAR_in_builtinTypeIdentifier26730); if (state.failed) return value;
+				t=(IToken)Match(input,NCHAR,Follow._NCHAR_in_builtinTypeIdentifier26726); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -402,7 +402,7 @@ public partial class TransactSqlParser : Parser
 			case 19:
 				// TransactSql.g:2900:7: t= NTEXT
 				{
-				t=(IToken)Match(input,NTEXT,Follow._NTEXT_in_builtinTypeIdentifier26742); if (state.failed) return value;
+				t=(IToken)Match(input,NTEXT,Follow._NTEXT_in_builtinTypeIdentifier26738); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -413,7 +413,7 @@ public partial class TransactSqlParser : Parser
 			case 20:
 				// TransactSql.g:2901:7: t= NUMERIC
 				{
-				t=(IToken)Match(input,NUMERIC,Follow._NUMERIC_in_builtinTypeIdentifier26754); if (state.failed) return value;
+				t=(IToken)Match(input,NUMERIC,Follow._NUMERIC_in_builtinTypeIdentifier26750); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -424,7 +424,7 @@ public partial class TransactSqlParser : Parser
 			case 21:
 				// TransactSql.g:2902:7: t= NVARCHAR
 				{
-				t=(IToken)Match(input,NVARCHAR,Follow._NVARCHAR_in_builtinTypeIdentifier26766); if (state.failed) return value;
+				t=(IToken)Match(input,NVARCHAR,Follow._NVARCHAR_in_builtinTypeIdentifier26762); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -435,7 +435,7 @@ public partial class TransactSqlParser : Parser
 			case 22:
 				// TransactSql.g:2903:7: t= REAL
 				{
-				t=(IToken)Match(input,REAL,Follow._REAL_in_builtinTypeIdentifier26778); if (state.failed) return value;
+				t=(IToken)Match(input,REAL,Follow._REAL_in_builtinTypeIdentifier26774); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -446,7 +446,7 @@ public partial class TransactSqlParser : Parser
 			case 23:
 				// TransactSql.g:2904:7: t= ROWVERSION
 				{
-				t=(IToken)Match(input,ROWVERSION,Follow._ROWVERSION_in_builtinTypeIdentifier26790); if (state.failed) return value;
+				t=(IToken)Match(input,ROWVERSION,Follow._ROWVERSION_in_builtinTypeIdentifier26786); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -457,7 +457,7 @@ public partial class TransactSqlParser : Parser
 			case 24:
 				// TransactSql.g:2905:7: t= SMALLDATETIME
 				{
-				t=(IToken)Match(input,SMALLDATETIME,Follow._SMALLDATETIME_in_builtinTypeIdentifier26802); if (state.failed) return value;
+				t=(IToken)Match(input,SMALLDATETIME,Follow._SMALLDATETIME_in_builtinTypeIdentifier26798); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -468,7 +468,7 @@ public partial class TransactSqlParser : Parser
 			case 25:
 				// TransactSql.g:2906:7: t= SMALLINT
 				{
-				t=(IToken)Match(input,SMALLINT,Follow._SMALLINT_in_builtinTypeIdentifier26814); if (state.failed) return value;
+				t=(IToken)Match(input,SMALLINT,Follow._SMALLINT_in_builtinTypeIdentifier26810); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -479,7 +479,7 @@ public partial class TransactSqlParser : Parser
 			case 26:
 				// TransactSql.g:2907:7: t= SMALLMONEY
 				{
-				t=(IToken)Match(input,SMALLMONEY,Follow._SMALLMONEY_in_builtinTypeIdentifier26826); if (state.failed) return value;
+				t=(IToken)Match(input,SMALLMONEY,Follow._SMALLMONEY_in_builtinTypeIdentifier26822); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -490,7 +490,7 @@ public partial class TransactSqlParser : Parser
 			case 27:
 				// TransactSql.g:2908:7: t= SQL_VARIANT
 				{
-				t=(IToken)Match(input,SQL_VARIANT,Follow._SQL_VARIANT_in_builtinTypeIdentifier26838); if (state.failed) return value;
+				t=(IToken)Match(input,SQL_VARIANT,Follow._SQL_VARIANT_in_builtinTypeIdentifier26834); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -501,7 +501,7 @@ public partial class TransactSqlParser : Parser
 			case 28:
 				// TransactSql.g:2909:7: t= TEXT
 				{
-				t=(IToken)Match(input,TEXT,Follow._TEXT_in_builtinTypeIdentifier26850); if (state.failed) return value;
+				t=(IToken)Match(input,TEXT,Follow._TEXT_in_builtinTypeIdentifier26846); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -512,7 +512,7 @@ public partial class TransactSqlParser : Parser
 			case 29:
 				// TransactSql.g:2910:7: t= TIME
 				{
-				t=(IToken)Match(input,TIME,Follow._TIME_in_builtinTypeIdentifier26862); if (state.failed) return value;
+				t=(IToken)Match(input,TIME,Follow._TIME_in_builtinTypeIdentifier26858); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -523,7 +523,7 @@ public partial class TransactSqlParser : Parser
 			case 30:
 				// TransactSql.g:2911:7: t= TIMESTAMP
 				{
-				t=(IToken)Match(input,TIMESTAMP,Follow._TIMESTAMP_in_builtinTypeIdentifier26874); if (state.failed) return value;
+				t=(IToken)Match(input,TIMESTAMP,Follow._TIMESTAMP_in_builtinTypeIdentifier26870); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -534,7 +534,7 @@ public partial class TransactSqlParser : Parser
 			case 31:
 				// TransactSql.g:2912:7: t= TINYINT
 				{
-				t=(IToken)Match(input,TINYINT,Follow._TINYINT_in_builtinTypeIdentifier26886); if (state.failed) return value;
+				t=(IToken)Match(input,TINYINT,Follow._TINYINT_in_builtinTypeIdentifier26882); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -545,7 +545,7 @@ public partial class TransactSqlParser : Parser
 			case 32:
 				// TransactSql.g:2913:7: t= UNIQUEIDENTIFIER
 				{
-				t=(IToken)Match(input,UNIQUEIDENTIFIER,Follow._UNIQUEIDENTIFIER_in_builtinTypeIdentifier26898); if (state.failed) return value;
+				t=(IToken)Match(input,UNIQUEIDENTIFIER,Follow._UNIQUEIDENTIFIER_in_builtinTypeIdentifier26894); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -556,7 +556,7 @@ public partial class TransactSqlParser : Parser
 			case 33:
 				// TransactSql.g:2914:7: t= VARBINARY
 				{
-				t=(IToken)Match(input,VARBINARY,Follow._VARBINARY_in_builtinTypeIdentifier26910); if (state.failed) return value;
+				t=(IToken)Match(input,VARBINARY,Follow._VARBINARY_in_builtinTypeIdentifier26906); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -567,7 +567,7 @@ public partial class TransactSqlParser : Parser
 			case 34:
 				// TransactSql.g:2915:7: t= VARCHAR
 				{
-				t=(IToken)Match(input,VARCHAR,Follow._VARCHAR_in_builtinTypeIdentifier26922); if (state.failed) return value;
+				t=(IToken)Match(input,VARCHAR,Follow._VARCHAR_in_builtinTypeIdentifier26918); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -789,7 +789,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2920:7: t= AVG
 				{
-				t=(IToken)Match(input,AVG,Follow._AVG_in_functionKeywordIdentifier26948); if (state.failed) return value;
+				t=(IToken)Match(input,AVG,Follow._AVG_in_functionKeywordIdentifier26944); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -800,7 +800,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2921:7: t= BINARY_CHECKSUM
 				{
-				t=(IToken)Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_functionKeywordIdentifier26960); if (state.failed) return value;
+				t=(IToken)Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_functionKeywordIdentifier26956); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -811,7 +811,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2922:7: t= CAST
 				{
-				t=(IToken)Match(input,CAST,Follow._CAST_in_functionKeywordIdentifier26972); if (state.failed) return value;
+				t=(IToken)Match(input,CAST,Follow._CAST_in_functionKeywordIdentifier26968); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -822,7 +822,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2923:7: t= CHECKSUM
 				{
-				t=(IToken)Match(input,CHECKSUM,Follow._CHECKSUM_in_functionKeywordIdentifier26984); if (state.failed) return value;
+				t=(IToken)Match(input,CHECKSUM,Follow._CHECKSUM_in_functionKeywordIdentifier26980); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -833,7 +833,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2924:7: t= CHECKSUM_AGG
 				{
-				t=(IToken)Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_functionKeywordIdentifier26996); if (state.failed) return value;
+				t=(IToken)Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_functionKeywordIdentifier26992); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -844,7 +844,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2925:7: t= CHOOSE
 				{
-				t=(IToken)Match(input,CHOOSE,Follow._CHOOSE_in_functionKeywordIdentifier27008); if (state.failed) return value;
+				t=(IToken)Match(input,CHOOSE,Follow._CHOOSE_in_functionKeywordIdentifier27004); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -855,7 +855,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2926:7: t= COUNT
 				{
-				t=(IToken)Match(input,COUNT,Follow._COUNT_in_functionKeywordIdentifier27020); if (state.failed) return value;
+				t=(IToken)Match(input,COUNT,Follow._COUNT_in_functionKeywordIdentifier27016); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -866,7 +866,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2927:7: t= COUNT_BIG
 				{
-				t=(IToken)Match(input,COUNT_BIG,Follow._COUNT_BIG_in_functionKeywordIdentifier27032); if (state.failed) return value;
+				t=(IToken)Match(input,COUNT_BIG,Follow._COUNT_BIG_in_functionKeywordIdentifier27028); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -877,7 +877,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2928:7: t= CUME_DIST
 				{
-				t=(IToken)Match(input,CUME_DIST,Follow._CUME_DIST_in_functionKeywordIdentifier27044); if (state.failed) return value;
+				t=(IToken)Match(input,CUME_DIST,Follow._CUME_DIST_in_functionKeywordIdentifier27040); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -888,7 +888,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:2929:7: t= DATENAME
 				{
-				t=(IToken)Match(input,DATENAME,Follow._DATENAME_in_functionKeywordIdentifier27056); if (state.failed) return value;
+				t=(IToken)Match(input,DATENAME,Follow._DATENAME_in_functionKeywordIdentifier27052); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -899,7 +899,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:2930:7: t= DATEPART
 				{
-				t=(IToken)Match(input,DATEPART,Follow._DATEPART_in_functionKeywordIdentifier27068); if (state.failed) return value;
+				t=(IToken)Match(input,DATEPART,Follow._DATEPART_in_functionKeywordIdentifier27064); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -910,7 +910,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:2931:7: t= DENSE_RANK
 				{
-				t=(IToken)Match(input,DENSE_RANK,Follow._DENSE_RANK_in_functionKeywordIdentifier27080); if (state.failed) return value;
+				t=(IToken)Match(input,DENSE_RANK,Follow._DENSE_RANK_in_functionKeywordIdentifier27076); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -921,7 +921,7 @@ public partial class TransactSqlParser : Parser
 			case 13:
 				// TransactSql.g:2932:7: t= FIRST_VALUE
 				{
-				t=(IToken)Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_functionKeywordIdentifier27092); if (state.failed) return value;
+				t=(IToken)Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_functionKeywordIdentifier27088); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -932,7 +932,7 @@ public partial class TransactSqlParser : Parser
 			case 14:
 				// TransactSql.g:2933:7: t= IIF
 				{
-				t=(IToken)Match(input,IIF,Follow._IIF_in_functionKeywordIdentifier27104); if (state.failed) return value;
+				t=(IToken)Match(input,IIF,Follow._IIF_in_functionKeywordIdentifier27100); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -943,7 +943,7 @@ public partial class TransactSqlParser : Parser
 			case 15:
 				// TransactSql.g:2934:7: t= LAG
 				{
-				t=(IToken)Match(input,LAG,Follow._LAG_in_functionKeywordIdentifier27116); if (state.failed) return value;
+				t=(IToken)Match(input,LAG,Follow._LAG_in_functionKeywordIdentifier27112); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -954,7 +954,7 @@ public partial class TransactSqlParser : Parser
 			case 16:
 				// TransactSql.g:2935:7: t= LAST_VALUE
 				{
-				t=(IToken)Match(input,LAST_VALUE,Follow._LAST_VALUE_in_functionKeywordIdentifier27128); if (state.failed) return value;
+				t=(IToken)Match(input,LAST_VALUE,Follow._LAST_VALUE_in_functionKeywordIdentifier27124); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -965,7 +965,7 @@ public partial class TransactSqlParser : Parser
 			case 17:
 				// TransactSql.g:2936:7: t= LEAD
 				{
-				t=(IToken)Match(input,LEAD,Follow._LEAD_in_functionKeywordIdentifier27140); if (state.failed) return value;
+				t=(IToken)Match(input,LEAD,Follow._LEAD_in_functionKeywordIdentifier27136); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -976,7 +976,7 @@ public partial class TransactSqlParser : Parser
 			case 18:
 				// TransactSql.g:2937:7: t= MAX
 				{
-				t=(IToken)Match(input,MAX,Follow._MAX_in_functionKeywordIdentifier27152); if (state.failed) return value;
+				t=(IToken)Match(input,MAX,Follow._MAX_in_functionKeywordIdentifier27148); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -987,7 +987,7 @@ public partial class TransactSqlParser : Parser
 			case 19:
 				// TransactSql.g:2938:7: t= MIN
 				{
-				t=(IToken)Match(input,MIN,Follow._MIN_in_functionKeywordIdentifier27164); if (state.failed) return value;
+				t=(IToken)Match(input,MIN,Follow._MIN_in_functionKeywordIdentifier27160); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -998,7 +998,7 @@ public partial class TransactSqlParser : Parser
 			case 20:
 				// TransactSql.g:2939:7: t= NEXT
 				{
-				t=(IToken)Match(input,NEXT,Follow._NEXT_in_functionKeywordIdentifier27176); if (state.failed) return value;
+				t=(IToken)Match(input,NEXT,Follow._NEXT_in_functionKeywordIdentifier27172); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1009,7 +1009,7 @@ public partial class TransactSqlParser : Parser
 			case 21:
 				// TransactSql.g:2940:7: t= NTILE
 				{
-				t=(IToken)Match(input,NTILE,Follow._NTILE_in_functionKeywordIdentifier27188); if (state.failed) return value;
+				t=(IToken)Match(input,NTILE,Follow._NTILE_in_functionKeywordIdentifier27184); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1020,7 +1020,7 @@ public partial class TransactSqlParser : Parser
 			case 22:
 				// TransactSql.g:2941:7: t= PARSE
 				{
-				t=(IToken)Match(input,PARSE,Follow._PARSE_in_functionKeywordIdentifier27200); if (state.failed) return value;
+				t=(IToken)Match(input,PARSE,Follow._PARSE_in_functionKeywordIdentifier27196); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1031,7 +1031,7 @@ public partial class TransactSqlParser : Parser
 			case 23:
 				// TransactSql.g:2942:7: t= PERCENT_RANK
 				{
-				t=(IToken)Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_functionKeywordIdentifier27212); if (state.failed) return value;
+				t=(IToken)Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_functionKeywordIdentifier27208); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1042,7 +1042,7 @@ public partial class TransactSqlParser : Parser
 			case 24:
 				// TransactSql.g:2943:7: t= PERCENTILE_CONT
 				{
-				t=(IToken)Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_functionKeywordIdentifier27224); if (state.failed) return value;
+				t=(IToken)Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_functionKeywordIdentifier27220); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1053,7 +1053,7 @@ public partial class TransactSqlParser : Parser
 			case 25:
 				// TransactSql.g:2944:7: t= PERCENTILE_DISC
 				{
-				t=(IToken)Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_functionKeywordIdentifier27236); if (state.failed) return value;
+				t=(IToken)Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_functionKeywordIdentifier27232); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1064,7 +1064,7 @@ public partial class TransactSqlParser : Parser
 			case 26:
 				// TransactSql.g:2945:7: t= RANK
 				{
-				t=(IToken)Match(input,RANK,Follow._RANK_in_functionKeywordIdentifier27248); if (state.failed) return value;
+				t=(IToken)Match(input,RANK,Follow._RANK_in_functionKeywordIdentifier27244); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1075,7 +1075,7 @@ public partial class TransactSqlParser : Parser
 			case 27:
 				// TransactSql.g:2946:7: t= ROW_NUMBER
 				{
-				t=(IToken)Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_functionKeywordIdentifier27260); if (state.failed) return value;
+				t=(IToken)Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_functionKeywordIdentifier27256); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1086,7 +1086,7 @@ public partial class TransactSqlParser : Parser
 			case 28:
 				// TransactSql.g:2947:7: t= STDEV
 				{
-				t=(IToken)Match(input,STDEV,Follow._STDEV_in_functionKeywordIdentifier27272); if (state.failed) return value;
+				t=(IToken)Match(input,STDEV,Follow._STDEV_in_functionKeywordIdentifier27268); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1097,7 +1097,7 @@ public partial class TransactSqlParser : Parser
 			case 29:
 				// TransactSql.g:2948:7: t= STDEVP
 				{
-				t=(IToken)Match(input,STDEVP,Follow._STDEVP_in_functionKeywordIdentifier27284); if (state.failed) return value;
+				t=(IToken)Match(input,STDEVP,Follow._STDEVP_in_functionKeywordIdentifier27280); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1108,7 +1108,7 @@ public partial class TransactSqlParser : Parser
 			case 30:
 				// TransactSql.g:2949:7: t= SUM
 				{
-				t=(IToken)Match(input,SUM,Follow._SUM_in_functionKeywordIdentifier27296); if (state.failed) return value;
+				t=(IToken)Match(input,SUM,Follow._SUM_in_functionKeywordIdentifier27292); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1119,7 +1119,7 @@ public partial class TransactSqlParser : Parser
 			case 31:
 				// TransactSql.g:2950:7: t= VAR
 				{
-				t=(IToken)Match(input,VAR,Follow._VAR_in_functionKeywordIdentifier27308); if (state.failed) return value;
+				t=(IToken)Match(input,VAR,Follow._VAR_in_functionKeywordIdentifier27304); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1130,7 +1130,7 @@ public partial class TransactSqlParser : Parser
 			case 32:
 				// TransactSql.g:2951:7: t= VARP
 				{
-				t=(IToken)Match(input,VARP,Follow._VARP_in_functionKeywordIdentifier27320); if (state.failed) return value;
+				t=(IToken)Match(input,VARP,Follow._VARP_in_functionKeywordIdentifier27316); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1141,7 +1141,7 @@ public partial class TransactSqlParser : Parser
 			case 33:
 				// TransactSql.g:2952:7: t= WRITE
 				{
-				t=(IToken)Match(input,WRITE,Follow._WRITE_in_functionKeywordIdentifier27332); if (state.failed) return value;
+				t=(IToken)Match(input,WRITE,Follow._WRITE_in_functionKeywordIdentifier27328); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 
@@ -1152,7 +1152,7 @@ public partial class TransactSqlParser : Parser
 			case 34:
 				// TransactSql.g:2953:7: t= TRY_PARSE
 				{
-				t=(IToken)Match(input,TRY_PARSE,Follow._TRY_PARSE_in_functionKeywordIdentifier27344); if (state.failed) return value;
+				t=(IToken)Match(input,TRY_PARSE,Follow._TRY_PARSE_in_functionKeywordIdentifier27340); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = t.Text; 

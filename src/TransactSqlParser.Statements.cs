@@ -1240,7 +1240,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "waitForStatement"
 
 	// $ANTLR start "tryStatement"
-	// TransactSql.g:1825:1: tryStatement returns [TryStatement value] : BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH ;
+	// TransactSql.g:1825:1: tryStatement returns [TryStatement value] : BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock ;
 	[GrammarRule("tryStatement")]
 	private TryStatement tryStatement()
 	{
@@ -1251,8 +1251,8 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1826:5: ( BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH )
-			// TransactSql.g:1826:7: BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= simpleStatements END CATCH
+			// TransactSql.g:1826:5: ( BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock )
+			// TransactSql.g:1826:7: BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock
 			{
 			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16198); if (state.failed) return value;
 			Match(input,TRY,Follow._TRY_in_tryStatement16200); if (state.failed) return value;
@@ -1264,12 +1264,10 @@ public partial class TransactSqlParser : Parser
 			Match(input,TRY,Follow._TRY_in_tryStatement16208); if (state.failed) return value;
 			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16216); if (state.failed) return value;
 			Match(input,CATCH,Follow._CATCH_in_tryStatement16218); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_tryStatement16222);
-			catchStatements=simpleStatements();
+			PushFollow(Follow._catchBlock_in_tryStatement16222);
+			catchStatements=catchBlock();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_tryStatement16224); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_tryStatement16226); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new TryStatement(tryStatements, catchStatements); 
@@ -1305,7 +1303,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1834:5: ( RETURN ( ( ntExpression )=>returnValue= expression )? )
 			// TransactSql.g:1834:7: RETURN ( ( ntExpression )=>returnValue= expression )?
 			{
-			Match(input,RETURN,Follow._RETURN_in_returnStatement16257); if (state.failed) return value;
+			Match(input,RETURN,Follow._RETURN_in_returnStatement16253); if (state.failed) return value;
 			// TransactSql.g:1834:14: ( ( ntExpression )=>returnValue= expression )?
 			int alt346=2;
 			try
@@ -1321,7 +1319,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1834:16: ( ntExpression )=>returnValue= expression
 				{
-				PushFollow(Follow._expression_in_returnStatement16270);
+				PushFollow(Follow._expression_in_returnStatement16266);
 				returnValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -1372,7 +1370,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1840:5: ( THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? )
 			// TransactSql.g:1840:7: THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			{
-			Match(input,THROW,Follow._THROW_in_throwStatement16302); if (state.failed) return value;
+			Match(input,THROW,Follow._THROW_in_throwStatement16298); if (state.failed) return value;
 			// TransactSql.g:1841:7: ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			int alt350=2;
 			int LA350_1 = input.LA(1);
@@ -1409,7 +1407,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1841:11: n1= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16316);
+					PushFollow(Follow._constant_in_throwStatement16312);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1423,7 +1421,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1841:47: v1= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16324);
+					PushFollow(Follow._variable_in_throwStatement16320);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1437,7 +1435,7 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16330); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16326); if (state.failed) return value;
 				// TransactSql.g:1842:9: (n2= constant |v2= variable )
 				int alt348=2;
 				int LA348_1 = input.LA(1);
@@ -1461,7 +1459,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1842:11: n2= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16344);
+					PushFollow(Follow._constant_in_throwStatement16340);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1475,7 +1473,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1842:43: v2= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16352);
+					PushFollow(Follow._variable_in_throwStatement16348);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1489,7 +1487,7 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16358); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16354); if (state.failed) return value;
 				// TransactSql.g:1843:9: (n3= constant |v3= variable )
 				int alt349=2;
 				int LA349_1 = input.LA(1);
@@ -1513,7 +1511,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1843:11: n3= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16372);
+					PushFollow(Follow._constant_in_throwStatement16368);
 					n3=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1527,7 +1525,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1843:46: v3= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16380);
+					PushFollow(Follow._variable_in_throwStatement16376);
 					v3=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1583,8 +1581,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1852:5: ( DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* )
 			// TransactSql.g:1852:7: DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )*
 			{
-			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16429); if (state.failed) return value;
-			PushFollow(Follow._variableDeclaration_in_declareStatement16433);
+			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16425); if (state.failed) return value;
+			PushFollow(Follow._variableDeclaration_in_declareStatement16429);
 			d1=variableDeclaration();
 			PopFollow();
 			if (state.failed) return value;
@@ -1608,8 +1606,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1853:9: COMMA d2= variableDeclaration
 					{
-					Match(input,COMMA,Follow._COMMA_in_declareStatement16445); if (state.failed) return value;
-					PushFollow(Follow._variableDeclaration_in_declareStatement16449);
+					Match(input,COMMA,Follow._COMMA_in_declareStatement16441); if (state.failed) return value;
+					PushFollow(Follow._variableDeclaration_in_declareStatement16445);
 					d2=variableDeclaration();
 					PopFollow();
 					if (state.failed) return value;
@@ -1667,7 +1665,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1859:5: (name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) )
 			// TransactSql.g:1859:7: name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
 			{
-			PushFollow(Follow._variable_in_variableDeclaration16486);
+			PushFollow(Follow._variable_in_variableDeclaration16482);
 			name=variable();
 			PopFollow();
 			if (state.failed) return value;
@@ -1684,7 +1682,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1859:23: AS
 				{
-				Match(input,AS,Follow._AS_in_variableDeclaration16490); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_variableDeclaration16486); if (state.failed) return value;
 
 				}
 				break;
@@ -1714,8 +1712,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1860:9: TABLE columns= createTableDefinitions
 				{
-				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16503); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16507);
+				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16499); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16503);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -1729,7 +1727,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1861:9: type= dataType ( EQUAL initialValue= expression )?
 				{
-				PushFollow(Follow._dataType_in_variableDeclaration16521);
+				PushFollow(Follow._dataType_in_variableDeclaration16517);
 				type=dataType();
 				PopFollow();
 				if (state.failed) return value;
@@ -1746,8 +1744,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1861:25: EQUAL initialValue= expression
 					{
-					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16525); if (state.failed) return value;
-					PushFollow(Follow._expression_in_variableDeclaration16529);
+					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16521); if (state.failed) return value;
+					PushFollow(Follow._expression_in_variableDeclaration16525);
 					initialValue=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -1835,12 +1833,12 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1870:7: DECLARE cursorVariable= variable CURSOR
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16571); if (state.failed) return value;
-				PushFollow(Follow._variable_in_cursorDeclaration16575);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16567); if (state.failed) return value;
+				PushFollow(Follow._variable_in_cursorDeclaration16571);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16577); if (state.failed) return value;
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16573); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DeclareCursorVariableStatement(cursorVariable); 
@@ -1851,12 +1849,12 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1871:7: DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16587); if (state.failed) return value;
-				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16591);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16583); if (state.failed) return value;
+				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16587);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16593); if (state.failed) return value;
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16589); if (state.failed) return value;
 				// TransactSql.g:1871:50: (option= cursorOption )*
 				while (true)
 				{
@@ -1873,7 +1871,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1871:52: option= cursorOption
 						{
-						PushFollow(Follow._cursorOption_in_cursorDeclaration16599);
+						PushFollow(Follow._cursorOption_in_cursorDeclaration16595);
 						option=cursorOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -1893,8 +1891,8 @@ public partial class TransactSqlParser : Parser
 				loop355:
 					;
 
-				Match(input,FOR,Follow._FOR_in_cursorDeclaration16612); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_cursorDeclaration16616);
+				Match(input,FOR,Follow._FOR_in_cursorDeclaration16608); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_cursorDeclaration16612);
 				query=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
@@ -1911,8 +1909,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1873:9: FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )?
 					{
-					Match(input,FOR,Follow._FOR_in_cursorDeclaration16626); if (state.failed) return value;
-					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16630); if (state.failed) return value;
+					Match(input,FOR,Follow._FOR_in_cursorDeclaration16622); if (state.failed) return value;
+					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16626); if (state.failed) return value;
 					// TransactSql.g:1874:9: ( OF c1= identifier ( COMMA c2= identifier )* )?
 					int alt357=2;
 					int LA357_1 = input.LA(1);
@@ -1926,8 +1924,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1874:11: OF c1= identifier ( COMMA c2= identifier )*
 						{
-						Match(input,OF,Follow._OF_in_cursorDeclaration16642); if (state.failed) return value;
-						PushFollow(Follow._identifier_in_cursorDeclaration16646);
+						Match(input,OF,Follow._OF_in_cursorDeclaration16638); if (state.failed) return value;
+						PushFollow(Follow._identifier_in_cursorDeclaration16642);
 						c1=identifier();
 						PopFollow();
 						if (state.failed) return value;
@@ -1951,8 +1949,8 @@ public partial class TransactSqlParser : Parser
 							case 1:
 								// TransactSql.g:1875:13: COMMA c2= identifier
 								{
-								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16662); if (state.failed) return value;
-								PushFollow(Follow._identifier_in_cursorDeclaration16666);
+								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16658); if (state.failed) return value;
+								PushFollow(Follow._identifier_in_cursorDeclaration16662);
 								c2=identifier();
 								PopFollow();
 								if (state.failed) return value;
@@ -2091,7 +2089,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1882:7: LOCAL
 				{
-				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16720); if (state.failed) return value;
+				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16716); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Local; 
@@ -2102,7 +2100,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1883:7: GLOBAL
 				{
-				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16730); if (state.failed) return value;
+				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16726); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Global; 
@@ -2113,7 +2111,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1884:7: FORWARD_ONLY
 				{
-				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16740); if (state.failed) return value;
+				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16736); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ForwardOnly; 
@@ -2124,7 +2122,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1885:7: SCROLL
 				{
-				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16750); if (state.failed) return value;
+				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16746); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Scroll; 
@@ -2135,7 +2133,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:1886:7: STATIC
 				{
-				Match(input,STATIC,Follow._STATIC_in_cursorOption16760); if (state.failed) return value;
+				Match(input,STATIC,Follow._STATIC_in_cursorOption16756); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Static; 
@@ -2146,7 +2144,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:1887:7: KEYSET
 				{
-				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16770); if (state.failed) return value;
+				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16766); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Keyset; 
@@ -2157,7 +2155,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:1888:7: DYNAMIC
 				{
-				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16780); if (state.failed) return value;
+				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16776); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Dynamic; 
@@ -2168,7 +2166,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:1889:7: FAST_FORWARD
 				{
-				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16790); if (state.failed) return value;
+				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16786); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.FastForward; 
@@ -2179,7 +2177,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:1890:7: READ_ONLY
 				{
-				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16800); if (state.failed) return value;
+				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16796); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ReadOnly; 
@@ -2190,7 +2188,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:1891:7: SCROLL_LOCKS
 				{
-				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16810); if (state.failed) return value;
+				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16806); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ScrollLocks; 
@@ -2201,7 +2199,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:1892:7: OPTIMISTIC
 				{
-				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16820); if (state.failed) return value;
+				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16816); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Optimistic; 
@@ -2212,7 +2210,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:1893:7: TYPE_WARNING
 				{
-				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16830); if (state.failed) return value;
+				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16826); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.TypeWarning; 
@@ -2250,8 +2248,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1897:5: ( OPEN source= cursorSource )
 			// TransactSql.g:1897:7: OPEN source= cursorSource
 			{
-			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16853); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_openCursorStatement16857);
+			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16849); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_openCursorStatement16853);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -2327,14 +2325,14 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1903:9: global= GLOBAL
 					{
-					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16886); if (state.failed) return value;
+					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16882); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				PushFollow(Follow._statementEndIdentifier_in_cursorSource16893);
+				PushFollow(Follow._statementEndIdentifier_in_cursorSource16889);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2348,7 +2346,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1904:7: cursorVariable= variable
 				{
-				PushFollow(Follow._variable_in_cursorSource16905);
+				PushFollow(Follow._variable_in_cursorSource16901);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
