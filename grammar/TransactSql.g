@@ -12,6 +12,17 @@ using System;
 using System.Collections.Generic;
 }
 
+@parser::members {
+	// A conjured Integer (error recovery's "missing Integer") reads as 0, so that actions parsing
+	// its text (FAST n, MAXDOP n, CONVERT's style, a type's length) go on after the error is reported.
+	protected override object GetMissingSymbol(IIntStream input, RecognitionException e, int expectedTokenType, BitSet follow)
+	{
+		object symbol = base.GetMissingSymbol(input, e, expectedTokenType, follow);
+		if (expectedTokenType == Integer) ((IToken)symbol).Text = "0";
+		return symbol;
+	}
+}
+
 // The start rule: a whole script, batches separated by GO, to the end of the input.
 public script returns [List<Statement> value]
 @init { value = new List<Statement>(); }
@@ -132,16 +143,16 @@ statRangeType returns [StatisticRangeType result = StatisticRangeType.None]
 withSupportingStatement returns [Statement ret]
     : ( withClause634=withClause )?
       ( updateStatement635=updateStatement
-        { updateStatement635.WithClause = withClause634;
+        { if (updateStatement635 != null) updateStatement635.WithClause = withClause634;
           ret = updateStatement635; }
       | insertStatement636=insertStatement
-        { insertStatement636.WithClause = withClause634;
+        { if (insertStatement636 != null) insertStatement636.WithClause = withClause634;
           ret = insertStatement636; }
       | deleteStatement637=deleteStatement
-        { deleteStatement637.WithClause = withClause634;
+        { if (deleteStatement637 != null) deleteStatement637.WithClause = withClause634;
           ret = deleteStatement637; }
       | selectStatement638=selectStatement
-        { selectStatement638.WithClause = withClause634;
+        { if (selectStatement638 != null) selectStatement638.WithClause = withClause634;
           ret = selectStatement638; }
       )
     ;
@@ -451,7 +462,7 @@ tableSource returns [TableSource returnValue]
     : tableSubSource5=tableSubSource
       { returnValue = tableSubSource5; }
       ( joinedTableSource6=joinedTableSource
-        { joinedTableSource6.LeftTableSource = returnValue; returnValue = joinedTableSource6; }
+        { if (joinedTableSource6 != null) { joinedTableSource6.LeftTableSource = returnValue; returnValue = joinedTableSource6; } }
       )*
     ;
 

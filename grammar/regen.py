@@ -434,7 +434,7 @@ def write(gen, src_methods, gen_methods):
             continue
         text = re.sub(r"\n\s*\n(\s*\n)+", "\n\n", m.group(0))
         files.setdefault(AREAS.get(before, "Rules"), []).append(text)
-    start = re.search(r"\tpublic TransactSqlParser\(ITokenStream input\)\n.*?GrammarFileName \{.*?\}\n", gen, re.S).group(0)
+    start = re.search(r"\tpublic TransactSqlParser\(ITokenStream input\)\n.*?GrammarFileName \{.*?\}\n.*?(?=\tpartial void OnCreated)", gen, re.S).group(0)
     files.setdefault("Start", []).insert(0, re.sub(r"\n\s*\n", "\n", start))
     new_files = []
     for area, rules in files.items():

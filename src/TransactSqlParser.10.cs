@@ -151,7 +151,7 @@ namespace Translator {
             	    {
             	      // Each join wraps the chain built so far as its left side, so the chain
             	      // nests to the left: "A JOIN B ON x JOIN C ON y" yields Join(Join(A, B), C).
-            	      joinedTableSource6.LeftTableSource = returnValue; returnValue = joinedTableSource6;
+            	      if (joinedTableSource6 != null) { joinedTableSource6.LeftTableSource = returnValue; returnValue = joinedTableSource6; }
             	    }
             	} while (true);
 

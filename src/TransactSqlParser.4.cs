@@ -114,7 +114,7 @@ public partial class TransactSqlParser : Parser
 					// NullReferenceException.
 					if ( state.backtracking == 0 )
 					{
-					  updateStatement635.WithClause = withClause634;
+					  if (updateStatement635 != null) updateStatement635.WithClause = withClause634;
 					        ret = updateStatement635;
 					}
 
@@ -130,7 +130,7 @@ public partial class TransactSqlParser : Parser
 					if (state.failed) return ret;
 					if ( state.backtracking == 0 )
 					{
-					  insertStatement636.WithClause = withClause634;
+					  if (insertStatement636 != null) insertStatement636.WithClause = withClause634;
 					        ret = insertStatement636;
 					}
 
@@ -146,7 +146,7 @@ public partial class TransactSqlParser : Parser
 					if (state.failed) return ret;
 					if ( state.backtracking == 0 )
 					{
-					  deleteStatement637.WithClause = withClause634;
+					  if (deleteStatement637 != null) deleteStatement637.WithClause = withClause634;
 					        ret = deleteStatement637;
 					}
 
@@ -162,7 +162,7 @@ public partial class TransactSqlParser : Parser
 					if (state.failed) return ret;
 					if ( state.backtracking == 0 )
 					{
-					  selectStatement638.WithClause = withClause634;
+					  if (selectStatement638 != null) selectStatement638.WithClause = withClause634;
 					        ret = selectStatement638;
 					}
 

@@ -7,7 +7,7 @@ namespace Translator
 public partial class TransactSqlParser : Parser
 {
 	// $ANTLR start "fetchCursorOptions"
-	// TransactSql.g:1921:1: fetchCursorOptions returns [List<FetchCursorOption> value] : (option= fetchCursorOption )+ ;
+	// TransactSql.g:1932:1: fetchCursorOptions returns [List<FetchCursorOption> value] : (option= fetchCursorOption )+ ;
 	[GrammarRule("fetchCursorOptions")]
 	private List<FetchCursorOption> fetchCursorOptions()
 	{
@@ -18,10 +18,10 @@ public partial class TransactSqlParser : Parser
 		 value = new List<FetchCursorOption>(); 
 		try
 		{
-			// TransactSql.g:1923:5: ( (option= fetchCursorOption )+ )
-			// TransactSql.g:1923:7: (option= fetchCursorOption )+
+			// TransactSql.g:1934:5: ( (option= fetchCursorOption )+ )
+			// TransactSql.g:1934:7: (option= fetchCursorOption )+
 			{
-			// TransactSql.g:1923:7: (option= fetchCursorOption )+
+			// TransactSql.g:1934:7: (option= fetchCursorOption )+
 			int cnt366=0;
 			while (true)
 			{
@@ -36,9 +36,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt366)
 				{
 				case 1:
-					// TransactSql.g:1923:9: option= fetchCursorOption
+					// TransactSql.g:1934:9: option= fetchCursorOption
 					{
-					PushFollow(Follow._fetchCursorOption_in_fetchCursorOptions17017);
+					PushFollow(Follow._fetchCursorOption_in_fetchCursorOptions17026);
 					option=fetchCursorOption();
 					PopFollow();
 					if (state.failed) return value;
@@ -80,7 +80,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "fetchCursorOptions"
 
 	// $ANTLR start "fetchCursorOption"
-	// TransactSql.g:1927:1: fetchCursorOption returns [FetchCursorOption value] : ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE (n1= constant |v1= variable ) | RELATIVE (n2= constant |v2= variable ) );
+	// TransactSql.g:1938:1: fetchCursorOption returns [FetchCursorOption value] : ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE (n1= constant |v1= variable ) | RELATIVE (n2= constant |v2= variable ) );
 	[GrammarRule("fetchCursorOption")]
 	private FetchCursorOption fetchCursorOption()
 	{
@@ -94,7 +94,7 @@ public partial class TransactSqlParser : Parser
 		 Expression offset = null; 
 		try
 		{
-			// TransactSql.g:1929:5: ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE (n1= constant |v1= variable ) | RELATIVE (n2= constant |v2= variable ) )
+			// TransactSql.g:1940:5: ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE (n1= constant |v1= variable ) | RELATIVE (n2= constant |v2= variable ) )
 			int alt369=6;
 			switch (input.LA(1))
 			{
@@ -139,9 +139,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt369)
 			{
 			case 1:
-				// TransactSql.g:1929:7: NEXT
+				// TransactSql.g:1940:7: NEXT
 				{
-				Match(input,NEXT,Follow._NEXT_in_fetchCursorOption17049); if (state.failed) return value;
+				Match(input,NEXT,Follow._NEXT_in_fetchCursorOption17058); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Next, null); 
@@ -150,9 +150,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1930:7: PRIOR
+				// TransactSql.g:1941:7: PRIOR
 				{
-				Match(input,PRIOR,Follow._PRIOR_in_fetchCursorOption17059); if (state.failed) return value;
+				Match(input,PRIOR,Follow._PRIOR_in_fetchCursorOption17068); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Prior, null); 
@@ -161,9 +161,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1931:7: FIRST
+				// TransactSql.g:1942:7: FIRST
 				{
-				Match(input,FIRST,Follow._FIRST_in_fetchCursorOption17069); if (state.failed) return value;
+				Match(input,FIRST,Follow._FIRST_in_fetchCursorOption17078); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.First, null); 
@@ -172,9 +172,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1932:7: LAST
+				// TransactSql.g:1943:7: LAST
 				{
-				Match(input,LAST,Follow._LAST_in_fetchCursorOption17079); if (state.failed) return value;
+				Match(input,LAST,Follow._LAST_in_fetchCursorOption17088); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Last, null); 
@@ -183,10 +183,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:1933:7: ABSOLUTE (n1= constant |v1= variable )
+				// TransactSql.g:1944:7: ABSOLUTE (n1= constant |v1= variable )
 				{
-				Match(input,ABSOLUTE,Follow._ABSOLUTE_in_fetchCursorOption17089); if (state.failed) return value;
-				// TransactSql.g:1933:16: (n1= constant |v1= variable )
+				Match(input,ABSOLUTE,Follow._ABSOLUTE_in_fetchCursorOption17098); if (state.failed) return value;
+				// TransactSql.g:1944:16: (n1= constant |v1= variable )
 				int alt367=2;
 				int LA367_1 = input.LA(1);
 
@@ -207,9 +207,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt367)
 				{
 				case 1:
-					// TransactSql.g:1933:18: n1= constant
+					// TransactSql.g:1944:18: n1= constant
 					{
-					PushFollow(Follow._constant_in_fetchCursorOption17095);
+					PushFollow(Follow._constant_in_fetchCursorOption17104);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -221,9 +221,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1933:49: v1= variable
+					// TransactSql.g:1944:49: v1= variable
 					{
-					PushFollow(Follow._variable_in_fetchCursorOption17103);
+					PushFollow(Follow._variable_in_fetchCursorOption17112);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -245,10 +245,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:1935:7: RELATIVE (n2= constant |v2= variable )
+				// TransactSql.g:1946:7: RELATIVE (n2= constant |v2= variable )
 				{
-				Match(input,RELATIVE,Follow._RELATIVE_in_fetchCursorOption17123); if (state.failed) return value;
-				// TransactSql.g:1935:16: (n2= constant |v2= variable )
+				Match(input,RELATIVE,Follow._RELATIVE_in_fetchCursorOption17132); if (state.failed) return value;
+				// TransactSql.g:1946:16: (n2= constant |v2= variable )
 				int alt368=2;
 				int LA368_1 = input.LA(1);
 
@@ -269,9 +269,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt368)
 				{
 				case 1:
-					// TransactSql.g:1935:18: n2= constant
+					// TransactSql.g:1946:18: n2= constant
 					{
-					PushFollow(Follow._constant_in_fetchCursorOption17129);
+					PushFollow(Follow._constant_in_fetchCursorOption17138);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -283,9 +283,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1935:49: v2= variable
+					// TransactSql.g:1946:49: v2= variable
 					{
-					PushFollow(Follow._variable_in_fetchCursorOption17137);
+					PushFollow(Follow._variable_in_fetchCursorOption17146);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -323,7 +323,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "fetchCursorOption"
 
 	// $ANTLR start "variableList"
-	// TransactSql.g:1940:1: variableList returns [List<VariableExpression> value] : v1= variable ( COMMA v2= variable )* ;
+	// TransactSql.g:1951:1: variableList returns [List<VariableExpression> value] : v1= variable ( COMMA v2= variable )* ;
 	[GrammarRule("variableList")]
 	private List<VariableExpression> variableList()
 	{
@@ -334,10 +334,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1941:5: (v1= variable ( COMMA v2= variable )* )
-			// TransactSql.g:1941:7: v1= variable ( COMMA v2= variable )*
+			// TransactSql.g:1952:5: (v1= variable ( COMMA v2= variable )* )
+			// TransactSql.g:1952:7: v1= variable ( COMMA v2= variable )*
 			{
-			PushFollow(Follow._variable_in_variableList17173);
+			PushFollow(Follow._variable_in_variableList17182);
 			v1=variable();
 			PopFollow();
 			if (state.failed) return value;
@@ -345,7 +345,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<VariableExpression> { v1 }; 
 			}
-			// TransactSql.g:1942:7: ( COMMA v2= variable )*
+			// TransactSql.g:1953:7: ( COMMA v2= variable )*
 			while (true)
 			{
 				int alt370=2;
@@ -359,10 +359,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt370 )
 				{
 				case 1:
-					// TransactSql.g:1942:9: COMMA v2= variable
+					// TransactSql.g:1953:9: COMMA v2= variable
 					{
-					Match(input,COMMA,Follow._COMMA_in_variableList17185); if (state.failed) return value;
-					PushFollow(Follow._variable_in_variableList17189);
+					Match(input,COMMA,Follow._COMMA_in_variableList17194); if (state.failed) return value;
+					PushFollow(Follow._variable_in_variableList17198);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -399,7 +399,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "variableList"
 
 	// $ANTLR start "closeStatement"
-	// TransactSql.g:1945:1: closeStatement returns [CloseStatement value] : CLOSE source= cursorSource ;
+	// TransactSql.g:1956:1: closeStatement returns [CloseStatement value] : CLOSE source= cursorSource ;
 	[GrammarRule("closeStatement")]
 	private CloseStatement closeStatement()
 	{
@@ -409,11 +409,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1946:5: ( CLOSE source= cursorSource )
-			// TransactSql.g:1946:7: CLOSE source= cursorSource
+			// TransactSql.g:1957:5: ( CLOSE source= cursorSource )
+			// TransactSql.g:1957:7: CLOSE source= cursorSource
 			{
-			Match(input,CLOSE,Follow._CLOSE_in_closeStatement17215); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_closeStatement17219);
+			Match(input,CLOSE,Follow._CLOSE_in_closeStatement17224); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_closeStatement17228);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -439,7 +439,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "closeStatement"
 
 	// $ANTLR start "deallocateStatement"
-	// TransactSql.g:1949:1: deallocateStatement returns [DeallocateStatement value] : DEALLOCATE source= cursorSource ;
+	// TransactSql.g:1960:1: deallocateStatement returns [DeallocateStatement value] : DEALLOCATE source= cursorSource ;
 	[GrammarRule("deallocateStatement")]
 	private DeallocateStatement deallocateStatement()
 	{
@@ -449,11 +449,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1950:5: ( DEALLOCATE source= cursorSource )
-			// TransactSql.g:1950:7: DEALLOCATE source= cursorSource
+			// TransactSql.g:1961:5: ( DEALLOCATE source= cursorSource )
+			// TransactSql.g:1961:7: DEALLOCATE source= cursorSource
 			{
-			Match(input,DEALLOCATE,Follow._DEALLOCATE_in_deallocateStatement17242); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_deallocateStatement17246);
+			Match(input,DEALLOCATE,Follow._DEALLOCATE_in_deallocateStatement17251); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_deallocateStatement17255);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -479,7 +479,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "deallocateStatement"
 
 	// $ANTLR start "setStatement"
-	// TransactSql.g:1957:1: setStatement returns [SetStatement value] : ( SET variables= selectVariableList | SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff | SET IDENTITY_INSERT table= dbObject on2= onOff | SET option= setValueOption optionValue= expression );
+	// TransactSql.g:1968:1: setStatement returns [SetStatement value] : ( SET variables= selectVariableList | SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff | SET IDENTITY_INSERT table= dbObject on2= onOff | SET option= setValueOption optionValue= expression );
 	[GrammarRule("setStatement")]
 	private SetStatement setStatement()
 	{
@@ -497,7 +497,7 @@ public partial class TransactSqlParser : Parser
 		 List<SetOptionType> setOptions = new List<SetOptionType>(); 
 		try
 		{
-			// TransactSql.g:1959:5: ( SET variables= selectVariableList | SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff | SET IDENTITY_INSERT table= dbObject on2= onOff | SET option= setValueOption optionValue= expression )
+			// TransactSql.g:1970:5: ( SET variables= selectVariableList | SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff | SET IDENTITY_INSERT table= dbObject on2= onOff | SET option= setValueOption optionValue= expression )
 			int alt372=4;
 			int LA372_1 = input.LA(1);
 
@@ -569,10 +569,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt372)
 			{
 			case 1:
-				// TransactSql.g:1959:7: SET variables= selectVariableList
+				// TransactSql.g:1970:7: SET variables= selectVariableList
 				{
-				Match(input,SET,Follow._SET_in_setStatement17278); if (state.failed) return value;
-				PushFollow(Follow._selectVariableList_in_setStatement17282);
+				Match(input,SET,Follow._SET_in_setStatement17287); if (state.failed) return value;
+				PushFollow(Follow._selectVariableList_in_setStatement17291);
 				variables=selectVariableList();
 				PopFollow();
 				if (state.failed) return value;
@@ -584,10 +584,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1960:7: SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff
+				// TransactSql.g:1971:7: SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff
 				{
-				Match(input,SET,Follow._SET_in_setStatement17292); if (state.failed) return value;
-				PushFollow(Follow._setOnOffOption_in_setStatement17296);
+				Match(input,SET,Follow._SET_in_setStatement17301); if (state.failed) return value;
+				PushFollow(Follow._setOnOffOption_in_setStatement17305);
 				o1=setOnOffOption();
 				PopFollow();
 				if (state.failed) return value;
@@ -595,7 +595,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 setOptions.Add(o1); 
 				}
-				// TransactSql.g:1960:53: ( COMMA o2= setOnOffOption )*
+				// TransactSql.g:1971:53: ( COMMA o2= setOnOffOption )*
 				while (true)
 				{
 					int alt371=2;
@@ -609,10 +609,10 @@ public partial class TransactSqlParser : Parser
 					switch ( alt371 )
 					{
 					case 1:
-						// TransactSql.g:1960:55: COMMA o2= setOnOffOption
+						// TransactSql.g:1971:55: COMMA o2= setOnOffOption
 						{
-						Match(input,COMMA,Follow._COMMA_in_setStatement17302); if (state.failed) return value;
-						PushFollow(Follow._setOnOffOption_in_setStatement17306);
+						Match(input,COMMA,Follow._COMMA_in_setStatement17311); if (state.failed) return value;
+						PushFollow(Follow._setOnOffOption_in_setStatement17315);
 						o2=setOnOffOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -632,7 +632,7 @@ public partial class TransactSqlParser : Parser
 				loop371:
 					;
 
-				PushFollow(Follow._onOff_in_setStatement17315);
+				PushFollow(Follow._onOff_in_setStatement17324);
 				on1=onOff();
 				PopFollow();
 				if (state.failed) return value;
@@ -644,15 +644,15 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1962:7: SET IDENTITY_INSERT table= dbObject on2= onOff
+				// TransactSql.g:1973:7: SET IDENTITY_INSERT table= dbObject on2= onOff
 				{
-				Match(input,SET,Follow._SET_in_setStatement17331); if (state.failed) return value;
-				Match(input,IDENTITY_INSERT,Follow._IDENTITY_INSERT_in_setStatement17333); if (state.failed) return value;
-				PushFollow(Follow._dbObject_in_setStatement17337);
+				Match(input,SET,Follow._SET_in_setStatement17340); if (state.failed) return value;
+				Match(input,IDENTITY_INSERT,Follow._IDENTITY_INSERT_in_setStatement17342); if (state.failed) return value;
+				PushFollow(Follow._dbObject_in_setStatement17346);
 				table=dbObject();
 				PopFollow();
 				if (state.failed) return value;
-				PushFollow(Follow._onOff_in_setStatement17341);
+				PushFollow(Follow._onOff_in_setStatement17350);
 				on2=onOff();
 				PopFollow();
 				if (state.failed) return value;
@@ -664,14 +664,14 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1963:7: SET option= setValueOption optionValue= expression
+				// TransactSql.g:1974:7: SET option= setValueOption optionValue= expression
 				{
-				Match(input,SET,Follow._SET_in_setStatement17351); if (state.failed) return value;
-				PushFollow(Follow._setValueOption_in_setStatement17355);
+				Match(input,SET,Follow._SET_in_setStatement17360); if (state.failed) return value;
+				PushFollow(Follow._setValueOption_in_setStatement17364);
 				option=setValueOption();
 				PopFollow();
 				if (state.failed) return value;
-				PushFollow(Follow._expression_in_setStatement17359);
+				PushFollow(Follow._expression_in_setStatement17368);
 				optionValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -699,7 +699,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "setStatement"
 
 	// $ANTLR start "setOnOffOption"
-	// TransactSql.g:1966:1: setOnOffOption returns [SetOptionType value] : ( ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | CONCAT_NULL_YIELDS_NULL | CURSOR_CLOSE_ON_COMMIT | FMTONLY | FORCEPLAN | IMPLICIT_TRANSACTIONS | NOCOUNT | NOEXEC | NUMERIC_ROUNDABORT | PARSEONLY | QUOTED_IDENTIFIER | REMOTE_PROC_TRANSACTIONS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | XACT_ABORT | STATISTICS IO | STATISTICS PROFILE | STATISTICS TIME | STATISTICS XML );
+	// TransactSql.g:1977:1: setOnOffOption returns [SetOptionType value] : ( ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | CONCAT_NULL_YIELDS_NULL | CURSOR_CLOSE_ON_COMMIT | FMTONLY | FORCEPLAN | IMPLICIT_TRANSACTIONS | NOCOUNT | NOEXEC | NUMERIC_ROUNDABORT | PARSEONLY | QUOTED_IDENTIFIER | REMOTE_PROC_TRANSACTIONS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | XACT_ABORT | STATISTICS IO | STATISTICS PROFILE | STATISTICS TIME | STATISTICS XML );
 	[GrammarRule("setOnOffOption")]
 	private SetOptionType setOnOffOption()
 	{
@@ -707,7 +707,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1967:5: ( ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | CONCAT_NULL_YIELDS_NULL | CURSOR_CLOSE_ON_COMMIT | FMTONLY | FORCEPLAN | IMPLICIT_TRANSACTIONS | NOCOUNT | NOEXEC | NUMERIC_ROUNDABORT | PARSEONLY | QUOTED_IDENTIFIER | REMOTE_PROC_TRANSACTIONS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | XACT_ABORT | STATISTICS IO | STATISTICS PROFILE | STATISTICS TIME | STATISTICS XML )
+			// TransactSql.g:1978:5: ( ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | CONCAT_NULL_YIELDS_NULL | CURSOR_CLOSE_ON_COMMIT | FMTONLY | FORCEPLAN | IMPLICIT_TRANSACTIONS | NOCOUNT | NOEXEC | NUMERIC_ROUNDABORT | PARSEONLY | QUOTED_IDENTIFIER | REMOTE_PROC_TRANSACTIONS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | XACT_ABORT | STATISTICS IO | STATISTICS PROFILE | STATISTICS TIME | STATISTICS XML )
 			int alt373=27;
 			switch (input.LA(1))
 			{
@@ -871,9 +871,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt373)
 			{
 			case 1:
-				// TransactSql.g:1967:7: ANSI_DEFAULTS
+				// TransactSql.g:1978:7: ANSI_DEFAULTS
 				{
-				Match(input,ANSI_DEFAULTS,Follow._ANSI_DEFAULTS_in_setOnOffOption17382); if (state.failed) return value;
+				Match(input,ANSI_DEFAULTS,Follow._ANSI_DEFAULTS_in_setOnOffOption17391); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiDefaults; 
@@ -882,9 +882,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1968:7: ANSI_NULLS
+				// TransactSql.g:1979:7: ANSI_NULLS
 				{
-				Match(input,ANSI_NULLS,Follow._ANSI_NULLS_in_setOnOffOption17392); if (state.failed) return value;
+				Match(input,ANSI_NULLS,Follow._ANSI_NULLS_in_setOnOffOption17401); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNulls; 
@@ -893,9 +893,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1969:7: ANSI_NULL_DFLT_OFF
+				// TransactSql.g:1980:7: ANSI_NULL_DFLT_OFF
 				{
-				Match(input,ANSI_NULL_DFLT_OFF,Follow._ANSI_NULL_DFLT_OFF_in_setOnOffOption17402); if (state.failed) return value;
+				Match(input,ANSI_NULL_DFLT_OFF,Follow._ANSI_NULL_DFLT_OFF_in_setOnOffOption17411); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNullDfltOff; 
@@ -904,9 +904,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1970:7: ANSI_NULL_DFLT_ON
+				// TransactSql.g:1981:7: ANSI_NULL_DFLT_ON
 				{
-				Match(input,ANSI_NULL_DFLT_ON,Follow._ANSI_NULL_DFLT_ON_in_setOnOffOption17412); if (state.failed) return value;
+				Match(input,ANSI_NULL_DFLT_ON,Follow._ANSI_NULL_DFLT_ON_in_setOnOffOption17421); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNullDfltOn; 
@@ -915,9 +915,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:1971:7: ANSI_PADDING
+				// TransactSql.g:1982:7: ANSI_PADDING
 				{
-				Match(input,ANSI_PADDING,Follow._ANSI_PADDING_in_setOnOffOption17422); if (state.failed) return value;
+				Match(input,ANSI_PADDING,Follow._ANSI_PADDING_in_setOnOffOption17431); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiPadding; 
@@ -926,9 +926,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:1972:7: ANSI_WARNINGS
+				// TransactSql.g:1983:7: ANSI_WARNINGS
 				{
-				Match(input,ANSI_WARNINGS,Follow._ANSI_WARNINGS_in_setOnOffOption17432); if (state.failed) return value;
+				Match(input,ANSI_WARNINGS,Follow._ANSI_WARNINGS_in_setOnOffOption17441); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiWarnings; 
@@ -937,9 +937,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:1973:7: ARITHABORT
+				// TransactSql.g:1984:7: ARITHABORT
 				{
-				Match(input,ARITHABORT,Follow._ARITHABORT_in_setOnOffOption17442); if (state.failed) return value;
+				Match(input,ARITHABORT,Follow._ARITHABORT_in_setOnOffOption17451); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ArithAbort; 
@@ -948,9 +948,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:1974:7: ARITHIGNORE
+				// TransactSql.g:1985:7: ARITHIGNORE
 				{
-				Match(input,ARITHIGNORE,Follow._ARITHIGNORE_in_setOnOffOption17452); if (state.failed) return value;
+				Match(input,ARITHIGNORE,Follow._ARITHIGNORE_in_setOnOffOption17461); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ArithIgnore; 
@@ -959,9 +959,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:1975:7: CONCAT_NULL_YIELDS_NULL
+				// TransactSql.g:1986:7: CONCAT_NULL_YIELDS_NULL
 				{
-				Match(input,CONCAT_NULL_YIELDS_NULL,Follow._CONCAT_NULL_YIELDS_NULL_in_setOnOffOption17462); if (state.failed) return value;
+				Match(input,CONCAT_NULL_YIELDS_NULL,Follow._CONCAT_NULL_YIELDS_NULL_in_setOnOffOption17471); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ConcatNullYieldsNull; 
@@ -970,9 +970,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:1976:7: CURSOR_CLOSE_ON_COMMIT
+				// TransactSql.g:1987:7: CURSOR_CLOSE_ON_COMMIT
 				{
-				Match(input,CURSOR_CLOSE_ON_COMMIT,Follow._CURSOR_CLOSE_ON_COMMIT_in_setOnOffOption17472); if (state.failed) return value;
+				Match(input,CURSOR_CLOSE_ON_COMMIT,Follow._CURSOR_CLOSE_ON_COMMIT_in_setOnOffOption17481); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.CursorCloseOnCommit; 
@@ -981,9 +981,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:1977:7: FMTONLY
+				// TransactSql.g:1988:7: FMTONLY
 				{
-				Match(input,FMTONLY,Follow._FMTONLY_in_setOnOffOption17482); if (state.failed) return value;
+				Match(input,FMTONLY,Follow._FMTONLY_in_setOnOffOption17491); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.FmtOnly; 
@@ -992,9 +992,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:1978:7: FORCEPLAN
+				// TransactSql.g:1989:7: FORCEPLAN
 				{
-				Match(input,FORCEPLAN,Follow._FORCEPLAN_in_setOnOffOption17492); if (state.failed) return value;
+				Match(input,FORCEPLAN,Follow._FORCEPLAN_in_setOnOffOption17501); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ForcePlan; 
@@ -1003,9 +1003,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:1979:7: IMPLICIT_TRANSACTIONS
+				// TransactSql.g:1990:7: IMPLICIT_TRANSACTIONS
 				{
-				Match(input,IMPLICIT_TRANSACTIONS,Follow._IMPLICIT_TRANSACTIONS_in_setOnOffOption17502); if (state.failed) return value;
+				Match(input,IMPLICIT_TRANSACTIONS,Follow._IMPLICIT_TRANSACTIONS_in_setOnOffOption17511); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ImplicitTransactions; 
@@ -1014,9 +1014,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:1980:7: NOCOUNT
+				// TransactSql.g:1991:7: NOCOUNT
 				{
-				Match(input,NOCOUNT,Follow._NOCOUNT_in_setOnOffOption17512); if (state.failed) return value;
+				Match(input,NOCOUNT,Follow._NOCOUNT_in_setOnOffOption17521); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NoCount; 
@@ -1025,9 +1025,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:1981:7: NOEXEC
+				// TransactSql.g:1992:7: NOEXEC
 				{
-				Match(input,NOEXEC,Follow._NOEXEC_in_setOnOffOption17522); if (state.failed) return value;
+				Match(input,NOEXEC,Follow._NOEXEC_in_setOnOffOption17531); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NoExec; 
@@ -1036,9 +1036,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:1982:7: NUMERIC_ROUNDABORT
+				// TransactSql.g:1993:7: NUMERIC_ROUNDABORT
 				{
-				Match(input,NUMERIC_ROUNDABORT,Follow._NUMERIC_ROUNDABORT_in_setOnOffOption17532); if (state.failed) return value;
+				Match(input,NUMERIC_ROUNDABORT,Follow._NUMERIC_ROUNDABORT_in_setOnOffOption17541); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NumericRoundAbort; 
@@ -1047,9 +1047,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:1983:7: PARSEONLY
+				// TransactSql.g:1994:7: PARSEONLY
 				{
-				Match(input,PARSEONLY,Follow._PARSEONLY_in_setOnOffOption17542); if (state.failed) return value;
+				Match(input,PARSEONLY,Follow._PARSEONLY_in_setOnOffOption17551); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ParseOnly; 
@@ -1058,9 +1058,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 18:
-				// TransactSql.g:1984:7: QUOTED_IDENTIFIER
+				// TransactSql.g:1995:7: QUOTED_IDENTIFIER
 				{
-				Match(input,QUOTED_IDENTIFIER,Follow._QUOTED_IDENTIFIER_in_setOnOffOption17552); if (state.failed) return value;
+				Match(input,QUOTED_IDENTIFIER,Follow._QUOTED_IDENTIFIER_in_setOnOffOption17561); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.QuotedIdentifier; 
@@ -1069,9 +1069,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 19:
-				// TransactSql.g:1985:7: REMOTE_PROC_TRANSACTIONS
+				// TransactSql.g:1996:7: REMOTE_PROC_TRANSACTIONS
 				{
-				Match(input,REMOTE_PROC_TRANSACTIONS,Follow._REMOTE_PROC_TRANSACTIONS_in_setOnOffOption17562); if (state.failed) return value;
+				Match(input,REMOTE_PROC_TRANSACTIONS,Follow._REMOTE_PROC_TRANSACTIONS_in_setOnOffOption17571); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.RemoteProcTransactions; 
@@ -1080,9 +1080,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 20:
-				// TransactSql.g:1986:7: SHOWPLAN_ALL
+				// TransactSql.g:1997:7: SHOWPLAN_ALL
 				{
-				Match(input,SHOWPLAN_ALL,Follow._SHOWPLAN_ALL_in_setOnOffOption17572); if (state.failed) return value;
+				Match(input,SHOWPLAN_ALL,Follow._SHOWPLAN_ALL_in_setOnOffOption17581); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanAll; 
@@ -1091,9 +1091,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 21:
-				// TransactSql.g:1987:7: SHOWPLAN_TEXT
+				// TransactSql.g:1998:7: SHOWPLAN_TEXT
 				{
-				Match(input,SHOWPLAN_TEXT,Follow._SHOWPLAN_TEXT_in_setOnOffOption17582); if (state.failed) return value;
+				Match(input,SHOWPLAN_TEXT,Follow._SHOWPLAN_TEXT_in_setOnOffOption17591); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanText; 
@@ -1102,9 +1102,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 22:
-				// TransactSql.g:1988:7: SHOWPLAN_XML
+				// TransactSql.g:1999:7: SHOWPLAN_XML
 				{
-				Match(input,SHOWPLAN_XML,Follow._SHOWPLAN_XML_in_setOnOffOption17592); if (state.failed) return value;
+				Match(input,SHOWPLAN_XML,Follow._SHOWPLAN_XML_in_setOnOffOption17601); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanXml; 
@@ -1113,9 +1113,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 23:
-				// TransactSql.g:1989:7: XACT_ABORT
+				// TransactSql.g:2000:7: XACT_ABORT
 				{
-				Match(input,XACT_ABORT,Follow._XACT_ABORT_in_setOnOffOption17602); if (state.failed) return value;
+				Match(input,XACT_ABORT,Follow._XACT_ABORT_in_setOnOffOption17611); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.XactAbort; 
@@ -1124,10 +1124,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 24:
-				// TransactSql.g:1990:7: STATISTICS IO
+				// TransactSql.g:2001:7: STATISTICS IO
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17612); if (state.failed) return value;
-				Match(input,IO,Follow._IO_in_setOnOffOption17614); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17621); if (state.failed) return value;
+				Match(input,IO,Follow._IO_in_setOnOffOption17623); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsIo; 
@@ -1136,10 +1136,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 25:
-				// TransactSql.g:1991:7: STATISTICS PROFILE
+				// TransactSql.g:2002:7: STATISTICS PROFILE
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17624); if (state.failed) return value;
-				Match(input,PROFILE,Follow._PROFILE_in_setOnOffOption17626); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17633); if (state.failed) return value;
+				Match(input,PROFILE,Follow._PROFILE_in_setOnOffOption17635); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsProfile; 
@@ -1148,10 +1148,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 26:
-				// TransactSql.g:1992:7: STATISTICS TIME
+				// TransactSql.g:2003:7: STATISTICS TIME
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17636); if (state.failed) return value;
-				Match(input,TIME,Follow._TIME_in_setOnOffOption17638); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17645); if (state.failed) return value;
+				Match(input,TIME,Follow._TIME_in_setOnOffOption17647); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsTime; 
@@ -1160,10 +1160,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 27:
-				// TransactSql.g:1993:7: STATISTICS XML
+				// TransactSql.g:2004:7: STATISTICS XML
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17648); if (state.failed) return value;
-				Match(input,XML,Follow._XML_in_setOnOffOption17650); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17657); if (state.failed) return value;
+				Match(input,XML,Follow._XML_in_setOnOffOption17659); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsXml; 
@@ -1188,7 +1188,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "setOnOffOption"
 
 	// $ANTLR start "setValueOption"
-	// TransactSql.g:1997:1: setValueOption returns [SetOptionType value] : ( DATEFIRST | DATEFORMAT | LANGUAGE | LOCK_TIMEOUT );
+	// TransactSql.g:2008:1: setValueOption returns [SetOptionType value] : ( DATEFIRST | DATEFORMAT | LANGUAGE | LOCK_TIMEOUT );
 	[GrammarRule("setValueOption")]
 	private SetOptionType setValueOption()
 	{
@@ -1196,7 +1196,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1998:5: ( DATEFIRST | DATEFORMAT | LANGUAGE | LOCK_TIMEOUT )
+			// TransactSql.g:2009:5: ( DATEFIRST | DATEFORMAT | LANGUAGE | LOCK_TIMEOUT )
 			int alt374=4;
 			switch (input.LA(1))
 			{
@@ -1231,9 +1231,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt374)
 			{
 			case 1:
-				// TransactSql.g:1998:7: DATEFIRST
+				// TransactSql.g:2009:7: DATEFIRST
 				{
-				Match(input,DATEFIRST,Follow._DATEFIRST_in_setValueOption17674); if (state.failed) return value;
+				Match(input,DATEFIRST,Follow._DATEFIRST_in_setValueOption17683); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.DateFirst; 
@@ -1242,9 +1242,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1999:7: DATEFORMAT
+				// TransactSql.g:2010:7: DATEFORMAT
 				{
-				Match(input,DATEFORMAT,Follow._DATEFORMAT_in_setValueOption17684); if (state.failed) return value;
+				Match(input,DATEFORMAT,Follow._DATEFORMAT_in_setValueOption17693); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.DateFormat; 
@@ -1253,9 +1253,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2000:7: LANGUAGE
+				// TransactSql.g:2011:7: LANGUAGE
 				{
-				Match(input,LANGUAGE,Follow._LANGUAGE_in_setValueOption17694); if (state.failed) return value;
+				Match(input,LANGUAGE,Follow._LANGUAGE_in_setValueOption17703); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.Language; 
@@ -1264,9 +1264,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2001:7: LOCK_TIMEOUT
+				// TransactSql.g:2012:7: LOCK_TIMEOUT
 				{
-				Match(input,LOCK_TIMEOUT,Follow._LOCK_TIMEOUT_in_setValueOption17704); if (state.failed) return value;
+				Match(input,LOCK_TIMEOUT,Follow._LOCK_TIMEOUT_in_setValueOption17713); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.LockTimeout; 
@@ -1291,7 +1291,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "setValueOption"
 
 	// $ANTLR start "useStatement"
-	// TransactSql.g:2004:1: useStatement returns [UseStatement value] : USE database= statementEndIdentifier ;
+	// TransactSql.g:2015:1: useStatement returns [UseStatement value] : USE database= statementEndIdentifier ;
 	[GrammarRule("useStatement")]
 	private UseStatement useStatement()
 	{
@@ -1301,11 +1301,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2005:5: ( USE database= statementEndIdentifier )
-			// TransactSql.g:2005:7: USE database= statementEndIdentifier
+			// TransactSql.g:2016:5: ( USE database= statementEndIdentifier )
+			// TransactSql.g:2016:7: USE database= statementEndIdentifier
 			{
-			Match(input,USE,Follow._USE_in_useStatement17727); if (state.failed) return value;
-			PushFollow(Follow._statementEndIdentifier_in_useStatement17731);
+			Match(input,USE,Follow._USE_in_useStatement17736); if (state.failed) return value;
+			PushFollow(Follow._statementEndIdentifier_in_useStatement17740);
 			database=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1331,7 +1331,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "useStatement"
 
 	// $ANTLR start "printStatement"
-	// TransactSql.g:2008:1: printStatement returns [PrintStatement value] : PRINT message= expression ;
+	// TransactSql.g:2019:1: printStatement returns [PrintStatement value] : PRINT message= expression ;
 	[GrammarRule("printStatement")]
 	private PrintStatement printStatement()
 	{
@@ -1341,11 +1341,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2009:5: ( PRINT message= expression )
-			// TransactSql.g:2009:7: PRINT message= expression
+			// TransactSql.g:2020:5: ( PRINT message= expression )
+			// TransactSql.g:2020:7: PRINT message= expression
 			{
-			Match(input,PRINT,Follow._PRINT_in_printStatement17754); if (state.failed) return value;
-			PushFollow(Follow._expression_in_printStatement17758);
+			Match(input,PRINT,Follow._PRINT_in_printStatement17763); if (state.failed) return value;
+			PushFollow(Follow._expression_in_printStatement17767);
 			message=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -1371,7 +1371,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "printStatement"
 
 	// $ANTLR start "beginTransactionStatement"
-	// TransactSql.g:2014:1: beginTransactionStatement returns [BeginTransactionStatement value] : BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? ;
+	// TransactSql.g:2025:1: beginTransactionStatement returns [BeginTransactionStatement value] : BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? ;
 	[GrammarRule("beginTransactionStatement")]
 	private BeginTransactionStatement beginTransactionStatement()
 	{
@@ -1383,10 +1383,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2015:5: ( BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? )
-			// TransactSql.g:2015:7: BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
+			// TransactSql.g:2026:5: ( BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? )
+			// TransactSql.g:2026:7: BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_beginTransactionStatement17783); if (state.failed) return value;
+			Match(input,BEGIN,Follow._BEGIN_in_beginTransactionStatement17792); if (state.failed) return value;
 			if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 			{
 				input.Consume();
@@ -1399,7 +1399,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			// TransactSql.g:2015:36: (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
+			// TransactSql.g:2026:36: (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
 			int alt377=2;
 			try
 			{
@@ -1412,13 +1412,13 @@ public partial class TransactSqlParser : Parser
 			switch (alt377)
 			{
 			case 1:
-				// TransactSql.g:2015:38: name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )?
+				// TransactSql.g:2026:38: name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )?
 				{
-				PushFollow(Follow._transactionName_in_beginTransactionStatement17799);
+				PushFollow(Follow._transactionName_in_beginTransactionStatement17808);
 				name=transactionName();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:2015:59: ( WITH withMark= MARK (description= stringLiteral )? )?
+				// TransactSql.g:2026:59: ( WITH withMark= MARK (description= stringLiteral )? )?
 				int alt376=2;
 				int LA376_1 = input.LA(1);
 
@@ -1448,11 +1448,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt376)
 				{
 				case 1:
-					// TransactSql.g:2015:61: WITH withMark= MARK (description= stringLiteral )?
+					// TransactSql.g:2026:61: WITH withMark= MARK (description= stringLiteral )?
 					{
-					Match(input,WITH,Follow._WITH_in_beginTransactionStatement17803); if (state.failed) return value;
-					withMark=(IToken)Match(input,MARK,Follow._MARK_in_beginTransactionStatement17807); if (state.failed) return value;
-					// TransactSql.g:2015:80: (description= stringLiteral )?
+					Match(input,WITH,Follow._WITH_in_beginTransactionStatement17812); if (state.failed) return value;
+					withMark=(IToken)Match(input,MARK,Follow._MARK_in_beginTransactionStatement17816); if (state.failed) return value;
+					// TransactSql.g:2026:80: (description= stringLiteral )?
 					int alt375=2;
 					int LA375_1 = input.LA(1);
 
@@ -1463,9 +1463,9 @@ public partial class TransactSqlParser : Parser
 					switch (alt375)
 					{
 					case 1:
-						// TransactSql.g:2015:82: description= stringLiteral
+						// TransactSql.g:2026:82: description= stringLiteral
 						{
-						PushFollow(Follow._stringLiteral_in_beginTransactionStatement17813);
+						PushFollow(Follow._stringLiteral_in_beginTransactionStatement17822);
 						description=stringLiteral();
 						PopFollow();
 						if (state.failed) return value;
@@ -1507,7 +1507,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "beginTransactionStatement"
 
 	// $ANTLR start "commitTransactionStatement"
-	// TransactSql.g:2020:1: commitTransactionStatement returns [CommitTransactionStatement value] : COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? ;
+	// TransactSql.g:2031:1: commitTransactionStatement returns [CommitTransactionStatement value] : COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? ;
 	[GrammarRule("commitTransactionStatement")]
 	private CommitTransactionStatement commitTransactionStatement()
 	{
@@ -1517,11 +1517,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2021:5: ( COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
-			// TransactSql.g:2021:7: COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
+			// TransactSql.g:2032:5: ( COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
+			// TransactSql.g:2032:7: COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			{
-			Match(input,COMMIT,Follow._COMMIT_in_commitTransactionStatement17852); if (state.failed) return value;
-			// TransactSql.g:2021:14: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
+			Match(input,COMMIT,Follow._COMMIT_in_commitTransactionStatement17861); if (state.failed) return value;
+			// TransactSql.g:2032:14: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			int alt379=3;
 			int LA379_1 = input.LA(1);
 
@@ -1541,7 +1541,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt379)
 			{
 			case 1:
-				// TransactSql.g:2021:16: ( TRAN | TRANSACTION ) (name= transactionName )?
+				// TransactSql.g:2032:16: ( TRAN | TRANSACTION ) (name= transactionName )?
 				{
 				if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 				{
@@ -1555,7 +1555,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2021:39: (name= transactionName )?
+				// TransactSql.g:2032:39: (name= transactionName )?
 				int alt378=2;
 				try
 				{
@@ -1568,9 +1568,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt378)
 				{
 				case 1:
-					// TransactSql.g:2021:41: name= transactionName
+					// TransactSql.g:2032:41: name= transactionName
 					{
-					PushFollow(Follow._transactionName_in_commitTransactionStatement17870);
+					PushFollow(Follow._transactionName_in_commitTransactionStatement17879);
 					name=transactionName();
 					PopFollow();
 					if (state.failed) return value;
@@ -1583,9 +1583,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2021:67: WORK
+				// TransactSql.g:2032:67: WORK
 				{
-				Match(input,WORK,Follow._WORK_in_commitTransactionStatement17877); if (state.failed) return value;
+				Match(input,WORK,Follow._WORK_in_commitTransactionStatement17886); if (state.failed) return value;
 
 				}
 				break;
@@ -1614,7 +1614,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "commitTransactionStatement"
 
 	// $ANTLR start "rollbackTransactionStatement"
-	// TransactSql.g:2026:1: rollbackTransactionStatement returns [RollbackTransactionStatement value] : ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? ;
+	// TransactSql.g:2037:1: rollbackTransactionStatement returns [RollbackTransactionStatement value] : ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? ;
 	[GrammarRule("rollbackTransactionStatement")]
 	private RollbackTransactionStatement rollbackTransactionStatement()
 	{
@@ -1624,11 +1624,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2027:5: ( ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
-			// TransactSql.g:2027:7: ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
+			// TransactSql.g:2038:5: ( ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
+			// TransactSql.g:2038:7: ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			{
-			Match(input,ROLLBACK,Follow._ROLLBACK_in_rollbackTransactionStatement17910); if (state.failed) return value;
-			// TransactSql.g:2027:16: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
+			Match(input,ROLLBACK,Follow._ROLLBACK_in_rollbackTransactionStatement17919); if (state.failed) return value;
+			// TransactSql.g:2038:16: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			int alt381=3;
 			int LA381_1 = input.LA(1);
 
@@ -1648,7 +1648,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt381)
 			{
 			case 1:
-				// TransactSql.g:2027:18: ( TRAN | TRANSACTION ) (name= transactionName )?
+				// TransactSql.g:2038:18: ( TRAN | TRANSACTION ) (name= transactionName )?
 				{
 				if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 				{
@@ -1662,7 +1662,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2027:41: (name= transactionName )?
+				// TransactSql.g:2038:41: (name= transactionName )?
 				int alt380=2;
 				try
 				{
@@ -1675,9 +1675,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt380)
 				{
 				case 1:
-					// TransactSql.g:2027:43: name= transactionName
+					// TransactSql.g:2038:43: name= transactionName
 					{
-					PushFollow(Follow._transactionName_in_rollbackTransactionStatement17928);
+					PushFollow(Follow._transactionName_in_rollbackTransactionStatement17937);
 					name=transactionName();
 					PopFollow();
 					if (state.failed) return value;
@@ -1690,9 +1690,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2027:69: WORK
+				// TransactSql.g:2038:69: WORK
 				{
-				Match(input,WORK,Follow._WORK_in_rollbackTransactionStatement17935); if (state.failed) return value;
+				Match(input,WORK,Follow._WORK_in_rollbackTransactionStatement17944); if (state.failed) return value;
 
 				}
 				break;
@@ -1721,7 +1721,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "rollbackTransactionStatement"
 
 	// $ANTLR start "saveTransactionStatement"
-	// TransactSql.g:2032:1: saveTransactionStatement returns [SaveTransactionStatement value] : SAVE ( TRAN | TRANSACTION ) (name= transactionName )? ;
+	// TransactSql.g:2043:1: saveTransactionStatement returns [SaveTransactionStatement value] : SAVE ( TRAN | TRANSACTION ) (name= transactionName )? ;
 	[GrammarRule("saveTransactionStatement")]
 	private SaveTransactionStatement saveTransactionStatement()
 	{
@@ -1731,10 +1731,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2033:5: ( SAVE ( TRAN | TRANSACTION ) (name= transactionName )? )
-			// TransactSql.g:2033:7: SAVE ( TRAN | TRANSACTION ) (name= transactionName )?
+			// TransactSql.g:2044:5: ( SAVE ( TRAN | TRANSACTION ) (name= transactionName )? )
+			// TransactSql.g:2044:7: SAVE ( TRAN | TRANSACTION ) (name= transactionName )?
 			{
-			Match(input,SAVE,Follow._SAVE_in_saveTransactionStatement17968); if (state.failed) return value;
+			Match(input,SAVE,Follow._SAVE_in_saveTransactionStatement17977); if (state.failed) return value;
 			if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 			{
 				input.Consume();
@@ -1747,7 +1747,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			// TransactSql.g:2033:35: (name= transactionName )?
+			// TransactSql.g:2044:35: (name= transactionName )?
 			int alt382=2;
 			try
 			{
@@ -1760,9 +1760,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt382)
 			{
 			case 1:
-				// TransactSql.g:2033:37: name= transactionName
+				// TransactSql.g:2044:37: name= transactionName
 				{
-				PushFollow(Follow._transactionName_in_saveTransactionStatement17984);
+				PushFollow(Follow._transactionName_in_saveTransactionStatement17993);
 				name=transactionName();
 				PopFollow();
 				if (state.failed) return value;
@@ -1794,7 +1794,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "saveTransactionStatement"
 
 	// $ANTLR start "transactionName"
-	// TransactSql.g:2037:1: transactionName returns [TransactionName value] : (name= statementEndIdentifier |nameVariable= variable );
+	// TransactSql.g:2048:1: transactionName returns [TransactionName value] : (name= statementEndIdentifier |nameVariable= variable );
 	[GrammarRule("transactionName")]
 	private TransactionName transactionName()
 	{
@@ -1805,7 +1805,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2038:5: (name= statementEndIdentifier |nameVariable= variable )
+			// TransactSql.g:2049:5: (name= statementEndIdentifier |nameVariable= variable )
 			int alt383=2;
 			int LA383_1 = input.LA(1);
 
@@ -1826,9 +1826,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt383)
 			{
 			case 1:
-				// TransactSql.g:2038:7: name= statementEndIdentifier
+				// TransactSql.g:2049:7: name= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_transactionName18018);
+				PushFollow(Follow._statementEndIdentifier_in_transactionName18027);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -1840,9 +1840,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2039:7: nameVariable= variable
+				// TransactSql.g:2050:7: nameVariable= variable
 				{
-				PushFollow(Follow._variable_in_transactionName18030);
+				PushFollow(Follow._variable_in_transactionName18039);
 				nameVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -1870,7 +1870,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "transactionName"
 
 	// $ANTLR start "dbObject"
-	// TransactSql.g:2047:1: dbObject returns [DbObject value] : (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )* ;
+	// TransactSql.g:2058:1: dbObject returns [DbObject value] : (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )* ;
 	[GrammarRule("dbObject")]
 	private DbObject dbObject()
 	{
@@ -1882,10 +1882,10 @@ public partial class TransactSqlParser : Parser
 		 List<Identifier> parts = new List<Identifier>(); 
 		try
 		{
-			// TransactSql.g:2049:5: ( (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )* )
-			// TransactSql.g:2049:7: (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )*
+			// TransactSql.g:2060:5: ( (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )* )
+			// TransactSql.g:2060:7: (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )*
 			{
-			// TransactSql.g:2049:7: (i1= identifier | DOT ( DOT )* i1= identifier )
+			// TransactSql.g:2060:7: (i1= identifier | DOT ( DOT )* i1= identifier )
 			int alt385=2;
 			int LA385_1 = input.LA(1);
 
@@ -1906,9 +1906,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt385)
 			{
 			case 1:
-				// TransactSql.g:2049:9: i1= identifier
+				// TransactSql.g:2060:9: i1= identifier
 				{
-				PushFollow(Follow._identifier_in_dbObject18067);
+				PushFollow(Follow._identifier_in_dbObject18076);
 				i1=identifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -1920,14 +1920,14 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2050:9: DOT ( DOT )* i1= identifier
+				// TransactSql.g:2061:9: DOT ( DOT )* i1= identifier
 				{
-				Match(input,DOT,Follow._DOT_in_dbObject18079); if (state.failed) return value;
+				Match(input,DOT,Follow._DOT_in_dbObject18088); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
 				}
-				// TransactSql.g:2051:9: ( DOT )*
+				// TransactSql.g:2062:9: ( DOT )*
 				while (true)
 				{
 					int alt384=2;
@@ -1941,9 +1941,9 @@ public partial class TransactSqlParser : Parser
 					switch ( alt384 )
 					{
 					case 1:
-						// TransactSql.g:2051:11: DOT
+						// TransactSql.g:2062:11: DOT
 						{
-						Match(input,DOT,Follow._DOT_in_dbObject18093); if (state.failed) return value;
+						Match(input,DOT,Follow._DOT_in_dbObject18102); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -1960,7 +1960,7 @@ public partial class TransactSqlParser : Parser
 				loop384:
 					;
 
-				PushFollow(Follow._identifier_in_dbObject18110);
+				PushFollow(Follow._identifier_in_dbObject18119);
 				i1=identifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -1974,7 +1974,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:2054:7: ( DOT ( DOT )* i2= identifier )*
+			// TransactSql.g:2065:7: ( DOT ( DOT )* i2= identifier )*
 			while (true)
 			{
 				int alt387=2;
@@ -1994,10 +1994,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt387 )
 				{
 				case 1:
-					// TransactSql.g:2054:9: DOT ( DOT )* i2= identifier
+					// TransactSql.g:2065:9: DOT ( DOT )* i2= identifier
 					{
-					Match(input,DOT,Follow._DOT_in_dbObject18130); if (state.failed) return value;
-					// TransactSql.g:2054:13: ( DOT )*
+					Match(input,DOT,Follow._DOT_in_dbObject18139); if (state.failed) return value;
+					// TransactSql.g:2065:13: ( DOT )*
 					while (true)
 					{
 						int alt386=2;
@@ -2011,9 +2011,9 @@ public partial class TransactSqlParser : Parser
 						switch ( alt386 )
 						{
 						case 1:
-							// TransactSql.g:2054:15: DOT
+							// TransactSql.g:2065:15: DOT
 							{
-							Match(input,DOT,Follow._DOT_in_dbObject18134); if (state.failed) return value;
+							Match(input,DOT,Follow._DOT_in_dbObject18143); if (state.failed) return value;
 							if (state.backtracking == 0)
 							{
 								 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -2030,7 +2030,7 @@ public partial class TransactSqlParser : Parser
 					loop386:
 						;
 
-					PushFollow(Follow._identifier_in_dbObject18143);
+					PushFollow(Follow._identifier_in_dbObject18152);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2072,7 +2072,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dbObject"
 
 	// $ANTLR start "dbObjectList"
-	// TransactSql.g:2058:1: dbObjectList returns [List<DbObject> value] : d1= dbObject ( COMMA d2= dbObject )* ;
+	// TransactSql.g:2069:1: dbObjectList returns [List<DbObject> value] : d1= dbObject ( COMMA d2= dbObject )* ;
 	[GrammarRule("dbObjectList")]
 	private List<DbObject> dbObjectList()
 	{
@@ -2083,10 +2083,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2059:5: (d1= dbObject ( COMMA d2= dbObject )* )
-			// TransactSql.g:2059:7: d1= dbObject ( COMMA d2= dbObject )*
+			// TransactSql.g:2070:5: (d1= dbObject ( COMMA d2= dbObject )* )
+			// TransactSql.g:2070:7: d1= dbObject ( COMMA d2= dbObject )*
 			{
-			PushFollow(Follow._dbObject_in_dbObjectList18179);
+			PushFollow(Follow._dbObject_in_dbObjectList18188);
 			d1=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -2094,7 +2094,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<DbObject> { d1 }; 
 			}
-			// TransactSql.g:2060:7: ( COMMA d2= dbObject )*
+			// TransactSql.g:2071:7: ( COMMA d2= dbObject )*
 			while (true)
 			{
 				int alt388=2;
@@ -2108,10 +2108,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt388 )
 				{
 				case 1:
-					// TransactSql.g:2060:9: COMMA d2= dbObject
+					// TransactSql.g:2071:9: COMMA d2= dbObject
 					{
-					Match(input,COMMA,Follow._COMMA_in_dbObjectList18191); if (state.failed) return value;
-					PushFollow(Follow._dbObject_in_dbObjectList18195);
+					Match(input,COMMA,Follow._COMMA_in_dbObjectList18200); if (state.failed) return value;
+					PushFollow(Follow._dbObject_in_dbObjectList18204);
 					d2=dbObject();
 					PopFollow();
 					if (state.failed) return value;
@@ -2148,7 +2148,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dbObjectList"
 
 	// $ANTLR start "identifierListInParens"
-	// TransactSql.g:2063:1: identifierListInParens returns [List<Identifier> value] : LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN ;
+	// TransactSql.g:2074:1: identifierListInParens returns [List<Identifier> value] : LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN ;
 	[GrammarRule("identifierListInParens")]
 	private List<Identifier> identifierListInParens()
 	{
@@ -2159,11 +2159,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2064:5: ( LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN )
-			// TransactSql.g:2064:7: LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN
+			// TransactSql.g:2075:5: ( LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN )
+			// TransactSql.g:2075:7: LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18221); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_identifierListInParens18225);
+			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18230); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_identifierListInParens18234);
 			i1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2171,7 +2171,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<Identifier> { i1 }; 
 			}
-			// TransactSql.g:2065:7: ( COMMA i2= identifier )*
+			// TransactSql.g:2076:7: ( COMMA i2= identifier )*
 			while (true)
 			{
 				int alt389=2;
@@ -2185,10 +2185,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt389 )
 				{
 				case 1:
-					// TransactSql.g:2065:9: COMMA i2= identifier
+					// TransactSql.g:2076:9: COMMA i2= identifier
 					{
-					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18237); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_identifierListInParens18241);
+					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18246); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_identifierListInParens18250);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2208,7 +2208,7 @@ public partial class TransactSqlParser : Parser
 			loop389:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18254); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18263); if (state.failed) return value;
 
 			}
 
@@ -2227,7 +2227,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "identifierListInParens"
 
 	// $ANTLR start "identifierOrIdentifiersListInParens"
-	// TransactSql.g:2069:1: identifierOrIdentifiersListInParens returns [List<Identifier> value] : (i= statementEndIdentifier |l= identifierListInParens );
+	// TransactSql.g:2080:1: identifierOrIdentifiersListInParens returns [List<Identifier> value] : (i= statementEndIdentifier |l= identifierListInParens );
 	[GrammarRule("identifierOrIdentifiersListInParens")]
 	private List<Identifier> identifierOrIdentifiersListInParens()
 	{
@@ -2238,7 +2238,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2070:5: (i= statementEndIdentifier |l= identifierListInParens )
+			// TransactSql.g:2081:5: (i= statementEndIdentifier |l= identifierListInParens )
 			int alt390=2;
 			int LA390_1 = input.LA(1);
 
@@ -2259,9 +2259,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt390)
 			{
 			case 1:
-				// TransactSql.g:2070:7: i= statementEndIdentifier
+				// TransactSql.g:2081:7: i= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18277);
+				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18286);
 				i=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2273,9 +2273,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2071:7: l= identifierListInParens
+				// TransactSql.g:2082:7: l= identifierListInParens
 				{
-				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18289);
+				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18298);
 				l=identifierListInParens();
 				PopFollow();
 				if (state.failed) return value;
@@ -2303,7 +2303,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "identifierOrIdentifiersListInParens"
 
 	// $ANTLR start "orderedColumnsInParens"
-	// TransactSql.g:2075:1: orderedColumnsInParens returns [List<OrderedColumn> value] : LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN ;
+	// TransactSql.g:2086:1: orderedColumnsInParens returns [List<OrderedColumn> value] : LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN ;
 	[GrammarRule("orderedColumnsInParens")]
 	private List<OrderedColumn> orderedColumnsInParens()
 	{
@@ -2316,15 +2316,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2076:5: ( LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN )
-			// TransactSql.g:2076:7: LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN
+			// TransactSql.g:2087:5: ( LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN )
+			// TransactSql.g:2087:7: LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18313); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_orderedColumnsInParens18317);
+			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18322); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_orderedColumnsInParens18326);
 			c1=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:2076:28: (d1= orderDirection )?
+			// TransactSql.g:2087:28: (d1= orderDirection )?
 			int alt391=2;
 			int LA391_1 = input.LA(1);
 
@@ -2335,9 +2335,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt391)
 			{
 			case 1:
-				// TransactSql.g:2076:30: d1= orderDirection
+				// TransactSql.g:2087:30: d1= orderDirection
 				{
-				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18323);
+				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18332);
 				d1=orderDirection();
 				PopFollow();
 				if (state.failed) return value;
@@ -2351,7 +2351,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<OrderedColumn> { new OrderedColumn(c1, d1) }; 
 			}
-			// TransactSql.g:2078:7: ( COMMA c2= identifier (d2= orderDirection )? )*
+			// TransactSql.g:2089:7: ( COMMA c2= identifier (d2= orderDirection )? )*
 			while (true)
 			{
 				int alt393=2;
@@ -2365,10 +2365,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt393 )
 				{
 				case 1:
-					// TransactSql.g:2078:9: COMMA c2= identifier (d2= orderDirection )?
+					// TransactSql.g:2089:9: COMMA c2= identifier (d2= orderDirection )?
 					{
-					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18344); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_orderedColumnsInParens18348);
+					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18353); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_orderedColumnsInParens18357);
 					c2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2376,7 +2376,7 @@ public partial class TransactSqlParser : Parser
 					{
 						 d2 = OrderDirection.Nothing; 
 					}
-					// TransactSql.g:2078:62: (d2= orderDirection )?
+					// TransactSql.g:2089:62: (d2= orderDirection )?
 					int alt392=2;
 					int LA392_1 = input.LA(1);
 
@@ -2387,9 +2387,9 @@ public partial class TransactSqlParser : Parser
 					switch (alt392)
 					{
 					case 1:
-						// TransactSql.g:2078:64: d2= orderDirection
+						// TransactSql.g:2089:64: d2= orderDirection
 						{
-						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18356);
+						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18365);
 						d2=orderDirection();
 						PopFollow();
 						if (state.failed) return value;
@@ -2415,7 +2415,7 @@ public partial class TransactSqlParser : Parser
 			loop393:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18386); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18395); if (state.failed) return value;
 
 			}
 
@@ -2434,7 +2434,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "orderedColumnsInParens"
 
 	// $ANTLR start "collation"
-	// TransactSql.g:2084:1: collation returns [Identifier value] : COLLATE name= identifier ;
+	// TransactSql.g:2095:1: collation returns [Identifier value] : COLLATE name= identifier ;
 	[GrammarRule("collation")]
 	private Identifier collation()
 	{
@@ -2444,11 +2444,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2085:5: ( COLLATE name= identifier )
-			// TransactSql.g:2085:7: COLLATE name= identifier
+			// TransactSql.g:2096:5: ( COLLATE name= identifier )
+			// TransactSql.g:2096:7: COLLATE name= identifier
 			{
-			Match(input,COLLATE,Follow._COLLATE_in_collation18407); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_collation18411);
+			Match(input,COLLATE,Follow._COLLATE_in_collation18416); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_collation18420);
 			name=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2474,7 +2474,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "collation"
 
 	// $ANTLR start "variable"
-	// TransactSql.g:2088:1: variable returns [VariableExpression value] : name= Variable ;
+	// TransactSql.g:2099:1: variable returns [VariableExpression value] : name= Variable ;
 	[GrammarRule("variable")]
 	private VariableExpression variable()
 	{
@@ -2484,10 +2484,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2089:5: (name= Variable )
-			// TransactSql.g:2089:7: name= Variable
+			// TransactSql.g:2100:5: (name= Variable )
+			// TransactSql.g:2100:7: name= Variable
 			{
-			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18436); if (state.failed) return value;
+			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18445); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new VariableExpression(name.Text); 
@@ -2510,7 +2510,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "variable"
 
 	// $ANTLR start "constant"
-	// TransactSql.g:2093:1: constant returns [ConstantExpression value] : (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL );
+	// TransactSql.g:2104:1: constant returns [ConstantExpression value] : (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL );
 	[GrammarRule("constant")]
 	private ConstantExpression constant()
 	{
@@ -2520,7 +2520,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2094:5: (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL )
+			// TransactSql.g:2105:5: (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL )
 			int alt394=9;
 			switch (input.LA(1))
 			{
@@ -2580,9 +2580,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt394)
 			{
 			case 1:
-				// TransactSql.g:2094:7: t= Integer
+				// TransactSql.g:2105:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18462); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18471); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Integer, t.Text); 
@@ -2591,9 +2591,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2095:7: t= Decimal
+				// TransactSql.g:2106:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18474); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18483); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Decimal, t.Text); 
@@ -2602,9 +2602,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2096:7: t= Real
+				// TransactSql.g:2107:7: t= Real
 				{
-				t=(IToken)Match(input,Real,Follow._Real_in_constant18486); if (state.failed) return value;
+				t=(IToken)Match(input,Real,Follow._Real_in_constant18495); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Real, t.Text); 
@@ -2613,9 +2613,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2097:7: t= Money
+				// TransactSql.g:2108:7: t= Money
 				{
-				t=(IToken)Match(input,Money,Follow._Money_in_constant18498); if (state.failed) return value;
+				t=(IToken)Match(input,Money,Follow._Money_in_constant18507); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Money, t.Text); 
@@ -2624,9 +2624,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2098:7: t= HexLiteral
+				// TransactSql.g:2109:7: t= HexLiteral
 				{
-				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18510); if (state.failed) return value;
+				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18519); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Binary, t.Text); 
@@ -2635,9 +2635,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2099:7: t= ASCIIStringLiteral
+				// TransactSql.g:2110:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18522); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18531); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.String, t.Text); 
@@ -2646,9 +2646,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2100:7: t= UnicodeStringLiteral
+				// TransactSql.g:2111:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18534); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18543); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.UnicodeString, t.Text); 
@@ -2657,9 +2657,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2101:7: t= DateTime
+				// TransactSql.g:2112:7: t= DateTime
 				{
-				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18546); if (state.failed) return value;
+				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18555); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.DateTime, t.Text); 
@@ -2668,9 +2668,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2102:7: t= NULL
+				// TransactSql.g:2113:7: t= NULL
 				{
-				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18558); if (state.failed) return value;
+				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18567); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Null, t.Text); 
@@ -2695,7 +2695,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "constant"
 
 	// $ANTLR start "stringLiteral"
-	// TransactSql.g:2105:1: stringLiteral returns [StringLiteral value] : (t= ASCIIStringLiteral |t= UnicodeStringLiteral );
+	// TransactSql.g:2116:1: stringLiteral returns [StringLiteral value] : (t= ASCIIStringLiteral |t= UnicodeStringLiteral );
 	[GrammarRule("stringLiteral")]
 	private StringLiteral stringLiteral()
 	{
@@ -2705,7 +2705,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2106:5: (t= ASCIIStringLiteral |t= UnicodeStringLiteral )
+			// TransactSql.g:2117:5: (t= ASCIIStringLiteral |t= UnicodeStringLiteral )
 			int alt395=2;
 			int LA395_1 = input.LA(1);
 
@@ -2726,9 +2726,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt395)
 			{
 			case 1:
-				// TransactSql.g:2106:7: t= ASCIIStringLiteral
+				// TransactSql.g:2117:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18583); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18592); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(false, t.Text); 
@@ -2737,9 +2737,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2107:7: t= UnicodeStringLiteral
+				// TransactSql.g:2118:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18595); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18604); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(true, t.Text); 
@@ -2764,7 +2764,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "stringLiteral"
 
 	// $ANTLR start "decimalLiteral"
-	// TransactSql.g:2110:1: decimalLiteral returns [decimal value] : (t= Decimal |t= Integer );
+	// TransactSql.g:2121:1: decimalLiteral returns [decimal value] : (t= Decimal |t= Integer );
 	[GrammarRule("decimalLiteral")]
 	private decimal decimalLiteral()
 	{
@@ -2774,7 +2774,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2111:5: (t= Decimal |t= Integer )
+			// TransactSql.g:2122:5: (t= Decimal |t= Integer )
 			int alt396=2;
 			int LA396_1 = input.LA(1);
 
@@ -2795,9 +2795,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt396)
 			{
 			case 1:
-				// TransactSql.g:2111:7: t= Decimal
+				// TransactSql.g:2122:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18620); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18629); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2806,9 +2806,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2112:7: t= Integer
+				// TransactSql.g:2123:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18632); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18641); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2833,7 +2833,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "decimalLiteral"
 
 	// $ANTLR start "expression"
-	// TransactSql.g:2119:1: expression returns [Expression value] : left= andExpression ( OR right= andExpression )* ;
+	// TransactSql.g:2130:1: expression returns [Expression value] : left= andExpression ( OR right= andExpression )* ;
 	[GrammarRule("expression")]
 	private Expression expression()
 	{
@@ -2844,10 +2844,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2120:5: (left= andExpression ( OR right= andExpression )* )
-			// TransactSql.g:2120:7: left= andExpression ( OR right= andExpression )*
+			// TransactSql.g:2131:5: (left= andExpression ( OR right= andExpression )* )
+			// TransactSql.g:2131:7: left= andExpression ( OR right= andExpression )*
 			{
-			PushFollow(Follow._andExpression_in_expression18661);
+			PushFollow(Follow._andExpression_in_expression18670);
 			left=andExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2855,7 +2855,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2121:7: ( OR right= andExpression )*
+			// TransactSql.g:2132:7: ( OR right= andExpression )*
 			while (true)
 			{
 				int alt397=2;
@@ -2869,10 +2869,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt397 )
 				{
 				case 1:
-					// TransactSql.g:2121:9: OR right= andExpression
+					// TransactSql.g:2132:9: OR right= andExpression
 					{
-					Match(input,OR,Follow._OR_in_expression18673); if (state.failed) return value;
-					PushFollow(Follow._andExpression_in_expression18677);
+					Match(input,OR,Follow._OR_in_expression18682); if (state.failed) return value;
+					PushFollow(Follow._andExpression_in_expression18686);
 					right=andExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -2909,7 +2909,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "expression"
 
 	// $ANTLR start "andExpression"
-	// TransactSql.g:2124:1: andExpression returns [Expression value] : left= notExpression ( AND right= notExpression )* ;
+	// TransactSql.g:2135:1: andExpression returns [Expression value] : left= notExpression ( AND right= notExpression )* ;
 	[GrammarRule("andExpression")]
 	private Expression andExpression()
 	{
@@ -2920,10 +2920,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2125:5: (left= notExpression ( AND right= notExpression )* )
-			// TransactSql.g:2125:7: left= notExpression ( AND right= notExpression )*
+			// TransactSql.g:2136:5: (left= notExpression ( AND right= notExpression )* )
+			// TransactSql.g:2136:7: left= notExpression ( AND right= notExpression )*
 			{
-			PushFollow(Follow._notExpression_in_andExpression18705);
+			PushFollow(Follow._notExpression_in_andExpression18714);
 			left=notExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2931,7 +2931,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2126:7: ( AND right= notExpression )*
+			// TransactSql.g:2137:7: ( AND right= notExpression )*
 			while (true)
 			{
 				int alt398=2;
@@ -2945,10 +2945,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt398 )
 				{
 				case 1:
-					// TransactSql.g:2126:9: AND right= notExpression
+					// TransactSql.g:2137:9: AND right= notExpression
 					{
-					Match(input,AND,Follow._AND_in_andExpression18717); if (state.failed) return value;
-					PushFollow(Follow._notExpression_in_andExpression18721);
+					Match(input,AND,Follow._AND_in_andExpression18726); if (state.failed) return value;
+					PushFollow(Follow._notExpression_in_andExpression18730);
 					right=notExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -2985,7 +2985,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "andExpression"
 
 	// $ANTLR start "notExpression"
-	// TransactSql.g:2129:1: notExpression returns [Expression value] : ( NOT operand= notExpression |p= predicateExpression );
+	// TransactSql.g:2140:1: notExpression returns [Expression value] : ( NOT operand= notExpression |p= predicateExpression );
 	[GrammarRule("notExpression")]
 	private Expression notExpression()
 	{
@@ -2996,7 +2996,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2130:5: ( NOT operand= notExpression |p= predicateExpression )
+			// TransactSql.g:2141:5: ( NOT operand= notExpression |p= predicateExpression )
 			int alt399=2;
 			int LA399_1 = input.LA(1);
 
@@ -3017,10 +3017,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt399)
 			{
 			case 1:
-				// TransactSql.g:2130:7: NOT operand= notExpression
+				// TransactSql.g:2141:7: NOT operand= notExpression
 				{
-				Match(input,NOT,Follow._NOT_in_notExpression18747); if (state.failed) return value;
-				PushFollow(Follow._notExpression_in_notExpression18751);
+				Match(input,NOT,Follow._NOT_in_notExpression18756); if (state.failed) return value;
+				PushFollow(Follow._notExpression_in_notExpression18760);
 				operand=notExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3032,9 +3032,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2131:7: p= predicateExpression
+				// TransactSql.g:2142:7: p= predicateExpression
 				{
-				PushFollow(Follow._predicateExpression_in_notExpression18763);
+				PushFollow(Follow._predicateExpression_in_notExpression18772);
 				p=predicateExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3062,7 +3062,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "notExpression"
 
 	// $ANTLR start "predicateExpression"
-	// TransactSql.g:2136:1: predicateExpression returns [Expression value] : ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? );
+	// TransactSql.g:2147:1: predicateExpression returns [Expression value] : ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? );
 	[GrammarRule("predicateExpression")]
 	private Expression predicateExpression()
 	{
@@ -3082,7 +3082,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2137:5: ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? )
+			// TransactSql.g:2148:5: ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? )
 			int alt406=2;
 			int LA406_1 = input.LA(1);
 
@@ -3103,15 +3103,15 @@ public partial class TransactSqlParser : Parser
 			switch (alt406)
 			{
 			case 1:
-				// TransactSql.g:2137:7: EXISTS LPAREN subquery= selectStatement RPAREN
+				// TransactSql.g:2148:7: EXISTS LPAREN subquery= selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18788); if (state.failed) return value;
-				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18790); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_predicateExpression18794);
+				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18797); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18799); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_predicateExpression18803);
 				subquery=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18796); if (state.failed) return value;
+				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18805); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExistsExpression(subquery); 
@@ -3120,9 +3120,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2138:7: left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
+				// TransactSql.g:2149:7: left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
 				{
-				PushFollow(Follow._additiveExpression_in_predicateExpression18808);
+				PushFollow(Follow._additiveExpression_in_predicateExpression18817);
 				left=additiveExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3130,7 +3130,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 value = left; 
 				}
-				// TransactSql.g:2139:7: (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
+				// TransactSql.g:2150:7: (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
 				int alt405=4;
 				switch (input.LA(1))
 				{
@@ -3169,13 +3169,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt405)
 				{
 				case 1:
-					// TransactSql.g:2139:9: op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
+					// TransactSql.g:2150:9: op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_predicateExpression18822);
+					PushFollow(Follow._comparisonOperator_in_predicateExpression18831);
 					op=comparisonOperator();
 					PopFollow();
 					if (state.failed) return value;
-					// TransactSql.g:2140:9: (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
+					// TransactSql.g:2151:9: (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
 					int alt400=2;
 					int LA400_1 = input.LA(1);
 
@@ -3196,7 +3196,7 @@ public partial class TransactSqlParser : Parser
 					switch (alt400)
 					{
 					case 1:
-						// TransactSql.g:2140:11: quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN
+						// TransactSql.g:2151:11: quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN
 						{
 
 						quantifier=(IToken)input.LT(1);
@@ -3212,12 +3212,12 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18850); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression18854);
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18859); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression18863);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18856); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18865); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new QuantifiedComparisonExpression(value, op, quantifier.Type == ALL ? ComparisonQuantifier.All : quantifier.Type == ANY ? ComparisonQuantifier.Any : ComparisonQuantifier.Some, subquery); 
@@ -3226,9 +3226,9 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2142:11: right= additiveExpression
+						// TransactSql.g:2153:11: right= additiveExpression
 						{
-						PushFollow(Follow._additiveExpression_in_predicateExpression18882);
+						PushFollow(Follow._additiveExpression_in_predicateExpression18891);
 						right=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3245,9 +3245,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2145:9: (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
+					// TransactSql.g:2156:9: (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
 					{
-					// TransactSql.g:2145:9: (negated= NOT )?
+					// TransactSql.g:2156:9: (negated= NOT )?
 					int alt401=2;
 					int LA401_1 = input.LA(1);
 
@@ -3258,16 +3258,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt401)
 					{
 					case 1:
-						// TransactSql.g:2145:11: negated= NOT
+						// TransactSql.g:2156:11: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18918); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18927); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					// TransactSql.g:2146:9: ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
+					// TransactSql.g:2157:9: ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
 					int alt403=4;
 					switch (input.LA(1))
 					{
@@ -3312,14 +3312,14 @@ public partial class TransactSqlParser : Parser
 					switch (alt403)
 					{
 					case 1:
-						// TransactSql.g:2146:11: LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )?
+						// TransactSql.g:2157:11: LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_predicateExpression18933); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18937);
+						Match(input,LIKE,Follow._LIKE_in_predicateExpression18942); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18946);
 						pattern=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
-						// TransactSql.g:2146:43: ( ESCAPE escape= additiveExpression )?
+						// TransactSql.g:2157:43: ( ESCAPE escape= additiveExpression )?
 						int alt402=2;
 						int LA402_1 = input.LA(1);
 
@@ -3330,10 +3330,10 @@ public partial class TransactSqlParser : Parser
 						switch (alt402)
 						{
 						case 1:
-							// TransactSql.g:2146:45: ESCAPE escape= additiveExpression
+							// TransactSql.g:2157:45: ESCAPE escape= additiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18941); if (state.failed) return value;
-							PushFollow(Follow._additiveExpression_in_predicateExpression18945);
+							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18950); if (state.failed) return value;
+							PushFollow(Follow._additiveExpression_in_predicateExpression18954);
 							escape=additiveExpression();
 							PopFollow();
 							if (state.failed) return value;
@@ -3351,15 +3351,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2148:11: BETWEEN low= additiveExpression AND high= additiveExpression
+						// TransactSql.g:2159:11: BETWEEN low= additiveExpression AND high= additiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18972); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18976);
+						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18981); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18985);
 						low=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,AND,Follow._AND_in_predicateExpression18978); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18982);
+						Match(input,AND,Follow._AND_in_predicateExpression18987); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18991);
 						high=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3371,15 +3371,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 3:
-						// TransactSql.g:2150:11: ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN
+						// TransactSql.g:2161:11: ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19017); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19019); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression19023);
+						Match(input,IN,Follow._IN_in_predicateExpression19026); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19028); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression19032);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19025); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19034); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InSubqueryExpression(value, negated != null, subquery); 
@@ -3388,15 +3388,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 4:
-						// TransactSql.g:2152:11: IN LPAREN list= genericFunctionArguments RPAREN
+						// TransactSql.g:2163:11: IN LPAREN list= genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19049); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19051); if (state.failed) return value;
-						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19055);
+						Match(input,IN,Follow._IN_in_predicateExpression19058); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19060); if (state.failed) return value;
+						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19064);
 						list=genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19057); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19066); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InListExpression(value, negated != null, list); 
@@ -3410,10 +3410,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2155:9: IS (negated= NOT )? NULL
+					// TransactSql.g:2166:9: IS (negated= NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_predicateExpression19089); if (state.failed) return value;
-					// TransactSql.g:2155:12: (negated= NOT )?
+					Match(input,IS,Follow._IS_in_predicateExpression19098); if (state.failed) return value;
+					// TransactSql.g:2166:12: (negated= NOT )?
 					int alt404=2;
 					int LA404_1 = input.LA(1);
 
@@ -3424,16 +3424,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt404)
 					{
 					case 1:
-						// TransactSql.g:2155:14: negated= NOT
+						// TransactSql.g:2166:14: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19095); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19104); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_predicateExpression19100); if (state.failed) return value;
+					Match(input,NULL,Follow._NULL_in_predicateExpression19109); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new IsNullExpression(value, negated != null); 
@@ -3463,7 +3463,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "predicateExpression"
 
 	// $ANTLR start "comparisonOperator"
-	// TransactSql.g:2161:1: comparisonOperator returns [ComparisonOperator value] : ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN );
+	// TransactSql.g:2172:1: comparisonOperator returns [ComparisonOperator value] : ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN );
 	[GrammarRule("comparisonOperator")]
 	private ComparisonOperator comparisonOperator()
 	{
@@ -3471,7 +3471,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2162:5: ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN )
+			// TransactSql.g:2173:5: ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN )
 			int alt407=6;
 			switch (input.LA(1))
 			{
@@ -3564,9 +3564,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt407)
 			{
 			case 1:
-				// TransactSql.g:2162:7: EQUAL
+				// TransactSql.g:2173:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19141); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19150); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.Equal; 
@@ -3575,9 +3575,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2163:7: notEqual
+				// TransactSql.g:2174:7: notEqual
 				{
-				PushFollow(Follow._notEqual_in_comparisonOperator19151);
+				PushFollow(Follow._notEqual_in_comparisonOperator19160);
 				notEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3589,9 +3589,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2164:7: lessThanOrEqual
+				// TransactSql.g:2175:7: lessThanOrEqual
 				{
-				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19161);
+				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19170);
 				lessThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3603,9 +3603,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2165:7: greaterThanOrEqual
+				// TransactSql.g:2176:7: greaterThanOrEqual
 				{
-				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19171);
+				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19180);
 				greaterThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3617,9 +3617,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2166:7: LESSTHAN
+				// TransactSql.g:2177:7: LESSTHAN
 				{
-				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19181); if (state.failed) return value;
+				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19190); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.LessThan; 
@@ -3628,9 +3628,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2167:7: GREATERTHAN
+				// TransactSql.g:2178:7: GREATERTHAN
 				{
-				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19191); if (state.failed) return value;
+				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19200); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.GreaterThan; 
@@ -3655,7 +3655,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "comparisonOperator"
 
 	// $ANTLR start "additiveExpression"
-	// TransactSql.g:2170:1: additiveExpression returns [Expression value] : left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* ;
+	// TransactSql.g:2181:1: additiveExpression returns [Expression value] : left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* ;
 	[GrammarRule("additiveExpression")]
 	private Expression additiveExpression()
 	{
@@ -3666,10 +3666,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2171:5: (left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* )
-			// TransactSql.g:2171:7: left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
+			// TransactSql.g:2182:5: (left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* )
+			// TransactSql.g:2182:7: left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
 			{
-			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19216);
+			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19225);
 			left=multiplicativeExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3677,7 +3677,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2172:7: ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
+			// TransactSql.g:2183:7: ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
 			while (true)
 			{
 				int alt408=6;
@@ -3713,10 +3713,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt408 )
 				{
 				case 1:
-					// TransactSql.g:2172:9: PLUS right= multiplicativeExpression
+					// TransactSql.g:2183:9: PLUS right= multiplicativeExpression
 					{
-					Match(input,PLUS,Follow._PLUS_in_additiveExpression19228); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19232);
+					Match(input,PLUS,Follow._PLUS_in_additiveExpression19237); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19241);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3728,10 +3728,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2173:9: MINUS right= multiplicativeExpression
+					// TransactSql.g:2184:9: MINUS right= multiplicativeExpression
 					{
-					Match(input,MINUS,Follow._MINUS_in_additiveExpression19244); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19248);
+					Match(input,MINUS,Follow._MINUS_in_additiveExpression19253); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19257);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3743,10 +3743,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2174:9: AMPERSAND right= multiplicativeExpression
+					// TransactSql.g:2185:9: AMPERSAND right= multiplicativeExpression
 					{
-					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19260); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19264);
+					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19269); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19273);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3758,10 +3758,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 4:
-					// TransactSql.g:2175:9: CHEVRON right= multiplicativeExpression
+					// TransactSql.g:2186:9: CHEVRON right= multiplicativeExpression
 					{
-					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19276); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19280);
+					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19285); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19289);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3773,10 +3773,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 5:
-					// TransactSql.g:2176:9: PIPE right= multiplicativeExpression
+					// TransactSql.g:2187:9: PIPE right= multiplicativeExpression
 					{
-					Match(input,PIPE,Follow._PIPE_in_additiveExpression19292); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19296);
+					Match(input,PIPE,Follow._PIPE_in_additiveExpression19301); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19305);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3813,7 +3813,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "additiveExpression"
 
 	// $ANTLR start "multiplicativeExpression"
-	// TransactSql.g:2180:1: multiplicativeExpression returns [Expression value] : left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* ;
+	// TransactSql.g:2191:1: multiplicativeExpression returns [Expression value] : left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* ;
 	[GrammarRule("multiplicativeExpression")]
 	private Expression multiplicativeExpression()
 	{
@@ -3824,10 +3824,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2181:5: (left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* )
-			// TransactSql.g:2181:7: left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
+			// TransactSql.g:2192:5: (left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* )
+			// TransactSql.g:2192:7: left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
 			{
-			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19330);
+			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19339);
 			left=unaryExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3835,7 +3835,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2182:7: ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
+			// TransactSql.g:2193:7: ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
 			while (true)
 			{
 				int alt409=4;
@@ -3861,10 +3861,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt409 )
 				{
 				case 1:
-					// TransactSql.g:2182:9: ASTERISK right= unaryExpression
+					// TransactSql.g:2193:9: ASTERISK right= unaryExpression
 					{
-					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19342); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19346);
+					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19351); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19355);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3876,10 +3876,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2183:9: DIVIDE right= unaryExpression
+					// TransactSql.g:2194:9: DIVIDE right= unaryExpression
 					{
-					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19358); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19362);
+					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19367); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19371);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3891,10 +3891,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2184:9: MODULO right= unaryExpression
+					// TransactSql.g:2195:9: MODULO right= unaryExpression
 					{
-					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19374); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19378);
+					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19383); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19387);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3931,7 +3931,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "multiplicativeExpression"
 
 	// $ANTLR start "unaryExpression"
-	// TransactSql.g:2190:1: unaryExpression returns [Expression value] : ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? );
+	// TransactSql.g:2201:1: unaryExpression returns [Expression value] : ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? );
 	[GrammarRule("unaryExpression")]
 	private Expression unaryExpression()
 	{
@@ -3943,7 +3943,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2191:5: ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? )
+			// TransactSql.g:2202:5: ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? )
 			int alt411=4;
 			int LA411_1 = input.LA(1);
 
@@ -3972,10 +3972,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt411)
 			{
 			case 1:
-				// TransactSql.g:2191:7: TILDE operand= unaryExpression
+				// TransactSql.g:2202:7: TILDE operand= unaryExpression
 				{
-				Match(input,TILDE,Follow._TILDE_in_unaryExpression19412); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19416);
+				Match(input,TILDE,Follow._TILDE_in_unaryExpression19421); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19425);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3987,10 +3987,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2192:7: PLUS operand= unaryExpression
+				// TransactSql.g:2203:7: PLUS operand= unaryExpression
 				{
-				Match(input,PLUS,Follow._PLUS_in_unaryExpression19426); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19430);
+				Match(input,PLUS,Follow._PLUS_in_unaryExpression19435); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19439);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4002,10 +4002,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2193:7: MINUS operand= unaryExpression
+				// TransactSql.g:2204:7: MINUS operand= unaryExpression
 				{
-				Match(input,MINUS,Follow._MINUS_in_unaryExpression19440); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19444);
+				Match(input,MINUS,Follow._MINUS_in_unaryExpression19449); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19453);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4017,9 +4017,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2194:7: primary= primaryExpression ( options {greedy=true; } :collationName= collation )?
+				// TransactSql.g:2205:7: primary= primaryExpression ( options {greedy=true; } :collationName= collation )?
 				{
-				PushFollow(Follow._primaryExpression_in_unaryExpression19456);
+				PushFollow(Follow._primaryExpression_in_unaryExpression19465);
 				primary=primaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4027,7 +4027,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 value = primary; 
 				}
-				// TransactSql.g:2195:7: ( options {greedy=true; } :collationName= collation )?
+				// TransactSql.g:2206:7: ( options {greedy=true; } :collationName= collation )?
 				int alt410=2;
 				int LA410_1 = input.LA(1);
 
@@ -4038,9 +4038,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt410)
 				{
 				case 1:
-					// TransactSql.g:2195:38: collationName= collation
+					// TransactSql.g:2206:38: collationName= collation
 					{
-					PushFollow(Follow._collation_in_unaryExpression19483);
+					PushFollow(Follow._collation_in_unaryExpression19492);
 					collationName=collation();
 					PopFollow();
 					if (state.failed) return value;
@@ -4073,7 +4073,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "unaryExpression"
 
 	// $ANTLR start "primaryExpression"
-	// TransactSql.g:2201:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );
+	// TransactSql.g:2212:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );
 	[GrammarRule("primaryExpression")]
 	private Expression primaryExpression()
 	{
@@ -4090,7 +4090,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2202:5: (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject )
+			// TransactSql.g:2213:5: (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject )
 			int alt413=39;
 			try
 			{
@@ -4103,9 +4103,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt413)
 			{
 			case 1:
-				// TransactSql.g:2202:7: c= constant
+				// TransactSql.g:2213:7: c= constant
 				{
-				PushFollow(Follow._constant_in_primaryExpression19514);
+				PushFollow(Follow._constant_in_primaryExpression19523);
 				c=constant();
 				PopFollow();
 				if (state.failed) return value;
@@ -4117,9 +4117,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2203:7: v= variable
+				// TransactSql.g:2214:7: v= variable
 				{
-				PushFollow(Follow._variable_in_primaryExpression19526);
+				PushFollow(Follow._variable_in_primaryExpression19535);
 				v=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -4131,9 +4131,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2204:7: name= F_CONNECTIONS
+				// TransactSql.g:2215:7: name= F_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19538); if (state.failed) return value;
+				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19547); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4142,9 +4142,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2205:7: name= F_CPU_BUSY
+				// TransactSql.g:2216:7: name= F_CPU_BUSY
 				{
-				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19550); if (state.failed) return value;
+				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19559); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4153,9 +4153,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2206:7: name= F_CURSOR_ROWS
+				// TransactSql.g:2217:7: name= F_CURSOR_ROWS
 				{
-				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19562); if (state.failed) return value;
+				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19571); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4164,9 +4164,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2207:7: name= F_DATEFIRST
+				// TransactSql.g:2218:7: name= F_DATEFIRST
 				{
-				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19574); if (state.failed) return value;
+				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19583); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4175,9 +4175,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2208:7: name= F_DBTS
+				// TransactSql.g:2219:7: name= F_DBTS
 				{
-				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19586); if (state.failed) return value;
+				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19595); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4186,9 +4186,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2209:7: name= F_ERROR
+				// TransactSql.g:2220:7: name= F_ERROR
 				{
-				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19598); if (state.failed) return value;
+				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19607); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4197,9 +4197,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2210:7: name= F_FETCH_STATUS
+				// TransactSql.g:2221:7: name= F_FETCH_STATUS
 				{
-				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19610); if (state.failed) return value;
+				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19619); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4208,9 +4208,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2211:7: name= F_IDENTITY
+				// TransactSql.g:2222:7: name= F_IDENTITY
 				{
-				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19622); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19631); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4219,9 +4219,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2212:7: name= F_IDLE
+				// TransactSql.g:2223:7: name= F_IDLE
 				{
-				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19634); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19643); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4230,9 +4230,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:2213:7: name= F_IO_BUSY
+				// TransactSql.g:2224:7: name= F_IO_BUSY
 				{
-				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19646); if (state.failed) return value;
+				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19655); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4241,9 +4241,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:2214:7: name= F_LANGID
+				// TransactSql.g:2225:7: name= F_LANGID
 				{
-				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19658); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19667); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4252,9 +4252,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:2215:7: name= F_LANGUAGE
+				// TransactSql.g:2226:7: name= F_LANGUAGE
 				{
-				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19670); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19679); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4263,9 +4263,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:2216:7: name= F_LOCK_TIMEOUT
+				// TransactSql.g:2227:7: name= F_LOCK_TIMEOUT
 				{
-				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19682); if (state.failed) return value;
+				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19691); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4274,9 +4274,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:2217:7: name= F_MAX_CONNECTIONS
+				// TransactSql.g:2228:7: name= F_MAX_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19694); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19703); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4285,9 +4285,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:2218:7: name= F_MAX_PRECISION
+				// TransactSql.g:2229:7: name= F_MAX_PRECISION
 				{
-				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19706); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19715); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4296,9 +4296,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 18:
-				// TransactSql.g:2219:7: name= F_NESTLEVEL
+				// TransactSql.g:2230:7: name= F_NESTLEVEL
 				{
-				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19718); if (state.failed) return value;
+				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19727); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4307,9 +4307,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 19:
-				// TransactSql.g:2220:7: name= F_OPTIONS
+				// TransactSql.g:2231:7: name= F_OPTIONS
 				{
-				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19730); if (state.failed) return value;
+				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19739); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4318,9 +4318,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 20:
-				// TransactSql.g:2221:7: name= F_PACKET_ERRORS
+				// TransactSql.g:2232:7: name= F_PACKET_ERRORS
 				{
-				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19742); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19751); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4329,9 +4329,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 21:
-				// TransactSql.g:2222:7: name= F_PACK_RECEIVED
+				// TransactSql.g:2233:7: name= F_PACK_RECEIVED
 				{
-				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19754); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19763); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4340,9 +4340,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 22:
-				// TransactSql.g:2223:7: name= F_PACK_SENT
+				// TransactSql.g:2234:7: name= F_PACK_SENT
 				{
-				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19766); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19775); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4351,9 +4351,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 23:
-				// TransactSql.g:2224:7: name= F_PROCID
+				// TransactSql.g:2235:7: name= F_PROCID
 				{
-				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19778); if (state.failed) return value;
+				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19787); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4362,9 +4362,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 24:
-				// TransactSql.g:2225:7: name= F_REMSERVER
+				// TransactSql.g:2236:7: name= F_REMSERVER
 				{
-				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19790); if (state.failed) return value;
+				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19799); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4373,9 +4373,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 25:
-				// TransactSql.g:2226:7: name= F_ROWCOUNT
+				// TransactSql.g:2237:7: name= F_ROWCOUNT
 				{
-				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19802); if (state.failed) return value;
+				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19811); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4384,9 +4384,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 26:
-				// TransactSql.g:2227:7: name= F_SERVERNAME
+				// TransactSql.g:2238:7: name= F_SERVERNAME
 				{
-				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19814); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19823); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4395,9 +4395,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 27:
-				// TransactSql.g:2228:7: name= F_SERVICENAME
+				// TransactSql.g:2239:7: name= F_SERVICENAME
 				{
-				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19826); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19835); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4406,9 +4406,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 28:
-				// TransactSql.g:2229:7: name= F_SPID
+				// TransactSql.g:2240:7: name= F_SPID
 				{
-				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19838); if (state.failed) return value;
+				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19847); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4417,9 +4417,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 29:
-				// TransactSql.g:2230:7: name= F_TEXTSIZE
+				// TransactSql.g:2241:7: name= F_TEXTSIZE
 				{
-				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19850); if (state.failed) return value;
+				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19859); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4428,9 +4428,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 30:
-				// TransactSql.g:2231:7: name= F_TIMETICKS
+				// TransactSql.g:2242:7: name= F_TIMETICKS
 				{
-				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19862); if (state.failed) return value;
+				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19871); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4439,9 +4439,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 31:
-				// TransactSql.g:2232:7: name= F_TOTAL_ERRORS
+				// TransactSql.g:2243:7: name= F_TOTAL_ERRORS
 				{
-				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19874); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19883); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4450,9 +4450,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 32:
-				// TransactSql.g:2233:7: name= F_TOTAL_READ
+				// TransactSql.g:2244:7: name= F_TOTAL_READ
 				{
-				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19886); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19895); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4461,9 +4461,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 33:
-				// TransactSql.g:2234:7: name= F_TOTAL_WRITE
+				// TransactSql.g:2245:7: name= F_TOTAL_WRITE
 				{
-				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19898); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19907); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4472,9 +4472,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 34:
-				// TransactSql.g:2235:7: name= F_TRANCOUNT
+				// TransactSql.g:2246:7: name= F_TRANCOUNT
 				{
-				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19910); if (state.failed) return value;
+				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19919); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4483,9 +4483,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 35:
-				// TransactSql.g:2236:7: name= F_VERSION
+				// TransactSql.g:2247:7: name= F_VERSION
 				{
-				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19922); if (state.failed) return value;
+				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19931); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4494,9 +4494,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 36:
-				// TransactSql.g:2237:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
+				// TransactSql.g:2248:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_primaryExpression19943);
+				PushFollow(Follow._genericScalarFunction_in_primaryExpression19952);
 				f=genericScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4508,9 +4508,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 37:
-				// TransactSql.g:2238:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
+				// TransactSql.g:2249:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19962);
+				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19971);
 				s=ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4522,10 +4522,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 38:
-				// TransactSql.g:2239:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
+				// TransactSql.g:2250:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19972); if (state.failed) return value;
-				// TransactSql.g:2240:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
+				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19981); if (state.failed) return value;
+				// TransactSql.g:2251:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				int alt412=2;
 				try
 				{
@@ -4538,13 +4538,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt412)
 				{
 				case 1:
-					// TransactSql.g:2240:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
+					// TransactSql.g:2251:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_primaryExpression19993);
+					PushFollow(Follow._selectStatement_in_primaryExpression20002);
 					subquery=selectStatement();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression19995); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20004); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new SubqueryExpression(subquery); 
@@ -4553,13 +4553,13 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2241:9: inner= expression RPAREN
+					// TransactSql.g:2252:9: inner= expression RPAREN
 					{
-					PushFollow(Follow._expression_in_primaryExpression20009);
+					PushFollow(Follow._expression_in_primaryExpression20018);
 					inner=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20011); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20020); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = inner; 
@@ -4573,9 +4573,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 39:
-				// TransactSql.g:2243:7: column= dbObject
+				// TransactSql.g:2254:7: column= dbObject
 				{
-				PushFollow(Follow._dbObject_in_primaryExpression20031);
+				PushFollow(Follow._dbObject_in_primaryExpression20040);
 				column=dbObject();
 				PopFollow();
 				if (state.failed) return value;
@@ -4603,7 +4603,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "primaryExpression"
 
 	// $ANTLR start "genericScalarFunction"
-	// TransactSql.g:2249:1: genericScalarFunction returns [GenericScalarFunctionExpression value] : name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN ;
+	// TransactSql.g:2260:1: genericScalarFunction returns [GenericScalarFunctionExpression value] : name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN ;
 	[GrammarRule("genericScalarFunction")]
 	private GenericScalarFunctionExpression genericScalarFunction()
 	{
@@ -4614,15 +4614,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2250:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
-			// TransactSql.g:2250:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
+			// TransactSql.g:2261:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
+			// TransactSql.g:2261:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
 			{
-			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20059);
+			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20068);
 			name=genericFunctionIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20061); if (state.failed) return value;
-			// TransactSql.g:2250:45: (arguments= genericFunctionArguments )?
+			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20070); if (state.failed) return value;
+			// TransactSql.g:2261:45: (arguments= genericFunctionArguments )?
 			int alt414=2;
 			int LA414_1 = input.LA(1);
 
@@ -4633,9 +4633,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt414)
 			{
 			case 1:
-				// TransactSql.g:2250:47: arguments= genericFunctionArguments
+				// TransactSql.g:2261:47: arguments= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20067);
+				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20076);
 				arguments=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -4645,7 +4645,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20072); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20081); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new GenericScalarFunctionExpression(name, arguments); 
@@ -4668,7 +4668,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericScalarFunction"
 
 	// $ANTLR start "genericFunctionIdentifier"
-	// TransactSql.g:2257:1: genericFunctionIdentifier returns [DbObject value] : first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* ;
+	// TransactSql.g:2268:1: genericFunctionIdentifier returns [DbObject value] : first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* ;
 	[GrammarRule("genericFunctionIdentifier")]
 	private DbObject genericFunctionIdentifier()
 	{
@@ -4680,10 +4680,10 @@ public partial class TransactSqlParser : Parser
 		 List<Identifier> parts = new List<Identifier>(); 
 		try
 		{
-			// TransactSql.g:2259:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* )
-			// TransactSql.g:2259:7: first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )*
+			// TransactSql.g:2270:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* )
+			// TransactSql.g:2270:7: first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )*
 			{
-			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20111);
+			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20120);
 			first=genericFunctionNamePart();
 			PopFollow();
 			if (state.failed) return value;
@@ -4691,7 +4691,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 parts.Add(first); 
 			}
-			// TransactSql.g:2260:7: ( DOT next= genericFunctionNamePart )*
+			// TransactSql.g:2271:7: ( DOT next= genericFunctionNamePart )*
 			while (true)
 			{
 				int alt415=2;
@@ -4705,10 +4705,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt415 )
 				{
 				case 1:
-					// TransactSql.g:2260:9: DOT next= genericFunctionNamePart
+					// TransactSql.g:2271:9: DOT next= genericFunctionNamePart
 					{
-					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20123); if (state.failed) return value;
-					PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20127);
+					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20132); if (state.failed) return value;
+					PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20136);
 					next=genericFunctionNamePart();
 					PopFollow();
 					if (state.failed) return value;
@@ -4750,7 +4750,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionIdentifier"
 
 	// $ANTLR start "genericFunctionNamePart"
-	// TransactSql.g:2265:1: genericFunctionNamePart returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT );
+	// TransactSql.g:2276:1: genericFunctionNamePart returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT );
 	[GrammarRule("genericFunctionNamePart")]
 	private Identifier genericFunctionNamePart()
 	{
@@ -4764,7 +4764,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2266:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT )
+			// TransactSql.g:2277:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT )
 			int alt416=17;
 			int LA416_1 = input.LA(1);
 
@@ -4845,9 +4845,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt416)
 			{
 			case 1:
-				// TransactSql.g:2266:7: t= PlainIdentifier
+				// TransactSql.g:2277:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20164); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20173); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4856,9 +4856,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2267:7: t= QuotedIdentifier
+				// TransactSql.g:2278:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20176); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20185); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -4867,9 +4867,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2268:7: t= BracketedIdentifier
+				// TransactSql.g:2279:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20188); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20197); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -4878,9 +4878,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2269:7: b= builtinTypeIdentifier
+				// TransactSql.g:2280:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20200);
+				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20209);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4892,9 +4892,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2270:7: t= GO
+				// TransactSql.g:2281:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20212); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20221); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4903,9 +4903,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2271:7: t= THROW
+				// TransactSql.g:2282:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20224); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20233); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4914,9 +4914,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2272:7: t= TRY
+				// TransactSql.g:2283:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20236); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20245); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4925,9 +4925,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2273:7: n= nonKeyword
+				// TransactSql.g:2284:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20248);
+				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20257);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -4939,9 +4939,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2274:7: br= builtinTypeBracketedIdentifier
+				// TransactSql.g:2285:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20260);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20269);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4953,9 +4953,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2275:7: qt= builtinTypeQuotedIdentifier
+				// TransactSql.g:2286:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20272);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20281);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4967,9 +4967,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2276:7: t= LEFT
+				// TransactSql.g:2287:7: t= LEFT
 				{
-				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20284); if (state.failed) return value;
+				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20293); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4978,9 +4978,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:2277:7: t= RIGHT
+				// TransactSql.g:2288:7: t= RIGHT
 				{
-				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20296); if (state.failed) return value;
+				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20305); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4989,9 +4989,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:2278:7: t= COALESCE
+				// TransactSql.g:2289:7: t= COALESCE
 				{
-				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20308); if (state.failed) return value;
+				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20317); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5000,9 +5000,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:2279:7: t= NULLIF
+				// TransactSql.g:2290:7: t= NULLIF
 				{
-				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20320); if (state.failed) return value;
+				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20329); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5011,9 +5011,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:2280:7: t= UPDATE
+				// TransactSql.g:2291:7: t= UPDATE
 				{
-				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20332); if (state.failed) return value;
+				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20341); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5022,9 +5022,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:2281:7: t= CONTAINS
+				// TransactSql.g:2292:7: t= CONTAINS
 				{
-				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20344); if (state.failed) return value;
+				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20353); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5033,9 +5033,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:2282:7: t= FREETEXT
+				// TransactSql.g:2293:7: t= FREETEXT
 				{
-				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20356); if (state.failed) return value;
+				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20365); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5060,20 +5060,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionNamePart"
 
 	// $ANTLR start "ntExpression"
-	// TransactSql.g:2292:1: ntExpression : ntAndExpression ( OR ntAndExpression )* ;
+	// TransactSql.g:2303:1: ntExpression : ntAndExpression ( OR ntAndExpression )* ;
 	[GrammarRule("ntExpression")]
 	private void ntExpression()
 	{
 		try
 		{
-			// TransactSql.g:2293:5: ( ntAndExpression ( OR ntAndExpression )* )
-			// TransactSql.g:2293:7: ntAndExpression ( OR ntAndExpression )*
+			// TransactSql.g:2304:5: ( ntAndExpression ( OR ntAndExpression )* )
+			// TransactSql.g:2304:7: ntAndExpression ( OR ntAndExpression )*
 			{
-			PushFollow(Follow._ntAndExpression_in_ntExpression20382);
+			PushFollow(Follow._ntAndExpression_in_ntExpression20391);
 			ntAndExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2293:23: ( OR ntAndExpression )*
+			// TransactSql.g:2304:23: ( OR ntAndExpression )*
 			while (true)
 			{
 				int alt417=2;
@@ -5087,10 +5087,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt417 )
 				{
 				case 1:
-					// TransactSql.g:2293:25: OR ntAndExpression
+					// TransactSql.g:2304:25: OR ntAndExpression
 					{
-					Match(input,OR,Follow._OR_in_ntExpression20386); if (state.failed) return;
-					PushFollow(Follow._ntAndExpression_in_ntExpression20388);
+					Match(input,OR,Follow._OR_in_ntExpression20395); if (state.failed) return;
+					PushFollow(Follow._ntAndExpression_in_ntExpression20397);
 					ntAndExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5123,20 +5123,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntExpression"
 
 	// $ANTLR start "ntAndExpression"
-	// TransactSql.g:2296:1: ntAndExpression : ntNotExpression ( AND ntNotExpression )* ;
+	// TransactSql.g:2307:1: ntAndExpression : ntNotExpression ( AND ntNotExpression )* ;
 	[GrammarRule("ntAndExpression")]
 	private void ntAndExpression()
 	{
 		try
 		{
-			// TransactSql.g:2297:5: ( ntNotExpression ( AND ntNotExpression )* )
-			// TransactSql.g:2297:7: ntNotExpression ( AND ntNotExpression )*
+			// TransactSql.g:2308:5: ( ntNotExpression ( AND ntNotExpression )* )
+			// TransactSql.g:2308:7: ntNotExpression ( AND ntNotExpression )*
 			{
-			PushFollow(Follow._ntNotExpression_in_ntAndExpression20408);
+			PushFollow(Follow._ntNotExpression_in_ntAndExpression20417);
 			ntNotExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2297:23: ( AND ntNotExpression )*
+			// TransactSql.g:2308:23: ( AND ntNotExpression )*
 			while (true)
 			{
 				int alt418=2;
@@ -5150,10 +5150,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt418 )
 				{
 				case 1:
-					// TransactSql.g:2297:25: AND ntNotExpression
+					// TransactSql.g:2308:25: AND ntNotExpression
 					{
-					Match(input,AND,Follow._AND_in_ntAndExpression20412); if (state.failed) return;
-					PushFollow(Follow._ntNotExpression_in_ntAndExpression20414);
+					Match(input,AND,Follow._AND_in_ntAndExpression20421); if (state.failed) return;
+					PushFollow(Follow._ntNotExpression_in_ntAndExpression20423);
 					ntNotExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5186,13 +5186,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntAndExpression"
 
 	// $ANTLR start "ntNotExpression"
-	// TransactSql.g:2300:1: ntNotExpression : ( NOT ntNotExpression | ntPredicateExpression );
+	// TransactSql.g:2311:1: ntNotExpression : ( NOT ntNotExpression | ntPredicateExpression );
 	[GrammarRule("ntNotExpression")]
 	private void ntNotExpression()
 	{
 		try
 		{
-			// TransactSql.g:2301:5: ( NOT ntNotExpression | ntPredicateExpression )
+			// TransactSql.g:2312:5: ( NOT ntNotExpression | ntPredicateExpression )
 			int alt419=2;
 			int LA419_1 = input.LA(1);
 
@@ -5213,10 +5213,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt419)
 			{
 			case 1:
-				// TransactSql.g:2301:7: NOT ntNotExpression
+				// TransactSql.g:2312:7: NOT ntNotExpression
 				{
-				Match(input,NOT,Follow._NOT_in_ntNotExpression20434); if (state.failed) return;
-				PushFollow(Follow._ntNotExpression_in_ntNotExpression20436);
+				Match(input,NOT,Follow._NOT_in_ntNotExpression20443); if (state.failed) return;
+				PushFollow(Follow._ntNotExpression_in_ntNotExpression20445);
 				ntNotExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5224,9 +5224,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2302:7: ntPredicateExpression
+				// TransactSql.g:2313:7: ntPredicateExpression
 				{
-				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20444);
+				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20453);
 				ntPredicateExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5250,13 +5250,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntNotExpression"
 
 	// $ANTLR start "ntPredicateExpression"
-	// TransactSql.g:2305:1: ntPredicateExpression : ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? );
+	// TransactSql.g:2316:1: ntPredicateExpression : ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? );
 	[GrammarRule("ntPredicateExpression")]
 	private void ntPredicateExpression()
 	{
 		try
 		{
-			// TransactSql.g:2306:5: ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? )
+			// TransactSql.g:2317:5: ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? )
 			int alt426=2;
 			int LA426_1 = input.LA(1);
 
@@ -5277,26 +5277,26 @@ public partial class TransactSqlParser : Parser
 			switch (alt426)
 			{
 			case 1:
-				// TransactSql.g:2306:7: EXISTS LPAREN selectStatement RPAREN
+				// TransactSql.g:2317:7: EXISTS LPAREN selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20461); if (state.failed) return;
-				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20463); if (state.failed) return;
-				PushFollow(Follow._selectStatement_in_ntPredicateExpression20465);
+				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20470); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20472); if (state.failed) return;
+				PushFollow(Follow._selectStatement_in_ntPredicateExpression20474);
 				selectStatement();
 				PopFollow();
 				if (state.failed) return;
-				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20467); if (state.failed) return;
+				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20476); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				// TransactSql.g:2307:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
+				// TransactSql.g:2318:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				{
-				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20475);
+				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20484);
 				ntAdditiveExpression();
 				PopFollow();
 				if (state.failed) return;
-				// TransactSql.g:2308:7: ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
+				// TransactSql.g:2319:7: ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				int alt425=4;
 				switch (input.LA(1))
 				{
@@ -5326,13 +5326,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt425)
 				{
 				case 1:
-					// TransactSql.g:2308:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
+					// TransactSql.g:2319:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20485);
+					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20494);
 					comparisonOperator();
 					PopFollow();
 					if (state.failed) return;
-					// TransactSql.g:2309:9: ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
+					// TransactSql.g:2320:9: ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					int alt420=2;
 					int LA420_1 = input.LA(1);
 
@@ -5353,7 +5353,7 @@ public partial class TransactSqlParser : Parser
 					switch (alt420)
 					{
 					case 1:
-						// TransactSql.g:2309:11: ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
+						// TransactSql.g:2320:11: ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
 						{
 						if (input.LA(1)==ALL||input.LA(1)==ANY||input.LA(1)==SOME)
 						{
@@ -5367,19 +5367,19 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20511); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20513);
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20520); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20522);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20515); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20524); if (state.failed) return;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2310:11: ntAdditiveExpression
+						// TransactSql.g:2321:11: ntAdditiveExpression
 						{
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20527);
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20536);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5392,9 +5392,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2312:9: ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
+					// TransactSql.g:2323:9: ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
 					{
-					// TransactSql.g:2312:9: ( NOT )?
+					// TransactSql.g:2323:9: ( NOT )?
 					int alt421=2;
 					int LA421_1 = input.LA(1);
 
@@ -5405,16 +5405,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt421)
 					{
 					case 1:
-						// TransactSql.g:2312:11: NOT
+						// TransactSql.g:2323:11: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20549); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20558); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					// TransactSql.g:2313:9: ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
+					// TransactSql.g:2324:9: ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
 					int alt423=4;
 					switch (input.LA(1))
 					{
@@ -5459,14 +5459,14 @@ public partial class TransactSqlParser : Parser
 					switch (alt423)
 					{
 					case 1:
-						// TransactSql.g:2313:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
+						// TransactSql.g:2324:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20564); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20566);
+						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20573); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20575);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						// TransactSql.g:2313:37: ( ESCAPE ntAdditiveExpression )?
+						// TransactSql.g:2324:37: ( ESCAPE ntAdditiveExpression )?
 						int alt422=2;
 						int LA422_1 = input.LA(1);
 
@@ -5477,10 +5477,10 @@ public partial class TransactSqlParser : Parser
 						switch (alt422)
 						{
 						case 1:
-							// TransactSql.g:2313:39: ESCAPE ntAdditiveExpression
+							// TransactSql.g:2324:39: ESCAPE ntAdditiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20570); if (state.failed) return;
-							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20572);
+							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20579); if (state.failed) return;
+							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20581);
 							ntAdditiveExpression();
 							PopFollow();
 							if (state.failed) return;
@@ -5493,15 +5493,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2314:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
+						// TransactSql.g:2325:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20587); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20589);
+						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20596); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20598);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,AND,Follow._AND_in_ntPredicateExpression20591); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20593);
+						Match(input,AND,Follow._AND_in_ntPredicateExpression20600); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20602);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5509,28 +5509,28 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 3:
-						// TransactSql.g:2315:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
+						// TransactSql.g:2326:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20616); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20618); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20620);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20625); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20627); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20629);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20622); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20631); if (state.failed) return;
 
 						}
 						break;
 					case 4:
-						// TransactSql.g:2316:11: IN LPAREN genericFunctionArguments RPAREN
+						// TransactSql.g:2327:11: IN LPAREN genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20634); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20636); if (state.failed) return;
-						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20638);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20643); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20645); if (state.failed) return;
+						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20647);
 						genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20640); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20649); if (state.failed) return;
 
 						}
 						break;
@@ -5540,10 +5540,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2318:9: IS ( NOT )? NULL
+					// TransactSql.g:2329:9: IS ( NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_ntPredicateExpression20660); if (state.failed) return;
-					// TransactSql.g:2318:12: ( NOT )?
+					Match(input,IS,Follow._IS_in_ntPredicateExpression20669); if (state.failed) return;
+					// TransactSql.g:2329:12: ( NOT )?
 					int alt424=2;
 					int LA424_1 = input.LA(1);
 
@@ -5554,16 +5554,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt424)
 					{
 					case 1:
-						// TransactSql.g:2318:14: NOT
+						// TransactSql.g:2329:14: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20664); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20673); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20669); if (state.failed) return;
+					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20678); if (state.failed) return;
 
 					}
 					break;
@@ -5589,20 +5589,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntPredicateExpression"
 
 	// $ANTLR start "ntAdditiveExpression"
-	// TransactSql.g:2322:1: ntAdditiveExpression : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* ;
+	// TransactSql.g:2333:1: ntAdditiveExpression : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* ;
 	[GrammarRule("ntAdditiveExpression")]
 	private void ntAdditiveExpression()
 	{
 		try
 		{
-			// TransactSql.g:2323:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
-			// TransactSql.g:2323:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+			// TransactSql.g:2334:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
+			// TransactSql.g:2334:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			{
-			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20695);
+			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20704);
 			ntMultiplicativeExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2323:34: ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+			// TransactSql.g:2334:34: ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			while (true)
 			{
 				int alt427=2;
@@ -5616,7 +5616,7 @@ public partial class TransactSqlParser : Parser
 				switch ( alt427 )
 				{
 				case 1:
-					// TransactSql.g:2323:36: ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression
+					// TransactSql.g:2334:36: ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression
 					{
 					if (input.LA(1)==AMPERSAND||input.LA(1)==CHEVRON||input.LA(1)==MINUS||input.LA(1)==PIPE||input.LA(1)==PLUS)
 					{
@@ -5630,7 +5630,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20721);
+					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20730);
 					ntMultiplicativeExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5663,20 +5663,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntAdditiveExpression"
 
 	// $ANTLR start "ntMultiplicativeExpression"
-	// TransactSql.g:2326:1: ntMultiplicativeExpression : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* ;
+	// TransactSql.g:2337:1: ntMultiplicativeExpression : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* ;
 	[GrammarRule("ntMultiplicativeExpression")]
 	private void ntMultiplicativeExpression()
 	{
 		try
 		{
-			// TransactSql.g:2327:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
-			// TransactSql.g:2327:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+			// TransactSql.g:2338:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
+			// TransactSql.g:2338:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			{
-			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20741);
+			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20750);
 			ntUnaryExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2327:25: ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+			// TransactSql.g:2338:25: ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			while (true)
 			{
 				int alt428=2;
@@ -5690,7 +5690,7 @@ public partial class TransactSqlParser : Parser
 				switch ( alt428 )
 				{
 				case 1:
-					// TransactSql.g:2327:27: ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression
+					// TransactSql.g:2338:27: ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression
 					{
 					if (input.LA(1)==ASTERISK||input.LA(1)==DIVIDE||input.LA(1)==MODULO)
 					{
@@ -5704,7 +5704,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20759);
+					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20768);
 					ntUnaryExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5737,13 +5737,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntMultiplicativeExpression"
 
 	// $ANTLR start "ntUnaryExpression"
-	// TransactSql.g:2330:1: ntUnaryExpression : ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? );
+	// TransactSql.g:2341:1: ntUnaryExpression : ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? );
 	[GrammarRule("ntUnaryExpression")]
 	private void ntUnaryExpression()
 	{
 		try
 		{
-			// TransactSql.g:2331:5: ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? )
+			// TransactSql.g:2342:5: ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? )
 			int alt430=2;
 			int LA430_1 = input.LA(1);
 
@@ -5764,7 +5764,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt430)
 			{
 			case 1:
-				// TransactSql.g:2331:7: ( TILDE | PLUS | MINUS ) ntUnaryExpression
+				// TransactSql.g:2342:7: ( TILDE | PLUS | MINUS ) ntUnaryExpression
 				{
 				if (input.LA(1)==MINUS||input.LA(1)==PLUS||input.LA(1)==TILDE)
 				{
@@ -5778,7 +5778,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20793);
+				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20802);
 				ntUnaryExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5786,13 +5786,13 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2332:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
+				// TransactSql.g:2343:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
 				{
-				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20801);
+				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20810);
 				ntPrimaryExpression();
 				PopFollow();
 				if (state.failed) return;
-				// TransactSql.g:2332:27: ( options {greedy=true; } : collation )?
+				// TransactSql.g:2343:27: ( options {greedy=true; } : collation )?
 				int alt429=2;
 				int LA429_1 = input.LA(1);
 
@@ -5803,9 +5803,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt429)
 				{
 				case 1:
-					// TransactSql.g:2332:58: collation
+					// TransactSql.g:2343:58: collation
 					{
-					PushFollow(Follow._collation_in_ntUnaryExpression20818);
+					PushFollow(Follow._collation_in_ntUnaryExpression20827);
 					collation();
 					PopFollow();
 					if (state.failed) return;
@@ -5834,13 +5834,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntUnaryExpression"
 
 	// $ANTLR start "ntPrimaryExpression"
-	// TransactSql.g:2335:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );
+	// TransactSql.g:2346:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );
 	[GrammarRule("ntPrimaryExpression")]
 	private void ntPrimaryExpression()
 	{
 		try
 		{
-			// TransactSql.g:2336:5: ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier )
+			// TransactSql.g:2347:5: ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier )
 			int alt432=7;
 			try
 			{
@@ -5853,9 +5853,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt432)
 			{
 			case 1:
-				// TransactSql.g:2336:7: constant
+				// TransactSql.g:2347:7: constant
 				{
-				PushFollow(Follow._constant_in_ntPrimaryExpression20838);
+				PushFollow(Follow._constant_in_ntPrimaryExpression20847);
 				constant();
 				PopFollow();
 				if (state.failed) return;
@@ -5863,9 +5863,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2337:7: variable
+				// TransactSql.g:2348:7: variable
 				{
-				PushFollow(Follow._variable_in_ntPrimaryExpression20846);
+				PushFollow(Follow._variable_in_ntPrimaryExpression20855);
 				variable();
 				PopFollow();
 				if (state.failed) return;
@@ -5873,7 +5873,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2338:7: ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
+				// TransactSql.g:2349:7: ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
 				{
 				if ((input.LA(1)>=F_CONNECTIONS && input.LA(1)<=F_VERSION))
 				{
@@ -5890,9 +5890,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2344:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
+				// TransactSql.g:2355:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21053);
+				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21062);
 				genericScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5900,9 +5900,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2345:7: ntSpecialScalarFunction
+				// TransactSql.g:2356:7: ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21061);
+				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21070);
 				ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5910,10 +5910,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2346:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
+				// TransactSql.g:2357:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21069); if (state.failed) return;
-				// TransactSql.g:2347:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
+				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21078); if (state.failed) return;
+				// TransactSql.g:2358:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				int alt431=2;
 				try
 				{
@@ -5926,24 +5926,24 @@ public partial class TransactSqlParser : Parser
 				switch (alt431)
 				{
 				case 1:
-					// TransactSql.g:2347:9: ( selectStatement RPAREN )=> selectStatement RPAREN
+					// TransactSql.g:2358:9: ( selectStatement RPAREN )=> selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21088);
+					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21097);
 					selectStatement();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21090); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21099); if (state.failed) return;
 
 					}
 					break;
 				case 2:
-					// TransactSql.g:2348:9: ntExpression RPAREN
+					// TransactSql.g:2359:9: ntExpression RPAREN
 					{
-					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21100);
+					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21109);
 					ntExpression();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21102); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21111); if (state.failed) return;
 
 					}
 					break;
@@ -5953,9 +5953,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2350:7: genericFunctionIdentifier
+				// TransactSql.g:2361:7: genericFunctionIdentifier
 				{
-				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21118);
+				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21127);
 				genericFunctionIdentifier();
 				PopFollow();
 				if (state.failed) return;
@@ -5979,7 +5979,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntPrimaryExpression"
 
 	// $ANTLR start "genericFunctionArguments"
-	// TransactSql.g:2356:1: genericFunctionArguments returns [List<Expression> value] : first= expression ( COMMA next= expression )* ;
+	// TransactSql.g:2367:1: genericFunctionArguments returns [List<Expression> value] : first= expression ( COMMA next= expression )* ;
 	[GrammarRule("genericFunctionArguments")]
 	private List<Expression> genericFunctionArguments()
 	{
@@ -5990,10 +5990,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2357:5: (first= expression ( COMMA next= expression )* )
-			// TransactSql.g:2357:7: first= expression ( COMMA next= expression )*
+			// TransactSql.g:2368:5: (first= expression ( COMMA next= expression )* )
+			// TransactSql.g:2368:7: first= expression ( COMMA next= expression )*
 			{
-			PushFollow(Follow._expression_in_genericFunctionArguments21144);
+			PushFollow(Follow._expression_in_genericFunctionArguments21153);
 			first=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -6001,7 +6001,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<Expression> { first }; 
 			}
-			// TransactSql.g:2358:7: ( COMMA next= expression )*
+			// TransactSql.g:2369:7: ( COMMA next= expression )*
 			while (true)
 			{
 				int alt433=2;
@@ -6015,10 +6015,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt433 )
 				{
 				case 1:
-					// TransactSql.g:2358:9: COMMA next= expression
+					// TransactSql.g:2369:9: COMMA next= expression
 					{
-					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21156); if (state.failed) return value;
-					PushFollow(Follow._expression_in_genericFunctionArguments21160);
+					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21165); if (state.failed) return value;
+					PushFollow(Follow._expression_in_genericFunctionArguments21169);
 					next=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -6055,13 +6055,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionArguments"
 
 	// $ANTLR start "specialScalarFunctionStart"
-	// TransactSql.g:2362:1: specialScalarFunctionStart : ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY );
+	// TransactSql.g:2373:1: specialScalarFunctionStart : ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY );
 	[GrammarRule("specialScalarFunctionStart")]
 	private void specialScalarFunctionStart()
 	{
 		try
 		{
-			// TransactSql.g:2363:5: ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY )
+			// TransactSql.g:2374:5: ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY )
 			int alt434=10;
 			switch (input.LA(1))
 			{
@@ -6157,7 +6157,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt434)
 			{
 			case 1:
-				// TransactSql.g:2363:7: ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
+				// TransactSql.g:2374:7: ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
 				{
 				if (input.LA(1)==AVG||input.LA(1)==BINARY_CHECKSUM||input.LA(1)==CAST||(input.LA(1)>=CHECKSUM && input.LA(1)<=CHECKSUM_AGG)||input.LA(1)==CHOOSE||(input.LA(1)>=COUNT && input.LA(1)<=COUNT_BIG)||input.LA(1)==CUME_DIST||(input.LA(1)>=DATENAME && input.LA(1)<=DATEPART)||input.LA(1)==DENSE_RANK||input.LA(1)==FIRST_VALUE||input.LA(1)==IIF||input.LA(1)==LAG||(input.LA(1)>=LAST_VALUE && input.LA(1)<=LEAD)||input.LA(1)==MAX||input.LA(1)==MIN||input.LA(1)==NTILE||input.LA(1)==PARSE||(input.LA(1)>=PERCENTILE_CONT && input.LA(1)<=PERCENT_RANK)||input.LA(1)==RANK||input.LA(1)==ROW_NUMBER||(input.LA(1)>=STDEV && input.LA(1)<=SUM)||input.LA(1)==TRY_PARSE||input.LA(1)==VAR||input.LA(1)==VARP)
 				{
@@ -6171,70 +6171,70 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21353); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21362); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				// TransactSql.g:2369:7: CONVERT
+				// TransactSql.g:2380:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21361); if (state.failed) return;
+				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21370); if (state.failed) return;
 
 				}
 				break;
 			case 3:
-				// TransactSql.g:2370:7: TRY_CONVERT
+				// TransactSql.g:2381:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21369); if (state.failed) return;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21378); if (state.failed) return;
 
 				}
 				break;
 			case 4:
-				// TransactSql.g:2371:7: CURRENT_TIMESTAMP
+				// TransactSql.g:2382:7: CURRENT_TIMESTAMP
 				{
-				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21377); if (state.failed) return;
+				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21386); if (state.failed) return;
 
 				}
 				break;
 			case 5:
-				// TransactSql.g:2372:7: CURRENT_USER
+				// TransactSql.g:2383:7: CURRENT_USER
 				{
-				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21385); if (state.failed) return;
+				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21394); if (state.failed) return;
 
 				}
 				break;
 			case 6:
-				// TransactSql.g:2373:7: SESSION_USER
+				// TransactSql.g:2384:7: SESSION_USER
 				{
-				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21393); if (state.failed) return;
+				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21402); if (state.failed) return;
 
 				}
 				break;
 			case 7:
-				// TransactSql.g:2374:7: SYSTEM_USER
+				// TransactSql.g:2385:7: SYSTEM_USER
 				{
-				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21401); if (state.failed) return;
+				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21410); if (state.failed) return;
 
 				}
 				break;
 			case 8:
-				// TransactSql.g:2375:7: MIN_ACTIVE_ROWVERSION
+				// TransactSql.g:2386:7: MIN_ACTIVE_ROWVERSION
 				{
-				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21409); if (state.failed) return;
+				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21418); if (state.failed) return;
 
 				}
 				break;
 			case 9:
-				// TransactSql.g:2376:7: CASE
+				// TransactSql.g:2387:7: CASE
 				{
-				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21417); if (state.failed) return;
+				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21426); if (state.failed) return;
 
 				}
 				break;
 			case 10:
-				// TransactSql.g:2377:7: IDENTITY
+				// TransactSql.g:2388:7: IDENTITY
 				{
-				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21425); if (state.failed) return;
+				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21434); if (state.failed) return;
 
 				}
 				break;
@@ -6255,7 +6255,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "specialScalarFunctionStart"
 
 	// $ANTLR start "defaultSupportingExpression"
-	// TransactSql.g:2381:1: defaultSupportingExpression returns [Expression value] : ( DEFAULT |e= expression );
+	// TransactSql.g:2392:1: defaultSupportingExpression returns [Expression value] : ( DEFAULT |e= expression );
 	[GrammarRule("defaultSupportingExpression")]
 	private Expression defaultSupportingExpression()
 	{
@@ -6265,7 +6265,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2382:5: ( DEFAULT |e= expression )
+			// TransactSql.g:2393:5: ( DEFAULT |e= expression )
 			int alt435=2;
 			int LA435_1 = input.LA(1);
 
@@ -6286,9 +6286,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt435)
 			{
 			case 1:
-				// TransactSql.g:2382:7: DEFAULT
+				// TransactSql.g:2393:7: DEFAULT
 				{
-				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21447); if (state.failed) return value;
+				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21456); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DefaultExpression(); 
@@ -6297,9 +6297,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2383:7: e= expression
+				// TransactSql.g:2394:7: e= expression
 				{
-				PushFollow(Follow._expression_in_defaultSupportingExpression21459);
+				PushFollow(Follow._expression_in_defaultSupportingExpression21468);
 				e=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -6327,7 +6327,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "defaultSupportingExpression"
 
 	// $ANTLR start "assignmentOperator"
-	// TransactSql.g:2386:1: assignmentOperator returns [AssignmentType value] : ( EQUAL |c= compoundAssignmentOperator );
+	// TransactSql.g:2397:1: assignmentOperator returns [AssignmentType value] : ( EQUAL |c= compoundAssignmentOperator );
 	[GrammarRule("assignmentOperator")]
 	private AssignmentType assignmentOperator()
 	{
@@ -6337,7 +6337,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2387:5: ( EQUAL |c= compoundAssignmentOperator )
+			// TransactSql.g:2398:5: ( EQUAL |c= compoundAssignmentOperator )
 			int alt436=2;
 			int LA436_1 = input.LA(1);
 
@@ -6358,9 +6358,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt436)
 			{
 			case 1:
-				// TransactSql.g:2387:7: EQUAL
+				// TransactSql.g:2398:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21482); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21491); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = AssignmentType.Assign; 
@@ -6369,9 +6369,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2388:7: c= compoundAssignmentOperator
+				// TransactSql.g:2399:7: c= compoundAssignmentOperator
 				{
-				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21494);
+				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21503);
 				c=compoundAssignmentOperator();
 				PopFollow();
 				if (state.failed) return value;
@@ -6399,7 +6399,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "assignmentOperator"
 
 	// $ANTLR start "compoundAssignmentOperator"
-	// TransactSql.g:2391:1: compoundAssignmentOperator returns [AssignmentType value] : ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign );
+	// TransactSql.g:2402:1: compoundAssignmentOperator returns [AssignmentType value] : ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign );
 	[GrammarRule("compoundAssignmentOperator")]
 	private AssignmentType compoundAssignmentOperator()
 	{
@@ -6407,7 +6407,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2392:5: ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign )
+			// TransactSql.g:2403:5: ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign )
 			int alt437=8;
 			switch (input.LA(1))
 			{
@@ -6462,9 +6462,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt437)
 			{
 			case 1:
-				// TransactSql.g:2392:7: addAssign
+				// TransactSql.g:2403:7: addAssign
 				{
-				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21517);
+				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21526);
 				addAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6476,9 +6476,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2393:7: subAssign
+				// TransactSql.g:2404:7: subAssign
 				{
-				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21527);
+				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21536);
 				subAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6490,9 +6490,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2394:7: mulAssign
+				// TransactSql.g:2405:7: mulAssign
 				{
-				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21537);
+				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21546);
 				mulAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6504,9 +6504,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2395:7: divAssign
+				// TransactSql.g:2406:7: divAssign
 				{
-				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21547);
+				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21556);
 				divAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6518,9 +6518,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2396:7: modAssign
+				// TransactSql.g:2407:7: modAssign
 				{
-				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21557);
+				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21566);
 				modAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6532,9 +6532,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2397:7: bitXorAssign
+				// TransactSql.g:2408:7: bitXorAssign
 				{
-				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21567);
+				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21576);
 				bitXorAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6546,9 +6546,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2398:7: bitAndAssign
+				// TransactSql.g:2409:7: bitAndAssign
 				{
-				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21577);
+				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21586);
 				bitAndAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6560,9 +6560,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2399:7: bitOrAssign
+				// TransactSql.g:2410:7: bitOrAssign
 				{
-				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21587);
+				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21596);
 				bitOrAssign();
 				PopFollow();
 				if (state.failed) return value;

@@ -16,9 +16,17 @@ public partial class TransactSqlParser : Parser
 	}
 	public override string[] TokenNames { get { return TransactSqlParser.tokenNames; } }
 	public override string GrammarFileName { get { return "TransactSql.g"; } }
+		// A conjured Integer (error recovery's "missing Integer") reads as 0, so that actions parsing
+		// its text (FAST n, MAXDOP n, CONVERT's style, a type's length) go on after the error is reported.
+		protected override object GetMissingSymbol(IIntStream input, RecognitionException e, int expectedTokenType, BitSet follow)
+		{
+			object symbol = base.GetMissingSymbol(input, e, expectedTokenType, follow);
+			if (expectedTokenType == Integer) ((IToken)symbol).Text = "0";
+			return symbol;
+		}
 
 	// $ANTLR start "script"
-	// TransactSql.g:16:8: public script returns [List<Statement> value] : ( GO )* (first= batch ( ( GO )+ next= batch )* ( GO )* )? EOF ;
+	// TransactSql.g:27:8: public script returns [List<Statement> value] : ( GO )* (first= batch ( ( GO )+ next= batch )* ( GO )* )? EOF ;
 	[GrammarRule("script")]
 	public List<Statement> script()
 	{
@@ -30,10 +38,10 @@ public partial class TransactSqlParser : Parser
 		 value = new List<Statement>(); 
 		try
 		{
-			// TransactSql.g:18:5: ( ( GO )* (first= batch ( ( GO )+ next= batch )* ( GO )* )? EOF )
-			// TransactSql.g:18:7: ( GO )* (first= batch ( ( GO )+ next= batch )* ( GO )* )? EOF
+			// TransactSql.g:29:5: ( ( GO )* (first= batch ( ( GO )+ next= batch )* ( GO )* )? EOF )
+			// TransactSql.g:29:7: ( GO )* (first= batch ( ( GO )+ next= batch )* ( GO )* )? EOF
 			{
-			// TransactSql.g:18:7: ( GO )*
+			// TransactSql.g:29:7: ( GO )*
 			while (true)
 			{
 				int alt1=2;
@@ -47,9 +55,9 @@ public partial class TransactSqlParser : Parser
 				switch ( alt1 )
 				{
 				case 1:
-					// TransactSql.g:18:9: GO
+					// TransactSql.g:29:9: GO
 					{
-					Match(input,GO,Follow._GO_in_script73); if (state.failed) return value;
+					Match(input,GO,Follow._GO_in_script82); if (state.failed) return value;
 
 					}
 					break;
@@ -62,7 +70,7 @@ public partial class TransactSqlParser : Parser
 			loop1:
 				;
 
-			// TransactSql.g:19:7: (first= batch ( ( GO )+ next= batch )* ( GO )* )?
+			// TransactSql.g:30:7: (first= batch ( ( GO )+ next= batch )* ( GO )* )?
 			int alt5=2;
 			int LA5_1 = input.LA(1);
 
@@ -73,9 +81,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt5)
 			{
 			case 1:
-				// TransactSql.g:19:9: first= batch ( ( GO )+ next= batch )* ( GO )*
+				// TransactSql.g:30:9: first= batch ( ( GO )+ next= batch )* ( GO )*
 				{
-				PushFollow(Follow._batch_in_script88);
+				PushFollow(Follow._batch_in_script97);
 				first=batch();
 				PopFollow();
 				if (state.failed) return value;
@@ -83,7 +91,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 if (first != null) value.AddRange(first); 
 				}
-				// TransactSql.g:20:9: ( ( GO )+ next= batch )*
+				// TransactSql.g:31:9: ( ( GO )+ next= batch )*
 				while (true)
 				{
 					int alt3=2;
@@ -98,9 +106,9 @@ public partial class TransactSqlParser : Parser
 					switch ( alt3 )
 					{
 					case 1:
-						// TransactSql.g:20:11: ( GO )+ next= batch
+						// TransactSql.g:31:11: ( GO )+ next= batch
 						{
-						// TransactSql.g:20:11: ( GO )+
+						// TransactSql.g:31:11: ( GO )+
 						int cnt2=0;
 						while (true)
 						{
@@ -115,9 +123,9 @@ public partial class TransactSqlParser : Parser
 							switch (alt2)
 							{
 							case 1:
-								// TransactSql.g:20:13: GO
+								// TransactSql.g:31:13: GO
 								{
-								Match(input,GO,Follow._GO_in_script104); if (state.failed) return value;
+								Match(input,GO,Follow._GO_in_script113); if (state.failed) return value;
 
 								}
 								break;
@@ -135,7 +143,7 @@ public partial class TransactSqlParser : Parser
 						loop2:
 							;
 
-						PushFollow(Follow._batch_in_script111);
+						PushFollow(Follow._batch_in_script120);
 						next=batch();
 						PopFollow();
 						if (state.failed) return value;
@@ -155,7 +163,7 @@ public partial class TransactSqlParser : Parser
 				loop3:
 					;
 
-				// TransactSql.g:21:9: ( GO )*
+				// TransactSql.g:32:9: ( GO )*
 				while (true)
 				{
 					int alt4=2;
@@ -169,9 +177,9 @@ public partial class TransactSqlParser : Parser
 					switch ( alt4 )
 					{
 					case 1:
-						// TransactSql.g:21:11: GO
+						// TransactSql.g:32:11: GO
 						{
-						Match(input,GO,Follow._GO_in_script128); if (state.failed) return value;
+						Match(input,GO,Follow._GO_in_script137); if (state.failed) return value;
 
 						}
 						break;
@@ -189,7 +197,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,EOF,Follow._EOF_in_script148); if (state.failed) return value;
+			Match(input,EOF,Follow._EOF_in_script157); if (state.failed) return value;
 
 			}
 
