@@ -2057,13 +2057,16 @@ transactionName returns [TransactionName value]
 // The loop is LL(*): a DOT may also end the name (t.*, t.$IDENTITY in the select list).
 dbObject returns [DbObject value]
 @init { List<Identifier> parts = new List<Identifier>(); }
-    : ( i1=identifier { parts.Add(i1); }
-      | DOT { parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); }
-        ( DOT { parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); } )*
-        i1=identifier { parts.Add(i1); }
-      )
+    : ( DOT { parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); } )*
+      i1=identifier { parts.Add(i1); }
       ( DOT ( DOT { parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); } )* i2=identifier { parts.Add(i2); } )*
       { value = new DbObject(parts); }
+    ;
+
+genericFunctionNameTail returns [Identifier value]
+    : t=PlainIdentifier { value = new Identifier(IdentifierType.Plain, t.Text); }
+    | t=QuotedIdentifier { value = new Identifier(IdentifierType.Quoted, t.Text); }
+    | t=BracketedIdentifier { value = new Identifier(IdentifierType.Bracketed, t.Text); }
     ;
 
 dbObjectList returns [List<DbObject> value]
@@ -2268,7 +2271,7 @@ genericScalarFunction returns [GenericScalarFunctionExpression value]
 genericFunctionIdentifier returns [DbObject value]
 @init { List<Identifier> parts = new List<Identifier>(); }
     : first=genericFunctionNamePart { parts.Add(first); }
-      ( DOT next=genericFunctionNamePart { parts.Add(next); } )*
+      ( DOT next=genericFunctionNameTail { parts.Add(next); } )*
       { value = new DbObject(parts); }
     ;
 

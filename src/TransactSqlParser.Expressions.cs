@@ -1870,7 +1870,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "transactionName"
 
 	// $ANTLR start "dbObject"
-	// TransactSql.g:2058:1: dbObject returns [DbObject value] : (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )* ;
+	// TransactSql.g:2058:1: dbObject returns [DbObject value] : ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )* ;
 	[GrammarRule("dbObject")]
 	private DbObject dbObject()
 	{
@@ -1882,138 +1882,90 @@ public partial class TransactSqlParser : Parser
 		 List<Identifier> parts = new List<Identifier>(); 
 		try
 		{
-			// TransactSql.g:2060:5: ( (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )* )
-			// TransactSql.g:2060:7: (i1= identifier | DOT ( DOT )* i1= identifier ) ( DOT ( DOT )* i2= identifier )*
+			// TransactSql.g:2060:5: ( ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )* )
+			// TransactSql.g:2060:7: ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )*
 			{
-			// TransactSql.g:2060:7: (i1= identifier | DOT ( DOT )* i1= identifier )
-			int alt385=2;
-			int LA385_1 = input.LA(1);
-
-			if (((LA385_1>=ABSOLUTE && LA385_1<=ACTION)||LA385_1==AFTER||(LA385_1>=ALLOW_PAGE_LOCKS && LA385_1<=ALLOW_ROW_LOCKS)||(LA385_1>=ANSI_DEFAULTS && LA385_1<=ANSI_WARNINGS)||(LA385_1>=ARITHABORT && LA385_1<=ARITHIGNORE)||(LA385_1>=AT && LA385_1<=AVG)||(LA385_1>=BIGINT && LA385_1<=BIT)||(LA385_1>=BR_BIGINT && LA385_1<=BR_VARCHAR)||(LA385_1>=BracketedIdentifier && LA385_1<=CALLER)||(LA385_1>=CAST && LA385_1<=CHARACTER)||(LA385_1>=CHECKSUM && LA385_1<=CHECKSUM_AGG)||LA385_1==CHOOSE||LA385_1==CODEPAGE||LA385_1==COLUMNS||(LA385_1>=CONCAT && LA385_1<=CONCAT_NULL_YIELDS_NULL)||(LA385_1>=COUNT && LA385_1<=COUNT_BIG)||LA385_1==CUME_DIST||LA385_1==CURSOR_CLOSE_ON_COMMIT||(LA385_1>=DATABASE_DEFAULT && LA385_1<=DATETIMEOFFSET)||(LA385_1>=DEC && LA385_1<=DECIMAL)||LA385_1==DELAY||LA385_1==DENSE_RANK||LA385_1==DISABLE||LA385_1==DMY||(LA385_1>=DROP_EXISTING && LA385_1<=DYNAMIC)||(LA385_1>=ENABLE && LA385_1<=ENCRYPTION)||LA385_1==ERRORFILE||LA385_1==EXPAND||(LA385_1>=FAST && LA385_1<=FAST_FORWARD)||(LA385_1>=FILESTREAM && LA385_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA385_1>=FIRST && LA385_1<=FOLLOWING)||(LA385_1>=FORCE && LA385_1<=FORCESEEK)||(LA385_1>=FORMATFILE && LA385_1<=FORWARD_ONLY)||LA385_1==FULLSCAN||(LA385_1>=GLOBAL && LA385_1<=GO)||(LA385_1>=GROUPING && LA385_1<=HASH)||(LA385_1>=HIERARCHYID && LA385_1<=HINT)||LA385_1==IDENTITY_INSERT||(LA385_1>=IGNORE_DUP_KEY && LA385_1<=IMPLICIT_TRANSACTIONS)||LA385_1==INCLUDE||LA385_1==INPUT||(LA385_1>=INSTEAD && LA385_1<=INTEGER)||LA385_1==IO||(LA385_1>=KEEP && LA385_1<=KEEPFIXED)||(LA385_1>=KEYSET && LA385_1<=LEAD)||(LA385_1>=LOB_COMPACTION && LA385_1<=LOCK_TIMEOUT)||LA385_1==LOOP||(LA385_1>=MARK && LA385_1<=MDY)||LA385_1==MIN||(LA385_1>=MONEY && LA385_1<=MYD)||LA385_1==NAME||(LA385_1>=NCHAR && LA385_1<=NO)||(LA385_1>=NOCOUNT && LA385_1<=NOLOCK)||(LA385_1>=NONE && LA385_1<=NORECOMPUTE)||(LA385_1>=NOWAIT && LA385_1<=NTILE)||(LA385_1>=NUMERIC && LA385_1<=NVARCHAR)||LA385_1==OBJECT||LA385_1==ONLINE||(LA385_1>=OPTIMISTIC && LA385_1<=OPTIMIZE)||(LA385_1>=OWNER && LA385_1<=PARTITIONS)||(LA385_1>=PERCENTILE_CONT && LA385_1<=PERSISTED)||LA385_1==PRECEDING||LA385_1==PRIOR||(LA385_1>=PROFILE && LA385_1<=QuotedIdentifier)||(LA385_1>=RANGE && LA385_1<=RECOMPILE)||(LA385_1>=RELATIVE && LA385_1<=REPEATABLEREAD)||(LA385_1>=RESAMPLE && LA385_1<=RESULT)||LA385_1==RETURNS||LA385_1==ROBUST||LA385_1==ROW||(LA385_1>=ROWLOCK && LA385_1<=ROW_NUMBER)||LA385_1==SAMPLE||(LA385_1>=SCHEMABINDING && LA385_1<=SCROLL_LOCKS)||LA385_1==SELF||LA385_1==SERIALIZABLE||(LA385_1>=SETS && LA385_1<=SMALLMONEY)||(LA385_1>=SORT_IN_TEMPDB && LA385_1<=STATIC)||(LA385_1>=STATISTICS_NORECOMPUTE && LA385_1<=SYSTEM)||(LA385_1>=TABLOCK && LA385_1<=TEXTIMAGE_ON)||(LA385_1>=THROW && LA385_1<=TIES)||(LA385_1>=TIME && LA385_1<=TINYINT)||LA385_1==TRACK_COLUMNS_UPDATED||LA385_1==TRY||(LA385_1>=TRY_PARSE && LA385_1<=UNDEFINED)||(LA385_1>=UNIQUEIDENTIFIER && LA385_1<=UNKNOWN)||LA385_1==UPDLOCK||LA385_1==USING||LA385_1==VALUE||(LA385_1>=VAR && LA385_1<=VARP)||(LA385_1>=VIEWS && LA385_1<=VIEW_METADATA)||(LA385_1>=WITHIN && LA385_1<=YMD)))
-			{
-				alt385 = 1;
-			}
-			else if ((LA385_1==DOT))
-			{
-				alt385 = 2;
-			}
-			else
-			{
-				if (state.backtracking>0) {state.failed=true; return value;}
-				NoViableAltException nvae = new NoViableAltException("", 385, 0, input, 1);
-				throw nvae;
-			}
-			switch (alt385)
-			{
-			case 1:
-				// TransactSql.g:2060:9: i1= identifier
-				{
-				PushFollow(Follow._identifier_in_dbObject18076);
-				i1=identifier();
-				PopFollow();
-				if (state.failed) return value;
-				if (state.backtracking == 0)
-				{
-					 parts.Add(i1); 
-				}
-
-				}
-				break;
-			case 2:
-				// TransactSql.g:2061:9: DOT ( DOT )* i1= identifier
-				{
-				Match(input,DOT,Follow._DOT_in_dbObject18088); if (state.failed) return value;
-				if (state.backtracking == 0)
-				{
-					 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
-				}
-				// TransactSql.g:2062:9: ( DOT )*
-				while (true)
-				{
-					int alt384=2;
-					int LA384_1 = input.LA(1);
-
-					if ((LA384_1==DOT))
-					{
-						alt384 = 1;
-					}
-
-					switch ( alt384 )
-					{
-					case 1:
-						// TransactSql.g:2062:11: DOT
-						{
-						Match(input,DOT,Follow._DOT_in_dbObject18102); if (state.failed) return value;
-						if (state.backtracking == 0)
-						{
-							 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
-						}
-
-						}
-						break;
-
-					default:
-						goto loop384;
-					}
-				}
-
-				loop384:
-					;
-
-				PushFollow(Follow._identifier_in_dbObject18119);
-				i1=identifier();
-				PopFollow();
-				if (state.failed) return value;
-				if (state.backtracking == 0)
-				{
-					 parts.Add(i1); 
-				}
-
-				}
-				break;
-
-			}
-
-			// TransactSql.g:2065:7: ( DOT ( DOT )* i2= identifier )*
+			// TransactSql.g:2060:7: ( DOT )*
 			while (true)
 			{
-				int alt387=2;
-				int LA387_1 = input.LA(1);
+				int alt384=2;
+				int LA384_1 = input.LA(1);
 
-				if ((LA387_1==DOT))
+				if ((LA384_1==DOT))
 				{
-					int LA387_2 = input.LA(2);
+					alt384 = 1;
+				}
 
-					if (((LA387_2>=ABSOLUTE && LA387_2<=ACTION)||LA387_2==AFTER||(LA387_2>=ALLOW_PAGE_LOCKS && LA387_2<=ALLOW_ROW_LOCKS)||(LA387_2>=ANSI_DEFAULTS && LA387_2<=ANSI_WARNINGS)||(LA387_2>=ARITHABORT && LA387_2<=ARITHIGNORE)||(LA387_2>=AT && LA387_2<=AVG)||(LA387_2>=BIGINT && LA387_2<=BIT)||(LA387_2>=BR_BIGINT && LA387_2<=BR_VARCHAR)||(LA387_2>=BracketedIdentifier && LA387_2<=CALLER)||(LA387_2>=CAST && LA387_2<=CHARACTER)||(LA387_2>=CHECKSUM && LA387_2<=CHECKSUM_AGG)||LA387_2==CHOOSE||LA387_2==CODEPAGE||LA387_2==COLUMNS||(LA387_2>=CONCAT && LA387_2<=CONCAT_NULL_YIELDS_NULL)||(LA387_2>=COUNT && LA387_2<=COUNT_BIG)||LA387_2==CUME_DIST||LA387_2==CURSOR_CLOSE_ON_COMMIT||(LA387_2>=DATABASE_DEFAULT && LA387_2<=DATETIMEOFFSET)||(LA387_2>=DEC && LA387_2<=DECIMAL)||LA387_2==DELAY||LA387_2==DENSE_RANK||LA387_2==DISABLE||LA387_2==DMY||LA387_2==DOT||(LA387_2>=DROP_EXISTING && LA387_2<=DYNAMIC)||(LA387_2>=ENABLE && LA387_2<=ENCRYPTION)||LA387_2==ERRORFILE||LA387_2==EXPAND||(LA387_2>=FAST && LA387_2<=FAST_FORWARD)||(LA387_2>=FILESTREAM && LA387_2<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA387_2>=FIRST && LA387_2<=FOLLOWING)||(LA387_2>=FORCE && LA387_2<=FORCESEEK)||(LA387_2>=FORMATFILE && LA387_2<=FORWARD_ONLY)||LA387_2==FULLSCAN||(LA387_2>=GLOBAL && LA387_2<=GO)||(LA387_2>=GROUPING && LA387_2<=HASH)||(LA387_2>=HIERARCHYID && LA387_2<=HINT)||LA387_2==IDENTITY_INSERT||(LA387_2>=IGNORE_DUP_KEY && LA387_2<=IMPLICIT_TRANSACTIONS)||LA387_2==INCLUDE||LA387_2==INPUT||(LA387_2>=INSTEAD && LA387_2<=INTEGER)||LA387_2==IO||(LA387_2>=KEEP && LA387_2<=KEEPFIXED)||(LA387_2>=KEYSET && LA387_2<=LEAD)||(LA387_2>=LOB_COMPACTION && LA387_2<=LOCK_TIMEOUT)||LA387_2==LOOP||(LA387_2>=MARK && LA387_2<=MDY)||LA387_2==MIN||(LA387_2>=MONEY && LA387_2<=MYD)||LA387_2==NAME||(LA387_2>=NCHAR && LA387_2<=NO)||(LA387_2>=NOCOUNT && LA387_2<=NOLOCK)||(LA387_2>=NONE && LA387_2<=NORECOMPUTE)||(LA387_2>=NOWAIT && LA387_2<=NTILE)||(LA387_2>=NUMERIC && LA387_2<=NVARCHAR)||LA387_2==OBJECT||LA387_2==ONLINE||(LA387_2>=OPTIMISTIC && LA387_2<=OPTIMIZE)||(LA387_2>=OWNER && LA387_2<=PARTITIONS)||(LA387_2>=PERCENTILE_CONT && LA387_2<=PERSISTED)||LA387_2==PRECEDING||LA387_2==PRIOR||(LA387_2>=PROFILE && LA387_2<=QuotedIdentifier)||(LA387_2>=RANGE && LA387_2<=RECOMPILE)||(LA387_2>=RELATIVE && LA387_2<=REPEATABLEREAD)||(LA387_2>=RESAMPLE && LA387_2<=RESULT)||LA387_2==RETURNS||LA387_2==ROBUST||LA387_2==ROW||(LA387_2>=ROWLOCK && LA387_2<=ROW_NUMBER)||LA387_2==SAMPLE||(LA387_2>=SCHEMABINDING && LA387_2<=SCROLL_LOCKS)||LA387_2==SELF||LA387_2==SERIALIZABLE||(LA387_2>=SETS && LA387_2<=SMALLMONEY)||(LA387_2>=SORT_IN_TEMPDB && LA387_2<=STATIC)||(LA387_2>=STATISTICS_NORECOMPUTE && LA387_2<=SYSTEM)||(LA387_2>=TABLOCK && LA387_2<=TEXTIMAGE_ON)||(LA387_2>=THROW && LA387_2<=TIES)||(LA387_2>=TIME && LA387_2<=TINYINT)||LA387_2==TRACK_COLUMNS_UPDATED||LA387_2==TRY||(LA387_2>=TRY_PARSE && LA387_2<=UNDEFINED)||(LA387_2>=UNIQUEIDENTIFIER && LA387_2<=UNKNOWN)||LA387_2==UPDLOCK||LA387_2==USING||LA387_2==VALUE||(LA387_2>=VAR && LA387_2<=VARP)||(LA387_2>=VIEWS && LA387_2<=VIEW_METADATA)||(LA387_2>=WITHIN && LA387_2<=YMD)))
+				switch ( alt384 )
+				{
+				case 1:
+					// TransactSql.g:2060:9: DOT
 					{
-						alt387 = 1;
+					Match(input,DOT,Follow._DOT_in_dbObject18074); if (state.failed) return value;
+					if (state.backtracking == 0)
+					{
+						 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
+					}
+
+					}
+					break;
+
+				default:
+					goto loop384;
+				}
+			}
+
+			loop384:
+				;
+
+			PushFollow(Follow._identifier_in_dbObject18089);
+			i1=identifier();
+			PopFollow();
+			if (state.failed) return value;
+			if (state.backtracking == 0)
+			{
+				 parts.Add(i1); 
+			}
+			// TransactSql.g:2062:7: ( DOT ( DOT )* i2= identifier )*
+			while (true)
+			{
+				int alt386=2;
+				int LA386_1 = input.LA(1);
+
+				if ((LA386_1==DOT))
+				{
+					int LA386_2 = input.LA(2);
+
+					if (((LA386_2>=ABSOLUTE && LA386_2<=ACTION)||LA386_2==AFTER||(LA386_2>=ALLOW_PAGE_LOCKS && LA386_2<=ALLOW_ROW_LOCKS)||(LA386_2>=ANSI_DEFAULTS && LA386_2<=ANSI_WARNINGS)||(LA386_2>=ARITHABORT && LA386_2<=ARITHIGNORE)||(LA386_2>=AT && LA386_2<=AVG)||(LA386_2>=BIGINT && LA386_2<=BIT)||(LA386_2>=BR_BIGINT && LA386_2<=BR_VARCHAR)||(LA386_2>=BracketedIdentifier && LA386_2<=CALLER)||(LA386_2>=CAST && LA386_2<=CHARACTER)||(LA386_2>=CHECKSUM && LA386_2<=CHECKSUM_AGG)||LA386_2==CHOOSE||LA386_2==CODEPAGE||LA386_2==COLUMNS||(LA386_2>=CONCAT && LA386_2<=CONCAT_NULL_YIELDS_NULL)||(LA386_2>=COUNT && LA386_2<=COUNT_BIG)||LA386_2==CUME_DIST||LA386_2==CURSOR_CLOSE_ON_COMMIT||(LA386_2>=DATABASE_DEFAULT && LA386_2<=DATETIMEOFFSET)||(LA386_2>=DEC && LA386_2<=DECIMAL)||LA386_2==DELAY||LA386_2==DENSE_RANK||LA386_2==DISABLE||LA386_2==DMY||LA386_2==DOT||(LA386_2>=DROP_EXISTING && LA386_2<=DYNAMIC)||(LA386_2>=ENABLE && LA386_2<=ENCRYPTION)||LA386_2==ERRORFILE||LA386_2==EXPAND||(LA386_2>=FAST && LA386_2<=FAST_FORWARD)||(LA386_2>=FILESTREAM && LA386_2<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA386_2>=FIRST && LA386_2<=FOLLOWING)||(LA386_2>=FORCE && LA386_2<=FORCESEEK)||(LA386_2>=FORMATFILE && LA386_2<=FORWARD_ONLY)||LA386_2==FULLSCAN||(LA386_2>=GLOBAL && LA386_2<=GO)||(LA386_2>=GROUPING && LA386_2<=HASH)||(LA386_2>=HIERARCHYID && LA386_2<=HINT)||LA386_2==IDENTITY_INSERT||(LA386_2>=IGNORE_DUP_KEY && LA386_2<=IMPLICIT_TRANSACTIONS)||LA386_2==INCLUDE||LA386_2==INPUT||(LA386_2>=INSTEAD && LA386_2<=INTEGER)||LA386_2==IO||(LA386_2>=KEEP && LA386_2<=KEEPFIXED)||(LA386_2>=KEYSET && LA386_2<=LEAD)||(LA386_2>=LOB_COMPACTION && LA386_2<=LOCK_TIMEOUT)||LA386_2==LOOP||(LA386_2>=MARK && LA386_2<=MDY)||LA386_2==MIN||(LA386_2>=MONEY && LA386_2<=MYD)||LA386_2==NAME||(LA386_2>=NCHAR && LA386_2<=NO)||(LA386_2>=NOCOUNT && LA386_2<=NOLOCK)||(LA386_2>=NONE && LA386_2<=NORECOMPUTE)||(LA386_2>=NOWAIT && LA386_2<=NTILE)||(LA386_2>=NUMERIC && LA386_2<=NVARCHAR)||LA386_2==OBJECT||LA386_2==ONLINE||(LA386_2>=OPTIMISTIC && LA386_2<=OPTIMIZE)||(LA386_2>=OWNER && LA386_2<=PARTITIONS)||(LA386_2>=PERCENTILE_CONT && LA386_2<=PERSISTED)||LA386_2==PRECEDING||LA386_2==PRIOR||(LA386_2>=PROFILE && LA386_2<=QuotedIdentifier)||(LA386_2>=RANGE && LA386_2<=RECOMPILE)||(LA386_2>=RELATIVE && LA386_2<=REPEATABLEREAD)||(LA386_2>=RESAMPLE && LA386_2<=RESULT)||LA386_2==RETURNS||LA386_2==ROBUST||LA386_2==ROW||(LA386_2>=ROWLOCK && LA386_2<=ROW_NUMBER)||LA386_2==SAMPLE||(LA386_2>=SCHEMABINDING && LA386_2<=SCROLL_LOCKS)||LA386_2==SELF||LA386_2==SERIALIZABLE||(LA386_2>=SETS && LA386_2<=SMALLMONEY)||(LA386_2>=SORT_IN_TEMPDB && LA386_2<=STATIC)||(LA386_2>=STATISTICS_NORECOMPUTE && LA386_2<=SYSTEM)||(LA386_2>=TABLOCK && LA386_2<=TEXTIMAGE_ON)||(LA386_2>=THROW && LA386_2<=TIES)||(LA386_2>=TIME && LA386_2<=TINYINT)||LA386_2==TRACK_COLUMNS_UPDATED||LA386_2==TRY||(LA386_2>=TRY_PARSE && LA386_2<=UNDEFINED)||(LA386_2>=UNIQUEIDENTIFIER && LA386_2<=UNKNOWN)||LA386_2==UPDLOCK||LA386_2==USING||LA386_2==VALUE||(LA386_2>=VAR && LA386_2<=VARP)||(LA386_2>=VIEWS && LA386_2<=VIEW_METADATA)||(LA386_2>=WITHIN && LA386_2<=YMD)))
+					{
+						alt386 = 1;
 					}
 
 				}
 
-				switch ( alt387 )
+				switch ( alt386 )
 				{
 				case 1:
-					// TransactSql.g:2065:9: DOT ( DOT )* i2= identifier
+					// TransactSql.g:2062:9: DOT ( DOT )* i2= identifier
 					{
-					Match(input,DOT,Follow._DOT_in_dbObject18139); if (state.failed) return value;
-					// TransactSql.g:2065:13: ( DOT )*
+					Match(input,DOT,Follow._DOT_in_dbObject18101); if (state.failed) return value;
+					// TransactSql.g:2062:13: ( DOT )*
 					while (true)
 					{
-						int alt386=2;
-						int LA386_1 = input.LA(1);
+						int alt385=2;
+						int LA385_1 = input.LA(1);
 
-						if ((LA386_1==DOT))
+						if ((LA385_1==DOT))
 						{
-							alt386 = 1;
+							alt385 = 1;
 						}
 
-						switch ( alt386 )
+						switch ( alt385 )
 						{
 						case 1:
-							// TransactSql.g:2065:15: DOT
+							// TransactSql.g:2062:15: DOT
 							{
-							Match(input,DOT,Follow._DOT_in_dbObject18143); if (state.failed) return value;
+							Match(input,DOT,Follow._DOT_in_dbObject18105); if (state.failed) return value;
 							if (state.backtracking == 0)
 							{
 								 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -2023,14 +1975,14 @@ public partial class TransactSqlParser : Parser
 							break;
 
 						default:
-							goto loop386;
+							goto loop385;
 						}
 					}
 
-					loop386:
+					loop385:
 						;
 
-					PushFollow(Follow._identifier_in_dbObject18152);
+					PushFollow(Follow._identifier_in_dbObject18114);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2043,11 +1995,11 @@ public partial class TransactSqlParser : Parser
 					break;
 
 				default:
-					goto loop387;
+					goto loop386;
 				}
 			}
 
-			loop387:
+			loop386:
 				;
 
 			if (state.backtracking == 0)
@@ -2071,8 +2023,97 @@ public partial class TransactSqlParser : Parser
 	}
 	// $ANTLR end "dbObject"
 
+	// $ANTLR start "genericFunctionNameTail"
+	// TransactSql.g:2066:1: genericFunctionNameTail returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier );
+	[GrammarRule("genericFunctionNameTail")]
+	private Identifier genericFunctionNameTail()
+	{
+		Identifier value = default(Identifier);
+
+		IToken t = default(IToken);
+
+		try
+		{
+			// TransactSql.g:2067:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier )
+			int alt387=3;
+			switch (input.LA(1))
+			{
+			case PlainIdentifier:
+				{
+				alt387 = 1;
+				}
+				break;
+			case QuotedIdentifier:
+				{
+				alt387 = 2;
+				}
+				break;
+			case BracketedIdentifier:
+				{
+				alt387 = 3;
+				}
+				break;
+			default:
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					NoViableAltException nvae = new NoViableAltException("", 387, 0, input, 1);
+					throw nvae;
+				}
+			}
+
+			switch (alt387)
+			{
+			case 1:
+				// TransactSql.g:2067:7: t= PlainIdentifier
+				{
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNameTail18150); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Plain, t.Text); 
+				}
+
+				}
+				break;
+			case 2:
+				// TransactSql.g:2068:7: t= QuotedIdentifier
+				{
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNameTail18162); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Quoted, t.Text); 
+				}
+
+				}
+				break;
+			case 3:
+				// TransactSql.g:2069:7: t= BracketedIdentifier
+				{
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNameTail18174); if (state.failed) return value;
+				if (state.backtracking == 0)
+				{
+					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
+				}
+
+				}
+				break;
+
+			}
+		}
+		catch (RecognitionException re)
+		{
+			ReportError(re);
+			Recover(input,re);
+		}
+		finally
+		{
+		}
+		return value;
+
+	}
+	// $ANTLR end "genericFunctionNameTail"
+
 	// $ANTLR start "dbObjectList"
-	// TransactSql.g:2069:1: dbObjectList returns [List<DbObject> value] : d1= dbObject ( COMMA d2= dbObject )* ;
+	// TransactSql.g:2072:1: dbObjectList returns [List<DbObject> value] : d1= dbObject ( COMMA d2= dbObject )* ;
 	[GrammarRule("dbObjectList")]
 	private List<DbObject> dbObjectList()
 	{
@@ -2083,10 +2124,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2070:5: (d1= dbObject ( COMMA d2= dbObject )* )
-			// TransactSql.g:2070:7: d1= dbObject ( COMMA d2= dbObject )*
+			// TransactSql.g:2073:5: (d1= dbObject ( COMMA d2= dbObject )* )
+			// TransactSql.g:2073:7: d1= dbObject ( COMMA d2= dbObject )*
 			{
-			PushFollow(Follow._dbObject_in_dbObjectList18188);
+			PushFollow(Follow._dbObject_in_dbObjectList18199);
 			d1=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -2094,7 +2135,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<DbObject> { d1 }; 
 			}
-			// TransactSql.g:2071:7: ( COMMA d2= dbObject )*
+			// TransactSql.g:2074:7: ( COMMA d2= dbObject )*
 			while (true)
 			{
 				int alt388=2;
@@ -2108,10 +2149,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt388 )
 				{
 				case 1:
-					// TransactSql.g:2071:9: COMMA d2= dbObject
+					// TransactSql.g:2074:9: COMMA d2= dbObject
 					{
-					Match(input,COMMA,Follow._COMMA_in_dbObjectList18200); if (state.failed) return value;
-					PushFollow(Follow._dbObject_in_dbObjectList18204);
+					Match(input,COMMA,Follow._COMMA_in_dbObjectList18211); if (state.failed) return value;
+					PushFollow(Follow._dbObject_in_dbObjectList18215);
 					d2=dbObject();
 					PopFollow();
 					if (state.failed) return value;
@@ -2148,7 +2189,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dbObjectList"
 
 	// $ANTLR start "identifierListInParens"
-	// TransactSql.g:2074:1: identifierListInParens returns [List<Identifier> value] : LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN ;
+	// TransactSql.g:2077:1: identifierListInParens returns [List<Identifier> value] : LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN ;
 	[GrammarRule("identifierListInParens")]
 	private List<Identifier> identifierListInParens()
 	{
@@ -2159,11 +2200,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2075:5: ( LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN )
-			// TransactSql.g:2075:7: LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN
+			// TransactSql.g:2078:5: ( LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN )
+			// TransactSql.g:2078:7: LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18230); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_identifierListInParens18234);
+			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18241); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_identifierListInParens18245);
 			i1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2171,7 +2212,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<Identifier> { i1 }; 
 			}
-			// TransactSql.g:2076:7: ( COMMA i2= identifier )*
+			// TransactSql.g:2079:7: ( COMMA i2= identifier )*
 			while (true)
 			{
 				int alt389=2;
@@ -2185,10 +2226,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt389 )
 				{
 				case 1:
-					// TransactSql.g:2076:9: COMMA i2= identifier
+					// TransactSql.g:2079:9: COMMA i2= identifier
 					{
-					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18246); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_identifierListInParens18250);
+					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18257); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_identifierListInParens18261);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2208,7 +2249,7 @@ public partial class TransactSqlParser : Parser
 			loop389:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18263); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18274); if (state.failed) return value;
 
 			}
 
@@ -2227,7 +2268,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "identifierListInParens"
 
 	// $ANTLR start "identifierOrIdentifiersListInParens"
-	// TransactSql.g:2080:1: identifierOrIdentifiersListInParens returns [List<Identifier> value] : (i= statementEndIdentifier |l= identifierListInParens );
+	// TransactSql.g:2083:1: identifierOrIdentifiersListInParens returns [List<Identifier> value] : (i= statementEndIdentifier |l= identifierListInParens );
 	[GrammarRule("identifierOrIdentifiersListInParens")]
 	private List<Identifier> identifierOrIdentifiersListInParens()
 	{
@@ -2238,7 +2279,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2081:5: (i= statementEndIdentifier |l= identifierListInParens )
+			// TransactSql.g:2084:5: (i= statementEndIdentifier |l= identifierListInParens )
 			int alt390=2;
 			int LA390_1 = input.LA(1);
 
@@ -2259,9 +2300,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt390)
 			{
 			case 1:
-				// TransactSql.g:2081:7: i= statementEndIdentifier
+				// TransactSql.g:2084:7: i= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18286);
+				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18297);
 				i=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2273,9 +2314,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2082:7: l= identifierListInParens
+				// TransactSql.g:2085:7: l= identifierListInParens
 				{
-				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18298);
+				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18309);
 				l=identifierListInParens();
 				PopFollow();
 				if (state.failed) return value;
@@ -2303,7 +2344,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "identifierOrIdentifiersListInParens"
 
 	// $ANTLR start "orderedColumnsInParens"
-	// TransactSql.g:2086:1: orderedColumnsInParens returns [List<OrderedColumn> value] : LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN ;
+	// TransactSql.g:2089:1: orderedColumnsInParens returns [List<OrderedColumn> value] : LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN ;
 	[GrammarRule("orderedColumnsInParens")]
 	private List<OrderedColumn> orderedColumnsInParens()
 	{
@@ -2316,15 +2357,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2087:5: ( LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN )
-			// TransactSql.g:2087:7: LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN
+			// TransactSql.g:2090:5: ( LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN )
+			// TransactSql.g:2090:7: LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18322); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_orderedColumnsInParens18326);
+			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18333); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_orderedColumnsInParens18337);
 			c1=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:2087:28: (d1= orderDirection )?
+			// TransactSql.g:2090:28: (d1= orderDirection )?
 			int alt391=2;
 			int LA391_1 = input.LA(1);
 
@@ -2335,9 +2376,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt391)
 			{
 			case 1:
-				// TransactSql.g:2087:30: d1= orderDirection
+				// TransactSql.g:2090:30: d1= orderDirection
 				{
-				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18332);
+				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18343);
 				d1=orderDirection();
 				PopFollow();
 				if (state.failed) return value;
@@ -2351,7 +2392,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<OrderedColumn> { new OrderedColumn(c1, d1) }; 
 			}
-			// TransactSql.g:2089:7: ( COMMA c2= identifier (d2= orderDirection )? )*
+			// TransactSql.g:2092:7: ( COMMA c2= identifier (d2= orderDirection )? )*
 			while (true)
 			{
 				int alt393=2;
@@ -2365,10 +2406,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt393 )
 				{
 				case 1:
-					// TransactSql.g:2089:9: COMMA c2= identifier (d2= orderDirection )?
+					// TransactSql.g:2092:9: COMMA c2= identifier (d2= orderDirection )?
 					{
-					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18353); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_orderedColumnsInParens18357);
+					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18364); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_orderedColumnsInParens18368);
 					c2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2376,7 +2417,7 @@ public partial class TransactSqlParser : Parser
 					{
 						 d2 = OrderDirection.Nothing; 
 					}
-					// TransactSql.g:2089:62: (d2= orderDirection )?
+					// TransactSql.g:2092:62: (d2= orderDirection )?
 					int alt392=2;
 					int LA392_1 = input.LA(1);
 
@@ -2387,9 +2428,9 @@ public partial class TransactSqlParser : Parser
 					switch (alt392)
 					{
 					case 1:
-						// TransactSql.g:2089:64: d2= orderDirection
+						// TransactSql.g:2092:64: d2= orderDirection
 						{
-						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18365);
+						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18376);
 						d2=orderDirection();
 						PopFollow();
 						if (state.failed) return value;
@@ -2415,7 +2456,7 @@ public partial class TransactSqlParser : Parser
 			loop393:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18395); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18406); if (state.failed) return value;
 
 			}
 
@@ -2434,7 +2475,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "orderedColumnsInParens"
 
 	// $ANTLR start "collation"
-	// TransactSql.g:2095:1: collation returns [Identifier value] : COLLATE name= identifier ;
+	// TransactSql.g:2098:1: collation returns [Identifier value] : COLLATE name= identifier ;
 	[GrammarRule("collation")]
 	private Identifier collation()
 	{
@@ -2444,11 +2485,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2096:5: ( COLLATE name= identifier )
-			// TransactSql.g:2096:7: COLLATE name= identifier
+			// TransactSql.g:2099:5: ( COLLATE name= identifier )
+			// TransactSql.g:2099:7: COLLATE name= identifier
 			{
-			Match(input,COLLATE,Follow._COLLATE_in_collation18416); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_collation18420);
+			Match(input,COLLATE,Follow._COLLATE_in_collation18427); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_collation18431);
 			name=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2474,7 +2515,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "collation"
 
 	// $ANTLR start "variable"
-	// TransactSql.g:2099:1: variable returns [VariableExpression value] : name= Variable ;
+	// TransactSql.g:2102:1: variable returns [VariableExpression value] : name= Variable ;
 	[GrammarRule("variable")]
 	private VariableExpression variable()
 	{
@@ -2484,10 +2525,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2100:5: (name= Variable )
-			// TransactSql.g:2100:7: name= Variable
+			// TransactSql.g:2103:5: (name= Variable )
+			// TransactSql.g:2103:7: name= Variable
 			{
-			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18445); if (state.failed) return value;
+			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18456); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new VariableExpression(name.Text); 
@@ -2510,7 +2551,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "variable"
 
 	// $ANTLR start "constant"
-	// TransactSql.g:2104:1: constant returns [ConstantExpression value] : (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL );
+	// TransactSql.g:2107:1: constant returns [ConstantExpression value] : (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL );
 	[GrammarRule("constant")]
 	private ConstantExpression constant()
 	{
@@ -2520,7 +2561,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2105:5: (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL )
+			// TransactSql.g:2108:5: (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL )
 			int alt394=9;
 			switch (input.LA(1))
 			{
@@ -2580,9 +2621,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt394)
 			{
 			case 1:
-				// TransactSql.g:2105:7: t= Integer
+				// TransactSql.g:2108:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18471); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18482); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Integer, t.Text); 
@@ -2591,9 +2632,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2106:7: t= Decimal
+				// TransactSql.g:2109:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18483); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18494); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Decimal, t.Text); 
@@ -2602,9 +2643,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2107:7: t= Real
+				// TransactSql.g:2110:7: t= Real
 				{
-				t=(IToken)Match(input,Real,Follow._Real_in_constant18495); if (state.failed) return value;
+				t=(IToken)Match(input,Real,Follow._Real_in_constant18506); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Real, t.Text); 
@@ -2613,9 +2654,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2108:7: t= Money
+				// TransactSql.g:2111:7: t= Money
 				{
-				t=(IToken)Match(input,Money,Follow._Money_in_constant18507); if (state.failed) return value;
+				t=(IToken)Match(input,Money,Follow._Money_in_constant18518); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Money, t.Text); 
@@ -2624,9 +2665,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2109:7: t= HexLiteral
+				// TransactSql.g:2112:7: t= HexLiteral
 				{
-				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18519); if (state.failed) return value;
+				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18530); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Binary, t.Text); 
@@ -2635,9 +2676,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2110:7: t= ASCIIStringLiteral
+				// TransactSql.g:2113:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18531); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18542); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.String, t.Text); 
@@ -2646,9 +2687,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2111:7: t= UnicodeStringLiteral
+				// TransactSql.g:2114:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18543); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18554); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.UnicodeString, t.Text); 
@@ -2657,9 +2698,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2112:7: t= DateTime
+				// TransactSql.g:2115:7: t= DateTime
 				{
-				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18555); if (state.failed) return value;
+				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18566); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.DateTime, t.Text); 
@@ -2668,9 +2709,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2113:7: t= NULL
+				// TransactSql.g:2116:7: t= NULL
 				{
-				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18567); if (state.failed) return value;
+				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18578); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Null, t.Text); 
@@ -2695,7 +2736,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "constant"
 
 	// $ANTLR start "stringLiteral"
-	// TransactSql.g:2116:1: stringLiteral returns [StringLiteral value] : (t= ASCIIStringLiteral |t= UnicodeStringLiteral );
+	// TransactSql.g:2119:1: stringLiteral returns [StringLiteral value] : (t= ASCIIStringLiteral |t= UnicodeStringLiteral );
 	[GrammarRule("stringLiteral")]
 	private StringLiteral stringLiteral()
 	{
@@ -2705,7 +2746,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2117:5: (t= ASCIIStringLiteral |t= UnicodeStringLiteral )
+			// TransactSql.g:2120:5: (t= ASCIIStringLiteral |t= UnicodeStringLiteral )
 			int alt395=2;
 			int LA395_1 = input.LA(1);
 
@@ -2726,9 +2767,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt395)
 			{
 			case 1:
-				// TransactSql.g:2117:7: t= ASCIIStringLiteral
+				// TransactSql.g:2120:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18592); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18603); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(false, t.Text); 
@@ -2737,9 +2778,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2118:7: t= UnicodeStringLiteral
+				// TransactSql.g:2121:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18604); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18615); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(true, t.Text); 
@@ -2764,7 +2805,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "stringLiteral"
 
 	// $ANTLR start "decimalLiteral"
-	// TransactSql.g:2121:1: decimalLiteral returns [decimal value] : (t= Decimal |t= Integer );
+	// TransactSql.g:2124:1: decimalLiteral returns [decimal value] : (t= Decimal |t= Integer );
 	[GrammarRule("decimalLiteral")]
 	private decimal decimalLiteral()
 	{
@@ -2774,7 +2815,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2122:5: (t= Decimal |t= Integer )
+			// TransactSql.g:2125:5: (t= Decimal |t= Integer )
 			int alt396=2;
 			int LA396_1 = input.LA(1);
 
@@ -2795,9 +2836,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt396)
 			{
 			case 1:
-				// TransactSql.g:2122:7: t= Decimal
+				// TransactSql.g:2125:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18629); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18640); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2806,9 +2847,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2123:7: t= Integer
+				// TransactSql.g:2126:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18641); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18652); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2833,7 +2874,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "decimalLiteral"
 
 	// $ANTLR start "expression"
-	// TransactSql.g:2130:1: expression returns [Expression value] : left= andExpression ( OR right= andExpression )* ;
+	// TransactSql.g:2133:1: expression returns [Expression value] : left= andExpression ( OR right= andExpression )* ;
 	[GrammarRule("expression")]
 	private Expression expression()
 	{
@@ -2844,10 +2885,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2131:5: (left= andExpression ( OR right= andExpression )* )
-			// TransactSql.g:2131:7: left= andExpression ( OR right= andExpression )*
+			// TransactSql.g:2134:5: (left= andExpression ( OR right= andExpression )* )
+			// TransactSql.g:2134:7: left= andExpression ( OR right= andExpression )*
 			{
-			PushFollow(Follow._andExpression_in_expression18670);
+			PushFollow(Follow._andExpression_in_expression18681);
 			left=andExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2855,7 +2896,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2132:7: ( OR right= andExpression )*
+			// TransactSql.g:2135:7: ( OR right= andExpression )*
 			while (true)
 			{
 				int alt397=2;
@@ -2869,10 +2910,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt397 )
 				{
 				case 1:
-					// TransactSql.g:2132:9: OR right= andExpression
+					// TransactSql.g:2135:9: OR right= andExpression
 					{
-					Match(input,OR,Follow._OR_in_expression18682); if (state.failed) return value;
-					PushFollow(Follow._andExpression_in_expression18686);
+					Match(input,OR,Follow._OR_in_expression18693); if (state.failed) return value;
+					PushFollow(Follow._andExpression_in_expression18697);
 					right=andExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -2909,7 +2950,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "expression"
 
 	// $ANTLR start "andExpression"
-	// TransactSql.g:2135:1: andExpression returns [Expression value] : left= notExpression ( AND right= notExpression )* ;
+	// TransactSql.g:2138:1: andExpression returns [Expression value] : left= notExpression ( AND right= notExpression )* ;
 	[GrammarRule("andExpression")]
 	private Expression andExpression()
 	{
@@ -2920,10 +2961,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2136:5: (left= notExpression ( AND right= notExpression )* )
-			// TransactSql.g:2136:7: left= notExpression ( AND right= notExpression )*
+			// TransactSql.g:2139:5: (left= notExpression ( AND right= notExpression )* )
+			// TransactSql.g:2139:7: left= notExpression ( AND right= notExpression )*
 			{
-			PushFollow(Follow._notExpression_in_andExpression18714);
+			PushFollow(Follow._notExpression_in_andExpression18725);
 			left=notExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2931,7 +2972,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2137:7: ( AND right= notExpression )*
+			// TransactSql.g:2140:7: ( AND right= notExpression )*
 			while (true)
 			{
 				int alt398=2;
@@ -2945,10 +2986,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt398 )
 				{
 				case 1:
-					// TransactSql.g:2137:9: AND right= notExpression
+					// TransactSql.g:2140:9: AND right= notExpression
 					{
-					Match(input,AND,Follow._AND_in_andExpression18726); if (state.failed) return value;
-					PushFollow(Follow._notExpression_in_andExpression18730);
+					Match(input,AND,Follow._AND_in_andExpression18737); if (state.failed) return value;
+					PushFollow(Follow._notExpression_in_andExpression18741);
 					right=notExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -2985,7 +3026,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "andExpression"
 
 	// $ANTLR start "notExpression"
-	// TransactSql.g:2140:1: notExpression returns [Expression value] : ( NOT operand= notExpression |p= predicateExpression );
+	// TransactSql.g:2143:1: notExpression returns [Expression value] : ( NOT operand= notExpression |p= predicateExpression );
 	[GrammarRule("notExpression")]
 	private Expression notExpression()
 	{
@@ -2996,7 +3037,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2141:5: ( NOT operand= notExpression |p= predicateExpression )
+			// TransactSql.g:2144:5: ( NOT operand= notExpression |p= predicateExpression )
 			int alt399=2;
 			int LA399_1 = input.LA(1);
 
@@ -3017,10 +3058,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt399)
 			{
 			case 1:
-				// TransactSql.g:2141:7: NOT operand= notExpression
+				// TransactSql.g:2144:7: NOT operand= notExpression
 				{
-				Match(input,NOT,Follow._NOT_in_notExpression18756); if (state.failed) return value;
-				PushFollow(Follow._notExpression_in_notExpression18760);
+				Match(input,NOT,Follow._NOT_in_notExpression18767); if (state.failed) return value;
+				PushFollow(Follow._notExpression_in_notExpression18771);
 				operand=notExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3032,9 +3073,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2142:7: p= predicateExpression
+				// TransactSql.g:2145:7: p= predicateExpression
 				{
-				PushFollow(Follow._predicateExpression_in_notExpression18772);
+				PushFollow(Follow._predicateExpression_in_notExpression18783);
 				p=predicateExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3062,7 +3103,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "notExpression"
 
 	// $ANTLR start "predicateExpression"
-	// TransactSql.g:2147:1: predicateExpression returns [Expression value] : ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? );
+	// TransactSql.g:2150:1: predicateExpression returns [Expression value] : ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? );
 	[GrammarRule("predicateExpression")]
 	private Expression predicateExpression()
 	{
@@ -3082,7 +3123,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2148:5: ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? )
+			// TransactSql.g:2151:5: ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? )
 			int alt406=2;
 			int LA406_1 = input.LA(1);
 
@@ -3103,15 +3144,15 @@ public partial class TransactSqlParser : Parser
 			switch (alt406)
 			{
 			case 1:
-				// TransactSql.g:2148:7: EXISTS LPAREN subquery= selectStatement RPAREN
+				// TransactSql.g:2151:7: EXISTS LPAREN subquery= selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18797); if (state.failed) return value;
-				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18799); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_predicateExpression18803);
+				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18808); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18810); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_predicateExpression18814);
 				subquery=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18805); if (state.failed) return value;
+				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18816); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExistsExpression(subquery); 
@@ -3120,9 +3161,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2149:7: left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
+				// TransactSql.g:2152:7: left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
 				{
-				PushFollow(Follow._additiveExpression_in_predicateExpression18817);
+				PushFollow(Follow._additiveExpression_in_predicateExpression18828);
 				left=additiveExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3130,7 +3171,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 value = left; 
 				}
-				// TransactSql.g:2150:7: (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
+				// TransactSql.g:2153:7: (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
 				int alt405=4;
 				switch (input.LA(1))
 				{
@@ -3169,13 +3210,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt405)
 				{
 				case 1:
-					// TransactSql.g:2150:9: op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
+					// TransactSql.g:2153:9: op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_predicateExpression18831);
+					PushFollow(Follow._comparisonOperator_in_predicateExpression18842);
 					op=comparisonOperator();
 					PopFollow();
 					if (state.failed) return value;
-					// TransactSql.g:2151:9: (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
+					// TransactSql.g:2154:9: (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
 					int alt400=2;
 					int LA400_1 = input.LA(1);
 
@@ -3196,7 +3237,7 @@ public partial class TransactSqlParser : Parser
 					switch (alt400)
 					{
 					case 1:
-						// TransactSql.g:2151:11: quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN
+						// TransactSql.g:2154:11: quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN
 						{
 
 						quantifier=(IToken)input.LT(1);
@@ -3212,12 +3253,12 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18859); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression18863);
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18870); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression18874);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18865); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18876); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new QuantifiedComparisonExpression(value, op, quantifier.Type == ALL ? ComparisonQuantifier.All : quantifier.Type == ANY ? ComparisonQuantifier.Any : ComparisonQuantifier.Some, subquery); 
@@ -3226,9 +3267,9 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2153:11: right= additiveExpression
+						// TransactSql.g:2156:11: right= additiveExpression
 						{
-						PushFollow(Follow._additiveExpression_in_predicateExpression18891);
+						PushFollow(Follow._additiveExpression_in_predicateExpression18902);
 						right=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3245,9 +3286,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2156:9: (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
+					// TransactSql.g:2159:9: (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
 					{
-					// TransactSql.g:2156:9: (negated= NOT )?
+					// TransactSql.g:2159:9: (negated= NOT )?
 					int alt401=2;
 					int LA401_1 = input.LA(1);
 
@@ -3258,16 +3299,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt401)
 					{
 					case 1:
-						// TransactSql.g:2156:11: negated= NOT
+						// TransactSql.g:2159:11: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18927); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18938); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					// TransactSql.g:2157:9: ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
+					// TransactSql.g:2160:9: ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
 					int alt403=4;
 					switch (input.LA(1))
 					{
@@ -3312,14 +3353,14 @@ public partial class TransactSqlParser : Parser
 					switch (alt403)
 					{
 					case 1:
-						// TransactSql.g:2157:11: LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )?
+						// TransactSql.g:2160:11: LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_predicateExpression18942); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18946);
+						Match(input,LIKE,Follow._LIKE_in_predicateExpression18953); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18957);
 						pattern=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
-						// TransactSql.g:2157:43: ( ESCAPE escape= additiveExpression )?
+						// TransactSql.g:2160:43: ( ESCAPE escape= additiveExpression )?
 						int alt402=2;
 						int LA402_1 = input.LA(1);
 
@@ -3330,10 +3371,10 @@ public partial class TransactSqlParser : Parser
 						switch (alt402)
 						{
 						case 1:
-							// TransactSql.g:2157:45: ESCAPE escape= additiveExpression
+							// TransactSql.g:2160:45: ESCAPE escape= additiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18950); if (state.failed) return value;
-							PushFollow(Follow._additiveExpression_in_predicateExpression18954);
+							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18961); if (state.failed) return value;
+							PushFollow(Follow._additiveExpression_in_predicateExpression18965);
 							escape=additiveExpression();
 							PopFollow();
 							if (state.failed) return value;
@@ -3351,15 +3392,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2159:11: BETWEEN low= additiveExpression AND high= additiveExpression
+						// TransactSql.g:2162:11: BETWEEN low= additiveExpression AND high= additiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18981); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18985);
+						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18992); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18996);
 						low=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,AND,Follow._AND_in_predicateExpression18987); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18991);
+						Match(input,AND,Follow._AND_in_predicateExpression18998); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression19002);
 						high=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3371,15 +3412,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 3:
-						// TransactSql.g:2161:11: ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN
+						// TransactSql.g:2164:11: ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19026); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19028); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression19032);
+						Match(input,IN,Follow._IN_in_predicateExpression19037); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19039); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression19043);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19034); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19045); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InSubqueryExpression(value, negated != null, subquery); 
@@ -3388,15 +3429,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 4:
-						// TransactSql.g:2163:11: IN LPAREN list= genericFunctionArguments RPAREN
+						// TransactSql.g:2166:11: IN LPAREN list= genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19058); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19060); if (state.failed) return value;
-						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19064);
+						Match(input,IN,Follow._IN_in_predicateExpression19069); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19071); if (state.failed) return value;
+						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19075);
 						list=genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19066); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19077); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InListExpression(value, negated != null, list); 
@@ -3410,10 +3451,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2166:9: IS (negated= NOT )? NULL
+					// TransactSql.g:2169:9: IS (negated= NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_predicateExpression19098); if (state.failed) return value;
-					// TransactSql.g:2166:12: (negated= NOT )?
+					Match(input,IS,Follow._IS_in_predicateExpression19109); if (state.failed) return value;
+					// TransactSql.g:2169:12: (negated= NOT )?
 					int alt404=2;
 					int LA404_1 = input.LA(1);
 
@@ -3424,16 +3465,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt404)
 					{
 					case 1:
-						// TransactSql.g:2166:14: negated= NOT
+						// TransactSql.g:2169:14: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19104); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19115); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_predicateExpression19109); if (state.failed) return value;
+					Match(input,NULL,Follow._NULL_in_predicateExpression19120); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new IsNullExpression(value, negated != null); 
@@ -3463,7 +3504,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "predicateExpression"
 
 	// $ANTLR start "comparisonOperator"
-	// TransactSql.g:2172:1: comparisonOperator returns [ComparisonOperator value] : ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN );
+	// TransactSql.g:2175:1: comparisonOperator returns [ComparisonOperator value] : ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN );
 	[GrammarRule("comparisonOperator")]
 	private ComparisonOperator comparisonOperator()
 	{
@@ -3471,7 +3512,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2173:5: ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN )
+			// TransactSql.g:2176:5: ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN )
 			int alt407=6;
 			switch (input.LA(1))
 			{
@@ -3564,9 +3605,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt407)
 			{
 			case 1:
-				// TransactSql.g:2173:7: EQUAL
+				// TransactSql.g:2176:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19150); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19161); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.Equal; 
@@ -3575,9 +3616,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2174:7: notEqual
+				// TransactSql.g:2177:7: notEqual
 				{
-				PushFollow(Follow._notEqual_in_comparisonOperator19160);
+				PushFollow(Follow._notEqual_in_comparisonOperator19171);
 				notEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3589,9 +3630,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2175:7: lessThanOrEqual
+				// TransactSql.g:2178:7: lessThanOrEqual
 				{
-				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19170);
+				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19181);
 				lessThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3603,9 +3644,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2176:7: greaterThanOrEqual
+				// TransactSql.g:2179:7: greaterThanOrEqual
 				{
-				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19180);
+				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19191);
 				greaterThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3617,9 +3658,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2177:7: LESSTHAN
+				// TransactSql.g:2180:7: LESSTHAN
 				{
-				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19190); if (state.failed) return value;
+				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19201); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.LessThan; 
@@ -3628,9 +3669,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2178:7: GREATERTHAN
+				// TransactSql.g:2181:7: GREATERTHAN
 				{
-				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19200); if (state.failed) return value;
+				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19211); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.GreaterThan; 
@@ -3655,7 +3696,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "comparisonOperator"
 
 	// $ANTLR start "additiveExpression"
-	// TransactSql.g:2181:1: additiveExpression returns [Expression value] : left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* ;
+	// TransactSql.g:2184:1: additiveExpression returns [Expression value] : left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* ;
 	[GrammarRule("additiveExpression")]
 	private Expression additiveExpression()
 	{
@@ -3666,10 +3707,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2182:5: (left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* )
-			// TransactSql.g:2182:7: left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
+			// TransactSql.g:2185:5: (left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* )
+			// TransactSql.g:2185:7: left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
 			{
-			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19225);
+			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19236);
 			left=multiplicativeExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3677,7 +3718,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2183:7: ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
+			// TransactSql.g:2186:7: ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
 			while (true)
 			{
 				int alt408=6;
@@ -3713,10 +3754,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt408 )
 				{
 				case 1:
-					// TransactSql.g:2183:9: PLUS right= multiplicativeExpression
+					// TransactSql.g:2186:9: PLUS right= multiplicativeExpression
 					{
-					Match(input,PLUS,Follow._PLUS_in_additiveExpression19237); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19241);
+					Match(input,PLUS,Follow._PLUS_in_additiveExpression19248); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19252);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3728,10 +3769,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2184:9: MINUS right= multiplicativeExpression
+					// TransactSql.g:2187:9: MINUS right= multiplicativeExpression
 					{
-					Match(input,MINUS,Follow._MINUS_in_additiveExpression19253); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19257);
+					Match(input,MINUS,Follow._MINUS_in_additiveExpression19264); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19268);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3743,10 +3784,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2185:9: AMPERSAND right= multiplicativeExpression
+					// TransactSql.g:2188:9: AMPERSAND right= multiplicativeExpression
 					{
-					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19269); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19273);
+					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19280); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19284);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3758,10 +3799,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 4:
-					// TransactSql.g:2186:9: CHEVRON right= multiplicativeExpression
+					// TransactSql.g:2189:9: CHEVRON right= multiplicativeExpression
 					{
-					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19285); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19289);
+					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19296); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19300);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3773,10 +3814,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 5:
-					// TransactSql.g:2187:9: PIPE right= multiplicativeExpression
+					// TransactSql.g:2190:9: PIPE right= multiplicativeExpression
 					{
-					Match(input,PIPE,Follow._PIPE_in_additiveExpression19301); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19305);
+					Match(input,PIPE,Follow._PIPE_in_additiveExpression19312); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19316);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3813,7 +3854,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "additiveExpression"
 
 	// $ANTLR start "multiplicativeExpression"
-	// TransactSql.g:2191:1: multiplicativeExpression returns [Expression value] : left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* ;
+	// TransactSql.g:2194:1: multiplicativeExpression returns [Expression value] : left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* ;
 	[GrammarRule("multiplicativeExpression")]
 	private Expression multiplicativeExpression()
 	{
@@ -3824,10 +3865,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2192:5: (left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* )
-			// TransactSql.g:2192:7: left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
+			// TransactSql.g:2195:5: (left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* )
+			// TransactSql.g:2195:7: left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
 			{
-			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19339);
+			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19350);
 			left=unaryExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3835,7 +3876,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2193:7: ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
+			// TransactSql.g:2196:7: ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
 			while (true)
 			{
 				int alt409=4;
@@ -3861,10 +3902,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt409 )
 				{
 				case 1:
-					// TransactSql.g:2193:9: ASTERISK right= unaryExpression
+					// TransactSql.g:2196:9: ASTERISK right= unaryExpression
 					{
-					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19351); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19355);
+					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19362); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19366);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3876,10 +3917,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2194:9: DIVIDE right= unaryExpression
+					// TransactSql.g:2197:9: DIVIDE right= unaryExpression
 					{
-					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19367); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19371);
+					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19378); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19382);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3891,10 +3932,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2195:9: MODULO right= unaryExpression
+					// TransactSql.g:2198:9: MODULO right= unaryExpression
 					{
-					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19383); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19387);
+					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19394); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19398);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3931,7 +3972,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "multiplicativeExpression"
 
 	// $ANTLR start "unaryExpression"
-	// TransactSql.g:2201:1: unaryExpression returns [Expression value] : ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? );
+	// TransactSql.g:2204:1: unaryExpression returns [Expression value] : ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? );
 	[GrammarRule("unaryExpression")]
 	private Expression unaryExpression()
 	{
@@ -3943,7 +3984,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2202:5: ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? )
+			// TransactSql.g:2205:5: ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? )
 			int alt411=4;
 			int LA411_1 = input.LA(1);
 
@@ -3972,10 +4013,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt411)
 			{
 			case 1:
-				// TransactSql.g:2202:7: TILDE operand= unaryExpression
+				// TransactSql.g:2205:7: TILDE operand= unaryExpression
 				{
-				Match(input,TILDE,Follow._TILDE_in_unaryExpression19421); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19425);
+				Match(input,TILDE,Follow._TILDE_in_unaryExpression19432); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19436);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3987,10 +4028,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2203:7: PLUS operand= unaryExpression
+				// TransactSql.g:2206:7: PLUS operand= unaryExpression
 				{
-				Match(input,PLUS,Follow._PLUS_in_unaryExpression19435); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19439);
+				Match(input,PLUS,Follow._PLUS_in_unaryExpression19446); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19450);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4002,10 +4043,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2204:7: MINUS operand= unaryExpression
+				// TransactSql.g:2207:7: MINUS operand= unaryExpression
 				{
-				Match(input,MINUS,Follow._MINUS_in_unaryExpression19449); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19453);
+				Match(input,MINUS,Follow._MINUS_in_unaryExpression19460); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19464);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4017,9 +4058,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2205:7: primary= primaryExpression ( options {greedy=true; } :collationName= collation )?
+				// TransactSql.g:2208:7: primary= primaryExpression ( options {greedy=true; } :collationName= collation )?
 				{
-				PushFollow(Follow._primaryExpression_in_unaryExpression19465);
+				PushFollow(Follow._primaryExpression_in_unaryExpression19476);
 				primary=primaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4027,7 +4068,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 value = primary; 
 				}
-				// TransactSql.g:2206:7: ( options {greedy=true; } :collationName= collation )?
+				// TransactSql.g:2209:7: ( options {greedy=true; } :collationName= collation )?
 				int alt410=2;
 				int LA410_1 = input.LA(1);
 
@@ -4038,9 +4079,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt410)
 				{
 				case 1:
-					// TransactSql.g:2206:38: collationName= collation
+					// TransactSql.g:2209:38: collationName= collation
 					{
-					PushFollow(Follow._collation_in_unaryExpression19492);
+					PushFollow(Follow._collation_in_unaryExpression19503);
 					collationName=collation();
 					PopFollow();
 					if (state.failed) return value;
@@ -4073,7 +4114,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "unaryExpression"
 
 	// $ANTLR start "primaryExpression"
-	// TransactSql.g:2212:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );
+	// TransactSql.g:2215:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );
 	[GrammarRule("primaryExpression")]
 	private Expression primaryExpression()
 	{
@@ -4090,7 +4131,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2213:5: (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject )
+			// TransactSql.g:2216:5: (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject )
 			int alt413=39;
 			try
 			{
@@ -4103,9 +4144,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt413)
 			{
 			case 1:
-				// TransactSql.g:2213:7: c= constant
+				// TransactSql.g:2216:7: c= constant
 				{
-				PushFollow(Follow._constant_in_primaryExpression19523);
+				PushFollow(Follow._constant_in_primaryExpression19534);
 				c=constant();
 				PopFollow();
 				if (state.failed) return value;
@@ -4117,9 +4158,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2214:7: v= variable
+				// TransactSql.g:2217:7: v= variable
 				{
-				PushFollow(Follow._variable_in_primaryExpression19535);
+				PushFollow(Follow._variable_in_primaryExpression19546);
 				v=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -4131,9 +4172,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2215:7: name= F_CONNECTIONS
+				// TransactSql.g:2218:7: name= F_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19547); if (state.failed) return value;
+				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19558); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4142,9 +4183,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2216:7: name= F_CPU_BUSY
+				// TransactSql.g:2219:7: name= F_CPU_BUSY
 				{
-				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19559); if (state.failed) return value;
+				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19570); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4153,9 +4194,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2217:7: name= F_CURSOR_ROWS
+				// TransactSql.g:2220:7: name= F_CURSOR_ROWS
 				{
-				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19571); if (state.failed) return value;
+				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19582); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4164,9 +4205,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2218:7: name= F_DATEFIRST
+				// TransactSql.g:2221:7: name= F_DATEFIRST
 				{
-				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19583); if (state.failed) return value;
+				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19594); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4175,9 +4216,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2219:7: name= F_DBTS
+				// TransactSql.g:2222:7: name= F_DBTS
 				{
-				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19595); if (state.failed) return value;
+				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19606); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4186,9 +4227,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2220:7: name= F_ERROR
+				// TransactSql.g:2223:7: name= F_ERROR
 				{
-				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19607); if (state.failed) return value;
+				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19618); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4197,9 +4238,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2221:7: name= F_FETCH_STATUS
+				// TransactSql.g:2224:7: name= F_FETCH_STATUS
 				{
-				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19619); if (state.failed) return value;
+				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19630); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4208,9 +4249,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2222:7: name= F_IDENTITY
+				// TransactSql.g:2225:7: name= F_IDENTITY
 				{
-				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19631); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19642); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4219,9 +4260,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2223:7: name= F_IDLE
+				// TransactSql.g:2226:7: name= F_IDLE
 				{
-				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19643); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19654); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4230,9 +4271,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:2224:7: name= F_IO_BUSY
+				// TransactSql.g:2227:7: name= F_IO_BUSY
 				{
-				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19655); if (state.failed) return value;
+				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19666); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4241,9 +4282,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:2225:7: name= F_LANGID
+				// TransactSql.g:2228:7: name= F_LANGID
 				{
-				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19667); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19678); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4252,9 +4293,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:2226:7: name= F_LANGUAGE
+				// TransactSql.g:2229:7: name= F_LANGUAGE
 				{
-				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19679); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19690); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4263,9 +4304,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:2227:7: name= F_LOCK_TIMEOUT
+				// TransactSql.g:2230:7: name= F_LOCK_TIMEOUT
 				{
-				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19691); if (state.failed) return value;
+				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19702); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4274,9 +4315,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:2228:7: name= F_MAX_CONNECTIONS
+				// TransactSql.g:2231:7: name= F_MAX_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19703); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19714); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4285,9 +4326,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:2229:7: name= F_MAX_PRECISION
+				// TransactSql.g:2232:7: name= F_MAX_PRECISION
 				{
-				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19715); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19726); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4296,9 +4337,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 18:
-				// TransactSql.g:2230:7: name= F_NESTLEVEL
+				// TransactSql.g:2233:7: name= F_NESTLEVEL
 				{
-				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19727); if (state.failed) return value;
+				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19738); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4307,9 +4348,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 19:
-				// TransactSql.g:2231:7: name= F_OPTIONS
+				// TransactSql.g:2234:7: name= F_OPTIONS
 				{
-				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19739); if (state.failed) return value;
+				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19750); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4318,9 +4359,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 20:
-				// TransactSql.g:2232:7: name= F_PACKET_ERRORS
+				// TransactSql.g:2235:7: name= F_PACKET_ERRORS
 				{
-				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19751); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19762); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4329,9 +4370,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 21:
-				// TransactSql.g:2233:7: name= F_PACK_RECEIVED
+				// TransactSql.g:2236:7: name= F_PACK_RECEIVED
 				{
-				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19763); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19774); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4340,9 +4381,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 22:
-				// TransactSql.g:2234:7: name= F_PACK_SENT
+				// TransactSql.g:2237:7: name= F_PACK_SENT
 				{
-				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19775); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19786); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4351,9 +4392,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 23:
-				// TransactSql.g:2235:7: name= F_PROCID
+				// TransactSql.g:2238:7: name= F_PROCID
 				{
-				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19787); if (state.failed) return value;
+				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19798); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4362,9 +4403,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 24:
-				// TransactSql.g:2236:7: name= F_REMSERVER
+				// TransactSql.g:2239:7: name= F_REMSERVER
 				{
-				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19799); if (state.failed) return value;
+				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19810); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4373,9 +4414,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 25:
-				// TransactSql.g:2237:7: name= F_ROWCOUNT
+				// TransactSql.g:2240:7: name= F_ROWCOUNT
 				{
-				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19811); if (state.failed) return value;
+				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19822); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4384,9 +4425,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 26:
-				// TransactSql.g:2238:7: name= F_SERVERNAME
+				// TransactSql.g:2241:7: name= F_SERVERNAME
 				{
-				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19823); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19834); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4395,9 +4436,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 27:
-				// TransactSql.g:2239:7: name= F_SERVICENAME
+				// TransactSql.g:2242:7: name= F_SERVICENAME
 				{
-				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19835); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19846); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4406,9 +4447,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 28:
-				// TransactSql.g:2240:7: name= F_SPID
+				// TransactSql.g:2243:7: name= F_SPID
 				{
-				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19847); if (state.failed) return value;
+				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19858); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4417,9 +4458,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 29:
-				// TransactSql.g:2241:7: name= F_TEXTSIZE
+				// TransactSql.g:2244:7: name= F_TEXTSIZE
 				{
-				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19859); if (state.failed) return value;
+				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19870); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4428,9 +4469,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 30:
-				// TransactSql.g:2242:7: name= F_TIMETICKS
+				// TransactSql.g:2245:7: name= F_TIMETICKS
 				{
-				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19871); if (state.failed) return value;
+				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19882); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4439,9 +4480,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 31:
-				// TransactSql.g:2243:7: name= F_TOTAL_ERRORS
+				// TransactSql.g:2246:7: name= F_TOTAL_ERRORS
 				{
-				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19883); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19894); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4450,9 +4491,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 32:
-				// TransactSql.g:2244:7: name= F_TOTAL_READ
+				// TransactSql.g:2247:7: name= F_TOTAL_READ
 				{
-				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19895); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19906); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4461,9 +4502,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 33:
-				// TransactSql.g:2245:7: name= F_TOTAL_WRITE
+				// TransactSql.g:2248:7: name= F_TOTAL_WRITE
 				{
-				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19907); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19918); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4472,9 +4513,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 34:
-				// TransactSql.g:2246:7: name= F_TRANCOUNT
+				// TransactSql.g:2249:7: name= F_TRANCOUNT
 				{
-				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19919); if (state.failed) return value;
+				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19930); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4483,9 +4524,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 35:
-				// TransactSql.g:2247:7: name= F_VERSION
+				// TransactSql.g:2250:7: name= F_VERSION
 				{
-				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19931); if (state.failed) return value;
+				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19942); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4494,9 +4535,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 36:
-				// TransactSql.g:2248:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
+				// TransactSql.g:2251:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_primaryExpression19952);
+				PushFollow(Follow._genericScalarFunction_in_primaryExpression19963);
 				f=genericScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4508,9 +4549,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 37:
-				// TransactSql.g:2249:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
+				// TransactSql.g:2252:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19971);
+				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19982);
 				s=ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4522,10 +4563,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 38:
-				// TransactSql.g:2250:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
+				// TransactSql.g:2253:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19981); if (state.failed) return value;
-				// TransactSql.g:2251:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
+				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19992); if (state.failed) return value;
+				// TransactSql.g:2254:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				int alt412=2;
 				try
 				{
@@ -4538,13 +4579,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt412)
 				{
 				case 1:
-					// TransactSql.g:2251:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
+					// TransactSql.g:2254:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_primaryExpression20002);
+					PushFollow(Follow._selectStatement_in_primaryExpression20013);
 					subquery=selectStatement();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20004); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20015); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new SubqueryExpression(subquery); 
@@ -4553,13 +4594,13 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2252:9: inner= expression RPAREN
+					// TransactSql.g:2255:9: inner= expression RPAREN
 					{
-					PushFollow(Follow._expression_in_primaryExpression20018);
+					PushFollow(Follow._expression_in_primaryExpression20029);
 					inner=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20020); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20031); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = inner; 
@@ -4573,9 +4614,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 39:
-				// TransactSql.g:2254:7: column= dbObject
+				// TransactSql.g:2257:7: column= dbObject
 				{
-				PushFollow(Follow._dbObject_in_primaryExpression20040);
+				PushFollow(Follow._dbObject_in_primaryExpression20051);
 				column=dbObject();
 				PopFollow();
 				if (state.failed) return value;
@@ -4603,7 +4644,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "primaryExpression"
 
 	// $ANTLR start "genericScalarFunction"
-	// TransactSql.g:2260:1: genericScalarFunction returns [GenericScalarFunctionExpression value] : name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN ;
+	// TransactSql.g:2263:1: genericScalarFunction returns [GenericScalarFunctionExpression value] : name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN ;
 	[GrammarRule("genericScalarFunction")]
 	private GenericScalarFunctionExpression genericScalarFunction()
 	{
@@ -4614,15 +4655,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2261:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
-			// TransactSql.g:2261:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
+			// TransactSql.g:2264:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
+			// TransactSql.g:2264:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
 			{
-			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20068);
+			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20079);
 			name=genericFunctionIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20070); if (state.failed) return value;
-			// TransactSql.g:2261:45: (arguments= genericFunctionArguments )?
+			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20081); if (state.failed) return value;
+			// TransactSql.g:2264:45: (arguments= genericFunctionArguments )?
 			int alt414=2;
 			int LA414_1 = input.LA(1);
 
@@ -4633,9 +4674,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt414)
 			{
 			case 1:
-				// TransactSql.g:2261:47: arguments= genericFunctionArguments
+				// TransactSql.g:2264:47: arguments= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20076);
+				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20087);
 				arguments=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -4645,7 +4686,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20081); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20092); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new GenericScalarFunctionExpression(name, arguments); 
@@ -4668,7 +4709,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericScalarFunction"
 
 	// $ANTLR start "genericFunctionIdentifier"
-	// TransactSql.g:2268:1: genericFunctionIdentifier returns [DbObject value] : first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* ;
+	// TransactSql.g:2271:1: genericFunctionIdentifier returns [DbObject value] : first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )* ;
 	[GrammarRule("genericFunctionIdentifier")]
 	private DbObject genericFunctionIdentifier()
 	{
@@ -4680,10 +4721,10 @@ public partial class TransactSqlParser : Parser
 		 List<Identifier> parts = new List<Identifier>(); 
 		try
 		{
-			// TransactSql.g:2270:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )* )
-			// TransactSql.g:2270:7: first= genericFunctionNamePart ( DOT next= genericFunctionNamePart )*
+			// TransactSql.g:2273:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )* )
+			// TransactSql.g:2273:7: first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )*
 			{
-			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20120);
+			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20131);
 			first=genericFunctionNamePart();
 			PopFollow();
 			if (state.failed) return value;
@@ -4691,7 +4732,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 parts.Add(first); 
 			}
-			// TransactSql.g:2271:7: ( DOT next= genericFunctionNamePart )*
+			// TransactSql.g:2274:7: ( DOT next= genericFunctionNameTail )*
 			while (true)
 			{
 				int alt415=2;
@@ -4705,11 +4746,11 @@ public partial class TransactSqlParser : Parser
 				switch ( alt415 )
 				{
 				case 1:
-					// TransactSql.g:2271:9: DOT next= genericFunctionNamePart
+					// TransactSql.g:2274:9: DOT next= genericFunctionNameTail
 					{
-					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20132); if (state.failed) return value;
-					PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20136);
-					next=genericFunctionNamePart();
+					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20143); if (state.failed) return value;
+					PushFollow(Follow._genericFunctionNameTail_in_genericFunctionIdentifier20147);
+					next=genericFunctionNameTail();
 					PopFollow();
 					if (state.failed) return value;
 					if (state.backtracking == 0)
@@ -4750,7 +4791,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionIdentifier"
 
 	// $ANTLR start "genericFunctionNamePart"
-	// TransactSql.g:2276:1: genericFunctionNamePart returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT );
+	// TransactSql.g:2279:1: genericFunctionNamePart returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT );
 	[GrammarRule("genericFunctionNamePart")]
 	private Identifier genericFunctionNamePart()
 	{
@@ -4764,7 +4805,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2277:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT )
+			// TransactSql.g:2280:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT )
 			int alt416=17;
 			int LA416_1 = input.LA(1);
 
@@ -4845,9 +4886,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt416)
 			{
 			case 1:
-				// TransactSql.g:2277:7: t= PlainIdentifier
+				// TransactSql.g:2280:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20173); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20184); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4856,9 +4897,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2278:7: t= QuotedIdentifier
+				// TransactSql.g:2281:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20185); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20196); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -4867,9 +4908,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2279:7: t= BracketedIdentifier
+				// TransactSql.g:2282:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20197); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20208); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -4878,9 +4919,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2280:7: b= builtinTypeIdentifier
+				// TransactSql.g:2283:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20209);
+				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20220);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4892,9 +4933,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2281:7: t= GO
+				// TransactSql.g:2284:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20221); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20232); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4903,9 +4944,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2282:7: t= THROW
+				// TransactSql.g:2285:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20233); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20244); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4914,9 +4955,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2283:7: t= TRY
+				// TransactSql.g:2286:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20245); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20256); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4925,9 +4966,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2284:7: n= nonKeyword
+				// TransactSql.g:2287:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20257);
+				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20268);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -4939,9 +4980,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2285:7: br= builtinTypeBracketedIdentifier
+				// TransactSql.g:2288:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20269);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20280);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4953,9 +4994,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2286:7: qt= builtinTypeQuotedIdentifier
+				// TransactSql.g:2289:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20281);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20292);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4967,9 +5008,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2287:7: t= LEFT
+				// TransactSql.g:2290:7: t= LEFT
 				{
-				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20293); if (state.failed) return value;
+				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20304); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4978,9 +5019,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:2288:7: t= RIGHT
+				// TransactSql.g:2291:7: t= RIGHT
 				{
-				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20305); if (state.failed) return value;
+				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20316); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4989,9 +5030,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:2289:7: t= COALESCE
+				// TransactSql.g:2292:7: t= COALESCE
 				{
-				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20317); if (state.failed) return value;
+				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20328); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5000,9 +5041,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:2290:7: t= NULLIF
+				// TransactSql.g:2293:7: t= NULLIF
 				{
-				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20329); if (state.failed) return value;
+				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20340); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5011,9 +5052,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:2291:7: t= UPDATE
+				// TransactSql.g:2294:7: t= UPDATE
 				{
-				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20341); if (state.failed) return value;
+				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20352); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5022,9 +5063,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:2292:7: t= CONTAINS
+				// TransactSql.g:2295:7: t= CONTAINS
 				{
-				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20353); if (state.failed) return value;
+				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20364); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5033,9 +5074,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:2293:7: t= FREETEXT
+				// TransactSql.g:2296:7: t= FREETEXT
 				{
-				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20365); if (state.failed) return value;
+				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20376); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5060,20 +5101,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionNamePart"
 
 	// $ANTLR start "ntExpression"
-	// TransactSql.g:2303:1: ntExpression : ntAndExpression ( OR ntAndExpression )* ;
+	// TransactSql.g:2306:1: ntExpression : ntAndExpression ( OR ntAndExpression )* ;
 	[GrammarRule("ntExpression")]
 	private void ntExpression()
 	{
 		try
 		{
-			// TransactSql.g:2304:5: ( ntAndExpression ( OR ntAndExpression )* )
-			// TransactSql.g:2304:7: ntAndExpression ( OR ntAndExpression )*
+			// TransactSql.g:2307:5: ( ntAndExpression ( OR ntAndExpression )* )
+			// TransactSql.g:2307:7: ntAndExpression ( OR ntAndExpression )*
 			{
-			PushFollow(Follow._ntAndExpression_in_ntExpression20391);
+			PushFollow(Follow._ntAndExpression_in_ntExpression20402);
 			ntAndExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2304:23: ( OR ntAndExpression )*
+			// TransactSql.g:2307:23: ( OR ntAndExpression )*
 			while (true)
 			{
 				int alt417=2;
@@ -5087,10 +5128,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt417 )
 				{
 				case 1:
-					// TransactSql.g:2304:25: OR ntAndExpression
+					// TransactSql.g:2307:25: OR ntAndExpression
 					{
-					Match(input,OR,Follow._OR_in_ntExpression20395); if (state.failed) return;
-					PushFollow(Follow._ntAndExpression_in_ntExpression20397);
+					Match(input,OR,Follow._OR_in_ntExpression20406); if (state.failed) return;
+					PushFollow(Follow._ntAndExpression_in_ntExpression20408);
 					ntAndExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5123,20 +5164,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntExpression"
 
 	// $ANTLR start "ntAndExpression"
-	// TransactSql.g:2307:1: ntAndExpression : ntNotExpression ( AND ntNotExpression )* ;
+	// TransactSql.g:2310:1: ntAndExpression : ntNotExpression ( AND ntNotExpression )* ;
 	[GrammarRule("ntAndExpression")]
 	private void ntAndExpression()
 	{
 		try
 		{
-			// TransactSql.g:2308:5: ( ntNotExpression ( AND ntNotExpression )* )
-			// TransactSql.g:2308:7: ntNotExpression ( AND ntNotExpression )*
+			// TransactSql.g:2311:5: ( ntNotExpression ( AND ntNotExpression )* )
+			// TransactSql.g:2311:7: ntNotExpression ( AND ntNotExpression )*
 			{
-			PushFollow(Follow._ntNotExpression_in_ntAndExpression20417);
+			PushFollow(Follow._ntNotExpression_in_ntAndExpression20428);
 			ntNotExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2308:23: ( AND ntNotExpression )*
+			// TransactSql.g:2311:23: ( AND ntNotExpression )*
 			while (true)
 			{
 				int alt418=2;
@@ -5150,10 +5191,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt418 )
 				{
 				case 1:
-					// TransactSql.g:2308:25: AND ntNotExpression
+					// TransactSql.g:2311:25: AND ntNotExpression
 					{
-					Match(input,AND,Follow._AND_in_ntAndExpression20421); if (state.failed) return;
-					PushFollow(Follow._ntNotExpression_in_ntAndExpression20423);
+					Match(input,AND,Follow._AND_in_ntAndExpression20432); if (state.failed) return;
+					PushFollow(Follow._ntNotExpression_in_ntAndExpression20434);
 					ntNotExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5186,13 +5227,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntAndExpression"
 
 	// $ANTLR start "ntNotExpression"
-	// TransactSql.g:2311:1: ntNotExpression : ( NOT ntNotExpression | ntPredicateExpression );
+	// TransactSql.g:2314:1: ntNotExpression : ( NOT ntNotExpression | ntPredicateExpression );
 	[GrammarRule("ntNotExpression")]
 	private void ntNotExpression()
 	{
 		try
 		{
-			// TransactSql.g:2312:5: ( NOT ntNotExpression | ntPredicateExpression )
+			// TransactSql.g:2315:5: ( NOT ntNotExpression | ntPredicateExpression )
 			int alt419=2;
 			int LA419_1 = input.LA(1);
 
@@ -5213,10 +5254,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt419)
 			{
 			case 1:
-				// TransactSql.g:2312:7: NOT ntNotExpression
+				// TransactSql.g:2315:7: NOT ntNotExpression
 				{
-				Match(input,NOT,Follow._NOT_in_ntNotExpression20443); if (state.failed) return;
-				PushFollow(Follow._ntNotExpression_in_ntNotExpression20445);
+				Match(input,NOT,Follow._NOT_in_ntNotExpression20454); if (state.failed) return;
+				PushFollow(Follow._ntNotExpression_in_ntNotExpression20456);
 				ntNotExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5224,9 +5265,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2313:7: ntPredicateExpression
+				// TransactSql.g:2316:7: ntPredicateExpression
 				{
-				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20453);
+				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20464);
 				ntPredicateExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5250,13 +5291,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntNotExpression"
 
 	// $ANTLR start "ntPredicateExpression"
-	// TransactSql.g:2316:1: ntPredicateExpression : ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? );
+	// TransactSql.g:2319:1: ntPredicateExpression : ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? );
 	[GrammarRule("ntPredicateExpression")]
 	private void ntPredicateExpression()
 	{
 		try
 		{
-			// TransactSql.g:2317:5: ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? )
+			// TransactSql.g:2320:5: ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? )
 			int alt426=2;
 			int LA426_1 = input.LA(1);
 
@@ -5277,26 +5318,26 @@ public partial class TransactSqlParser : Parser
 			switch (alt426)
 			{
 			case 1:
-				// TransactSql.g:2317:7: EXISTS LPAREN selectStatement RPAREN
+				// TransactSql.g:2320:7: EXISTS LPAREN selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20470); if (state.failed) return;
-				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20472); if (state.failed) return;
-				PushFollow(Follow._selectStatement_in_ntPredicateExpression20474);
+				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20481); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20483); if (state.failed) return;
+				PushFollow(Follow._selectStatement_in_ntPredicateExpression20485);
 				selectStatement();
 				PopFollow();
 				if (state.failed) return;
-				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20476); if (state.failed) return;
+				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20487); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				// TransactSql.g:2318:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
+				// TransactSql.g:2321:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				{
-				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20484);
+				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20495);
 				ntAdditiveExpression();
 				PopFollow();
 				if (state.failed) return;
-				// TransactSql.g:2319:7: ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
+				// TransactSql.g:2322:7: ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				int alt425=4;
 				switch (input.LA(1))
 				{
@@ -5326,13 +5367,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt425)
 				{
 				case 1:
-					// TransactSql.g:2319:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
+					// TransactSql.g:2322:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20494);
+					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20505);
 					comparisonOperator();
 					PopFollow();
 					if (state.failed) return;
-					// TransactSql.g:2320:9: ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
+					// TransactSql.g:2323:9: ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					int alt420=2;
 					int LA420_1 = input.LA(1);
 
@@ -5353,7 +5394,7 @@ public partial class TransactSqlParser : Parser
 					switch (alt420)
 					{
 					case 1:
-						// TransactSql.g:2320:11: ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
+						// TransactSql.g:2323:11: ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
 						{
 						if (input.LA(1)==ALL||input.LA(1)==ANY||input.LA(1)==SOME)
 						{
@@ -5367,19 +5408,19 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20520); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20522);
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20531); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20533);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20524); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20535); if (state.failed) return;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2321:11: ntAdditiveExpression
+						// TransactSql.g:2324:11: ntAdditiveExpression
 						{
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20536);
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20547);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5392,9 +5433,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2323:9: ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
+					// TransactSql.g:2326:9: ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
 					{
-					// TransactSql.g:2323:9: ( NOT )?
+					// TransactSql.g:2326:9: ( NOT )?
 					int alt421=2;
 					int LA421_1 = input.LA(1);
 
@@ -5405,16 +5446,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt421)
 					{
 					case 1:
-						// TransactSql.g:2323:11: NOT
+						// TransactSql.g:2326:11: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20558); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20569); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					// TransactSql.g:2324:9: ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
+					// TransactSql.g:2327:9: ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
 					int alt423=4;
 					switch (input.LA(1))
 					{
@@ -5459,14 +5500,14 @@ public partial class TransactSqlParser : Parser
 					switch (alt423)
 					{
 					case 1:
-						// TransactSql.g:2324:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
+						// TransactSql.g:2327:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20573); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20575);
+						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20584); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20586);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						// TransactSql.g:2324:37: ( ESCAPE ntAdditiveExpression )?
+						// TransactSql.g:2327:37: ( ESCAPE ntAdditiveExpression )?
 						int alt422=2;
 						int LA422_1 = input.LA(1);
 
@@ -5477,10 +5518,10 @@ public partial class TransactSqlParser : Parser
 						switch (alt422)
 						{
 						case 1:
-							// TransactSql.g:2324:39: ESCAPE ntAdditiveExpression
+							// TransactSql.g:2327:39: ESCAPE ntAdditiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20579); if (state.failed) return;
-							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20581);
+							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20590); if (state.failed) return;
+							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20592);
 							ntAdditiveExpression();
 							PopFollow();
 							if (state.failed) return;
@@ -5493,15 +5534,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2325:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
+						// TransactSql.g:2328:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20596); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20598);
+						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20607); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20609);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,AND,Follow._AND_in_ntPredicateExpression20600); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20602);
+						Match(input,AND,Follow._AND_in_ntPredicateExpression20611); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20613);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5509,28 +5550,28 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 3:
-						// TransactSql.g:2326:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
+						// TransactSql.g:2329:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20625); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20627); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20629);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20636); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20638); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20640);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20631); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20642); if (state.failed) return;
 
 						}
 						break;
 					case 4:
-						// TransactSql.g:2327:11: IN LPAREN genericFunctionArguments RPAREN
+						// TransactSql.g:2330:11: IN LPAREN genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20643); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20645); if (state.failed) return;
-						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20647);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20654); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20656); if (state.failed) return;
+						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20658);
 						genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20649); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20660); if (state.failed) return;
 
 						}
 						break;
@@ -5540,10 +5581,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2329:9: IS ( NOT )? NULL
+					// TransactSql.g:2332:9: IS ( NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_ntPredicateExpression20669); if (state.failed) return;
-					// TransactSql.g:2329:12: ( NOT )?
+					Match(input,IS,Follow._IS_in_ntPredicateExpression20680); if (state.failed) return;
+					// TransactSql.g:2332:12: ( NOT )?
 					int alt424=2;
 					int LA424_1 = input.LA(1);
 
@@ -5554,16 +5595,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt424)
 					{
 					case 1:
-						// TransactSql.g:2329:14: NOT
+						// TransactSql.g:2332:14: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20673); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20684); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20678); if (state.failed) return;
+					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20689); if (state.failed) return;
 
 					}
 					break;
@@ -5589,20 +5630,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntPredicateExpression"
 
 	// $ANTLR start "ntAdditiveExpression"
-	// TransactSql.g:2333:1: ntAdditiveExpression : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* ;
+	// TransactSql.g:2336:1: ntAdditiveExpression : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* ;
 	[GrammarRule("ntAdditiveExpression")]
 	private void ntAdditiveExpression()
 	{
 		try
 		{
-			// TransactSql.g:2334:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
-			// TransactSql.g:2334:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+			// TransactSql.g:2337:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
+			// TransactSql.g:2337:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			{
-			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20704);
+			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20715);
 			ntMultiplicativeExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2334:34: ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+			// TransactSql.g:2337:34: ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			while (true)
 			{
 				int alt427=2;
@@ -5616,7 +5657,7 @@ public partial class TransactSqlParser : Parser
 				switch ( alt427 )
 				{
 				case 1:
-					// TransactSql.g:2334:36: ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression
+					// TransactSql.g:2337:36: ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression
 					{
 					if (input.LA(1)==AMPERSAND||input.LA(1)==CHEVRON||input.LA(1)==MINUS||input.LA(1)==PIPE||input.LA(1)==PLUS)
 					{
@@ -5630,7 +5671,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20730);
+					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20741);
 					ntMultiplicativeExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5663,20 +5704,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntAdditiveExpression"
 
 	// $ANTLR start "ntMultiplicativeExpression"
-	// TransactSql.g:2337:1: ntMultiplicativeExpression : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* ;
+	// TransactSql.g:2340:1: ntMultiplicativeExpression : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* ;
 	[GrammarRule("ntMultiplicativeExpression")]
 	private void ntMultiplicativeExpression()
 	{
 		try
 		{
-			// TransactSql.g:2338:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
-			// TransactSql.g:2338:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+			// TransactSql.g:2341:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
+			// TransactSql.g:2341:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			{
-			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20750);
+			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20761);
 			ntUnaryExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2338:25: ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+			// TransactSql.g:2341:25: ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			while (true)
 			{
 				int alt428=2;
@@ -5690,7 +5731,7 @@ public partial class TransactSqlParser : Parser
 				switch ( alt428 )
 				{
 				case 1:
-					// TransactSql.g:2338:27: ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression
+					// TransactSql.g:2341:27: ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression
 					{
 					if (input.LA(1)==ASTERISK||input.LA(1)==DIVIDE||input.LA(1)==MODULO)
 					{
@@ -5704,7 +5745,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20768);
+					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20779);
 					ntUnaryExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5737,13 +5778,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntMultiplicativeExpression"
 
 	// $ANTLR start "ntUnaryExpression"
-	// TransactSql.g:2341:1: ntUnaryExpression : ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? );
+	// TransactSql.g:2344:1: ntUnaryExpression : ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? );
 	[GrammarRule("ntUnaryExpression")]
 	private void ntUnaryExpression()
 	{
 		try
 		{
-			// TransactSql.g:2342:5: ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? )
+			// TransactSql.g:2345:5: ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? )
 			int alt430=2;
 			int LA430_1 = input.LA(1);
 
@@ -5764,7 +5805,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt430)
 			{
 			case 1:
-				// TransactSql.g:2342:7: ( TILDE | PLUS | MINUS ) ntUnaryExpression
+				// TransactSql.g:2345:7: ( TILDE | PLUS | MINUS ) ntUnaryExpression
 				{
 				if (input.LA(1)==MINUS||input.LA(1)==PLUS||input.LA(1)==TILDE)
 				{
@@ -5778,7 +5819,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20802);
+				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20813);
 				ntUnaryExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5786,13 +5827,13 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2343:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
+				// TransactSql.g:2346:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
 				{
-				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20810);
+				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20821);
 				ntPrimaryExpression();
 				PopFollow();
 				if (state.failed) return;
-				// TransactSql.g:2343:27: ( options {greedy=true; } : collation )?
+				// TransactSql.g:2346:27: ( options {greedy=true; } : collation )?
 				int alt429=2;
 				int LA429_1 = input.LA(1);
 
@@ -5803,9 +5844,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt429)
 				{
 				case 1:
-					// TransactSql.g:2343:58: collation
+					// TransactSql.g:2346:58: collation
 					{
-					PushFollow(Follow._collation_in_ntUnaryExpression20827);
+					PushFollow(Follow._collation_in_ntUnaryExpression20838);
 					collation();
 					PopFollow();
 					if (state.failed) return;
@@ -5834,13 +5875,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntUnaryExpression"
 
 	// $ANTLR start "ntPrimaryExpression"
-	// TransactSql.g:2346:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );
+	// TransactSql.g:2349:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );
 	[GrammarRule("ntPrimaryExpression")]
 	private void ntPrimaryExpression()
 	{
 		try
 		{
-			// TransactSql.g:2347:5: ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier )
+			// TransactSql.g:2350:5: ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier )
 			int alt432=7;
 			try
 			{
@@ -5853,9 +5894,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt432)
 			{
 			case 1:
-				// TransactSql.g:2347:7: constant
+				// TransactSql.g:2350:7: constant
 				{
-				PushFollow(Follow._constant_in_ntPrimaryExpression20847);
+				PushFollow(Follow._constant_in_ntPrimaryExpression20858);
 				constant();
 				PopFollow();
 				if (state.failed) return;
@@ -5863,9 +5904,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2348:7: variable
+				// TransactSql.g:2351:7: variable
 				{
-				PushFollow(Follow._variable_in_ntPrimaryExpression20855);
+				PushFollow(Follow._variable_in_ntPrimaryExpression20866);
 				variable();
 				PopFollow();
 				if (state.failed) return;
@@ -5873,7 +5914,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2349:7: ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
+				// TransactSql.g:2352:7: ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
 				{
 				if ((input.LA(1)>=F_CONNECTIONS && input.LA(1)<=F_VERSION))
 				{
@@ -5890,9 +5931,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2355:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
+				// TransactSql.g:2358:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21062);
+				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21073);
 				genericScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5900,9 +5941,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2356:7: ntSpecialScalarFunction
+				// TransactSql.g:2359:7: ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21070);
+				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21081);
 				ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5910,10 +5951,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2357:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
+				// TransactSql.g:2360:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21078); if (state.failed) return;
-				// TransactSql.g:2358:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
+				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21089); if (state.failed) return;
+				// TransactSql.g:2361:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				int alt431=2;
 				try
 				{
@@ -5926,24 +5967,24 @@ public partial class TransactSqlParser : Parser
 				switch (alt431)
 				{
 				case 1:
-					// TransactSql.g:2358:9: ( selectStatement RPAREN )=> selectStatement RPAREN
+					// TransactSql.g:2361:9: ( selectStatement RPAREN )=> selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21097);
+					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21108);
 					selectStatement();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21099); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21110); if (state.failed) return;
 
 					}
 					break;
 				case 2:
-					// TransactSql.g:2359:9: ntExpression RPAREN
+					// TransactSql.g:2362:9: ntExpression RPAREN
 					{
-					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21109);
+					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21120);
 					ntExpression();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21111); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21122); if (state.failed) return;
 
 					}
 					break;
@@ -5953,9 +5994,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2361:7: genericFunctionIdentifier
+				// TransactSql.g:2364:7: genericFunctionIdentifier
 				{
-				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21127);
+				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21138);
 				genericFunctionIdentifier();
 				PopFollow();
 				if (state.failed) return;
@@ -5979,7 +6020,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntPrimaryExpression"
 
 	// $ANTLR start "genericFunctionArguments"
-	// TransactSql.g:2367:1: genericFunctionArguments returns [List<Expression> value] : first= expression ( COMMA next= expression )* ;
+	// TransactSql.g:2370:1: genericFunctionArguments returns [List<Expression> value] : first= expression ( COMMA next= expression )* ;
 	[GrammarRule("genericFunctionArguments")]
 	private List<Expression> genericFunctionArguments()
 	{
@@ -5990,10 +6031,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2368:5: (first= expression ( COMMA next= expression )* )
-			// TransactSql.g:2368:7: first= expression ( COMMA next= expression )*
+			// TransactSql.g:2371:5: (first= expression ( COMMA next= expression )* )
+			// TransactSql.g:2371:7: first= expression ( COMMA next= expression )*
 			{
-			PushFollow(Follow._expression_in_genericFunctionArguments21153);
+			PushFollow(Follow._expression_in_genericFunctionArguments21164);
 			first=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -6001,7 +6042,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<Expression> { first }; 
 			}
-			// TransactSql.g:2369:7: ( COMMA next= expression )*
+			// TransactSql.g:2372:7: ( COMMA next= expression )*
 			while (true)
 			{
 				int alt433=2;
@@ -6015,10 +6056,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt433 )
 				{
 				case 1:
-					// TransactSql.g:2369:9: COMMA next= expression
+					// TransactSql.g:2372:9: COMMA next= expression
 					{
-					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21165); if (state.failed) return value;
-					PushFollow(Follow._expression_in_genericFunctionArguments21169);
+					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21176); if (state.failed) return value;
+					PushFollow(Follow._expression_in_genericFunctionArguments21180);
 					next=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -6055,13 +6096,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionArguments"
 
 	// $ANTLR start "specialScalarFunctionStart"
-	// TransactSql.g:2373:1: specialScalarFunctionStart : ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY );
+	// TransactSql.g:2376:1: specialScalarFunctionStart : ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY );
 	[GrammarRule("specialScalarFunctionStart")]
 	private void specialScalarFunctionStart()
 	{
 		try
 		{
-			// TransactSql.g:2374:5: ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY )
+			// TransactSql.g:2377:5: ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY )
 			int alt434=10;
 			switch (input.LA(1))
 			{
@@ -6157,7 +6198,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt434)
 			{
 			case 1:
-				// TransactSql.g:2374:7: ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
+				// TransactSql.g:2377:7: ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
 				{
 				if (input.LA(1)==AVG||input.LA(1)==BINARY_CHECKSUM||input.LA(1)==CAST||(input.LA(1)>=CHECKSUM && input.LA(1)<=CHECKSUM_AGG)||input.LA(1)==CHOOSE||(input.LA(1)>=COUNT && input.LA(1)<=COUNT_BIG)||input.LA(1)==CUME_DIST||(input.LA(1)>=DATENAME && input.LA(1)<=DATEPART)||input.LA(1)==DENSE_RANK||input.LA(1)==FIRST_VALUE||input.LA(1)==IIF||input.LA(1)==LAG||(input.LA(1)>=LAST_VALUE && input.LA(1)<=LEAD)||input.LA(1)==MAX||input.LA(1)==MIN||input.LA(1)==NTILE||input.LA(1)==PARSE||(input.LA(1)>=PERCENTILE_CONT && input.LA(1)<=PERCENT_RANK)||input.LA(1)==RANK||input.LA(1)==ROW_NUMBER||(input.LA(1)>=STDEV && input.LA(1)<=SUM)||input.LA(1)==TRY_PARSE||input.LA(1)==VAR||input.LA(1)==VARP)
 				{
@@ -6171,70 +6212,70 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21362); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21373); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				// TransactSql.g:2380:7: CONVERT
+				// TransactSql.g:2383:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21370); if (state.failed) return;
+				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21381); if (state.failed) return;
 
 				}
 				break;
 			case 3:
-				// TransactSql.g:2381:7: TRY_CONVERT
+				// TransactSql.g:2384:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21378); if (state.failed) return;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21389); if (state.failed) return;
 
 				}
 				break;
 			case 4:
-				// TransactSql.g:2382:7: CURRENT_TIMESTAMP
+				// TransactSql.g:2385:7: CURRENT_TIMESTAMP
 				{
-				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21386); if (state.failed) return;
+				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21397); if (state.failed) return;
 
 				}
 				break;
 			case 5:
-				// TransactSql.g:2383:7: CURRENT_USER
+				// TransactSql.g:2386:7: CURRENT_USER
 				{
-				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21394); if (state.failed) return;
+				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21405); if (state.failed) return;
 
 				}
 				break;
 			case 6:
-				// TransactSql.g:2384:7: SESSION_USER
+				// TransactSql.g:2387:7: SESSION_USER
 				{
-				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21402); if (state.failed) return;
+				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21413); if (state.failed) return;
 
 				}
 				break;
 			case 7:
-				// TransactSql.g:2385:7: SYSTEM_USER
+				// TransactSql.g:2388:7: SYSTEM_USER
 				{
-				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21410); if (state.failed) return;
+				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21421); if (state.failed) return;
 
 				}
 				break;
 			case 8:
-				// TransactSql.g:2386:7: MIN_ACTIVE_ROWVERSION
+				// TransactSql.g:2389:7: MIN_ACTIVE_ROWVERSION
 				{
-				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21418); if (state.failed) return;
+				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21429); if (state.failed) return;
 
 				}
 				break;
 			case 9:
-				// TransactSql.g:2387:7: CASE
+				// TransactSql.g:2390:7: CASE
 				{
-				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21426); if (state.failed) return;
+				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21437); if (state.failed) return;
 
 				}
 				break;
 			case 10:
-				// TransactSql.g:2388:7: IDENTITY
+				// TransactSql.g:2391:7: IDENTITY
 				{
-				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21434); if (state.failed) return;
+				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21445); if (state.failed) return;
 
 				}
 				break;
@@ -6255,7 +6296,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "specialScalarFunctionStart"
 
 	// $ANTLR start "defaultSupportingExpression"
-	// TransactSql.g:2392:1: defaultSupportingExpression returns [Expression value] : ( DEFAULT |e= expression );
+	// TransactSql.g:2395:1: defaultSupportingExpression returns [Expression value] : ( DEFAULT |e= expression );
 	[GrammarRule("defaultSupportingExpression")]
 	private Expression defaultSupportingExpression()
 	{
@@ -6265,7 +6306,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2393:5: ( DEFAULT |e= expression )
+			// TransactSql.g:2396:5: ( DEFAULT |e= expression )
 			int alt435=2;
 			int LA435_1 = input.LA(1);
 
@@ -6286,9 +6327,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt435)
 			{
 			case 1:
-				// TransactSql.g:2393:7: DEFAULT
+				// TransactSql.g:2396:7: DEFAULT
 				{
-				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21456); if (state.failed) return value;
+				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21467); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DefaultExpression(); 
@@ -6297,9 +6338,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2394:7: e= expression
+				// TransactSql.g:2397:7: e= expression
 				{
-				PushFollow(Follow._expression_in_defaultSupportingExpression21468);
+				PushFollow(Follow._expression_in_defaultSupportingExpression21479);
 				e=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -6327,7 +6368,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "defaultSupportingExpression"
 
 	// $ANTLR start "assignmentOperator"
-	// TransactSql.g:2397:1: assignmentOperator returns [AssignmentType value] : ( EQUAL |c= compoundAssignmentOperator );
+	// TransactSql.g:2400:1: assignmentOperator returns [AssignmentType value] : ( EQUAL |c= compoundAssignmentOperator );
 	[GrammarRule("assignmentOperator")]
 	private AssignmentType assignmentOperator()
 	{
@@ -6337,7 +6378,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2398:5: ( EQUAL |c= compoundAssignmentOperator )
+			// TransactSql.g:2401:5: ( EQUAL |c= compoundAssignmentOperator )
 			int alt436=2;
 			int LA436_1 = input.LA(1);
 
@@ -6358,9 +6399,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt436)
 			{
 			case 1:
-				// TransactSql.g:2398:7: EQUAL
+				// TransactSql.g:2401:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21491); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21502); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = AssignmentType.Assign; 
@@ -6369,9 +6410,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2399:7: c= compoundAssignmentOperator
+				// TransactSql.g:2402:7: c= compoundAssignmentOperator
 				{
-				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21503);
+				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21514);
 				c=compoundAssignmentOperator();
 				PopFollow();
 				if (state.failed) return value;
@@ -6399,7 +6440,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "assignmentOperator"
 
 	// $ANTLR start "compoundAssignmentOperator"
-	// TransactSql.g:2402:1: compoundAssignmentOperator returns [AssignmentType value] : ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign );
+	// TransactSql.g:2405:1: compoundAssignmentOperator returns [AssignmentType value] : ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign );
 	[GrammarRule("compoundAssignmentOperator")]
 	private AssignmentType compoundAssignmentOperator()
 	{
@@ -6407,7 +6448,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2403:5: ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign )
+			// TransactSql.g:2406:5: ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign )
 			int alt437=8;
 			switch (input.LA(1))
 			{
@@ -6462,9 +6503,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt437)
 			{
 			case 1:
-				// TransactSql.g:2403:7: addAssign
+				// TransactSql.g:2406:7: addAssign
 				{
-				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21526);
+				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21537);
 				addAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6476,9 +6517,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2404:7: subAssign
+				// TransactSql.g:2407:7: subAssign
 				{
-				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21536);
+				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21547);
 				subAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6490,9 +6531,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2405:7: mulAssign
+				// TransactSql.g:2408:7: mulAssign
 				{
-				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21546);
+				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21557);
 				mulAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6504,9 +6545,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2406:7: divAssign
+				// TransactSql.g:2409:7: divAssign
 				{
-				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21556);
+				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21567);
 				divAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6518,9 +6559,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2407:7: modAssign
+				// TransactSql.g:2410:7: modAssign
 				{
-				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21566);
+				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21577);
 				modAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6532,9 +6573,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2408:7: bitXorAssign
+				// TransactSql.g:2411:7: bitXorAssign
 				{
-				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21576);
+				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21587);
 				bitXorAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6546,9 +6587,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2409:7: bitAndAssign
+				// TransactSql.g:2412:7: bitAndAssign
 				{
-				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21586);
+				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21597);
 				bitAndAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6560,9 +6601,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2410:7: bitOrAssign
+				// TransactSql.g:2413:7: bitOrAssign
 				{
-				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21596);
+				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21607);
 				bitOrAssign();
 				PopFollow();
 				if (state.failed) return value;
