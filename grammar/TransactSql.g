@@ -567,7 +567,6 @@ indexTableHint returns [IndexTableHint tableHint]
         { tableHint = new IndexTableHint(new System.Collections.Generic.List<IndexValue>() {iv}); }
       )
     ;
-// ---- G2: rules #61 indexValueList .. #116 columnDefinitionModifiers (src/TransactSqlParser.12.cs .. .23.cs)
 
 indexValueList returns [System.Collections.Generic.List<IndexValue> tableHint]
     : iv1=indexValue
@@ -1718,7 +1717,7 @@ procedureParameterList returns [System.Collections.Generic.List<ProcedureParamet
       )*
     ;
 
-// ==== M2: missing statement rules ====
+// ==== Statement rules the first commit calls but does not hold ====
 // Decision numbers the first commit pins (DFA classes and their Descriptions): procedureParameterList
 // ends at 328; dfa346 is a DFA class with a special-state transition, i.e. the decision of a synpred
 // that ANTLR cannot settle inline: returnStatement's (ntExpression)=> (synpred12). ifStatement's
@@ -2297,7 +2296,7 @@ genericFunctionNamePart returns [Identifier value]
     ;
 
 // -- ntExpression: the same expressions, recognised without building a tree (decisions 417-432;
-// synpreds 17-19). Only synpred12 (M2's returnStatement) calls it, so its lookahead ends with the
+// synpreds 17-19). Only synpred12 (returnStatement) calls it, so its lookahead ends with the
 // expression and special functions need no synpred here. Argument and IN lists, and the operator
 // rules, are shared with expression (no action runs while a synpred is evaluated). A column is a
 // genericFunctionIdentifier here (no leading dot, no NEXT or WRITE; a special-function keyword
@@ -2696,7 +2695,7 @@ genericTypeIdentifier returns [Identifier value]
 // [schema.]user_type, whose optional schema is dfa512; or a built-in type written plain, [bracketed]
 // or "quoted", with the parameters that type takes. [max] and "max" are no type (FIRST(dataType)
 // leaves them out); MAX alone is a user type name. VARYING is greedy because a procedure parameter
-// may itself be followed by VARYING (M2's procedureParameter).
+// may itself be followed by VARYING (procedureParameter).
 dataType returns [DataType value]
     : ( gti1=genericTypeIdentifier DOT )? gti2=genericTypeIdentifier
       { value = new UserDataType(gti1, gti2); }

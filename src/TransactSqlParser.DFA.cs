@@ -1362,7 +1362,7 @@ public partial class TransactSqlParser
 			this.transition = DFA132_transition;
 		}
 
-		public override string Description { get { return "666:1: compositeElement returns [CompositeElement value] : ( ( LPAREN )=> LPAREN l= compositeElementList RPAREN |e= expression );"; } }
+		public override string Description { get { return "665:1: compositeElement returns [CompositeElement value] : ( ( LPAREN )=> LPAREN l= compositeElementList RPAREN |e= expression );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -1809,7 +1809,7 @@ public partial class TransactSqlParser
 			this.transition = DFA136_transition;
 		}
 
-		public override string Description { get { return "694:1: groupingSet returns [GroupingSet value] : ( ( LPAREN )=> LPAREN ( RPAREN |l= groupingSetItems RPAREN ) |ex= groupingSetItem );"; } }
+		public override string Description { get { return "693:1: groupingSet returns [GroupingSet value] : ( ( LPAREN )=> LPAREN ( RPAREN |l= groupingSetItems RPAREN ) |ex= groupingSetItem );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -1918,7 +1918,7 @@ public partial class TransactSqlParser
 			this.transition = DFA187_transition;
 		}
 
-		public override string Description { get { return "1010:1: createTableDefinition returns [CreateTableDefinition create] : (columnDefinition31= columnDefinition |computedColumnDefinition32= computedColumnDefinition |tableConstraint33= tableConstraint );"; } }
+		public override string Description { get { return "1009:1: createTableDefinition returns [CreateTableDefinition create] : (columnDefinition31= columnDefinition |computedColumnDefinition32= computedColumnDefinition |tableConstraint33= tableConstraint );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -3171,7 +3171,7 @@ public partial class TransactSqlParser
 			this.transition = DFA287_transition;
 		}
 
-		public override string Description { get { return "1535:7: (newDropIndexActions27= newDropIndexActions |oldDropIndexActions28= oldDropIndexActions )"; } }
+		public override string Description { get { return "1534:7: (newDropIndexActions27= newDropIndexActions |oldDropIndexActions28= oldDropIndexActions )"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -3422,7 +3422,7 @@ public partial class TransactSqlParser
 			this.transition = DFA346_transition;
 		}
 
-		public override string Description { get { return "1845:14: ( ( ntExpression )=>returnValue= expression )?"; } }
+		public override string Description { get { return "1844:14: ( ( ntExpression )=>returnValue= expression )?"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -5026,7 +5026,7 @@ public partial class TransactSqlParser
 			this.transition = DFA412_transition;
 		}
 
-		public override string Description { get { return "2254:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )"; } }
+		public override string Description { get { return "2253:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -5284,7 +5284,7 @@ public partial class TransactSqlParser
 			this.transition = DFA413_transition;
 		}
 
-		public override string Description { get { return "2215:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );"; } }
+		public override string Description { get { return "2214:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -6825,7 +6825,7 @@ public partial class TransactSqlParser
 			this.transition = DFA431_transition;
 		}
 
-		public override string Description { get { return "2361:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )"; } }
+		public override string Description { get { return "2360:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{
@@ -6968,7 +6968,7 @@ public partial class TransactSqlParser
 			this.transition = DFA432_transition;
 		}
 
-		public override string Description { get { return "2349:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );"; } }
+		public override string Description { get { return "2348:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );"; } }
 
 		public override void Error(NoViableAltException nvae)
 		{

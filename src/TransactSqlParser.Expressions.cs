@@ -7,7 +7,7 @@ namespace Translator
 public partial class TransactSqlParser : Parser
 {
 	// $ANTLR start "fetchCursorOptions"
-	// TransactSql.g:1932:1: fetchCursorOptions returns [List<FetchCursorOption> value] : (option= fetchCursorOption )+ ;
+	// TransactSql.g:1931:1: fetchCursorOptions returns [List<FetchCursorOption> value] : (option= fetchCursorOption )+ ;
 	[GrammarRule("fetchCursorOptions")]
 	private List<FetchCursorOption> fetchCursorOptions()
 	{
@@ -18,10 +18,10 @@ public partial class TransactSqlParser : Parser
 		 value = new List<FetchCursorOption>(); 
 		try
 		{
-			// TransactSql.g:1934:5: ( (option= fetchCursorOption )+ )
-			// TransactSql.g:1934:7: (option= fetchCursorOption )+
+			// TransactSql.g:1933:5: ( (option= fetchCursorOption )+ )
+			// TransactSql.g:1933:7: (option= fetchCursorOption )+
 			{
-			// TransactSql.g:1934:7: (option= fetchCursorOption )+
+			// TransactSql.g:1933:7: (option= fetchCursorOption )+
 			int cnt366=0;
 			while (true)
 			{
@@ -36,9 +36,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt366)
 				{
 				case 1:
-					// TransactSql.g:1934:9: option= fetchCursorOption
+					// TransactSql.g:1933:9: option= fetchCursorOption
 					{
-					PushFollow(Follow._fetchCursorOption_in_fetchCursorOptions17026);
+					PushFollow(Follow._fetchCursorOption_in_fetchCursorOptions17025);
 					option=fetchCursorOption();
 					PopFollow();
 					if (state.failed) return value;
@@ -80,7 +80,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "fetchCursorOptions"
 
 	// $ANTLR start "fetchCursorOption"
-	// TransactSql.g:1938:1: fetchCursorOption returns [FetchCursorOption value] : ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE (n1= constant |v1= variable ) | RELATIVE (n2= constant |v2= variable ) );
+	// TransactSql.g:1937:1: fetchCursorOption returns [FetchCursorOption value] : ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE (n1= constant |v1= variable ) | RELATIVE (n2= constant |v2= variable ) );
 	[GrammarRule("fetchCursorOption")]
 	private FetchCursorOption fetchCursorOption()
 	{
@@ -94,7 +94,7 @@ public partial class TransactSqlParser : Parser
 		 Expression offset = null; 
 		try
 		{
-			// TransactSql.g:1940:5: ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE (n1= constant |v1= variable ) | RELATIVE (n2= constant |v2= variable ) )
+			// TransactSql.g:1939:5: ( NEXT | PRIOR | FIRST | LAST | ABSOLUTE (n1= constant |v1= variable ) | RELATIVE (n2= constant |v2= variable ) )
 			int alt369=6;
 			switch (input.LA(1))
 			{
@@ -139,9 +139,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt369)
 			{
 			case 1:
-				// TransactSql.g:1940:7: NEXT
+				// TransactSql.g:1939:7: NEXT
 				{
-				Match(input,NEXT,Follow._NEXT_in_fetchCursorOption17058); if (state.failed) return value;
+				Match(input,NEXT,Follow._NEXT_in_fetchCursorOption17057); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Next, null); 
@@ -150,9 +150,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1941:7: PRIOR
+				// TransactSql.g:1940:7: PRIOR
 				{
-				Match(input,PRIOR,Follow._PRIOR_in_fetchCursorOption17068); if (state.failed) return value;
+				Match(input,PRIOR,Follow._PRIOR_in_fetchCursorOption17067); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Prior, null); 
@@ -161,9 +161,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1942:7: FIRST
+				// TransactSql.g:1941:7: FIRST
 				{
-				Match(input,FIRST,Follow._FIRST_in_fetchCursorOption17078); if (state.failed) return value;
+				Match(input,FIRST,Follow._FIRST_in_fetchCursorOption17077); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.First, null); 
@@ -172,9 +172,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1943:7: LAST
+				// TransactSql.g:1942:7: LAST
 				{
-				Match(input,LAST,Follow._LAST_in_fetchCursorOption17088); if (state.failed) return value;
+				Match(input,LAST,Follow._LAST_in_fetchCursorOption17087); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Last, null); 
@@ -183,10 +183,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:1944:7: ABSOLUTE (n1= constant |v1= variable )
+				// TransactSql.g:1943:7: ABSOLUTE (n1= constant |v1= variable )
 				{
-				Match(input,ABSOLUTE,Follow._ABSOLUTE_in_fetchCursorOption17098); if (state.failed) return value;
-				// TransactSql.g:1944:16: (n1= constant |v1= variable )
+				Match(input,ABSOLUTE,Follow._ABSOLUTE_in_fetchCursorOption17097); if (state.failed) return value;
+				// TransactSql.g:1943:16: (n1= constant |v1= variable )
 				int alt367=2;
 				int LA367_1 = input.LA(1);
 
@@ -207,9 +207,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt367)
 				{
 				case 1:
-					// TransactSql.g:1944:18: n1= constant
+					// TransactSql.g:1943:18: n1= constant
 					{
-					PushFollow(Follow._constant_in_fetchCursorOption17104);
+					PushFollow(Follow._constant_in_fetchCursorOption17103);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -221,9 +221,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1944:49: v1= variable
+					// TransactSql.g:1943:49: v1= variable
 					{
-					PushFollow(Follow._variable_in_fetchCursorOption17112);
+					PushFollow(Follow._variable_in_fetchCursorOption17111);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -245,10 +245,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:1946:7: RELATIVE (n2= constant |v2= variable )
+				// TransactSql.g:1945:7: RELATIVE (n2= constant |v2= variable )
 				{
-				Match(input,RELATIVE,Follow._RELATIVE_in_fetchCursorOption17132); if (state.failed) return value;
-				// TransactSql.g:1946:16: (n2= constant |v2= variable )
+				Match(input,RELATIVE,Follow._RELATIVE_in_fetchCursorOption17131); if (state.failed) return value;
+				// TransactSql.g:1945:16: (n2= constant |v2= variable )
 				int alt368=2;
 				int LA368_1 = input.LA(1);
 
@@ -269,9 +269,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt368)
 				{
 				case 1:
-					// TransactSql.g:1946:18: n2= constant
+					// TransactSql.g:1945:18: n2= constant
 					{
-					PushFollow(Follow._constant_in_fetchCursorOption17138);
+					PushFollow(Follow._constant_in_fetchCursorOption17137);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -283,9 +283,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1946:49: v2= variable
+					// TransactSql.g:1945:49: v2= variable
 					{
-					PushFollow(Follow._variable_in_fetchCursorOption17146);
+					PushFollow(Follow._variable_in_fetchCursorOption17145);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -323,7 +323,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "fetchCursorOption"
 
 	// $ANTLR start "variableList"
-	// TransactSql.g:1951:1: variableList returns [List<VariableExpression> value] : v1= variable ( COMMA v2= variable )* ;
+	// TransactSql.g:1950:1: variableList returns [List<VariableExpression> value] : v1= variable ( COMMA v2= variable )* ;
 	[GrammarRule("variableList")]
 	private List<VariableExpression> variableList()
 	{
@@ -334,10 +334,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1952:5: (v1= variable ( COMMA v2= variable )* )
-			// TransactSql.g:1952:7: v1= variable ( COMMA v2= variable )*
+			// TransactSql.g:1951:5: (v1= variable ( COMMA v2= variable )* )
+			// TransactSql.g:1951:7: v1= variable ( COMMA v2= variable )*
 			{
-			PushFollow(Follow._variable_in_variableList17182);
+			PushFollow(Follow._variable_in_variableList17181);
 			v1=variable();
 			PopFollow();
 			if (state.failed) return value;
@@ -345,7 +345,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<VariableExpression> { v1 }; 
 			}
-			// TransactSql.g:1953:7: ( COMMA v2= variable )*
+			// TransactSql.g:1952:7: ( COMMA v2= variable )*
 			while (true)
 			{
 				int alt370=2;
@@ -359,10 +359,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt370 )
 				{
 				case 1:
-					// TransactSql.g:1953:9: COMMA v2= variable
+					// TransactSql.g:1952:9: COMMA v2= variable
 					{
-					Match(input,COMMA,Follow._COMMA_in_variableList17194); if (state.failed) return value;
-					PushFollow(Follow._variable_in_variableList17198);
+					Match(input,COMMA,Follow._COMMA_in_variableList17193); if (state.failed) return value;
+					PushFollow(Follow._variable_in_variableList17197);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -399,7 +399,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "variableList"
 
 	// $ANTLR start "closeStatement"
-	// TransactSql.g:1956:1: closeStatement returns [CloseStatement value] : CLOSE source= cursorSource ;
+	// TransactSql.g:1955:1: closeStatement returns [CloseStatement value] : CLOSE source= cursorSource ;
 	[GrammarRule("closeStatement")]
 	private CloseStatement closeStatement()
 	{
@@ -409,11 +409,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1957:5: ( CLOSE source= cursorSource )
-			// TransactSql.g:1957:7: CLOSE source= cursorSource
+			// TransactSql.g:1956:5: ( CLOSE source= cursorSource )
+			// TransactSql.g:1956:7: CLOSE source= cursorSource
 			{
-			Match(input,CLOSE,Follow._CLOSE_in_closeStatement17224); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_closeStatement17228);
+			Match(input,CLOSE,Follow._CLOSE_in_closeStatement17223); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_closeStatement17227);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -439,7 +439,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "closeStatement"
 
 	// $ANTLR start "deallocateStatement"
-	// TransactSql.g:1960:1: deallocateStatement returns [DeallocateStatement value] : DEALLOCATE source= cursorSource ;
+	// TransactSql.g:1959:1: deallocateStatement returns [DeallocateStatement value] : DEALLOCATE source= cursorSource ;
 	[GrammarRule("deallocateStatement")]
 	private DeallocateStatement deallocateStatement()
 	{
@@ -449,11 +449,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1961:5: ( DEALLOCATE source= cursorSource )
-			// TransactSql.g:1961:7: DEALLOCATE source= cursorSource
+			// TransactSql.g:1960:5: ( DEALLOCATE source= cursorSource )
+			// TransactSql.g:1960:7: DEALLOCATE source= cursorSource
 			{
-			Match(input,DEALLOCATE,Follow._DEALLOCATE_in_deallocateStatement17251); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_deallocateStatement17255);
+			Match(input,DEALLOCATE,Follow._DEALLOCATE_in_deallocateStatement17250); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_deallocateStatement17254);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -479,7 +479,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "deallocateStatement"
 
 	// $ANTLR start "setStatement"
-	// TransactSql.g:1968:1: setStatement returns [SetStatement value] : ( SET variables= selectVariableList | SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff | SET IDENTITY_INSERT table= dbObject on2= onOff | SET option= setValueOption optionValue= expression );
+	// TransactSql.g:1967:1: setStatement returns [SetStatement value] : ( SET variables= selectVariableList | SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff | SET IDENTITY_INSERT table= dbObject on2= onOff | SET option= setValueOption optionValue= expression );
 	[GrammarRule("setStatement")]
 	private SetStatement setStatement()
 	{
@@ -497,7 +497,7 @@ public partial class TransactSqlParser : Parser
 		 List<SetOptionType> setOptions = new List<SetOptionType>(); 
 		try
 		{
-			// TransactSql.g:1970:5: ( SET variables= selectVariableList | SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff | SET IDENTITY_INSERT table= dbObject on2= onOff | SET option= setValueOption optionValue= expression )
+			// TransactSql.g:1969:5: ( SET variables= selectVariableList | SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff | SET IDENTITY_INSERT table= dbObject on2= onOff | SET option= setValueOption optionValue= expression )
 			int alt372=4;
 			int LA372_1 = input.LA(1);
 
@@ -569,10 +569,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt372)
 			{
 			case 1:
-				// TransactSql.g:1970:7: SET variables= selectVariableList
+				// TransactSql.g:1969:7: SET variables= selectVariableList
 				{
-				Match(input,SET,Follow._SET_in_setStatement17287); if (state.failed) return value;
-				PushFollow(Follow._selectVariableList_in_setStatement17291);
+				Match(input,SET,Follow._SET_in_setStatement17286); if (state.failed) return value;
+				PushFollow(Follow._selectVariableList_in_setStatement17290);
 				variables=selectVariableList();
 				PopFollow();
 				if (state.failed) return value;
@@ -584,10 +584,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1971:7: SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff
+				// TransactSql.g:1970:7: SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff
 				{
-				Match(input,SET,Follow._SET_in_setStatement17301); if (state.failed) return value;
-				PushFollow(Follow._setOnOffOption_in_setStatement17305);
+				Match(input,SET,Follow._SET_in_setStatement17300); if (state.failed) return value;
+				PushFollow(Follow._setOnOffOption_in_setStatement17304);
 				o1=setOnOffOption();
 				PopFollow();
 				if (state.failed) return value;
@@ -595,7 +595,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 setOptions.Add(o1); 
 				}
-				// TransactSql.g:1971:53: ( COMMA o2= setOnOffOption )*
+				// TransactSql.g:1970:53: ( COMMA o2= setOnOffOption )*
 				while (true)
 				{
 					int alt371=2;
@@ -609,10 +609,10 @@ public partial class TransactSqlParser : Parser
 					switch ( alt371 )
 					{
 					case 1:
-						// TransactSql.g:1971:55: COMMA o2= setOnOffOption
+						// TransactSql.g:1970:55: COMMA o2= setOnOffOption
 						{
-						Match(input,COMMA,Follow._COMMA_in_setStatement17311); if (state.failed) return value;
-						PushFollow(Follow._setOnOffOption_in_setStatement17315);
+						Match(input,COMMA,Follow._COMMA_in_setStatement17310); if (state.failed) return value;
+						PushFollow(Follow._setOnOffOption_in_setStatement17314);
 						o2=setOnOffOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -632,7 +632,7 @@ public partial class TransactSqlParser : Parser
 				loop371:
 					;
 
-				PushFollow(Follow._onOff_in_setStatement17324);
+				PushFollow(Follow._onOff_in_setStatement17323);
 				on1=onOff();
 				PopFollow();
 				if (state.failed) return value;
@@ -644,15 +644,15 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1973:7: SET IDENTITY_INSERT table= dbObject on2= onOff
+				// TransactSql.g:1972:7: SET IDENTITY_INSERT table= dbObject on2= onOff
 				{
-				Match(input,SET,Follow._SET_in_setStatement17340); if (state.failed) return value;
-				Match(input,IDENTITY_INSERT,Follow._IDENTITY_INSERT_in_setStatement17342); if (state.failed) return value;
-				PushFollow(Follow._dbObject_in_setStatement17346);
+				Match(input,SET,Follow._SET_in_setStatement17339); if (state.failed) return value;
+				Match(input,IDENTITY_INSERT,Follow._IDENTITY_INSERT_in_setStatement17341); if (state.failed) return value;
+				PushFollow(Follow._dbObject_in_setStatement17345);
 				table=dbObject();
 				PopFollow();
 				if (state.failed) return value;
-				PushFollow(Follow._onOff_in_setStatement17350);
+				PushFollow(Follow._onOff_in_setStatement17349);
 				on2=onOff();
 				PopFollow();
 				if (state.failed) return value;
@@ -664,14 +664,14 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1974:7: SET option= setValueOption optionValue= expression
+				// TransactSql.g:1973:7: SET option= setValueOption optionValue= expression
 				{
-				Match(input,SET,Follow._SET_in_setStatement17360); if (state.failed) return value;
-				PushFollow(Follow._setValueOption_in_setStatement17364);
+				Match(input,SET,Follow._SET_in_setStatement17359); if (state.failed) return value;
+				PushFollow(Follow._setValueOption_in_setStatement17363);
 				option=setValueOption();
 				PopFollow();
 				if (state.failed) return value;
-				PushFollow(Follow._expression_in_setStatement17368);
+				PushFollow(Follow._expression_in_setStatement17367);
 				optionValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -699,7 +699,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "setStatement"
 
 	// $ANTLR start "setOnOffOption"
-	// TransactSql.g:1977:1: setOnOffOption returns [SetOptionType value] : ( ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | CONCAT_NULL_YIELDS_NULL | CURSOR_CLOSE_ON_COMMIT | FMTONLY | FORCEPLAN | IMPLICIT_TRANSACTIONS | NOCOUNT | NOEXEC | NUMERIC_ROUNDABORT | PARSEONLY | QUOTED_IDENTIFIER | REMOTE_PROC_TRANSACTIONS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | XACT_ABORT | STATISTICS IO | STATISTICS PROFILE | STATISTICS TIME | STATISTICS XML );
+	// TransactSql.g:1976:1: setOnOffOption returns [SetOptionType value] : ( ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | CONCAT_NULL_YIELDS_NULL | CURSOR_CLOSE_ON_COMMIT | FMTONLY | FORCEPLAN | IMPLICIT_TRANSACTIONS | NOCOUNT | NOEXEC | NUMERIC_ROUNDABORT | PARSEONLY | QUOTED_IDENTIFIER | REMOTE_PROC_TRANSACTIONS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | XACT_ABORT | STATISTICS IO | STATISTICS PROFILE | STATISTICS TIME | STATISTICS XML );
 	[GrammarRule("setOnOffOption")]
 	private SetOptionType setOnOffOption()
 	{
@@ -707,7 +707,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1978:5: ( ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | CONCAT_NULL_YIELDS_NULL | CURSOR_CLOSE_ON_COMMIT | FMTONLY | FORCEPLAN | IMPLICIT_TRANSACTIONS | NOCOUNT | NOEXEC | NUMERIC_ROUNDABORT | PARSEONLY | QUOTED_IDENTIFIER | REMOTE_PROC_TRANSACTIONS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | XACT_ABORT | STATISTICS IO | STATISTICS PROFILE | STATISTICS TIME | STATISTICS XML )
+			// TransactSql.g:1977:5: ( ANSI_DEFAULTS | ANSI_NULLS | ANSI_NULL_DFLT_OFF | ANSI_NULL_DFLT_ON | ANSI_PADDING | ANSI_WARNINGS | ARITHABORT | ARITHIGNORE | CONCAT_NULL_YIELDS_NULL | CURSOR_CLOSE_ON_COMMIT | FMTONLY | FORCEPLAN | IMPLICIT_TRANSACTIONS | NOCOUNT | NOEXEC | NUMERIC_ROUNDABORT | PARSEONLY | QUOTED_IDENTIFIER | REMOTE_PROC_TRANSACTIONS | SHOWPLAN_ALL | SHOWPLAN_TEXT | SHOWPLAN_XML | XACT_ABORT | STATISTICS IO | STATISTICS PROFILE | STATISTICS TIME | STATISTICS XML )
 			int alt373=27;
 			switch (input.LA(1))
 			{
@@ -871,9 +871,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt373)
 			{
 			case 1:
-				// TransactSql.g:1978:7: ANSI_DEFAULTS
+				// TransactSql.g:1977:7: ANSI_DEFAULTS
 				{
-				Match(input,ANSI_DEFAULTS,Follow._ANSI_DEFAULTS_in_setOnOffOption17391); if (state.failed) return value;
+				Match(input,ANSI_DEFAULTS,Follow._ANSI_DEFAULTS_in_setOnOffOption17390); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiDefaults; 
@@ -882,9 +882,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1979:7: ANSI_NULLS
+				// TransactSql.g:1978:7: ANSI_NULLS
 				{
-				Match(input,ANSI_NULLS,Follow._ANSI_NULLS_in_setOnOffOption17401); if (state.failed) return value;
+				Match(input,ANSI_NULLS,Follow._ANSI_NULLS_in_setOnOffOption17400); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNulls; 
@@ -893,9 +893,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1980:7: ANSI_NULL_DFLT_OFF
+				// TransactSql.g:1979:7: ANSI_NULL_DFLT_OFF
 				{
-				Match(input,ANSI_NULL_DFLT_OFF,Follow._ANSI_NULL_DFLT_OFF_in_setOnOffOption17411); if (state.failed) return value;
+				Match(input,ANSI_NULL_DFLT_OFF,Follow._ANSI_NULL_DFLT_OFF_in_setOnOffOption17410); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNullDfltOff; 
@@ -904,9 +904,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1981:7: ANSI_NULL_DFLT_ON
+				// TransactSql.g:1980:7: ANSI_NULL_DFLT_ON
 				{
-				Match(input,ANSI_NULL_DFLT_ON,Follow._ANSI_NULL_DFLT_ON_in_setOnOffOption17421); if (state.failed) return value;
+				Match(input,ANSI_NULL_DFLT_ON,Follow._ANSI_NULL_DFLT_ON_in_setOnOffOption17420); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNullDfltOn; 
@@ -915,9 +915,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:1982:7: ANSI_PADDING
+				// TransactSql.g:1981:7: ANSI_PADDING
 				{
-				Match(input,ANSI_PADDING,Follow._ANSI_PADDING_in_setOnOffOption17431); if (state.failed) return value;
+				Match(input,ANSI_PADDING,Follow._ANSI_PADDING_in_setOnOffOption17430); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiPadding; 
@@ -926,9 +926,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:1983:7: ANSI_WARNINGS
+				// TransactSql.g:1982:7: ANSI_WARNINGS
 				{
-				Match(input,ANSI_WARNINGS,Follow._ANSI_WARNINGS_in_setOnOffOption17441); if (state.failed) return value;
+				Match(input,ANSI_WARNINGS,Follow._ANSI_WARNINGS_in_setOnOffOption17440); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiWarnings; 
@@ -937,9 +937,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:1984:7: ARITHABORT
+				// TransactSql.g:1983:7: ARITHABORT
 				{
-				Match(input,ARITHABORT,Follow._ARITHABORT_in_setOnOffOption17451); if (state.failed) return value;
+				Match(input,ARITHABORT,Follow._ARITHABORT_in_setOnOffOption17450); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ArithAbort; 
@@ -948,9 +948,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:1985:7: ARITHIGNORE
+				// TransactSql.g:1984:7: ARITHIGNORE
 				{
-				Match(input,ARITHIGNORE,Follow._ARITHIGNORE_in_setOnOffOption17461); if (state.failed) return value;
+				Match(input,ARITHIGNORE,Follow._ARITHIGNORE_in_setOnOffOption17460); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ArithIgnore; 
@@ -959,9 +959,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:1986:7: CONCAT_NULL_YIELDS_NULL
+				// TransactSql.g:1985:7: CONCAT_NULL_YIELDS_NULL
 				{
-				Match(input,CONCAT_NULL_YIELDS_NULL,Follow._CONCAT_NULL_YIELDS_NULL_in_setOnOffOption17471); if (state.failed) return value;
+				Match(input,CONCAT_NULL_YIELDS_NULL,Follow._CONCAT_NULL_YIELDS_NULL_in_setOnOffOption17470); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ConcatNullYieldsNull; 
@@ -970,9 +970,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:1987:7: CURSOR_CLOSE_ON_COMMIT
+				// TransactSql.g:1986:7: CURSOR_CLOSE_ON_COMMIT
 				{
-				Match(input,CURSOR_CLOSE_ON_COMMIT,Follow._CURSOR_CLOSE_ON_COMMIT_in_setOnOffOption17481); if (state.failed) return value;
+				Match(input,CURSOR_CLOSE_ON_COMMIT,Follow._CURSOR_CLOSE_ON_COMMIT_in_setOnOffOption17480); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.CursorCloseOnCommit; 
@@ -981,9 +981,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:1988:7: FMTONLY
+				// TransactSql.g:1987:7: FMTONLY
 				{
-				Match(input,FMTONLY,Follow._FMTONLY_in_setOnOffOption17491); if (state.failed) return value;
+				Match(input,FMTONLY,Follow._FMTONLY_in_setOnOffOption17490); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.FmtOnly; 
@@ -992,9 +992,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:1989:7: FORCEPLAN
+				// TransactSql.g:1988:7: FORCEPLAN
 				{
-				Match(input,FORCEPLAN,Follow._FORCEPLAN_in_setOnOffOption17501); if (state.failed) return value;
+				Match(input,FORCEPLAN,Follow._FORCEPLAN_in_setOnOffOption17500); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ForcePlan; 
@@ -1003,9 +1003,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:1990:7: IMPLICIT_TRANSACTIONS
+				// TransactSql.g:1989:7: IMPLICIT_TRANSACTIONS
 				{
-				Match(input,IMPLICIT_TRANSACTIONS,Follow._IMPLICIT_TRANSACTIONS_in_setOnOffOption17511); if (state.failed) return value;
+				Match(input,IMPLICIT_TRANSACTIONS,Follow._IMPLICIT_TRANSACTIONS_in_setOnOffOption17510); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ImplicitTransactions; 
@@ -1014,9 +1014,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:1991:7: NOCOUNT
+				// TransactSql.g:1990:7: NOCOUNT
 				{
-				Match(input,NOCOUNT,Follow._NOCOUNT_in_setOnOffOption17521); if (state.failed) return value;
+				Match(input,NOCOUNT,Follow._NOCOUNT_in_setOnOffOption17520); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NoCount; 
@@ -1025,9 +1025,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:1992:7: NOEXEC
+				// TransactSql.g:1991:7: NOEXEC
 				{
-				Match(input,NOEXEC,Follow._NOEXEC_in_setOnOffOption17531); if (state.failed) return value;
+				Match(input,NOEXEC,Follow._NOEXEC_in_setOnOffOption17530); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NoExec; 
@@ -1036,9 +1036,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:1993:7: NUMERIC_ROUNDABORT
+				// TransactSql.g:1992:7: NUMERIC_ROUNDABORT
 				{
-				Match(input,NUMERIC_ROUNDABORT,Follow._NUMERIC_ROUNDABORT_in_setOnOffOption17541); if (state.failed) return value;
+				Match(input,NUMERIC_ROUNDABORT,Follow._NUMERIC_ROUNDABORT_in_setOnOffOption17540); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NumericRoundAbort; 
@@ -1047,9 +1047,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:1994:7: PARSEONLY
+				// TransactSql.g:1993:7: PARSEONLY
 				{
-				Match(input,PARSEONLY,Follow._PARSEONLY_in_setOnOffOption17551); if (state.failed) return value;
+				Match(input,PARSEONLY,Follow._PARSEONLY_in_setOnOffOption17550); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ParseOnly; 
@@ -1058,9 +1058,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 18:
-				// TransactSql.g:1995:7: QUOTED_IDENTIFIER
+				// TransactSql.g:1994:7: QUOTED_IDENTIFIER
 				{
-				Match(input,QUOTED_IDENTIFIER,Follow._QUOTED_IDENTIFIER_in_setOnOffOption17561); if (state.failed) return value;
+				Match(input,QUOTED_IDENTIFIER,Follow._QUOTED_IDENTIFIER_in_setOnOffOption17560); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.QuotedIdentifier; 
@@ -1069,9 +1069,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 19:
-				// TransactSql.g:1996:7: REMOTE_PROC_TRANSACTIONS
+				// TransactSql.g:1995:7: REMOTE_PROC_TRANSACTIONS
 				{
-				Match(input,REMOTE_PROC_TRANSACTIONS,Follow._REMOTE_PROC_TRANSACTIONS_in_setOnOffOption17571); if (state.failed) return value;
+				Match(input,REMOTE_PROC_TRANSACTIONS,Follow._REMOTE_PROC_TRANSACTIONS_in_setOnOffOption17570); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.RemoteProcTransactions; 
@@ -1080,9 +1080,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 20:
-				// TransactSql.g:1997:7: SHOWPLAN_ALL
+				// TransactSql.g:1996:7: SHOWPLAN_ALL
 				{
-				Match(input,SHOWPLAN_ALL,Follow._SHOWPLAN_ALL_in_setOnOffOption17581); if (state.failed) return value;
+				Match(input,SHOWPLAN_ALL,Follow._SHOWPLAN_ALL_in_setOnOffOption17580); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanAll; 
@@ -1091,9 +1091,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 21:
-				// TransactSql.g:1998:7: SHOWPLAN_TEXT
+				// TransactSql.g:1997:7: SHOWPLAN_TEXT
 				{
-				Match(input,SHOWPLAN_TEXT,Follow._SHOWPLAN_TEXT_in_setOnOffOption17591); if (state.failed) return value;
+				Match(input,SHOWPLAN_TEXT,Follow._SHOWPLAN_TEXT_in_setOnOffOption17590); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanText; 
@@ -1102,9 +1102,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 22:
-				// TransactSql.g:1999:7: SHOWPLAN_XML
+				// TransactSql.g:1998:7: SHOWPLAN_XML
 				{
-				Match(input,SHOWPLAN_XML,Follow._SHOWPLAN_XML_in_setOnOffOption17601); if (state.failed) return value;
+				Match(input,SHOWPLAN_XML,Follow._SHOWPLAN_XML_in_setOnOffOption17600); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanXml; 
@@ -1113,9 +1113,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 23:
-				// TransactSql.g:2000:7: XACT_ABORT
+				// TransactSql.g:1999:7: XACT_ABORT
 				{
-				Match(input,XACT_ABORT,Follow._XACT_ABORT_in_setOnOffOption17611); if (state.failed) return value;
+				Match(input,XACT_ABORT,Follow._XACT_ABORT_in_setOnOffOption17610); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.XactAbort; 
@@ -1124,10 +1124,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 24:
-				// TransactSql.g:2001:7: STATISTICS IO
+				// TransactSql.g:2000:7: STATISTICS IO
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17621); if (state.failed) return value;
-				Match(input,IO,Follow._IO_in_setOnOffOption17623); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17620); if (state.failed) return value;
+				Match(input,IO,Follow._IO_in_setOnOffOption17622); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsIo; 
@@ -1136,10 +1136,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 25:
-				// TransactSql.g:2002:7: STATISTICS PROFILE
+				// TransactSql.g:2001:7: STATISTICS PROFILE
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17633); if (state.failed) return value;
-				Match(input,PROFILE,Follow._PROFILE_in_setOnOffOption17635); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17632); if (state.failed) return value;
+				Match(input,PROFILE,Follow._PROFILE_in_setOnOffOption17634); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsProfile; 
@@ -1148,10 +1148,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 26:
-				// TransactSql.g:2003:7: STATISTICS TIME
+				// TransactSql.g:2002:7: STATISTICS TIME
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17645); if (state.failed) return value;
-				Match(input,TIME,Follow._TIME_in_setOnOffOption17647); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17644); if (state.failed) return value;
+				Match(input,TIME,Follow._TIME_in_setOnOffOption17646); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsTime; 
@@ -1160,10 +1160,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 27:
-				// TransactSql.g:2004:7: STATISTICS XML
+				// TransactSql.g:2003:7: STATISTICS XML
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17657); if (state.failed) return value;
-				Match(input,XML,Follow._XML_in_setOnOffOption17659); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17656); if (state.failed) return value;
+				Match(input,XML,Follow._XML_in_setOnOffOption17658); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsXml; 
@@ -1188,7 +1188,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "setOnOffOption"
 
 	// $ANTLR start "setValueOption"
-	// TransactSql.g:2008:1: setValueOption returns [SetOptionType value] : ( DATEFIRST | DATEFORMAT | LANGUAGE | LOCK_TIMEOUT );
+	// TransactSql.g:2007:1: setValueOption returns [SetOptionType value] : ( DATEFIRST | DATEFORMAT | LANGUAGE | LOCK_TIMEOUT );
 	[GrammarRule("setValueOption")]
 	private SetOptionType setValueOption()
 	{
@@ -1196,7 +1196,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2009:5: ( DATEFIRST | DATEFORMAT | LANGUAGE | LOCK_TIMEOUT )
+			// TransactSql.g:2008:5: ( DATEFIRST | DATEFORMAT | LANGUAGE | LOCK_TIMEOUT )
 			int alt374=4;
 			switch (input.LA(1))
 			{
@@ -1231,9 +1231,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt374)
 			{
 			case 1:
-				// TransactSql.g:2009:7: DATEFIRST
+				// TransactSql.g:2008:7: DATEFIRST
 				{
-				Match(input,DATEFIRST,Follow._DATEFIRST_in_setValueOption17683); if (state.failed) return value;
+				Match(input,DATEFIRST,Follow._DATEFIRST_in_setValueOption17682); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.DateFirst; 
@@ -1242,9 +1242,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2010:7: DATEFORMAT
+				// TransactSql.g:2009:7: DATEFORMAT
 				{
-				Match(input,DATEFORMAT,Follow._DATEFORMAT_in_setValueOption17693); if (state.failed) return value;
+				Match(input,DATEFORMAT,Follow._DATEFORMAT_in_setValueOption17692); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.DateFormat; 
@@ -1253,9 +1253,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2011:7: LANGUAGE
+				// TransactSql.g:2010:7: LANGUAGE
 				{
-				Match(input,LANGUAGE,Follow._LANGUAGE_in_setValueOption17703); if (state.failed) return value;
+				Match(input,LANGUAGE,Follow._LANGUAGE_in_setValueOption17702); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.Language; 
@@ -1264,9 +1264,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2012:7: LOCK_TIMEOUT
+				// TransactSql.g:2011:7: LOCK_TIMEOUT
 				{
-				Match(input,LOCK_TIMEOUT,Follow._LOCK_TIMEOUT_in_setValueOption17713); if (state.failed) return value;
+				Match(input,LOCK_TIMEOUT,Follow._LOCK_TIMEOUT_in_setValueOption17712); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.LockTimeout; 
@@ -1291,7 +1291,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "setValueOption"
 
 	// $ANTLR start "useStatement"
-	// TransactSql.g:2015:1: useStatement returns [UseStatement value] : USE database= statementEndIdentifier ;
+	// TransactSql.g:2014:1: useStatement returns [UseStatement value] : USE database= statementEndIdentifier ;
 	[GrammarRule("useStatement")]
 	private UseStatement useStatement()
 	{
@@ -1301,11 +1301,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2016:5: ( USE database= statementEndIdentifier )
-			// TransactSql.g:2016:7: USE database= statementEndIdentifier
+			// TransactSql.g:2015:5: ( USE database= statementEndIdentifier )
+			// TransactSql.g:2015:7: USE database= statementEndIdentifier
 			{
-			Match(input,USE,Follow._USE_in_useStatement17736); if (state.failed) return value;
-			PushFollow(Follow._statementEndIdentifier_in_useStatement17740);
+			Match(input,USE,Follow._USE_in_useStatement17735); if (state.failed) return value;
+			PushFollow(Follow._statementEndIdentifier_in_useStatement17739);
 			database=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1331,7 +1331,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "useStatement"
 
 	// $ANTLR start "printStatement"
-	// TransactSql.g:2019:1: printStatement returns [PrintStatement value] : PRINT message= expression ;
+	// TransactSql.g:2018:1: printStatement returns [PrintStatement value] : PRINT message= expression ;
 	[GrammarRule("printStatement")]
 	private PrintStatement printStatement()
 	{
@@ -1341,11 +1341,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2020:5: ( PRINT message= expression )
-			// TransactSql.g:2020:7: PRINT message= expression
+			// TransactSql.g:2019:5: ( PRINT message= expression )
+			// TransactSql.g:2019:7: PRINT message= expression
 			{
-			Match(input,PRINT,Follow._PRINT_in_printStatement17763); if (state.failed) return value;
-			PushFollow(Follow._expression_in_printStatement17767);
+			Match(input,PRINT,Follow._PRINT_in_printStatement17762); if (state.failed) return value;
+			PushFollow(Follow._expression_in_printStatement17766);
 			message=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -1371,7 +1371,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "printStatement"
 
 	// $ANTLR start "beginTransactionStatement"
-	// TransactSql.g:2025:1: beginTransactionStatement returns [BeginTransactionStatement value] : BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? ;
+	// TransactSql.g:2024:1: beginTransactionStatement returns [BeginTransactionStatement value] : BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? ;
 	[GrammarRule("beginTransactionStatement")]
 	private BeginTransactionStatement beginTransactionStatement()
 	{
@@ -1383,10 +1383,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2026:5: ( BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? )
-			// TransactSql.g:2026:7: BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
+			// TransactSql.g:2025:5: ( BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? )
+			// TransactSql.g:2025:7: BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_beginTransactionStatement17792); if (state.failed) return value;
+			Match(input,BEGIN,Follow._BEGIN_in_beginTransactionStatement17791); if (state.failed) return value;
 			if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 			{
 				input.Consume();
@@ -1399,7 +1399,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			// TransactSql.g:2026:36: (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
+			// TransactSql.g:2025:36: (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
 			int alt377=2;
 			try
 			{
@@ -1412,13 +1412,13 @@ public partial class TransactSqlParser : Parser
 			switch (alt377)
 			{
 			case 1:
-				// TransactSql.g:2026:38: name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )?
+				// TransactSql.g:2025:38: name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )?
 				{
-				PushFollow(Follow._transactionName_in_beginTransactionStatement17808);
+				PushFollow(Follow._transactionName_in_beginTransactionStatement17807);
 				name=transactionName();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:2026:59: ( WITH withMark= MARK (description= stringLiteral )? )?
+				// TransactSql.g:2025:59: ( WITH withMark= MARK (description= stringLiteral )? )?
 				int alt376=2;
 				int LA376_1 = input.LA(1);
 
@@ -1448,11 +1448,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt376)
 				{
 				case 1:
-					// TransactSql.g:2026:61: WITH withMark= MARK (description= stringLiteral )?
+					// TransactSql.g:2025:61: WITH withMark= MARK (description= stringLiteral )?
 					{
-					Match(input,WITH,Follow._WITH_in_beginTransactionStatement17812); if (state.failed) return value;
-					withMark=(IToken)Match(input,MARK,Follow._MARK_in_beginTransactionStatement17816); if (state.failed) return value;
-					// TransactSql.g:2026:80: (description= stringLiteral )?
+					Match(input,WITH,Follow._WITH_in_beginTransactionStatement17811); if (state.failed) return value;
+					withMark=(IToken)Match(input,MARK,Follow._MARK_in_beginTransactionStatement17815); if (state.failed) return value;
+					// TransactSql.g:2025:80: (description= stringLiteral )?
 					int alt375=2;
 					int LA375_1 = input.LA(1);
 
@@ -1463,9 +1463,9 @@ public partial class TransactSqlParser : Parser
 					switch (alt375)
 					{
 					case 1:
-						// TransactSql.g:2026:82: description= stringLiteral
+						// TransactSql.g:2025:82: description= stringLiteral
 						{
-						PushFollow(Follow._stringLiteral_in_beginTransactionStatement17822);
+						PushFollow(Follow._stringLiteral_in_beginTransactionStatement17821);
 						description=stringLiteral();
 						PopFollow();
 						if (state.failed) return value;
@@ -1507,7 +1507,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "beginTransactionStatement"
 
 	// $ANTLR start "commitTransactionStatement"
-	// TransactSql.g:2031:1: commitTransactionStatement returns [CommitTransactionStatement value] : COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? ;
+	// TransactSql.g:2030:1: commitTransactionStatement returns [CommitTransactionStatement value] : COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? ;
 	[GrammarRule("commitTransactionStatement")]
 	private CommitTransactionStatement commitTransactionStatement()
 	{
@@ -1517,11 +1517,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2032:5: ( COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
-			// TransactSql.g:2032:7: COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
+			// TransactSql.g:2031:5: ( COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
+			// TransactSql.g:2031:7: COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			{
-			Match(input,COMMIT,Follow._COMMIT_in_commitTransactionStatement17861); if (state.failed) return value;
-			// TransactSql.g:2032:14: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
+			Match(input,COMMIT,Follow._COMMIT_in_commitTransactionStatement17860); if (state.failed) return value;
+			// TransactSql.g:2031:14: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			int alt379=3;
 			int LA379_1 = input.LA(1);
 
@@ -1541,7 +1541,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt379)
 			{
 			case 1:
-				// TransactSql.g:2032:16: ( TRAN | TRANSACTION ) (name= transactionName )?
+				// TransactSql.g:2031:16: ( TRAN | TRANSACTION ) (name= transactionName )?
 				{
 				if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 				{
@@ -1555,7 +1555,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2032:39: (name= transactionName )?
+				// TransactSql.g:2031:39: (name= transactionName )?
 				int alt378=2;
 				try
 				{
@@ -1568,9 +1568,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt378)
 				{
 				case 1:
-					// TransactSql.g:2032:41: name= transactionName
+					// TransactSql.g:2031:41: name= transactionName
 					{
-					PushFollow(Follow._transactionName_in_commitTransactionStatement17879);
+					PushFollow(Follow._transactionName_in_commitTransactionStatement17878);
 					name=transactionName();
 					PopFollow();
 					if (state.failed) return value;
@@ -1583,9 +1583,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2032:67: WORK
+				// TransactSql.g:2031:67: WORK
 				{
-				Match(input,WORK,Follow._WORK_in_commitTransactionStatement17886); if (state.failed) return value;
+				Match(input,WORK,Follow._WORK_in_commitTransactionStatement17885); if (state.failed) return value;
 
 				}
 				break;
@@ -1614,7 +1614,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "commitTransactionStatement"
 
 	// $ANTLR start "rollbackTransactionStatement"
-	// TransactSql.g:2037:1: rollbackTransactionStatement returns [RollbackTransactionStatement value] : ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? ;
+	// TransactSql.g:2036:1: rollbackTransactionStatement returns [RollbackTransactionStatement value] : ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? ;
 	[GrammarRule("rollbackTransactionStatement")]
 	private RollbackTransactionStatement rollbackTransactionStatement()
 	{
@@ -1624,11 +1624,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2038:5: ( ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
-			// TransactSql.g:2038:7: ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
+			// TransactSql.g:2037:5: ( ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
+			// TransactSql.g:2037:7: ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			{
-			Match(input,ROLLBACK,Follow._ROLLBACK_in_rollbackTransactionStatement17919); if (state.failed) return value;
-			// TransactSql.g:2038:16: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
+			Match(input,ROLLBACK,Follow._ROLLBACK_in_rollbackTransactionStatement17918); if (state.failed) return value;
+			// TransactSql.g:2037:16: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			int alt381=3;
 			int LA381_1 = input.LA(1);
 
@@ -1648,7 +1648,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt381)
 			{
 			case 1:
-				// TransactSql.g:2038:18: ( TRAN | TRANSACTION ) (name= transactionName )?
+				// TransactSql.g:2037:18: ( TRAN | TRANSACTION ) (name= transactionName )?
 				{
 				if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 				{
@@ -1662,7 +1662,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2038:41: (name= transactionName )?
+				// TransactSql.g:2037:41: (name= transactionName )?
 				int alt380=2;
 				try
 				{
@@ -1675,9 +1675,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt380)
 				{
 				case 1:
-					// TransactSql.g:2038:43: name= transactionName
+					// TransactSql.g:2037:43: name= transactionName
 					{
-					PushFollow(Follow._transactionName_in_rollbackTransactionStatement17937);
+					PushFollow(Follow._transactionName_in_rollbackTransactionStatement17936);
 					name=transactionName();
 					PopFollow();
 					if (state.failed) return value;
@@ -1690,9 +1690,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2038:69: WORK
+				// TransactSql.g:2037:69: WORK
 				{
-				Match(input,WORK,Follow._WORK_in_rollbackTransactionStatement17944); if (state.failed) return value;
+				Match(input,WORK,Follow._WORK_in_rollbackTransactionStatement17943); if (state.failed) return value;
 
 				}
 				break;
@@ -1721,7 +1721,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "rollbackTransactionStatement"
 
 	// $ANTLR start "saveTransactionStatement"
-	// TransactSql.g:2043:1: saveTransactionStatement returns [SaveTransactionStatement value] : SAVE ( TRAN | TRANSACTION ) (name= transactionName )? ;
+	// TransactSql.g:2042:1: saveTransactionStatement returns [SaveTransactionStatement value] : SAVE ( TRAN | TRANSACTION ) (name= transactionName )? ;
 	[GrammarRule("saveTransactionStatement")]
 	private SaveTransactionStatement saveTransactionStatement()
 	{
@@ -1731,10 +1731,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2044:5: ( SAVE ( TRAN | TRANSACTION ) (name= transactionName )? )
-			// TransactSql.g:2044:7: SAVE ( TRAN | TRANSACTION ) (name= transactionName )?
+			// TransactSql.g:2043:5: ( SAVE ( TRAN | TRANSACTION ) (name= transactionName )? )
+			// TransactSql.g:2043:7: SAVE ( TRAN | TRANSACTION ) (name= transactionName )?
 			{
-			Match(input,SAVE,Follow._SAVE_in_saveTransactionStatement17977); if (state.failed) return value;
+			Match(input,SAVE,Follow._SAVE_in_saveTransactionStatement17976); if (state.failed) return value;
 			if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 			{
 				input.Consume();
@@ -1747,7 +1747,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			// TransactSql.g:2044:35: (name= transactionName )?
+			// TransactSql.g:2043:35: (name= transactionName )?
 			int alt382=2;
 			try
 			{
@@ -1760,9 +1760,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt382)
 			{
 			case 1:
-				// TransactSql.g:2044:37: name= transactionName
+				// TransactSql.g:2043:37: name= transactionName
 				{
-				PushFollow(Follow._transactionName_in_saveTransactionStatement17993);
+				PushFollow(Follow._transactionName_in_saveTransactionStatement17992);
 				name=transactionName();
 				PopFollow();
 				if (state.failed) return value;
@@ -1794,7 +1794,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "saveTransactionStatement"
 
 	// $ANTLR start "transactionName"
-	// TransactSql.g:2048:1: transactionName returns [TransactionName value] : (name= statementEndIdentifier |nameVariable= variable );
+	// TransactSql.g:2047:1: transactionName returns [TransactionName value] : (name= statementEndIdentifier |nameVariable= variable );
 	[GrammarRule("transactionName")]
 	private TransactionName transactionName()
 	{
@@ -1805,7 +1805,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2049:5: (name= statementEndIdentifier |nameVariable= variable )
+			// TransactSql.g:2048:5: (name= statementEndIdentifier |nameVariable= variable )
 			int alt383=2;
 			int LA383_1 = input.LA(1);
 
@@ -1826,9 +1826,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt383)
 			{
 			case 1:
-				// TransactSql.g:2049:7: name= statementEndIdentifier
+				// TransactSql.g:2048:7: name= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_transactionName18027);
+				PushFollow(Follow._statementEndIdentifier_in_transactionName18026);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -1840,9 +1840,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2050:7: nameVariable= variable
+				// TransactSql.g:2049:7: nameVariable= variable
 				{
-				PushFollow(Follow._variable_in_transactionName18039);
+				PushFollow(Follow._variable_in_transactionName18038);
 				nameVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -1870,7 +1870,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "transactionName"
 
 	// $ANTLR start "dbObject"
-	// TransactSql.g:2058:1: dbObject returns [DbObject value] : ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )* ;
+	// TransactSql.g:2057:1: dbObject returns [DbObject value] : ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )* ;
 	[GrammarRule("dbObject")]
 	private DbObject dbObject()
 	{
@@ -1882,10 +1882,10 @@ public partial class TransactSqlParser : Parser
 		 List<Identifier> parts = new List<Identifier>(); 
 		try
 		{
-			// TransactSql.g:2060:5: ( ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )* )
-			// TransactSql.g:2060:7: ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )*
+			// TransactSql.g:2059:5: ( ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )* )
+			// TransactSql.g:2059:7: ( DOT )* i1= identifier ( DOT ( DOT )* i2= identifier )*
 			{
-			// TransactSql.g:2060:7: ( DOT )*
+			// TransactSql.g:2059:7: ( DOT )*
 			while (true)
 			{
 				int alt384=2;
@@ -1899,9 +1899,9 @@ public partial class TransactSqlParser : Parser
 				switch ( alt384 )
 				{
 				case 1:
-					// TransactSql.g:2060:9: DOT
+					// TransactSql.g:2059:9: DOT
 					{
-					Match(input,DOT,Follow._DOT_in_dbObject18074); if (state.failed) return value;
+					Match(input,DOT,Follow._DOT_in_dbObject18073); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -1918,7 +1918,7 @@ public partial class TransactSqlParser : Parser
 			loop384:
 				;
 
-			PushFollow(Follow._identifier_in_dbObject18089);
+			PushFollow(Follow._identifier_in_dbObject18088);
 			i1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1926,7 +1926,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 parts.Add(i1); 
 			}
-			// TransactSql.g:2062:7: ( DOT ( DOT )* i2= identifier )*
+			// TransactSql.g:2061:7: ( DOT ( DOT )* i2= identifier )*
 			while (true)
 			{
 				int alt386=2;
@@ -1946,10 +1946,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt386 )
 				{
 				case 1:
-					// TransactSql.g:2062:9: DOT ( DOT )* i2= identifier
+					// TransactSql.g:2061:9: DOT ( DOT )* i2= identifier
 					{
-					Match(input,DOT,Follow._DOT_in_dbObject18101); if (state.failed) return value;
-					// TransactSql.g:2062:13: ( DOT )*
+					Match(input,DOT,Follow._DOT_in_dbObject18100); if (state.failed) return value;
+					// TransactSql.g:2061:13: ( DOT )*
 					while (true)
 					{
 						int alt385=2;
@@ -1963,9 +1963,9 @@ public partial class TransactSqlParser : Parser
 						switch ( alt385 )
 						{
 						case 1:
-							// TransactSql.g:2062:15: DOT
+							// TransactSql.g:2061:15: DOT
 							{
-							Match(input,DOT,Follow._DOT_in_dbObject18105); if (state.failed) return value;
+							Match(input,DOT,Follow._DOT_in_dbObject18104); if (state.failed) return value;
 							if (state.backtracking == 0)
 							{
 								 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -1982,7 +1982,7 @@ public partial class TransactSqlParser : Parser
 					loop385:
 						;
 
-					PushFollow(Follow._identifier_in_dbObject18114);
+					PushFollow(Follow._identifier_in_dbObject18113);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2024,7 +2024,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dbObject"
 
 	// $ANTLR start "genericFunctionNameTail"
-	// TransactSql.g:2066:1: genericFunctionNameTail returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier );
+	// TransactSql.g:2065:1: genericFunctionNameTail returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier );
 	[GrammarRule("genericFunctionNameTail")]
 	private Identifier genericFunctionNameTail()
 	{
@@ -2034,7 +2034,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2067:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier )
+			// TransactSql.g:2066:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier )
 			int alt387=3;
 			switch (input.LA(1))
 			{
@@ -2064,9 +2064,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt387)
 			{
 			case 1:
-				// TransactSql.g:2067:7: t= PlainIdentifier
+				// TransactSql.g:2066:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNameTail18150); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNameTail18149); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2075,9 +2075,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2068:7: t= QuotedIdentifier
+				// TransactSql.g:2067:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNameTail18162); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNameTail18161); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2086,9 +2086,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2069:7: t= BracketedIdentifier
+				// TransactSql.g:2068:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNameTail18174); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNameTail18173); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2113,7 +2113,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionNameTail"
 
 	// $ANTLR start "dbObjectList"
-	// TransactSql.g:2072:1: dbObjectList returns [List<DbObject> value] : d1= dbObject ( COMMA d2= dbObject )* ;
+	// TransactSql.g:2071:1: dbObjectList returns [List<DbObject> value] : d1= dbObject ( COMMA d2= dbObject )* ;
 	[GrammarRule("dbObjectList")]
 	private List<DbObject> dbObjectList()
 	{
@@ -2124,10 +2124,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2073:5: (d1= dbObject ( COMMA d2= dbObject )* )
-			// TransactSql.g:2073:7: d1= dbObject ( COMMA d2= dbObject )*
+			// TransactSql.g:2072:5: (d1= dbObject ( COMMA d2= dbObject )* )
+			// TransactSql.g:2072:7: d1= dbObject ( COMMA d2= dbObject )*
 			{
-			PushFollow(Follow._dbObject_in_dbObjectList18199);
+			PushFollow(Follow._dbObject_in_dbObjectList18198);
 			d1=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -2135,7 +2135,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<DbObject> { d1 }; 
 			}
-			// TransactSql.g:2074:7: ( COMMA d2= dbObject )*
+			// TransactSql.g:2073:7: ( COMMA d2= dbObject )*
 			while (true)
 			{
 				int alt388=2;
@@ -2149,10 +2149,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt388 )
 				{
 				case 1:
-					// TransactSql.g:2074:9: COMMA d2= dbObject
+					// TransactSql.g:2073:9: COMMA d2= dbObject
 					{
-					Match(input,COMMA,Follow._COMMA_in_dbObjectList18211); if (state.failed) return value;
-					PushFollow(Follow._dbObject_in_dbObjectList18215);
+					Match(input,COMMA,Follow._COMMA_in_dbObjectList18210); if (state.failed) return value;
+					PushFollow(Follow._dbObject_in_dbObjectList18214);
 					d2=dbObject();
 					PopFollow();
 					if (state.failed) return value;
@@ -2189,7 +2189,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dbObjectList"
 
 	// $ANTLR start "identifierListInParens"
-	// TransactSql.g:2077:1: identifierListInParens returns [List<Identifier> value] : LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN ;
+	// TransactSql.g:2076:1: identifierListInParens returns [List<Identifier> value] : LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN ;
 	[GrammarRule("identifierListInParens")]
 	private List<Identifier> identifierListInParens()
 	{
@@ -2200,11 +2200,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2078:5: ( LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN )
-			// TransactSql.g:2078:7: LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN
+			// TransactSql.g:2077:5: ( LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN )
+			// TransactSql.g:2077:7: LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18241); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_identifierListInParens18245);
+			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18240); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_identifierListInParens18244);
 			i1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2212,7 +2212,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<Identifier> { i1 }; 
 			}
-			// TransactSql.g:2079:7: ( COMMA i2= identifier )*
+			// TransactSql.g:2078:7: ( COMMA i2= identifier )*
 			while (true)
 			{
 				int alt389=2;
@@ -2226,10 +2226,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt389 )
 				{
 				case 1:
-					// TransactSql.g:2079:9: COMMA i2= identifier
+					// TransactSql.g:2078:9: COMMA i2= identifier
 					{
-					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18257); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_identifierListInParens18261);
+					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18256); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_identifierListInParens18260);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2249,7 +2249,7 @@ public partial class TransactSqlParser : Parser
 			loop389:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18274); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18273); if (state.failed) return value;
 
 			}
 
@@ -2268,7 +2268,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "identifierListInParens"
 
 	// $ANTLR start "identifierOrIdentifiersListInParens"
-	// TransactSql.g:2083:1: identifierOrIdentifiersListInParens returns [List<Identifier> value] : (i= statementEndIdentifier |l= identifierListInParens );
+	// TransactSql.g:2082:1: identifierOrIdentifiersListInParens returns [List<Identifier> value] : (i= statementEndIdentifier |l= identifierListInParens );
 	[GrammarRule("identifierOrIdentifiersListInParens")]
 	private List<Identifier> identifierOrIdentifiersListInParens()
 	{
@@ -2279,7 +2279,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2084:5: (i= statementEndIdentifier |l= identifierListInParens )
+			// TransactSql.g:2083:5: (i= statementEndIdentifier |l= identifierListInParens )
 			int alt390=2;
 			int LA390_1 = input.LA(1);
 
@@ -2300,9 +2300,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt390)
 			{
 			case 1:
-				// TransactSql.g:2084:7: i= statementEndIdentifier
+				// TransactSql.g:2083:7: i= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18297);
+				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18296);
 				i=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2314,9 +2314,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2085:7: l= identifierListInParens
+				// TransactSql.g:2084:7: l= identifierListInParens
 				{
-				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18309);
+				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18308);
 				l=identifierListInParens();
 				PopFollow();
 				if (state.failed) return value;
@@ -2344,7 +2344,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "identifierOrIdentifiersListInParens"
 
 	// $ANTLR start "orderedColumnsInParens"
-	// TransactSql.g:2089:1: orderedColumnsInParens returns [List<OrderedColumn> value] : LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN ;
+	// TransactSql.g:2088:1: orderedColumnsInParens returns [List<OrderedColumn> value] : LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN ;
 	[GrammarRule("orderedColumnsInParens")]
 	private List<OrderedColumn> orderedColumnsInParens()
 	{
@@ -2357,15 +2357,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2090:5: ( LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN )
-			// TransactSql.g:2090:7: LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN
+			// TransactSql.g:2089:5: ( LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN )
+			// TransactSql.g:2089:7: LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18333); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_orderedColumnsInParens18337);
+			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18332); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_orderedColumnsInParens18336);
 			c1=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:2090:28: (d1= orderDirection )?
+			// TransactSql.g:2089:28: (d1= orderDirection )?
 			int alt391=2;
 			int LA391_1 = input.LA(1);
 
@@ -2376,9 +2376,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt391)
 			{
 			case 1:
-				// TransactSql.g:2090:30: d1= orderDirection
+				// TransactSql.g:2089:30: d1= orderDirection
 				{
-				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18343);
+				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18342);
 				d1=orderDirection();
 				PopFollow();
 				if (state.failed) return value;
@@ -2392,7 +2392,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<OrderedColumn> { new OrderedColumn(c1, d1) }; 
 			}
-			// TransactSql.g:2092:7: ( COMMA c2= identifier (d2= orderDirection )? )*
+			// TransactSql.g:2091:7: ( COMMA c2= identifier (d2= orderDirection )? )*
 			while (true)
 			{
 				int alt393=2;
@@ -2406,10 +2406,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt393 )
 				{
 				case 1:
-					// TransactSql.g:2092:9: COMMA c2= identifier (d2= orderDirection )?
+					// TransactSql.g:2091:9: COMMA c2= identifier (d2= orderDirection )?
 					{
-					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18364); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_orderedColumnsInParens18368);
+					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18363); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_orderedColumnsInParens18367);
 					c2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2417,7 +2417,7 @@ public partial class TransactSqlParser : Parser
 					{
 						 d2 = OrderDirection.Nothing; 
 					}
-					// TransactSql.g:2092:62: (d2= orderDirection )?
+					// TransactSql.g:2091:62: (d2= orderDirection )?
 					int alt392=2;
 					int LA392_1 = input.LA(1);
 
@@ -2428,9 +2428,9 @@ public partial class TransactSqlParser : Parser
 					switch (alt392)
 					{
 					case 1:
-						// TransactSql.g:2092:64: d2= orderDirection
+						// TransactSql.g:2091:64: d2= orderDirection
 						{
-						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18376);
+						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18375);
 						d2=orderDirection();
 						PopFollow();
 						if (state.failed) return value;
@@ -2456,7 +2456,7 @@ public partial class TransactSqlParser : Parser
 			loop393:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18406); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18405); if (state.failed) return value;
 
 			}
 
@@ -2475,7 +2475,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "orderedColumnsInParens"
 
 	// $ANTLR start "collation"
-	// TransactSql.g:2098:1: collation returns [Identifier value] : COLLATE name= identifier ;
+	// TransactSql.g:2097:1: collation returns [Identifier value] : COLLATE name= identifier ;
 	[GrammarRule("collation")]
 	private Identifier collation()
 	{
@@ -2485,11 +2485,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2099:5: ( COLLATE name= identifier )
-			// TransactSql.g:2099:7: COLLATE name= identifier
+			// TransactSql.g:2098:5: ( COLLATE name= identifier )
+			// TransactSql.g:2098:7: COLLATE name= identifier
 			{
-			Match(input,COLLATE,Follow._COLLATE_in_collation18427); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_collation18431);
+			Match(input,COLLATE,Follow._COLLATE_in_collation18426); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_collation18430);
 			name=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2515,7 +2515,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "collation"
 
 	// $ANTLR start "variable"
-	// TransactSql.g:2102:1: variable returns [VariableExpression value] : name= Variable ;
+	// TransactSql.g:2101:1: variable returns [VariableExpression value] : name= Variable ;
 	[GrammarRule("variable")]
 	private VariableExpression variable()
 	{
@@ -2525,10 +2525,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2103:5: (name= Variable )
-			// TransactSql.g:2103:7: name= Variable
+			// TransactSql.g:2102:5: (name= Variable )
+			// TransactSql.g:2102:7: name= Variable
 			{
-			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18456); if (state.failed) return value;
+			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18455); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new VariableExpression(name.Text); 
@@ -2551,7 +2551,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "variable"
 
 	// $ANTLR start "constant"
-	// TransactSql.g:2107:1: constant returns [ConstantExpression value] : (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL );
+	// TransactSql.g:2106:1: constant returns [ConstantExpression value] : (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL );
 	[GrammarRule("constant")]
 	private ConstantExpression constant()
 	{
@@ -2561,7 +2561,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2108:5: (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL )
+			// TransactSql.g:2107:5: (t= Integer |t= Decimal |t= Real |t= Money |t= HexLiteral |t= ASCIIStringLiteral |t= UnicodeStringLiteral |t= DateTime |t= NULL )
 			int alt394=9;
 			switch (input.LA(1))
 			{
@@ -2621,9 +2621,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt394)
 			{
 			case 1:
-				// TransactSql.g:2108:7: t= Integer
+				// TransactSql.g:2107:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18482); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18481); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Integer, t.Text); 
@@ -2632,9 +2632,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2109:7: t= Decimal
+				// TransactSql.g:2108:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18494); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18493); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Decimal, t.Text); 
@@ -2643,9 +2643,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2110:7: t= Real
+				// TransactSql.g:2109:7: t= Real
 				{
-				t=(IToken)Match(input,Real,Follow._Real_in_constant18506); if (state.failed) return value;
+				t=(IToken)Match(input,Real,Follow._Real_in_constant18505); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Real, t.Text); 
@@ -2654,9 +2654,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2111:7: t= Money
+				// TransactSql.g:2110:7: t= Money
 				{
-				t=(IToken)Match(input,Money,Follow._Money_in_constant18518); if (state.failed) return value;
+				t=(IToken)Match(input,Money,Follow._Money_in_constant18517); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Money, t.Text); 
@@ -2665,9 +2665,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2112:7: t= HexLiteral
+				// TransactSql.g:2111:7: t= HexLiteral
 				{
-				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18530); if (state.failed) return value;
+				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18529); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Binary, t.Text); 
@@ -2676,9 +2676,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2113:7: t= ASCIIStringLiteral
+				// TransactSql.g:2112:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18542); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18541); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.String, t.Text); 
@@ -2687,9 +2687,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2114:7: t= UnicodeStringLiteral
+				// TransactSql.g:2113:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18554); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18553); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.UnicodeString, t.Text); 
@@ -2698,9 +2698,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2115:7: t= DateTime
+				// TransactSql.g:2114:7: t= DateTime
 				{
-				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18566); if (state.failed) return value;
+				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18565); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.DateTime, t.Text); 
@@ -2709,9 +2709,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2116:7: t= NULL
+				// TransactSql.g:2115:7: t= NULL
 				{
-				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18578); if (state.failed) return value;
+				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18577); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Null, t.Text); 
@@ -2736,7 +2736,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "constant"
 
 	// $ANTLR start "stringLiteral"
-	// TransactSql.g:2119:1: stringLiteral returns [StringLiteral value] : (t= ASCIIStringLiteral |t= UnicodeStringLiteral );
+	// TransactSql.g:2118:1: stringLiteral returns [StringLiteral value] : (t= ASCIIStringLiteral |t= UnicodeStringLiteral );
 	[GrammarRule("stringLiteral")]
 	private StringLiteral stringLiteral()
 	{
@@ -2746,7 +2746,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2120:5: (t= ASCIIStringLiteral |t= UnicodeStringLiteral )
+			// TransactSql.g:2119:5: (t= ASCIIStringLiteral |t= UnicodeStringLiteral )
 			int alt395=2;
 			int LA395_1 = input.LA(1);
 
@@ -2767,9 +2767,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt395)
 			{
 			case 1:
-				// TransactSql.g:2120:7: t= ASCIIStringLiteral
+				// TransactSql.g:2119:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18603); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18602); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(false, t.Text); 
@@ -2778,9 +2778,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2121:7: t= UnicodeStringLiteral
+				// TransactSql.g:2120:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18615); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18614); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(true, t.Text); 
@@ -2805,7 +2805,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "stringLiteral"
 
 	// $ANTLR start "decimalLiteral"
-	// TransactSql.g:2124:1: decimalLiteral returns [decimal value] : (t= Decimal |t= Integer );
+	// TransactSql.g:2123:1: decimalLiteral returns [decimal value] : (t= Decimal |t= Integer );
 	[GrammarRule("decimalLiteral")]
 	private decimal decimalLiteral()
 	{
@@ -2815,7 +2815,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2125:5: (t= Decimal |t= Integer )
+			// TransactSql.g:2124:5: (t= Decimal |t= Integer )
 			int alt396=2;
 			int LA396_1 = input.LA(1);
 
@@ -2836,9 +2836,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt396)
 			{
 			case 1:
-				// TransactSql.g:2125:7: t= Decimal
+				// TransactSql.g:2124:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18640); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18639); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2847,9 +2847,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2126:7: t= Integer
+				// TransactSql.g:2125:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18652); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18651); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2874,7 +2874,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "decimalLiteral"
 
 	// $ANTLR start "expression"
-	// TransactSql.g:2133:1: expression returns [Expression value] : left= andExpression ( OR right= andExpression )* ;
+	// TransactSql.g:2132:1: expression returns [Expression value] : left= andExpression ( OR right= andExpression )* ;
 	[GrammarRule("expression")]
 	private Expression expression()
 	{
@@ -2885,10 +2885,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2134:5: (left= andExpression ( OR right= andExpression )* )
-			// TransactSql.g:2134:7: left= andExpression ( OR right= andExpression )*
+			// TransactSql.g:2133:5: (left= andExpression ( OR right= andExpression )* )
+			// TransactSql.g:2133:7: left= andExpression ( OR right= andExpression )*
 			{
-			PushFollow(Follow._andExpression_in_expression18681);
+			PushFollow(Follow._andExpression_in_expression18680);
 			left=andExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2896,7 +2896,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2135:7: ( OR right= andExpression )*
+			// TransactSql.g:2134:7: ( OR right= andExpression )*
 			while (true)
 			{
 				int alt397=2;
@@ -2910,10 +2910,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt397 )
 				{
 				case 1:
-					// TransactSql.g:2135:9: OR right= andExpression
+					// TransactSql.g:2134:9: OR right= andExpression
 					{
-					Match(input,OR,Follow._OR_in_expression18693); if (state.failed) return value;
-					PushFollow(Follow._andExpression_in_expression18697);
+					Match(input,OR,Follow._OR_in_expression18692); if (state.failed) return value;
+					PushFollow(Follow._andExpression_in_expression18696);
 					right=andExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -2950,7 +2950,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "expression"
 
 	// $ANTLR start "andExpression"
-	// TransactSql.g:2138:1: andExpression returns [Expression value] : left= notExpression ( AND right= notExpression )* ;
+	// TransactSql.g:2137:1: andExpression returns [Expression value] : left= notExpression ( AND right= notExpression )* ;
 	[GrammarRule("andExpression")]
 	private Expression andExpression()
 	{
@@ -2961,10 +2961,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2139:5: (left= notExpression ( AND right= notExpression )* )
-			// TransactSql.g:2139:7: left= notExpression ( AND right= notExpression )*
+			// TransactSql.g:2138:5: (left= notExpression ( AND right= notExpression )* )
+			// TransactSql.g:2138:7: left= notExpression ( AND right= notExpression )*
 			{
-			PushFollow(Follow._notExpression_in_andExpression18725);
+			PushFollow(Follow._notExpression_in_andExpression18724);
 			left=notExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2972,7 +2972,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2140:7: ( AND right= notExpression )*
+			// TransactSql.g:2139:7: ( AND right= notExpression )*
 			while (true)
 			{
 				int alt398=2;
@@ -2986,10 +2986,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt398 )
 				{
 				case 1:
-					// TransactSql.g:2140:9: AND right= notExpression
+					// TransactSql.g:2139:9: AND right= notExpression
 					{
-					Match(input,AND,Follow._AND_in_andExpression18737); if (state.failed) return value;
-					PushFollow(Follow._notExpression_in_andExpression18741);
+					Match(input,AND,Follow._AND_in_andExpression18736); if (state.failed) return value;
+					PushFollow(Follow._notExpression_in_andExpression18740);
 					right=notExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3026,7 +3026,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "andExpression"
 
 	// $ANTLR start "notExpression"
-	// TransactSql.g:2143:1: notExpression returns [Expression value] : ( NOT operand= notExpression |p= predicateExpression );
+	// TransactSql.g:2142:1: notExpression returns [Expression value] : ( NOT operand= notExpression |p= predicateExpression );
 	[GrammarRule("notExpression")]
 	private Expression notExpression()
 	{
@@ -3037,7 +3037,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2144:5: ( NOT operand= notExpression |p= predicateExpression )
+			// TransactSql.g:2143:5: ( NOT operand= notExpression |p= predicateExpression )
 			int alt399=2;
 			int LA399_1 = input.LA(1);
 
@@ -3058,10 +3058,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt399)
 			{
 			case 1:
-				// TransactSql.g:2144:7: NOT operand= notExpression
+				// TransactSql.g:2143:7: NOT operand= notExpression
 				{
-				Match(input,NOT,Follow._NOT_in_notExpression18767); if (state.failed) return value;
-				PushFollow(Follow._notExpression_in_notExpression18771);
+				Match(input,NOT,Follow._NOT_in_notExpression18766); if (state.failed) return value;
+				PushFollow(Follow._notExpression_in_notExpression18770);
 				operand=notExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3073,9 +3073,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2145:7: p= predicateExpression
+				// TransactSql.g:2144:7: p= predicateExpression
 				{
-				PushFollow(Follow._predicateExpression_in_notExpression18783);
+				PushFollow(Follow._predicateExpression_in_notExpression18782);
 				p=predicateExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3103,7 +3103,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "notExpression"
 
 	// $ANTLR start "predicateExpression"
-	// TransactSql.g:2150:1: predicateExpression returns [Expression value] : ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? );
+	// TransactSql.g:2149:1: predicateExpression returns [Expression value] : ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? );
 	[GrammarRule("predicateExpression")]
 	private Expression predicateExpression()
 	{
@@ -3123,7 +3123,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2151:5: ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? )
+			// TransactSql.g:2150:5: ( EXISTS LPAREN subquery= selectStatement RPAREN |left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )? )
 			int alt406=2;
 			int LA406_1 = input.LA(1);
 
@@ -3144,15 +3144,15 @@ public partial class TransactSqlParser : Parser
 			switch (alt406)
 			{
 			case 1:
-				// TransactSql.g:2151:7: EXISTS LPAREN subquery= selectStatement RPAREN
+				// TransactSql.g:2150:7: EXISTS LPAREN subquery= selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18808); if (state.failed) return value;
-				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18810); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_predicateExpression18814);
+				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18807); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18809); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_predicateExpression18813);
 				subquery=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18816); if (state.failed) return value;
+				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18815); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExistsExpression(subquery); 
@@ -3161,9 +3161,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2152:7: left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
+				// TransactSql.g:2151:7: left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
 				{
-				PushFollow(Follow._additiveExpression_in_predicateExpression18828);
+				PushFollow(Follow._additiveExpression_in_predicateExpression18827);
 				left=additiveExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3171,7 +3171,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 value = left; 
 				}
-				// TransactSql.g:2153:7: (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
+				// TransactSql.g:2152:7: (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
 				int alt405=4;
 				switch (input.LA(1))
 				{
@@ -3210,13 +3210,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt405)
 				{
 				case 1:
-					// TransactSql.g:2153:9: op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
+					// TransactSql.g:2152:9: op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_predicateExpression18842);
+					PushFollow(Follow._comparisonOperator_in_predicateExpression18841);
 					op=comparisonOperator();
 					PopFollow();
 					if (state.failed) return value;
-					// TransactSql.g:2154:9: (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
+					// TransactSql.g:2153:9: (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
 					int alt400=2;
 					int LA400_1 = input.LA(1);
 
@@ -3237,7 +3237,7 @@ public partial class TransactSqlParser : Parser
 					switch (alt400)
 					{
 					case 1:
-						// TransactSql.g:2154:11: quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN
+						// TransactSql.g:2153:11: quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN
 						{
 
 						quantifier=(IToken)input.LT(1);
@@ -3253,12 +3253,12 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18870); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression18874);
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18869); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression18873);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18876); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18875); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new QuantifiedComparisonExpression(value, op, quantifier.Type == ALL ? ComparisonQuantifier.All : quantifier.Type == ANY ? ComparisonQuantifier.Any : ComparisonQuantifier.Some, subquery); 
@@ -3267,9 +3267,9 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2156:11: right= additiveExpression
+						// TransactSql.g:2155:11: right= additiveExpression
 						{
-						PushFollow(Follow._additiveExpression_in_predicateExpression18902);
+						PushFollow(Follow._additiveExpression_in_predicateExpression18901);
 						right=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3286,9 +3286,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2159:9: (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
+					// TransactSql.g:2158:9: (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
 					{
-					// TransactSql.g:2159:9: (negated= NOT )?
+					// TransactSql.g:2158:9: (negated= NOT )?
 					int alt401=2;
 					int LA401_1 = input.LA(1);
 
@@ -3299,16 +3299,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt401)
 					{
 					case 1:
-						// TransactSql.g:2159:11: negated= NOT
+						// TransactSql.g:2158:11: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18938); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18937); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					// TransactSql.g:2160:9: ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
+					// TransactSql.g:2159:9: ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN )
 					int alt403=4;
 					switch (input.LA(1))
 					{
@@ -3353,14 +3353,14 @@ public partial class TransactSqlParser : Parser
 					switch (alt403)
 					{
 					case 1:
-						// TransactSql.g:2160:11: LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )?
+						// TransactSql.g:2159:11: LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_predicateExpression18953); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18957);
+						Match(input,LIKE,Follow._LIKE_in_predicateExpression18952); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18956);
 						pattern=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
-						// TransactSql.g:2160:43: ( ESCAPE escape= additiveExpression )?
+						// TransactSql.g:2159:43: ( ESCAPE escape= additiveExpression )?
 						int alt402=2;
 						int LA402_1 = input.LA(1);
 
@@ -3371,10 +3371,10 @@ public partial class TransactSqlParser : Parser
 						switch (alt402)
 						{
 						case 1:
-							// TransactSql.g:2160:45: ESCAPE escape= additiveExpression
+							// TransactSql.g:2159:45: ESCAPE escape= additiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18961); if (state.failed) return value;
-							PushFollow(Follow._additiveExpression_in_predicateExpression18965);
+							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18960); if (state.failed) return value;
+							PushFollow(Follow._additiveExpression_in_predicateExpression18964);
 							escape=additiveExpression();
 							PopFollow();
 							if (state.failed) return value;
@@ -3392,15 +3392,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2162:11: BETWEEN low= additiveExpression AND high= additiveExpression
+						// TransactSql.g:2161:11: BETWEEN low= additiveExpression AND high= additiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18992); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18996);
+						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18991); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18995);
 						low=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,AND,Follow._AND_in_predicateExpression18998); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression19002);
+						Match(input,AND,Follow._AND_in_predicateExpression18997); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression19001);
 						high=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3412,15 +3412,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 3:
-						// TransactSql.g:2164:11: ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN
+						// TransactSql.g:2163:11: ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19037); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19039); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression19043);
+						Match(input,IN,Follow._IN_in_predicateExpression19036); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19038); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression19042);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19045); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19044); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InSubqueryExpression(value, negated != null, subquery); 
@@ -3429,15 +3429,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 4:
-						// TransactSql.g:2166:11: IN LPAREN list= genericFunctionArguments RPAREN
+						// TransactSql.g:2165:11: IN LPAREN list= genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19069); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19071); if (state.failed) return value;
-						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19075);
+						Match(input,IN,Follow._IN_in_predicateExpression19068); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19070); if (state.failed) return value;
+						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19074);
 						list=genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19077); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19076); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InListExpression(value, negated != null, list); 
@@ -3451,10 +3451,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2169:9: IS (negated= NOT )? NULL
+					// TransactSql.g:2168:9: IS (negated= NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_predicateExpression19109); if (state.failed) return value;
-					// TransactSql.g:2169:12: (negated= NOT )?
+					Match(input,IS,Follow._IS_in_predicateExpression19108); if (state.failed) return value;
+					// TransactSql.g:2168:12: (negated= NOT )?
 					int alt404=2;
 					int LA404_1 = input.LA(1);
 
@@ -3465,16 +3465,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt404)
 					{
 					case 1:
-						// TransactSql.g:2169:14: negated= NOT
+						// TransactSql.g:2168:14: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19115); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19114); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_predicateExpression19120); if (state.failed) return value;
+					Match(input,NULL,Follow._NULL_in_predicateExpression19119); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new IsNullExpression(value, negated != null); 
@@ -3504,7 +3504,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "predicateExpression"
 
 	// $ANTLR start "comparisonOperator"
-	// TransactSql.g:2175:1: comparisonOperator returns [ComparisonOperator value] : ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN );
+	// TransactSql.g:2174:1: comparisonOperator returns [ComparisonOperator value] : ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN );
 	[GrammarRule("comparisonOperator")]
 	private ComparisonOperator comparisonOperator()
 	{
@@ -3512,7 +3512,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2176:5: ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN )
+			// TransactSql.g:2175:5: ( EQUAL | notEqual | lessThanOrEqual | greaterThanOrEqual | LESSTHAN | GREATERTHAN )
 			int alt407=6;
 			switch (input.LA(1))
 			{
@@ -3605,9 +3605,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt407)
 			{
 			case 1:
-				// TransactSql.g:2176:7: EQUAL
+				// TransactSql.g:2175:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19161); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19160); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.Equal; 
@@ -3616,9 +3616,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2177:7: notEqual
+				// TransactSql.g:2176:7: notEqual
 				{
-				PushFollow(Follow._notEqual_in_comparisonOperator19171);
+				PushFollow(Follow._notEqual_in_comparisonOperator19170);
 				notEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3630,9 +3630,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2178:7: lessThanOrEqual
+				// TransactSql.g:2177:7: lessThanOrEqual
 				{
-				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19181);
+				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19180);
 				lessThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3644,9 +3644,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2179:7: greaterThanOrEqual
+				// TransactSql.g:2178:7: greaterThanOrEqual
 				{
-				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19191);
+				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19190);
 				greaterThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3658,9 +3658,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2180:7: LESSTHAN
+				// TransactSql.g:2179:7: LESSTHAN
 				{
-				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19201); if (state.failed) return value;
+				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19200); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.LessThan; 
@@ -3669,9 +3669,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2181:7: GREATERTHAN
+				// TransactSql.g:2180:7: GREATERTHAN
 				{
-				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19211); if (state.failed) return value;
+				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19210); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.GreaterThan; 
@@ -3696,7 +3696,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "comparisonOperator"
 
 	// $ANTLR start "additiveExpression"
-	// TransactSql.g:2184:1: additiveExpression returns [Expression value] : left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* ;
+	// TransactSql.g:2183:1: additiveExpression returns [Expression value] : left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* ;
 	[GrammarRule("additiveExpression")]
 	private Expression additiveExpression()
 	{
@@ -3707,10 +3707,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2185:5: (left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* )
-			// TransactSql.g:2185:7: left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
+			// TransactSql.g:2184:5: (left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* )
+			// TransactSql.g:2184:7: left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
 			{
-			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19236);
+			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19235);
 			left=multiplicativeExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3718,7 +3718,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2186:7: ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
+			// TransactSql.g:2185:7: ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
 			while (true)
 			{
 				int alt408=6;
@@ -3754,10 +3754,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt408 )
 				{
 				case 1:
-					// TransactSql.g:2186:9: PLUS right= multiplicativeExpression
+					// TransactSql.g:2185:9: PLUS right= multiplicativeExpression
 					{
-					Match(input,PLUS,Follow._PLUS_in_additiveExpression19248); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19252);
+					Match(input,PLUS,Follow._PLUS_in_additiveExpression19247); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19251);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3769,10 +3769,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2187:9: MINUS right= multiplicativeExpression
+					// TransactSql.g:2186:9: MINUS right= multiplicativeExpression
 					{
-					Match(input,MINUS,Follow._MINUS_in_additiveExpression19264); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19268);
+					Match(input,MINUS,Follow._MINUS_in_additiveExpression19263); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19267);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3784,10 +3784,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2188:9: AMPERSAND right= multiplicativeExpression
+					// TransactSql.g:2187:9: AMPERSAND right= multiplicativeExpression
 					{
-					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19280); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19284);
+					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19279); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19283);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3799,10 +3799,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 4:
-					// TransactSql.g:2189:9: CHEVRON right= multiplicativeExpression
+					// TransactSql.g:2188:9: CHEVRON right= multiplicativeExpression
 					{
-					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19296); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19300);
+					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19295); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19299);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3814,10 +3814,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 5:
-					// TransactSql.g:2190:9: PIPE right= multiplicativeExpression
+					// TransactSql.g:2189:9: PIPE right= multiplicativeExpression
 					{
-					Match(input,PIPE,Follow._PIPE_in_additiveExpression19312); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19316);
+					Match(input,PIPE,Follow._PIPE_in_additiveExpression19311); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19315);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3854,7 +3854,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "additiveExpression"
 
 	// $ANTLR start "multiplicativeExpression"
-	// TransactSql.g:2194:1: multiplicativeExpression returns [Expression value] : left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* ;
+	// TransactSql.g:2193:1: multiplicativeExpression returns [Expression value] : left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* ;
 	[GrammarRule("multiplicativeExpression")]
 	private Expression multiplicativeExpression()
 	{
@@ -3865,10 +3865,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2195:5: (left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* )
-			// TransactSql.g:2195:7: left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
+			// TransactSql.g:2194:5: (left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* )
+			// TransactSql.g:2194:7: left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
 			{
-			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19350);
+			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19349);
 			left=unaryExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3876,7 +3876,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = left; 
 			}
-			// TransactSql.g:2196:7: ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
+			// TransactSql.g:2195:7: ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
 			while (true)
 			{
 				int alt409=4;
@@ -3902,10 +3902,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt409 )
 				{
 				case 1:
-					// TransactSql.g:2196:9: ASTERISK right= unaryExpression
+					// TransactSql.g:2195:9: ASTERISK right= unaryExpression
 					{
-					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19362); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19366);
+					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19361); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19365);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3917,10 +3917,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2197:9: DIVIDE right= unaryExpression
+					// TransactSql.g:2196:9: DIVIDE right= unaryExpression
 					{
-					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19378); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19382);
+					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19377); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19381);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3932,10 +3932,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2198:9: MODULO right= unaryExpression
+					// TransactSql.g:2197:9: MODULO right= unaryExpression
 					{
-					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19394); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19398);
+					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19393); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19397);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3972,7 +3972,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "multiplicativeExpression"
 
 	// $ANTLR start "unaryExpression"
-	// TransactSql.g:2204:1: unaryExpression returns [Expression value] : ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? );
+	// TransactSql.g:2203:1: unaryExpression returns [Expression value] : ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? );
 	[GrammarRule("unaryExpression")]
 	private Expression unaryExpression()
 	{
@@ -3984,7 +3984,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2205:5: ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? )
+			// TransactSql.g:2204:5: ( TILDE operand= unaryExpression | PLUS operand= unaryExpression | MINUS operand= unaryExpression |primary= primaryExpression ( options {greedy=true; } :collationName= collation )? )
 			int alt411=4;
 			int LA411_1 = input.LA(1);
 
@@ -4013,10 +4013,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt411)
 			{
 			case 1:
-				// TransactSql.g:2205:7: TILDE operand= unaryExpression
+				// TransactSql.g:2204:7: TILDE operand= unaryExpression
 				{
-				Match(input,TILDE,Follow._TILDE_in_unaryExpression19432); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19436);
+				Match(input,TILDE,Follow._TILDE_in_unaryExpression19431); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19435);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4028,10 +4028,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2206:7: PLUS operand= unaryExpression
+				// TransactSql.g:2205:7: PLUS operand= unaryExpression
 				{
-				Match(input,PLUS,Follow._PLUS_in_unaryExpression19446); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19450);
+				Match(input,PLUS,Follow._PLUS_in_unaryExpression19445); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19449);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4043,10 +4043,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2207:7: MINUS operand= unaryExpression
+				// TransactSql.g:2206:7: MINUS operand= unaryExpression
 				{
-				Match(input,MINUS,Follow._MINUS_in_unaryExpression19460); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19464);
+				Match(input,MINUS,Follow._MINUS_in_unaryExpression19459); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19463);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4058,9 +4058,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2208:7: primary= primaryExpression ( options {greedy=true; } :collationName= collation )?
+				// TransactSql.g:2207:7: primary= primaryExpression ( options {greedy=true; } :collationName= collation )?
 				{
-				PushFollow(Follow._primaryExpression_in_unaryExpression19476);
+				PushFollow(Follow._primaryExpression_in_unaryExpression19475);
 				primary=primaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4068,7 +4068,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 value = primary; 
 				}
-				// TransactSql.g:2209:7: ( options {greedy=true; } :collationName= collation )?
+				// TransactSql.g:2208:7: ( options {greedy=true; } :collationName= collation )?
 				int alt410=2;
 				int LA410_1 = input.LA(1);
 
@@ -4079,9 +4079,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt410)
 				{
 				case 1:
-					// TransactSql.g:2209:38: collationName= collation
+					// TransactSql.g:2208:38: collationName= collation
 					{
-					PushFollow(Follow._collation_in_unaryExpression19503);
+					PushFollow(Follow._collation_in_unaryExpression19502);
 					collationName=collation();
 					PopFollow();
 					if (state.failed) return value;
@@ -4114,7 +4114,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "unaryExpression"
 
 	// $ANTLR start "primaryExpression"
-	// TransactSql.g:2215:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );
+	// TransactSql.g:2214:1: primaryExpression returns [Expression value] : (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject );
 	[GrammarRule("primaryExpression")]
 	private Expression primaryExpression()
 	{
@@ -4131,7 +4131,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2216:5: (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject )
+			// TransactSql.g:2215:5: (c= constant |v= variable |name= F_CONNECTIONS |name= F_CPU_BUSY |name= F_CURSOR_ROWS |name= F_DATEFIRST |name= F_DBTS |name= F_ERROR |name= F_FETCH_STATUS |name= F_IDENTITY |name= F_IDLE |name= F_IO_BUSY |name= F_LANGID |name= F_LANGUAGE |name= F_LOCK_TIMEOUT |name= F_MAX_CONNECTIONS |name= F_MAX_PRECISION |name= F_NESTLEVEL |name= F_OPTIONS |name= F_PACKET_ERRORS |name= F_PACK_RECEIVED |name= F_PACK_SENT |name= F_PROCID |name= F_REMSERVER |name= F_ROWCOUNT |name= F_SERVERNAME |name= F_SERVICENAME |name= F_SPID |name= F_TEXTSIZE |name= F_TIMETICKS |name= F_TOTAL_ERRORS |name= F_TOTAL_READ |name= F_TOTAL_WRITE |name= F_TRANCOUNT |name= F_VERSION | ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction | ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN ) |column= dbObject )
 			int alt413=39;
 			try
 			{
@@ -4144,9 +4144,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt413)
 			{
 			case 1:
-				// TransactSql.g:2216:7: c= constant
+				// TransactSql.g:2215:7: c= constant
 				{
-				PushFollow(Follow._constant_in_primaryExpression19534);
+				PushFollow(Follow._constant_in_primaryExpression19533);
 				c=constant();
 				PopFollow();
 				if (state.failed) return value;
@@ -4158,9 +4158,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2217:7: v= variable
+				// TransactSql.g:2216:7: v= variable
 				{
-				PushFollow(Follow._variable_in_primaryExpression19546);
+				PushFollow(Follow._variable_in_primaryExpression19545);
 				v=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -4172,9 +4172,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2218:7: name= F_CONNECTIONS
+				// TransactSql.g:2217:7: name= F_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19558); if (state.failed) return value;
+				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19557); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4183,9 +4183,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2219:7: name= F_CPU_BUSY
+				// TransactSql.g:2218:7: name= F_CPU_BUSY
 				{
-				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19570); if (state.failed) return value;
+				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19569); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4194,9 +4194,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2220:7: name= F_CURSOR_ROWS
+				// TransactSql.g:2219:7: name= F_CURSOR_ROWS
 				{
-				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19582); if (state.failed) return value;
+				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19581); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4205,9 +4205,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2221:7: name= F_DATEFIRST
+				// TransactSql.g:2220:7: name= F_DATEFIRST
 				{
-				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19594); if (state.failed) return value;
+				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19593); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4216,9 +4216,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2222:7: name= F_DBTS
+				// TransactSql.g:2221:7: name= F_DBTS
 				{
-				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19606); if (state.failed) return value;
+				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19605); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4227,9 +4227,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2223:7: name= F_ERROR
+				// TransactSql.g:2222:7: name= F_ERROR
 				{
-				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19618); if (state.failed) return value;
+				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19617); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4238,9 +4238,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2224:7: name= F_FETCH_STATUS
+				// TransactSql.g:2223:7: name= F_FETCH_STATUS
 				{
-				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19630); if (state.failed) return value;
+				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19629); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4249,9 +4249,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2225:7: name= F_IDENTITY
+				// TransactSql.g:2224:7: name= F_IDENTITY
 				{
-				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19642); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19641); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4260,9 +4260,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2226:7: name= F_IDLE
+				// TransactSql.g:2225:7: name= F_IDLE
 				{
-				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19654); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19653); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4271,9 +4271,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:2227:7: name= F_IO_BUSY
+				// TransactSql.g:2226:7: name= F_IO_BUSY
 				{
-				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19666); if (state.failed) return value;
+				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19665); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4282,9 +4282,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:2228:7: name= F_LANGID
+				// TransactSql.g:2227:7: name= F_LANGID
 				{
-				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19678); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19677); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4293,9 +4293,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:2229:7: name= F_LANGUAGE
+				// TransactSql.g:2228:7: name= F_LANGUAGE
 				{
-				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19690); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19689); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4304,9 +4304,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:2230:7: name= F_LOCK_TIMEOUT
+				// TransactSql.g:2229:7: name= F_LOCK_TIMEOUT
 				{
-				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19702); if (state.failed) return value;
+				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19701); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4315,9 +4315,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:2231:7: name= F_MAX_CONNECTIONS
+				// TransactSql.g:2230:7: name= F_MAX_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19714); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19713); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4326,9 +4326,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:2232:7: name= F_MAX_PRECISION
+				// TransactSql.g:2231:7: name= F_MAX_PRECISION
 				{
-				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19726); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19725); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4337,9 +4337,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 18:
-				// TransactSql.g:2233:7: name= F_NESTLEVEL
+				// TransactSql.g:2232:7: name= F_NESTLEVEL
 				{
-				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19738); if (state.failed) return value;
+				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19737); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4348,9 +4348,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 19:
-				// TransactSql.g:2234:7: name= F_OPTIONS
+				// TransactSql.g:2233:7: name= F_OPTIONS
 				{
-				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19750); if (state.failed) return value;
+				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19749); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4359,9 +4359,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 20:
-				// TransactSql.g:2235:7: name= F_PACKET_ERRORS
+				// TransactSql.g:2234:7: name= F_PACKET_ERRORS
 				{
-				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19762); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19761); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4370,9 +4370,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 21:
-				// TransactSql.g:2236:7: name= F_PACK_RECEIVED
+				// TransactSql.g:2235:7: name= F_PACK_RECEIVED
 				{
-				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19774); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19773); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4381,9 +4381,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 22:
-				// TransactSql.g:2237:7: name= F_PACK_SENT
+				// TransactSql.g:2236:7: name= F_PACK_SENT
 				{
-				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19786); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19785); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4392,9 +4392,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 23:
-				// TransactSql.g:2238:7: name= F_PROCID
+				// TransactSql.g:2237:7: name= F_PROCID
 				{
-				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19798); if (state.failed) return value;
+				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19797); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4403,9 +4403,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 24:
-				// TransactSql.g:2239:7: name= F_REMSERVER
+				// TransactSql.g:2238:7: name= F_REMSERVER
 				{
-				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19810); if (state.failed) return value;
+				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19809); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4414,9 +4414,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 25:
-				// TransactSql.g:2240:7: name= F_ROWCOUNT
+				// TransactSql.g:2239:7: name= F_ROWCOUNT
 				{
-				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19822); if (state.failed) return value;
+				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19821); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4425,9 +4425,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 26:
-				// TransactSql.g:2241:7: name= F_SERVERNAME
+				// TransactSql.g:2240:7: name= F_SERVERNAME
 				{
-				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19834); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19833); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4436,9 +4436,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 27:
-				// TransactSql.g:2242:7: name= F_SERVICENAME
+				// TransactSql.g:2241:7: name= F_SERVICENAME
 				{
-				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19846); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19845); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4447,9 +4447,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 28:
-				// TransactSql.g:2243:7: name= F_SPID
+				// TransactSql.g:2242:7: name= F_SPID
 				{
-				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19858); if (state.failed) return value;
+				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19857); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4458,9 +4458,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 29:
-				// TransactSql.g:2244:7: name= F_TEXTSIZE
+				// TransactSql.g:2243:7: name= F_TEXTSIZE
 				{
-				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19870); if (state.failed) return value;
+				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19869); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4469,9 +4469,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 30:
-				// TransactSql.g:2245:7: name= F_TIMETICKS
+				// TransactSql.g:2244:7: name= F_TIMETICKS
 				{
-				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19882); if (state.failed) return value;
+				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19881); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4480,9 +4480,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 31:
-				// TransactSql.g:2246:7: name= F_TOTAL_ERRORS
+				// TransactSql.g:2245:7: name= F_TOTAL_ERRORS
 				{
-				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19894); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19893); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4491,9 +4491,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 32:
-				// TransactSql.g:2247:7: name= F_TOTAL_READ
+				// TransactSql.g:2246:7: name= F_TOTAL_READ
 				{
-				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19906); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19905); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4502,9 +4502,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 33:
-				// TransactSql.g:2248:7: name= F_TOTAL_WRITE
+				// TransactSql.g:2247:7: name= F_TOTAL_WRITE
 				{
-				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19918); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19917); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4513,9 +4513,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 34:
-				// TransactSql.g:2249:7: name= F_TRANCOUNT
+				// TransactSql.g:2248:7: name= F_TRANCOUNT
 				{
-				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19930); if (state.failed) return value;
+				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19929); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4524,9 +4524,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 35:
-				// TransactSql.g:2250:7: name= F_VERSION
+				// TransactSql.g:2249:7: name= F_VERSION
 				{
-				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19942); if (state.failed) return value;
+				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19941); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4535,9 +4535,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 36:
-				// TransactSql.g:2251:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
+				// TransactSql.g:2250:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_primaryExpression19963);
+				PushFollow(Follow._genericScalarFunction_in_primaryExpression19962);
 				f=genericScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4549,9 +4549,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 37:
-				// TransactSql.g:2252:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
+				// TransactSql.g:2251:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19982);
+				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19981);
 				s=ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4563,10 +4563,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 38:
-				// TransactSql.g:2253:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
+				// TransactSql.g:2252:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19992); if (state.failed) return value;
-				// TransactSql.g:2254:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
+				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19991); if (state.failed) return value;
+				// TransactSql.g:2253:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				int alt412=2;
 				try
 				{
@@ -4579,13 +4579,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt412)
 				{
 				case 1:
-					// TransactSql.g:2254:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
+					// TransactSql.g:2253:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_primaryExpression20013);
+					PushFollow(Follow._selectStatement_in_primaryExpression20012);
 					subquery=selectStatement();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20015); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20014); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new SubqueryExpression(subquery); 
@@ -4594,13 +4594,13 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2255:9: inner= expression RPAREN
+					// TransactSql.g:2254:9: inner= expression RPAREN
 					{
-					PushFollow(Follow._expression_in_primaryExpression20029);
+					PushFollow(Follow._expression_in_primaryExpression20028);
 					inner=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20031); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20030); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = inner; 
@@ -4614,9 +4614,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 39:
-				// TransactSql.g:2257:7: column= dbObject
+				// TransactSql.g:2256:7: column= dbObject
 				{
-				PushFollow(Follow._dbObject_in_primaryExpression20051);
+				PushFollow(Follow._dbObject_in_primaryExpression20050);
 				column=dbObject();
 				PopFollow();
 				if (state.failed) return value;
@@ -4644,7 +4644,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "primaryExpression"
 
 	// $ANTLR start "genericScalarFunction"
-	// TransactSql.g:2263:1: genericScalarFunction returns [GenericScalarFunctionExpression value] : name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN ;
+	// TransactSql.g:2262:1: genericScalarFunction returns [GenericScalarFunctionExpression value] : name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN ;
 	[GrammarRule("genericScalarFunction")]
 	private GenericScalarFunctionExpression genericScalarFunction()
 	{
@@ -4655,15 +4655,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2264:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
-			// TransactSql.g:2264:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
+			// TransactSql.g:2263:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
+			// TransactSql.g:2263:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
 			{
-			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20079);
+			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20078);
 			name=genericFunctionIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20081); if (state.failed) return value;
-			// TransactSql.g:2264:45: (arguments= genericFunctionArguments )?
+			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20080); if (state.failed) return value;
+			// TransactSql.g:2263:45: (arguments= genericFunctionArguments )?
 			int alt414=2;
 			int LA414_1 = input.LA(1);
 
@@ -4674,9 +4674,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt414)
 			{
 			case 1:
-				// TransactSql.g:2264:47: arguments= genericFunctionArguments
+				// TransactSql.g:2263:47: arguments= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20087);
+				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20086);
 				arguments=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -4686,7 +4686,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20092); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20091); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new GenericScalarFunctionExpression(name, arguments); 
@@ -4709,7 +4709,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericScalarFunction"
 
 	// $ANTLR start "genericFunctionIdentifier"
-	// TransactSql.g:2271:1: genericFunctionIdentifier returns [DbObject value] : first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )* ;
+	// TransactSql.g:2270:1: genericFunctionIdentifier returns [DbObject value] : first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )* ;
 	[GrammarRule("genericFunctionIdentifier")]
 	private DbObject genericFunctionIdentifier()
 	{
@@ -4721,10 +4721,10 @@ public partial class TransactSqlParser : Parser
 		 List<Identifier> parts = new List<Identifier>(); 
 		try
 		{
-			// TransactSql.g:2273:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )* )
-			// TransactSql.g:2273:7: first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )*
+			// TransactSql.g:2272:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )* )
+			// TransactSql.g:2272:7: first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )*
 			{
-			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20131);
+			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20130);
 			first=genericFunctionNamePart();
 			PopFollow();
 			if (state.failed) return value;
@@ -4732,7 +4732,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 parts.Add(first); 
 			}
-			// TransactSql.g:2274:7: ( DOT next= genericFunctionNameTail )*
+			// TransactSql.g:2273:7: ( DOT next= genericFunctionNameTail )*
 			while (true)
 			{
 				int alt415=2;
@@ -4746,10 +4746,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt415 )
 				{
 				case 1:
-					// TransactSql.g:2274:9: DOT next= genericFunctionNameTail
+					// TransactSql.g:2273:9: DOT next= genericFunctionNameTail
 					{
-					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20143); if (state.failed) return value;
-					PushFollow(Follow._genericFunctionNameTail_in_genericFunctionIdentifier20147);
+					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20142); if (state.failed) return value;
+					PushFollow(Follow._genericFunctionNameTail_in_genericFunctionIdentifier20146);
 					next=genericFunctionNameTail();
 					PopFollow();
 					if (state.failed) return value;
@@ -4791,7 +4791,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionIdentifier"
 
 	// $ANTLR start "genericFunctionNamePart"
-	// TransactSql.g:2279:1: genericFunctionNamePart returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT );
+	// TransactSql.g:2278:1: genericFunctionNamePart returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT );
 	[GrammarRule("genericFunctionNamePart")]
 	private Identifier genericFunctionNamePart()
 	{
@@ -4805,7 +4805,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2280:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT )
+			// TransactSql.g:2279:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier |t= LEFT |t= RIGHT |t= COALESCE |t= NULLIF |t= UPDATE |t= CONTAINS |t= FREETEXT )
 			int alt416=17;
 			int LA416_1 = input.LA(1);
 
@@ -4886,9 +4886,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt416)
 			{
 			case 1:
-				// TransactSql.g:2280:7: t= PlainIdentifier
+				// TransactSql.g:2279:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20184); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20183); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4897,9 +4897,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2281:7: t= QuotedIdentifier
+				// TransactSql.g:2280:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20196); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20195); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -4908,9 +4908,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2282:7: t= BracketedIdentifier
+				// TransactSql.g:2281:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20208); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20207); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -4919,9 +4919,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2283:7: b= builtinTypeIdentifier
+				// TransactSql.g:2282:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20220);
+				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20219);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4933,9 +4933,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2284:7: t= GO
+				// TransactSql.g:2283:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20232); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20231); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4944,9 +4944,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2285:7: t= THROW
+				// TransactSql.g:2284:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20244); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20243); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4955,9 +4955,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2286:7: t= TRY
+				// TransactSql.g:2285:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20256); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20255); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4966,9 +4966,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2287:7: n= nonKeyword
+				// TransactSql.g:2286:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20268);
+				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20267);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -4980,9 +4980,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2288:7: br= builtinTypeBracketedIdentifier
+				// TransactSql.g:2287:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20280);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20279);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4994,9 +4994,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2289:7: qt= builtinTypeQuotedIdentifier
+				// TransactSql.g:2288:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20292);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20291);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -5008,9 +5008,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2290:7: t= LEFT
+				// TransactSql.g:2289:7: t= LEFT
 				{
-				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20304); if (state.failed) return value;
+				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20303); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5019,9 +5019,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:2291:7: t= RIGHT
+				// TransactSql.g:2290:7: t= RIGHT
 				{
-				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20316); if (state.failed) return value;
+				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20315); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5030,9 +5030,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:2292:7: t= COALESCE
+				// TransactSql.g:2291:7: t= COALESCE
 				{
-				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20328); if (state.failed) return value;
+				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20327); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5041,9 +5041,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:2293:7: t= NULLIF
+				// TransactSql.g:2292:7: t= NULLIF
 				{
-				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20340); if (state.failed) return value;
+				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20339); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5052,9 +5052,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:2294:7: t= UPDATE
+				// TransactSql.g:2293:7: t= UPDATE
 				{
-				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20352); if (state.failed) return value;
+				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20351); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5063,9 +5063,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:2295:7: t= CONTAINS
+				// TransactSql.g:2294:7: t= CONTAINS
 				{
-				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20364); if (state.failed) return value;
+				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20363); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5074,9 +5074,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:2296:7: t= FREETEXT
+				// TransactSql.g:2295:7: t= FREETEXT
 				{
-				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20376); if (state.failed) return value;
+				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20375); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5101,20 +5101,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionNamePart"
 
 	// $ANTLR start "ntExpression"
-	// TransactSql.g:2306:1: ntExpression : ntAndExpression ( OR ntAndExpression )* ;
+	// TransactSql.g:2305:1: ntExpression : ntAndExpression ( OR ntAndExpression )* ;
 	[GrammarRule("ntExpression")]
 	private void ntExpression()
 	{
 		try
 		{
-			// TransactSql.g:2307:5: ( ntAndExpression ( OR ntAndExpression )* )
-			// TransactSql.g:2307:7: ntAndExpression ( OR ntAndExpression )*
+			// TransactSql.g:2306:5: ( ntAndExpression ( OR ntAndExpression )* )
+			// TransactSql.g:2306:7: ntAndExpression ( OR ntAndExpression )*
 			{
-			PushFollow(Follow._ntAndExpression_in_ntExpression20402);
+			PushFollow(Follow._ntAndExpression_in_ntExpression20401);
 			ntAndExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2307:23: ( OR ntAndExpression )*
+			// TransactSql.g:2306:23: ( OR ntAndExpression )*
 			while (true)
 			{
 				int alt417=2;
@@ -5128,10 +5128,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt417 )
 				{
 				case 1:
-					// TransactSql.g:2307:25: OR ntAndExpression
+					// TransactSql.g:2306:25: OR ntAndExpression
 					{
-					Match(input,OR,Follow._OR_in_ntExpression20406); if (state.failed) return;
-					PushFollow(Follow._ntAndExpression_in_ntExpression20408);
+					Match(input,OR,Follow._OR_in_ntExpression20405); if (state.failed) return;
+					PushFollow(Follow._ntAndExpression_in_ntExpression20407);
 					ntAndExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5164,20 +5164,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntExpression"
 
 	// $ANTLR start "ntAndExpression"
-	// TransactSql.g:2310:1: ntAndExpression : ntNotExpression ( AND ntNotExpression )* ;
+	// TransactSql.g:2309:1: ntAndExpression : ntNotExpression ( AND ntNotExpression )* ;
 	[GrammarRule("ntAndExpression")]
 	private void ntAndExpression()
 	{
 		try
 		{
-			// TransactSql.g:2311:5: ( ntNotExpression ( AND ntNotExpression )* )
-			// TransactSql.g:2311:7: ntNotExpression ( AND ntNotExpression )*
+			// TransactSql.g:2310:5: ( ntNotExpression ( AND ntNotExpression )* )
+			// TransactSql.g:2310:7: ntNotExpression ( AND ntNotExpression )*
 			{
-			PushFollow(Follow._ntNotExpression_in_ntAndExpression20428);
+			PushFollow(Follow._ntNotExpression_in_ntAndExpression20427);
 			ntNotExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2311:23: ( AND ntNotExpression )*
+			// TransactSql.g:2310:23: ( AND ntNotExpression )*
 			while (true)
 			{
 				int alt418=2;
@@ -5191,10 +5191,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt418 )
 				{
 				case 1:
-					// TransactSql.g:2311:25: AND ntNotExpression
+					// TransactSql.g:2310:25: AND ntNotExpression
 					{
-					Match(input,AND,Follow._AND_in_ntAndExpression20432); if (state.failed) return;
-					PushFollow(Follow._ntNotExpression_in_ntAndExpression20434);
+					Match(input,AND,Follow._AND_in_ntAndExpression20431); if (state.failed) return;
+					PushFollow(Follow._ntNotExpression_in_ntAndExpression20433);
 					ntNotExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5227,13 +5227,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntAndExpression"
 
 	// $ANTLR start "ntNotExpression"
-	// TransactSql.g:2314:1: ntNotExpression : ( NOT ntNotExpression | ntPredicateExpression );
+	// TransactSql.g:2313:1: ntNotExpression : ( NOT ntNotExpression | ntPredicateExpression );
 	[GrammarRule("ntNotExpression")]
 	private void ntNotExpression()
 	{
 		try
 		{
-			// TransactSql.g:2315:5: ( NOT ntNotExpression | ntPredicateExpression )
+			// TransactSql.g:2314:5: ( NOT ntNotExpression | ntPredicateExpression )
 			int alt419=2;
 			int LA419_1 = input.LA(1);
 
@@ -5254,10 +5254,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt419)
 			{
 			case 1:
-				// TransactSql.g:2315:7: NOT ntNotExpression
+				// TransactSql.g:2314:7: NOT ntNotExpression
 				{
-				Match(input,NOT,Follow._NOT_in_ntNotExpression20454); if (state.failed) return;
-				PushFollow(Follow._ntNotExpression_in_ntNotExpression20456);
+				Match(input,NOT,Follow._NOT_in_ntNotExpression20453); if (state.failed) return;
+				PushFollow(Follow._ntNotExpression_in_ntNotExpression20455);
 				ntNotExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5265,9 +5265,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2316:7: ntPredicateExpression
+				// TransactSql.g:2315:7: ntPredicateExpression
 				{
-				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20464);
+				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20463);
 				ntPredicateExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5291,13 +5291,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntNotExpression"
 
 	// $ANTLR start "ntPredicateExpression"
-	// TransactSql.g:2319:1: ntPredicateExpression : ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? );
+	// TransactSql.g:2318:1: ntPredicateExpression : ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? );
 	[GrammarRule("ntPredicateExpression")]
 	private void ntPredicateExpression()
 	{
 		try
 		{
-			// TransactSql.g:2320:5: ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? )
+			// TransactSql.g:2319:5: ( EXISTS LPAREN selectStatement RPAREN | ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )? )
 			int alt426=2;
 			int LA426_1 = input.LA(1);
 
@@ -5318,26 +5318,26 @@ public partial class TransactSqlParser : Parser
 			switch (alt426)
 			{
 			case 1:
-				// TransactSql.g:2320:7: EXISTS LPAREN selectStatement RPAREN
+				// TransactSql.g:2319:7: EXISTS LPAREN selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20481); if (state.failed) return;
-				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20483); if (state.failed) return;
-				PushFollow(Follow._selectStatement_in_ntPredicateExpression20485);
+				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20480); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20482); if (state.failed) return;
+				PushFollow(Follow._selectStatement_in_ntPredicateExpression20484);
 				selectStatement();
 				PopFollow();
 				if (state.failed) return;
-				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20487); if (state.failed) return;
+				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20486); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				// TransactSql.g:2321:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
+				// TransactSql.g:2320:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				{
-				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20495);
+				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20494);
 				ntAdditiveExpression();
 				PopFollow();
 				if (state.failed) return;
-				// TransactSql.g:2322:7: ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
+				// TransactSql.g:2321:7: ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				int alt425=4;
 				switch (input.LA(1))
 				{
@@ -5367,13 +5367,13 @@ public partial class TransactSqlParser : Parser
 				switch (alt425)
 				{
 				case 1:
-					// TransactSql.g:2322:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
+					// TransactSql.g:2321:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20505);
+					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20504);
 					comparisonOperator();
 					PopFollow();
 					if (state.failed) return;
-					// TransactSql.g:2323:9: ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
+					// TransactSql.g:2322:9: ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					int alt420=2;
 					int LA420_1 = input.LA(1);
 
@@ -5394,7 +5394,7 @@ public partial class TransactSqlParser : Parser
 					switch (alt420)
 					{
 					case 1:
-						// TransactSql.g:2323:11: ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
+						// TransactSql.g:2322:11: ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN
 						{
 						if (input.LA(1)==ALL||input.LA(1)==ANY||input.LA(1)==SOME)
 						{
@@ -5408,19 +5408,19 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20531); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20533);
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20530); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20532);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20535); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20534); if (state.failed) return;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2324:11: ntAdditiveExpression
+						// TransactSql.g:2323:11: ntAdditiveExpression
 						{
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20547);
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20546);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5433,9 +5433,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2326:9: ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
+					// TransactSql.g:2325:9: ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
 					{
-					// TransactSql.g:2326:9: ( NOT )?
+					// TransactSql.g:2325:9: ( NOT )?
 					int alt421=2;
 					int LA421_1 = input.LA(1);
 
@@ -5446,16 +5446,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt421)
 					{
 					case 1:
-						// TransactSql.g:2326:11: NOT
+						// TransactSql.g:2325:11: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20569); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20568); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					// TransactSql.g:2327:9: ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
+					// TransactSql.g:2326:9: ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN )
 					int alt423=4;
 					switch (input.LA(1))
 					{
@@ -5500,14 +5500,14 @@ public partial class TransactSqlParser : Parser
 					switch (alt423)
 					{
 					case 1:
-						// TransactSql.g:2327:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
+						// TransactSql.g:2326:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20584); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20586);
+						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20583); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20585);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						// TransactSql.g:2327:37: ( ESCAPE ntAdditiveExpression )?
+						// TransactSql.g:2326:37: ( ESCAPE ntAdditiveExpression )?
 						int alt422=2;
 						int LA422_1 = input.LA(1);
 
@@ -5518,10 +5518,10 @@ public partial class TransactSqlParser : Parser
 						switch (alt422)
 						{
 						case 1:
-							// TransactSql.g:2327:39: ESCAPE ntAdditiveExpression
+							// TransactSql.g:2326:39: ESCAPE ntAdditiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20590); if (state.failed) return;
-							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20592);
+							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20589); if (state.failed) return;
+							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20591);
 							ntAdditiveExpression();
 							PopFollow();
 							if (state.failed) return;
@@ -5534,15 +5534,15 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 2:
-						// TransactSql.g:2328:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
+						// TransactSql.g:2327:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20607); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20609);
+						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20606); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20608);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,AND,Follow._AND_in_ntPredicateExpression20611); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20613);
+						Match(input,AND,Follow._AND_in_ntPredicateExpression20610); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20612);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5550,28 +5550,28 @@ public partial class TransactSqlParser : Parser
 						}
 						break;
 					case 3:
-						// TransactSql.g:2329:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
+						// TransactSql.g:2328:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20636); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20638); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20640);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20635); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20637); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20639);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20642); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20641); if (state.failed) return;
 
 						}
 						break;
 					case 4:
-						// TransactSql.g:2330:11: IN LPAREN genericFunctionArguments RPAREN
+						// TransactSql.g:2329:11: IN LPAREN genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20654); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20656); if (state.failed) return;
-						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20658);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20653); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20655); if (state.failed) return;
+						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20657);
 						genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20660); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20659); if (state.failed) return;
 
 						}
 						break;
@@ -5581,10 +5581,10 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2332:9: IS ( NOT )? NULL
+					// TransactSql.g:2331:9: IS ( NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_ntPredicateExpression20680); if (state.failed) return;
-					// TransactSql.g:2332:12: ( NOT )?
+					Match(input,IS,Follow._IS_in_ntPredicateExpression20679); if (state.failed) return;
+					// TransactSql.g:2331:12: ( NOT )?
 					int alt424=2;
 					int LA424_1 = input.LA(1);
 
@@ -5595,16 +5595,16 @@ public partial class TransactSqlParser : Parser
 					switch (alt424)
 					{
 					case 1:
-						// TransactSql.g:2332:14: NOT
+						// TransactSql.g:2331:14: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20684); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20683); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20689); if (state.failed) return;
+					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20688); if (state.failed) return;
 
 					}
 					break;
@@ -5630,20 +5630,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntPredicateExpression"
 
 	// $ANTLR start "ntAdditiveExpression"
-	// TransactSql.g:2336:1: ntAdditiveExpression : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* ;
+	// TransactSql.g:2335:1: ntAdditiveExpression : ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* ;
 	[GrammarRule("ntAdditiveExpression")]
 	private void ntAdditiveExpression()
 	{
 		try
 		{
-			// TransactSql.g:2337:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
-			// TransactSql.g:2337:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+			// TransactSql.g:2336:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
+			// TransactSql.g:2336:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			{
-			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20715);
+			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20714);
 			ntMultiplicativeExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2337:34: ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
+			// TransactSql.g:2336:34: ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			while (true)
 			{
 				int alt427=2;
@@ -5657,7 +5657,7 @@ public partial class TransactSqlParser : Parser
 				switch ( alt427 )
 				{
 				case 1:
-					// TransactSql.g:2337:36: ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression
+					// TransactSql.g:2336:36: ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression
 					{
 					if (input.LA(1)==AMPERSAND||input.LA(1)==CHEVRON||input.LA(1)==MINUS||input.LA(1)==PIPE||input.LA(1)==PLUS)
 					{
@@ -5671,7 +5671,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20741);
+					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20740);
 					ntMultiplicativeExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5704,20 +5704,20 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntAdditiveExpression"
 
 	// $ANTLR start "ntMultiplicativeExpression"
-	// TransactSql.g:2340:1: ntMultiplicativeExpression : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* ;
+	// TransactSql.g:2339:1: ntMultiplicativeExpression : ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* ;
 	[GrammarRule("ntMultiplicativeExpression")]
 	private void ntMultiplicativeExpression()
 	{
 		try
 		{
-			// TransactSql.g:2341:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
-			// TransactSql.g:2341:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+			// TransactSql.g:2340:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
+			// TransactSql.g:2340:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			{
-			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20761);
+			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20760);
 			ntUnaryExpression();
 			PopFollow();
 			if (state.failed) return;
-			// TransactSql.g:2341:25: ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
+			// TransactSql.g:2340:25: ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			while (true)
 			{
 				int alt428=2;
@@ -5731,7 +5731,7 @@ public partial class TransactSqlParser : Parser
 				switch ( alt428 )
 				{
 				case 1:
-					// TransactSql.g:2341:27: ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression
+					// TransactSql.g:2340:27: ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression
 					{
 					if (input.LA(1)==ASTERISK||input.LA(1)==DIVIDE||input.LA(1)==MODULO)
 					{
@@ -5745,7 +5745,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20779);
+					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20778);
 					ntUnaryExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5778,13 +5778,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntMultiplicativeExpression"
 
 	// $ANTLR start "ntUnaryExpression"
-	// TransactSql.g:2344:1: ntUnaryExpression : ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? );
+	// TransactSql.g:2343:1: ntUnaryExpression : ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? );
 	[GrammarRule("ntUnaryExpression")]
 	private void ntUnaryExpression()
 	{
 		try
 		{
-			// TransactSql.g:2345:5: ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? )
+			// TransactSql.g:2344:5: ( ( TILDE | PLUS | MINUS ) ntUnaryExpression | ntPrimaryExpression ( options {greedy=true; } : collation )? )
 			int alt430=2;
 			int LA430_1 = input.LA(1);
 
@@ -5805,7 +5805,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt430)
 			{
 			case 1:
-				// TransactSql.g:2345:7: ( TILDE | PLUS | MINUS ) ntUnaryExpression
+				// TransactSql.g:2344:7: ( TILDE | PLUS | MINUS ) ntUnaryExpression
 				{
 				if (input.LA(1)==MINUS||input.LA(1)==PLUS||input.LA(1)==TILDE)
 				{
@@ -5819,7 +5819,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20813);
+				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20812);
 				ntUnaryExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5827,13 +5827,13 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2346:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
+				// TransactSql.g:2345:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
 				{
-				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20821);
+				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20820);
 				ntPrimaryExpression();
 				PopFollow();
 				if (state.failed) return;
-				// TransactSql.g:2346:27: ( options {greedy=true; } : collation )?
+				// TransactSql.g:2345:27: ( options {greedy=true; } : collation )?
 				int alt429=2;
 				int LA429_1 = input.LA(1);
 
@@ -5844,9 +5844,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt429)
 				{
 				case 1:
-					// TransactSql.g:2346:58: collation
+					// TransactSql.g:2345:58: collation
 					{
-					PushFollow(Follow._collation_in_ntUnaryExpression20838);
+					PushFollow(Follow._collation_in_ntUnaryExpression20837);
 					collation();
 					PopFollow();
 					if (state.failed) return;
@@ -5875,13 +5875,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntUnaryExpression"
 
 	// $ANTLR start "ntPrimaryExpression"
-	// TransactSql.g:2349:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );
+	// TransactSql.g:2348:1: ntPrimaryExpression : ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier );
 	[GrammarRule("ntPrimaryExpression")]
 	private void ntPrimaryExpression()
 	{
 		try
 		{
-			// TransactSql.g:2350:5: ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier )
+			// TransactSql.g:2349:5: ( constant | variable | ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION ) | ( genericFunctionIdentifier LPAREN )=> genericScalarFunction | ntSpecialScalarFunction | LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN ) | genericFunctionIdentifier )
 			int alt432=7;
 			try
 			{
@@ -5894,9 +5894,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt432)
 			{
 			case 1:
-				// TransactSql.g:2350:7: constant
+				// TransactSql.g:2349:7: constant
 				{
-				PushFollow(Follow._constant_in_ntPrimaryExpression20858);
+				PushFollow(Follow._constant_in_ntPrimaryExpression20857);
 				constant();
 				PopFollow();
 				if (state.failed) return;
@@ -5904,9 +5904,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2351:7: variable
+				// TransactSql.g:2350:7: variable
 				{
-				PushFollow(Follow._variable_in_ntPrimaryExpression20866);
+				PushFollow(Follow._variable_in_ntPrimaryExpression20865);
 				variable();
 				PopFollow();
 				if (state.failed) return;
@@ -5914,7 +5914,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2352:7: ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
+				// TransactSql.g:2351:7: ( F_CONNECTIONS | F_CPU_BUSY | F_CURSOR_ROWS | F_DATEFIRST | F_DBTS | F_ERROR | F_FETCH_STATUS | F_IDENTITY | F_IDLE | F_IO_BUSY | F_LANGID | F_LANGUAGE | F_LOCK_TIMEOUT | F_MAX_CONNECTIONS | F_MAX_PRECISION | F_NESTLEVEL | F_OPTIONS | F_PACKET_ERRORS | F_PACK_RECEIVED | F_PACK_SENT | F_PROCID | F_REMSERVER | F_ROWCOUNT | F_SERVERNAME | F_SERVICENAME | F_SPID | F_TEXTSIZE | F_TIMETICKS | F_TOTAL_ERRORS | F_TOTAL_READ | F_TOTAL_WRITE | F_TRANCOUNT | F_VERSION )
 				{
 				if ((input.LA(1)>=F_CONNECTIONS && input.LA(1)<=F_VERSION))
 				{
@@ -5931,9 +5931,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2358:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
+				// TransactSql.g:2357:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21073);
+				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21072);
 				genericScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5941,9 +5941,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2359:7: ntSpecialScalarFunction
+				// TransactSql.g:2358:7: ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21081);
+				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21080);
 				ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5951,10 +5951,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2360:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
+				// TransactSql.g:2359:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21089); if (state.failed) return;
-				// TransactSql.g:2361:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
+				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21088); if (state.failed) return;
+				// TransactSql.g:2360:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				int alt431=2;
 				try
 				{
@@ -5967,24 +5967,24 @@ public partial class TransactSqlParser : Parser
 				switch (alt431)
 				{
 				case 1:
-					// TransactSql.g:2361:9: ( selectStatement RPAREN )=> selectStatement RPAREN
+					// TransactSql.g:2360:9: ( selectStatement RPAREN )=> selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21108);
+					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21107);
 					selectStatement();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21110); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21109); if (state.failed) return;
 
 					}
 					break;
 				case 2:
-					// TransactSql.g:2362:9: ntExpression RPAREN
+					// TransactSql.g:2361:9: ntExpression RPAREN
 					{
-					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21120);
+					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21119);
 					ntExpression();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21122); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21121); if (state.failed) return;
 
 					}
 					break;
@@ -5994,9 +5994,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2364:7: genericFunctionIdentifier
+				// TransactSql.g:2363:7: genericFunctionIdentifier
 				{
-				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21138);
+				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21137);
 				genericFunctionIdentifier();
 				PopFollow();
 				if (state.failed) return;
@@ -6020,7 +6020,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ntPrimaryExpression"
 
 	// $ANTLR start "genericFunctionArguments"
-	// TransactSql.g:2370:1: genericFunctionArguments returns [List<Expression> value] : first= expression ( COMMA next= expression )* ;
+	// TransactSql.g:2369:1: genericFunctionArguments returns [List<Expression> value] : first= expression ( COMMA next= expression )* ;
 	[GrammarRule("genericFunctionArguments")]
 	private List<Expression> genericFunctionArguments()
 	{
@@ -6031,10 +6031,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2371:5: (first= expression ( COMMA next= expression )* )
-			// TransactSql.g:2371:7: first= expression ( COMMA next= expression )*
+			// TransactSql.g:2370:5: (first= expression ( COMMA next= expression )* )
+			// TransactSql.g:2370:7: first= expression ( COMMA next= expression )*
 			{
-			PushFollow(Follow._expression_in_genericFunctionArguments21164);
+			PushFollow(Follow._expression_in_genericFunctionArguments21163);
 			first=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -6042,7 +6042,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<Expression> { first }; 
 			}
-			// TransactSql.g:2372:7: ( COMMA next= expression )*
+			// TransactSql.g:2371:7: ( COMMA next= expression )*
 			while (true)
 			{
 				int alt433=2;
@@ -6056,10 +6056,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt433 )
 				{
 				case 1:
-					// TransactSql.g:2372:9: COMMA next= expression
+					// TransactSql.g:2371:9: COMMA next= expression
 					{
-					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21176); if (state.failed) return value;
-					PushFollow(Follow._expression_in_genericFunctionArguments21180);
+					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21175); if (state.failed) return value;
+					PushFollow(Follow._expression_in_genericFunctionArguments21179);
 					next=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -6096,13 +6096,13 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericFunctionArguments"
 
 	// $ANTLR start "specialScalarFunctionStart"
-	// TransactSql.g:2376:1: specialScalarFunctionStart : ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY );
+	// TransactSql.g:2375:1: specialScalarFunctionStart : ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY );
 	[GrammarRule("specialScalarFunctionStart")]
 	private void specialScalarFunctionStart()
 	{
 		try
 		{
-			// TransactSql.g:2377:5: ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY )
+			// TransactSql.g:2376:5: ( ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN | CONVERT | TRY_CONVERT | CURRENT_TIMESTAMP | CURRENT_USER | SESSION_USER | SYSTEM_USER | MIN_ACTIVE_ROWVERSION | CASE | IDENTITY )
 			int alt434=10;
 			switch (input.LA(1))
 			{
@@ -6198,7 +6198,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt434)
 			{
 			case 1:
-				// TransactSql.g:2377:7: ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
+				// TransactSql.g:2376:7: ( CAST | PARSE | TRY_PARSE | DATENAME | DATEPART | CHECKSUM | BINARY_CHECKSUM | IIF | CHOOSE | ROW_NUMBER | RANK | DENSE_RANK | NTILE | AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP | COUNT | COUNT_BIG | CUME_DIST | PERCENT_RANK | FIRST_VALUE | LAST_VALUE | LAG | LEAD | PERCENTILE_CONT | PERCENTILE_DISC ) LPAREN
 				{
 				if (input.LA(1)==AVG||input.LA(1)==BINARY_CHECKSUM||input.LA(1)==CAST||(input.LA(1)>=CHECKSUM && input.LA(1)<=CHECKSUM_AGG)||input.LA(1)==CHOOSE||(input.LA(1)>=COUNT && input.LA(1)<=COUNT_BIG)||input.LA(1)==CUME_DIST||(input.LA(1)>=DATENAME && input.LA(1)<=DATEPART)||input.LA(1)==DENSE_RANK||input.LA(1)==FIRST_VALUE||input.LA(1)==IIF||input.LA(1)==LAG||(input.LA(1)>=LAST_VALUE && input.LA(1)<=LEAD)||input.LA(1)==MAX||input.LA(1)==MIN||input.LA(1)==NTILE||input.LA(1)==PARSE||(input.LA(1)>=PERCENTILE_CONT && input.LA(1)<=PERCENT_RANK)||input.LA(1)==RANK||input.LA(1)==ROW_NUMBER||(input.LA(1)>=STDEV && input.LA(1)<=SUM)||input.LA(1)==TRY_PARSE||input.LA(1)==VAR||input.LA(1)==VARP)
 				{
@@ -6212,70 +6212,70 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21373); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21372); if (state.failed) return;
 
 				}
 				break;
 			case 2:
-				// TransactSql.g:2383:7: CONVERT
+				// TransactSql.g:2382:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21381); if (state.failed) return;
+				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21380); if (state.failed) return;
 
 				}
 				break;
 			case 3:
-				// TransactSql.g:2384:7: TRY_CONVERT
+				// TransactSql.g:2383:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21389); if (state.failed) return;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21388); if (state.failed) return;
 
 				}
 				break;
 			case 4:
-				// TransactSql.g:2385:7: CURRENT_TIMESTAMP
+				// TransactSql.g:2384:7: CURRENT_TIMESTAMP
 				{
-				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21397); if (state.failed) return;
+				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21396); if (state.failed) return;
 
 				}
 				break;
 			case 5:
-				// TransactSql.g:2386:7: CURRENT_USER
+				// TransactSql.g:2385:7: CURRENT_USER
 				{
-				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21405); if (state.failed) return;
+				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21404); if (state.failed) return;
 
 				}
 				break;
 			case 6:
-				// TransactSql.g:2387:7: SESSION_USER
+				// TransactSql.g:2386:7: SESSION_USER
 				{
-				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21413); if (state.failed) return;
+				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21412); if (state.failed) return;
 
 				}
 				break;
 			case 7:
-				// TransactSql.g:2388:7: SYSTEM_USER
+				// TransactSql.g:2387:7: SYSTEM_USER
 				{
-				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21421); if (state.failed) return;
+				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21420); if (state.failed) return;
 
 				}
 				break;
 			case 8:
-				// TransactSql.g:2389:7: MIN_ACTIVE_ROWVERSION
+				// TransactSql.g:2388:7: MIN_ACTIVE_ROWVERSION
 				{
-				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21429); if (state.failed) return;
+				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21428); if (state.failed) return;
 
 				}
 				break;
 			case 9:
-				// TransactSql.g:2390:7: CASE
+				// TransactSql.g:2389:7: CASE
 				{
-				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21437); if (state.failed) return;
+				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21436); if (state.failed) return;
 
 				}
 				break;
 			case 10:
-				// TransactSql.g:2391:7: IDENTITY
+				// TransactSql.g:2390:7: IDENTITY
 				{
-				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21445); if (state.failed) return;
+				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21444); if (state.failed) return;
 
 				}
 				break;
@@ -6296,7 +6296,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "specialScalarFunctionStart"
 
 	// $ANTLR start "defaultSupportingExpression"
-	// TransactSql.g:2395:1: defaultSupportingExpression returns [Expression value] : ( DEFAULT |e= expression );
+	// TransactSql.g:2394:1: defaultSupportingExpression returns [Expression value] : ( DEFAULT |e= expression );
 	[GrammarRule("defaultSupportingExpression")]
 	private Expression defaultSupportingExpression()
 	{
@@ -6306,7 +6306,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2396:5: ( DEFAULT |e= expression )
+			// TransactSql.g:2395:5: ( DEFAULT |e= expression )
 			int alt435=2;
 			int LA435_1 = input.LA(1);
 
@@ -6327,9 +6327,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt435)
 			{
 			case 1:
-				// TransactSql.g:2396:7: DEFAULT
+				// TransactSql.g:2395:7: DEFAULT
 				{
-				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21467); if (state.failed) return value;
+				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21466); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DefaultExpression(); 
@@ -6338,9 +6338,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2397:7: e= expression
+				// TransactSql.g:2396:7: e= expression
 				{
-				PushFollow(Follow._expression_in_defaultSupportingExpression21479);
+				PushFollow(Follow._expression_in_defaultSupportingExpression21478);
 				e=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -6368,7 +6368,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "defaultSupportingExpression"
 
 	// $ANTLR start "assignmentOperator"
-	// TransactSql.g:2400:1: assignmentOperator returns [AssignmentType value] : ( EQUAL |c= compoundAssignmentOperator );
+	// TransactSql.g:2399:1: assignmentOperator returns [AssignmentType value] : ( EQUAL |c= compoundAssignmentOperator );
 	[GrammarRule("assignmentOperator")]
 	private AssignmentType assignmentOperator()
 	{
@@ -6378,7 +6378,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2401:5: ( EQUAL |c= compoundAssignmentOperator )
+			// TransactSql.g:2400:5: ( EQUAL |c= compoundAssignmentOperator )
 			int alt436=2;
 			int LA436_1 = input.LA(1);
 
@@ -6399,9 +6399,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt436)
 			{
 			case 1:
-				// TransactSql.g:2401:7: EQUAL
+				// TransactSql.g:2400:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21502); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21501); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = AssignmentType.Assign; 
@@ -6410,9 +6410,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2402:7: c= compoundAssignmentOperator
+				// TransactSql.g:2401:7: c= compoundAssignmentOperator
 				{
-				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21514);
+				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21513);
 				c=compoundAssignmentOperator();
 				PopFollow();
 				if (state.failed) return value;
@@ -6440,7 +6440,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "assignmentOperator"
 
 	// $ANTLR start "compoundAssignmentOperator"
-	// TransactSql.g:2405:1: compoundAssignmentOperator returns [AssignmentType value] : ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign );
+	// TransactSql.g:2404:1: compoundAssignmentOperator returns [AssignmentType value] : ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign );
 	[GrammarRule("compoundAssignmentOperator")]
 	private AssignmentType compoundAssignmentOperator()
 	{
@@ -6448,7 +6448,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2406:5: ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign )
+			// TransactSql.g:2405:5: ( addAssign | subAssign | mulAssign | divAssign | modAssign | bitXorAssign | bitAndAssign | bitOrAssign )
 			int alt437=8;
 			switch (input.LA(1))
 			{
@@ -6503,9 +6503,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt437)
 			{
 			case 1:
-				// TransactSql.g:2406:7: addAssign
+				// TransactSql.g:2405:7: addAssign
 				{
-				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21537);
+				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21536);
 				addAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6517,9 +6517,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2407:7: subAssign
+				// TransactSql.g:2406:7: subAssign
 				{
-				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21547);
+				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21546);
 				subAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6531,9 +6531,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2408:7: mulAssign
+				// TransactSql.g:2407:7: mulAssign
 				{
-				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21557);
+				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21556);
 				mulAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6545,9 +6545,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2409:7: divAssign
+				// TransactSql.g:2408:7: divAssign
 				{
-				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21567);
+				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21566);
 				divAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6559,9 +6559,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2410:7: modAssign
+				// TransactSql.g:2409:7: modAssign
 				{
-				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21577);
+				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21576);
 				modAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6573,9 +6573,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2411:7: bitXorAssign
+				// TransactSql.g:2410:7: bitXorAssign
 				{
-				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21587);
+				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21586);
 				bitXorAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6587,9 +6587,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2412:7: bitAndAssign
+				// TransactSql.g:2411:7: bitAndAssign
 				{
-				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21597);
+				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21596);
 				bitAndAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6601,9 +6601,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2413:7: bitOrAssign
+				// TransactSql.g:2412:7: bitOrAssign
 				{
-				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21607);
+				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21606);
 				bitOrAssign();
 				PopFollow();
 				if (state.failed) return value;

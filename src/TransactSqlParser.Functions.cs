@@ -7,7 +7,7 @@ namespace Translator
 public partial class TransactSqlParser : Parser
 {
 	// $ANTLR start "convertOrTryConvert"
-	// TransactSql.g:2474:1: convertOrTryConvert returns [bool value] : ( CONVERT | TRY_CONVERT );
+	// TransactSql.g:2473:1: convertOrTryConvert returns [bool value] : ( CONVERT | TRY_CONVERT );
 	[GrammarRule("convertOrTryConvert")]
 	private bool convertOrTryConvert()
 	{
@@ -15,7 +15,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2475:5: ( CONVERT | TRY_CONVERT )
+			// TransactSql.g:2474:5: ( CONVERT | TRY_CONVERT )
 			int alt454=2;
 			int LA454_1 = input.LA(1);
 
@@ -36,9 +36,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt454)
 			{
 			case 1:
-				// TransactSql.g:2475:7: CONVERT
+				// TransactSql.g:2474:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_convertOrTryConvert22414); if (state.failed) return value;
+				Match(input,CONVERT,Follow._CONVERT_in_convertOrTryConvert22413); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -47,9 +47,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2476:7: TRY_CONVERT
+				// TransactSql.g:2475:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_convertOrTryConvert22424); if (state.failed) return value;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_convertOrTryConvert22423); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -74,7 +74,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "convertOrTryConvert"
 
 	// $ANTLR start "parseOrTryParse"
-	// TransactSql.g:2479:1: parseOrTryParse returns [bool value] : ( PARSE | TRY_PARSE );
+	// TransactSql.g:2478:1: parseOrTryParse returns [bool value] : ( PARSE | TRY_PARSE );
 	[GrammarRule("parseOrTryParse")]
 	private bool parseOrTryParse()
 	{
@@ -82,7 +82,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2480:5: ( PARSE | TRY_PARSE )
+			// TransactSql.g:2479:5: ( PARSE | TRY_PARSE )
 			int alt455=2;
 			int LA455_1 = input.LA(1);
 
@@ -103,9 +103,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt455)
 			{
 			case 1:
-				// TransactSql.g:2480:7: PARSE
+				// TransactSql.g:2479:7: PARSE
 				{
-				Match(input,PARSE,Follow._PARSE_in_parseOrTryParse22447); if (state.failed) return value;
+				Match(input,PARSE,Follow._PARSE_in_parseOrTryParse22446); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -114,9 +114,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2481:7: TRY_PARSE
+				// TransactSql.g:2480:7: TRY_PARSE
 				{
-				Match(input,TRY_PARSE,Follow._TRY_PARSE_in_parseOrTryParse22457); if (state.failed) return value;
+				Match(input,TRY_PARSE,Follow._TRY_PARSE_in_parseOrTryParse22456); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -141,7 +141,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "parseOrTryParse"
 
 	// $ANTLR start "checksumOrBinaryChecksum"
-	// TransactSql.g:2484:1: checksumOrBinaryChecksum returns [bool value] : ( CHECKSUM | BINARY_CHECKSUM );
+	// TransactSql.g:2483:1: checksumOrBinaryChecksum returns [bool value] : ( CHECKSUM | BINARY_CHECKSUM );
 	[GrammarRule("checksumOrBinaryChecksum")]
 	private bool checksumOrBinaryChecksum()
 	{
@@ -149,7 +149,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2485:5: ( CHECKSUM | BINARY_CHECKSUM )
+			// TransactSql.g:2484:5: ( CHECKSUM | BINARY_CHECKSUM )
 			int alt456=2;
 			int LA456_1 = input.LA(1);
 
@@ -170,9 +170,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt456)
 			{
 			case 1:
-				// TransactSql.g:2485:7: CHECKSUM
+				// TransactSql.g:2484:7: CHECKSUM
 				{
-				Match(input,CHECKSUM,Follow._CHECKSUM_in_checksumOrBinaryChecksum22480); if (state.failed) return value;
+				Match(input,CHECKSUM,Follow._CHECKSUM_in_checksumOrBinaryChecksum22479); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -181,9 +181,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2486:7: BINARY_CHECKSUM
+				// TransactSql.g:2485:7: BINARY_CHECKSUM
 				{
-				Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_checksumOrBinaryChecksum22490); if (state.failed) return value;
+				Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_checksumOrBinaryChecksum22489); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -208,7 +208,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "checksumOrBinaryChecksum"
 
 	// $ANTLR start "asteriskOrExpressionList"
-	// TransactSql.g:2490:1: asteriskOrExpressionList returns [List<Expression> value] : ( ASTERISK |list= genericFunctionArguments );
+	// TransactSql.g:2489:1: asteriskOrExpressionList returns [List<Expression> value] : ( ASTERISK |list= genericFunctionArguments );
 	[GrammarRule("asteriskOrExpressionList")]
 	private List<Expression> asteriskOrExpressionList()
 	{
@@ -218,7 +218,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2491:5: ( ASTERISK |list= genericFunctionArguments )
+			// TransactSql.g:2490:5: ( ASTERISK |list= genericFunctionArguments )
 			int alt457=2;
 			int LA457_1 = input.LA(1);
 
@@ -239,9 +239,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt457)
 			{
 			case 1:
-				// TransactSql.g:2491:7: ASTERISK
+				// TransactSql.g:2490:7: ASTERISK
 				{
-				Match(input,ASTERISK,Follow._ASTERISK_in_asteriskOrExpressionList22514); if (state.failed) return value;
+				Match(input,ASTERISK,Follow._ASTERISK_in_asteriskOrExpressionList22513); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new List<Expression>(); 
@@ -250,9 +250,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2492:7: list= genericFunctionArguments
+				// TransactSql.g:2491:7: list= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_asteriskOrExpressionList22526);
+				PushFollow(Follow._genericFunctionArguments_in_asteriskOrExpressionList22525);
 				list=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -280,7 +280,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "asteriskOrExpressionList"
 
 	// $ANTLR start "caseWhenClauses"
-	// TransactSql.g:2495:1: caseWhenClauses returns [List<CaseWhenClause> value] : ( WHEN when= expression THEN then= expression )+ ;
+	// TransactSql.g:2494:1: caseWhenClauses returns [List<CaseWhenClause> value] : ( WHEN when= expression THEN then= expression )+ ;
 	[GrammarRule("caseWhenClauses")]
 	private List<CaseWhenClause> caseWhenClauses()
 	{
@@ -292,10 +292,10 @@ public partial class TransactSqlParser : Parser
 		 value = new List<CaseWhenClause>(); 
 		try
 		{
-			// TransactSql.g:2497:5: ( ( WHEN when= expression THEN then= expression )+ )
-			// TransactSql.g:2497:7: ( WHEN when= expression THEN then= expression )+
+			// TransactSql.g:2496:5: ( ( WHEN when= expression THEN then= expression )+ )
+			// TransactSql.g:2496:7: ( WHEN when= expression THEN then= expression )+
 			{
-			// TransactSql.g:2497:7: ( WHEN when= expression THEN then= expression )+
+			// TransactSql.g:2496:7: ( WHEN when= expression THEN then= expression )+
 			int cnt458=0;
 			while (true)
 			{
@@ -310,15 +310,15 @@ public partial class TransactSqlParser : Parser
 				switch (alt458)
 				{
 				case 1:
-					// TransactSql.g:2497:9: WHEN when= expression THEN then= expression
+					// TransactSql.g:2496:9: WHEN when= expression THEN then= expression
 					{
-					Match(input,WHEN,Follow._WHEN_in_caseWhenClauses22556); if (state.failed) return value;
-					PushFollow(Follow._expression_in_caseWhenClauses22560);
+					Match(input,WHEN,Follow._WHEN_in_caseWhenClauses22555); if (state.failed) return value;
+					PushFollow(Follow._expression_in_caseWhenClauses22559);
 					when=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,THEN,Follow._THEN_in_caseWhenClauses22562); if (state.failed) return value;
-					PushFollow(Follow._expression_in_caseWhenClauses22566);
+					Match(input,THEN,Follow._THEN_in_caseWhenClauses22561); if (state.failed) return value;
+					PushFollow(Follow._expression_in_caseWhenClauses22565);
 					then=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -360,7 +360,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "caseWhenClauses"
 
 	// $ANTLR start "caseElseClause"
-	// TransactSql.g:2500:1: caseElseClause returns [Expression value] : ELSE e= expression ;
+	// TransactSql.g:2499:1: caseElseClause returns [Expression value] : ELSE e= expression ;
 	[GrammarRule("caseElseClause")]
 	private Expression caseElseClause()
 	{
@@ -370,11 +370,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2501:5: ( ELSE e= expression )
-			// TransactSql.g:2501:7: ELSE e= expression
+			// TransactSql.g:2500:5: ( ELSE e= expression )
+			// TransactSql.g:2500:7: ELSE e= expression
 			{
-			Match(input,ELSE,Follow._ELSE_in_caseElseClause22592); if (state.failed) return value;
-			PushFollow(Follow._expression_in_caseElseClause22596);
+			Match(input,ELSE,Follow._ELSE_in_caseElseClause22591); if (state.failed) return value;
+			PushFollow(Follow._expression_in_caseElseClause22595);
 			e=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -400,7 +400,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "caseElseClause"
 
 	// $ANTLR start "overClause"
-	// TransactSql.g:2505:1: overClause returns [OverClause value] : OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN ;
+	// TransactSql.g:2504:1: overClause returns [OverClause value] : OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN ;
 	[GrammarRule("overClause")]
 	private OverClause overClause()
 	{
@@ -416,12 +416,12 @@ public partial class TransactSqlParser : Parser
 		 List<Expression> partitionBy = null; WindowFrame windowFrame = null; 
 		try
 		{
-			// TransactSql.g:2507:5: ( OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN )
-			// TransactSql.g:2507:7: OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN
+			// TransactSql.g:2506:5: ( OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN )
+			// TransactSql.g:2506:7: OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN
 			{
-			Match(input,OVER,Follow._OVER_in_overClause22625); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_overClause22627); if (state.failed) return value;
-			// TransactSql.g:2508:7: ( PARTITION BY p1= expression ( COMMA p2= expression )* )?
+			Match(input,OVER,Follow._OVER_in_overClause22624); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_overClause22626); if (state.failed) return value;
+			// TransactSql.g:2507:7: ( PARTITION BY p1= expression ( COMMA p2= expression )* )?
 			int alt460=2;
 			int LA460_1 = input.LA(1);
 
@@ -432,11 +432,11 @@ public partial class TransactSqlParser : Parser
 			switch (alt460)
 			{
 			case 1:
-				// TransactSql.g:2508:9: PARTITION BY p1= expression ( COMMA p2= expression )*
+				// TransactSql.g:2507:9: PARTITION BY p1= expression ( COMMA p2= expression )*
 				{
-				Match(input,PARTITION,Follow._PARTITION_in_overClause22637); if (state.failed) return value;
-				Match(input,BY,Follow._BY_in_overClause22639); if (state.failed) return value;
-				PushFollow(Follow._expression_in_overClause22643);
+				Match(input,PARTITION,Follow._PARTITION_in_overClause22636); if (state.failed) return value;
+				Match(input,BY,Follow._BY_in_overClause22638); if (state.failed) return value;
+				PushFollow(Follow._expression_in_overClause22642);
 				p1=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -444,7 +444,7 @@ public partial class TransactSqlParser : Parser
 				{
 					 partitionBy = new List<Expression> { p1 }; 
 				}
-				// TransactSql.g:2509:9: ( COMMA p2= expression )*
+				// TransactSql.g:2508:9: ( COMMA p2= expression )*
 				while (true)
 				{
 					int alt459=2;
@@ -458,10 +458,10 @@ public partial class TransactSqlParser : Parser
 					switch ( alt459 )
 					{
 					case 1:
-						// TransactSql.g:2509:11: COMMA p2= expression
+						// TransactSql.g:2508:11: COMMA p2= expression
 						{
-						Match(input,COMMA,Follow._COMMA_in_overClause22657); if (state.failed) return value;
-						PushFollow(Follow._expression_in_overClause22661);
+						Match(input,COMMA,Follow._COMMA_in_overClause22656); if (state.failed) return value;
+						PushFollow(Follow._expression_in_overClause22660);
 						p2=expression();
 						PopFollow();
 						if (state.failed) return value;
@@ -486,7 +486,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:2511:7: (orderBy= orderByClause )?
+			// TransactSql.g:2510:7: (orderBy= orderByClause )?
 			int alt461=2;
 			int LA461_1 = input.LA(1);
 
@@ -497,9 +497,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt461)
 			{
 			case 1:
-				// TransactSql.g:2511:9: orderBy= orderByClause
+				// TransactSql.g:2510:9: orderBy= orderByClause
 				{
-				PushFollow(Follow._orderByClause_in_overClause22687);
+				PushFollow(Follow._orderByClause_in_overClause22686);
 				orderBy=orderByClause();
 				PopFollow();
 				if (state.failed) return value;
@@ -509,7 +509,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:2512:7: (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )?
+			// TransactSql.g:2511:7: (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )?
 			int alt463=2;
 			int LA463_1 = input.LA(1);
 
@@ -520,7 +520,7 @@ public partial class TransactSqlParser : Parser
 			switch (alt463)
 			{
 			case 1:
-				// TransactSql.g:2512:9: unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound )
+				// TransactSql.g:2511:9: unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound )
 				{
 
 				unit=(IToken)input.LT(1);
@@ -536,7 +536,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2513:9: ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound )
+				// TransactSql.g:2512:9: ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound )
 				int alt462=2;
 				int LA462_1 = input.LA(1);
 
@@ -557,15 +557,15 @@ public partial class TransactSqlParser : Parser
 				switch (alt462)
 				{
 				case 1:
-					// TransactSql.g:2513:11: BETWEEN start= windowFrameBound AND end= windowFrameBound
+					// TransactSql.g:2512:11: BETWEEN start= windowFrameBound AND end= windowFrameBound
 					{
-					Match(input,BETWEEN,Follow._BETWEEN_in_overClause22722); if (state.failed) return value;
-					PushFollow(Follow._windowFrameBound_in_overClause22726);
+					Match(input,BETWEEN,Follow._BETWEEN_in_overClause22721); if (state.failed) return value;
+					PushFollow(Follow._windowFrameBound_in_overClause22725);
 					start=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,AND,Follow._AND_in_overClause22728); if (state.failed) return value;
-					PushFollow(Follow._windowFrameBound_in_overClause22732);
+					Match(input,AND,Follow._AND_in_overClause22727); if (state.failed) return value;
+					PushFollow(Follow._windowFrameBound_in_overClause22731);
 					end=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
@@ -573,9 +573,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2514:11: start= windowFrameBound
+					// TransactSql.g:2513:11: start= windowFrameBound
 					{
-					PushFollow(Follow._windowFrameBound_in_overClause22746);
+					PushFollow(Follow._windowFrameBound_in_overClause22745);
 					start=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
@@ -595,7 +595,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_overClause22783); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_overClause22782); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new OverClause(partitionBy, orderBy, windowFrame); 
@@ -618,7 +618,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "overClause"
 
 	// $ANTLR start "windowFrameBound"
-	// TransactSql.g:2522:1: windowFrameBound returns [WindowFrameBound value] : ( UNBOUNDED ( PRECEDING | FOLLOWING ) | CURRENT ROW |offset= Integer ( PRECEDING | FOLLOWING ) );
+	// TransactSql.g:2521:1: windowFrameBound returns [WindowFrameBound value] : ( UNBOUNDED ( PRECEDING | FOLLOWING ) | CURRENT ROW |offset= Integer ( PRECEDING | FOLLOWING ) );
 	[GrammarRule("windowFrameBound")]
 	private WindowFrameBound windowFrameBound()
 	{
@@ -628,7 +628,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2523:5: ( UNBOUNDED ( PRECEDING | FOLLOWING ) | CURRENT ROW |offset= Integer ( PRECEDING | FOLLOWING ) )
+			// TransactSql.g:2522:5: ( UNBOUNDED ( PRECEDING | FOLLOWING ) | CURRENT ROW |offset= Integer ( PRECEDING | FOLLOWING ) )
 			int alt466=3;
 			switch (input.LA(1))
 			{
@@ -658,10 +658,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt466)
 			{
 			case 1:
-				// TransactSql.g:2523:7: UNBOUNDED ( PRECEDING | FOLLOWING )
+				// TransactSql.g:2522:7: UNBOUNDED ( PRECEDING | FOLLOWING )
 				{
-				Match(input,UNBOUNDED,Follow._UNBOUNDED_in_windowFrameBound22812); if (state.failed) return value;
-				// TransactSql.g:2524:7: ( PRECEDING | FOLLOWING )
+				Match(input,UNBOUNDED,Follow._UNBOUNDED_in_windowFrameBound22811); if (state.failed) return value;
+				// TransactSql.g:2523:7: ( PRECEDING | FOLLOWING )
 				int alt464=2;
 				int LA464_1 = input.LA(1);
 
@@ -682,9 +682,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt464)
 				{
 				case 1:
-					// TransactSql.g:2524:9: PRECEDING
+					// TransactSql.g:2523:9: PRECEDING
 					{
-					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22822); if (state.failed) return value;
+					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22821); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.UnboundedPreceding, 0); 
@@ -693,9 +693,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2525:9: FOLLOWING
+					// TransactSql.g:2524:9: FOLLOWING
 					{
-					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22834); if (state.failed) return value;
+					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22833); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.UnboundedFollowing, 0); 
@@ -709,10 +709,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2527:7: CURRENT ROW
+				// TransactSql.g:2526:7: CURRENT ROW
 				{
-				Match(input,CURRENT,Follow._CURRENT_in_windowFrameBound22852); if (state.failed) return value;
-				Match(input,ROW,Follow._ROW_in_windowFrameBound22854); if (state.failed) return value;
+				Match(input,CURRENT,Follow._CURRENT_in_windowFrameBound22851); if (state.failed) return value;
+				Match(input,ROW,Follow._ROW_in_windowFrameBound22853); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new WindowFrameBound(WindowFrameBoundType.CurrentRow, 0); 
@@ -721,10 +721,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2528:7: offset= Integer ( PRECEDING | FOLLOWING )
+				// TransactSql.g:2527:7: offset= Integer ( PRECEDING | FOLLOWING )
 				{
-				offset=(IToken)Match(input,Integer,Follow._Integer_in_windowFrameBound22866); if (state.failed) return value;
-				// TransactSql.g:2529:7: ( PRECEDING | FOLLOWING )
+				offset=(IToken)Match(input,Integer,Follow._Integer_in_windowFrameBound22865); if (state.failed) return value;
+				// TransactSql.g:2528:7: ( PRECEDING | FOLLOWING )
 				int alt465=2;
 				int LA465_1 = input.LA(1);
 
@@ -745,9 +745,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt465)
 				{
 				case 1:
-					// TransactSql.g:2529:9: PRECEDING
+					// TransactSql.g:2528:9: PRECEDING
 					{
-					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22876); if (state.failed) return value;
+					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22875); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.Preceding, int.Parse(offset.Text)); 
@@ -756,9 +756,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2530:9: FOLLOWING
+					// TransactSql.g:2529:9: FOLLOWING
 					{
-					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22888); if (state.failed) return value;
+					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22887); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.Following, int.Parse(offset.Text)); 
@@ -788,7 +788,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "windowFrameBound"
 
 	// $ANTLR start "rankingFunctionType"
-	// TransactSql.g:2534:1: rankingFunctionType returns [RankingFunctionType value] : ( ROW_NUMBER | RANK | DENSE_RANK );
+	// TransactSql.g:2533:1: rankingFunctionType returns [RankingFunctionType value] : ( ROW_NUMBER | RANK | DENSE_RANK );
 	[GrammarRule("rankingFunctionType")]
 	private RankingFunctionType rankingFunctionType()
 	{
@@ -796,7 +796,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2535:5: ( ROW_NUMBER | RANK | DENSE_RANK )
+			// TransactSql.g:2534:5: ( ROW_NUMBER | RANK | DENSE_RANK )
 			int alt467=3;
 			switch (input.LA(1))
 			{
@@ -826,9 +826,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt467)
 			{
 			case 1:
-				// TransactSql.g:2535:7: ROW_NUMBER
+				// TransactSql.g:2534:7: ROW_NUMBER
 				{
-				Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_rankingFunctionType22919); if (state.failed) return value;
+				Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_rankingFunctionType22918); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.RowNumber; 
@@ -837,9 +837,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2536:7: RANK
+				// TransactSql.g:2535:7: RANK
 				{
-				Match(input,RANK,Follow._RANK_in_rankingFunctionType22929); if (state.failed) return value;
+				Match(input,RANK,Follow._RANK_in_rankingFunctionType22928); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.Rank; 
@@ -848,9 +848,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2537:7: DENSE_RANK
+				// TransactSql.g:2536:7: DENSE_RANK
 				{
-				Match(input,DENSE_RANK,Follow._DENSE_RANK_in_rankingFunctionType22939); if (state.failed) return value;
+				Match(input,DENSE_RANK,Follow._DENSE_RANK_in_rankingFunctionType22938); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.DenseRank; 
@@ -875,7 +875,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "rankingFunctionType"
 
 	// $ANTLR start "simpleAggregateFunctionType"
-	// TransactSql.g:2540:1: simpleAggregateFunctionType returns [SimpleAggregateFunctionType value] : ( AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP );
+	// TransactSql.g:2539:1: simpleAggregateFunctionType returns [SimpleAggregateFunctionType value] : ( AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP );
 	[GrammarRule("simpleAggregateFunctionType")]
 	private SimpleAggregateFunctionType simpleAggregateFunctionType()
 	{
@@ -883,7 +883,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2541:5: ( AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP )
+			// TransactSql.g:2540:5: ( AVG | CHECKSUM_AGG | MAX | MIN | STDEV | STDEVP | SUM | VAR | VARP )
 			int alt468=9;
 			switch (input.LA(1))
 			{
@@ -943,9 +943,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt468)
 			{
 			case 1:
-				// TransactSql.g:2541:7: AVG
+				// TransactSql.g:2540:7: AVG
 				{
-				Match(input,AVG,Follow._AVG_in_simpleAggregateFunctionType22962); if (state.failed) return value;
+				Match(input,AVG,Follow._AVG_in_simpleAggregateFunctionType22961); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Avg; 
@@ -954,9 +954,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2542:7: CHECKSUM_AGG
+				// TransactSql.g:2541:7: CHECKSUM_AGG
 				{
-				Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_simpleAggregateFunctionType22972); if (state.failed) return value;
+				Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_simpleAggregateFunctionType22971); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.ChecksumAgg; 
@@ -965,9 +965,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2543:7: MAX
+				// TransactSql.g:2542:7: MAX
 				{
-				Match(input,MAX,Follow._MAX_in_simpleAggregateFunctionType22982); if (state.failed) return value;
+				Match(input,MAX,Follow._MAX_in_simpleAggregateFunctionType22981); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Max; 
@@ -976,9 +976,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2544:7: MIN
+				// TransactSql.g:2543:7: MIN
 				{
-				Match(input,MIN,Follow._MIN_in_simpleAggregateFunctionType22992); if (state.failed) return value;
+				Match(input,MIN,Follow._MIN_in_simpleAggregateFunctionType22991); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Min; 
@@ -987,9 +987,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2545:7: STDEV
+				// TransactSql.g:2544:7: STDEV
 				{
-				Match(input,STDEV,Follow._STDEV_in_simpleAggregateFunctionType23002); if (state.failed) return value;
+				Match(input,STDEV,Follow._STDEV_in_simpleAggregateFunctionType23001); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.StDev; 
@@ -998,9 +998,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2546:7: STDEVP
+				// TransactSql.g:2545:7: STDEVP
 				{
-				Match(input,STDEVP,Follow._STDEVP_in_simpleAggregateFunctionType23012); if (state.failed) return value;
+				Match(input,STDEVP,Follow._STDEVP_in_simpleAggregateFunctionType23011); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.StDevP; 
@@ -1009,9 +1009,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2547:7: SUM
+				// TransactSql.g:2546:7: SUM
 				{
-				Match(input,SUM,Follow._SUM_in_simpleAggregateFunctionType23022); if (state.failed) return value;
+				Match(input,SUM,Follow._SUM_in_simpleAggregateFunctionType23021); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Sum; 
@@ -1020,9 +1020,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2548:7: VAR
+				// TransactSql.g:2547:7: VAR
 				{
-				Match(input,VAR,Follow._VAR_in_simpleAggregateFunctionType23032); if (state.failed) return value;
+				Match(input,VAR,Follow._VAR_in_simpleAggregateFunctionType23031); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Var; 
@@ -1031,9 +1031,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2549:7: VARP
+				// TransactSql.g:2548:7: VARP
 				{
-				Match(input,VARP,Follow._VARP_in_simpleAggregateFunctionType23042); if (state.failed) return value;
+				Match(input,VARP,Follow._VARP_in_simpleAggregateFunctionType23041); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.VarP; 
@@ -1058,7 +1058,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "simpleAggregateFunctionType"
 
 	// $ANTLR start "countFunctionType"
-	// TransactSql.g:2552:1: countFunctionType returns [CountFunctionType value] : ( COUNT | COUNT_BIG );
+	// TransactSql.g:2551:1: countFunctionType returns [CountFunctionType value] : ( COUNT | COUNT_BIG );
 	[GrammarRule("countFunctionType")]
 	private CountFunctionType countFunctionType()
 	{
@@ -1066,7 +1066,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2553:5: ( COUNT | COUNT_BIG )
+			// TransactSql.g:2552:5: ( COUNT | COUNT_BIG )
 			int alt469=2;
 			int LA469_1 = input.LA(1);
 
@@ -1087,9 +1087,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt469)
 			{
 			case 1:
-				// TransactSql.g:2553:7: COUNT
+				// TransactSql.g:2552:7: COUNT
 				{
-				Match(input,COUNT,Follow._COUNT_in_countFunctionType23065); if (state.failed) return value;
+				Match(input,COUNT,Follow._COUNT_in_countFunctionType23064); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CountFunctionType.Count; 
@@ -1098,9 +1098,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2554:7: COUNT_BIG
+				// TransactSql.g:2553:7: COUNT_BIG
 				{
-				Match(input,COUNT_BIG,Follow._COUNT_BIG_in_countFunctionType23075); if (state.failed) return value;
+				Match(input,COUNT_BIG,Follow._COUNT_BIG_in_countFunctionType23074); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CountFunctionType.CountBig; 
@@ -1125,7 +1125,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "countFunctionType"
 
 	// $ANTLR start "cumePercentFunctionType"
-	// TransactSql.g:2557:1: cumePercentFunctionType returns [CumePercentFunctionType value] : ( CUME_DIST | PERCENT_RANK );
+	// TransactSql.g:2556:1: cumePercentFunctionType returns [CumePercentFunctionType value] : ( CUME_DIST | PERCENT_RANK );
 	[GrammarRule("cumePercentFunctionType")]
 	private CumePercentFunctionType cumePercentFunctionType()
 	{
@@ -1133,7 +1133,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2558:5: ( CUME_DIST | PERCENT_RANK )
+			// TransactSql.g:2557:5: ( CUME_DIST | PERCENT_RANK )
 			int alt470=2;
 			int LA470_1 = input.LA(1);
 
@@ -1154,9 +1154,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt470)
 			{
 			case 1:
-				// TransactSql.g:2558:7: CUME_DIST
+				// TransactSql.g:2557:7: CUME_DIST
 				{
-				Match(input,CUME_DIST,Follow._CUME_DIST_in_cumePercentFunctionType23098); if (state.failed) return value;
+				Match(input,CUME_DIST,Follow._CUME_DIST_in_cumePercentFunctionType23097); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CumePercentFunctionType.CumeDist; 
@@ -1165,9 +1165,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2559:7: PERCENT_RANK
+				// TransactSql.g:2558:7: PERCENT_RANK
 				{
-				Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_cumePercentFunctionType23108); if (state.failed) return value;
+				Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_cumePercentFunctionType23107); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CumePercentFunctionType.PercentRank; 
@@ -1192,7 +1192,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "cumePercentFunctionType"
 
 	// $ANTLR start "firstLastValueFunctionType"
-	// TransactSql.g:2562:1: firstLastValueFunctionType returns [FirstLastValueFunctionType value] : ( FIRST_VALUE | LAST_VALUE );
+	// TransactSql.g:2561:1: firstLastValueFunctionType returns [FirstLastValueFunctionType value] : ( FIRST_VALUE | LAST_VALUE );
 	[GrammarRule("firstLastValueFunctionType")]
 	private FirstLastValueFunctionType firstLastValueFunctionType()
 	{
@@ -1200,7 +1200,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2563:5: ( FIRST_VALUE | LAST_VALUE )
+			// TransactSql.g:2562:5: ( FIRST_VALUE | LAST_VALUE )
 			int alt471=2;
 			int LA471_1 = input.LA(1);
 
@@ -1221,9 +1221,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt471)
 			{
 			case 1:
-				// TransactSql.g:2563:7: FIRST_VALUE
+				// TransactSql.g:2562:7: FIRST_VALUE
 				{
-				Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_firstLastValueFunctionType23131); if (state.failed) return value;
+				Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_firstLastValueFunctionType23130); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = FirstLastValueFunctionType.FirstValue; 
@@ -1232,9 +1232,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2564:7: LAST_VALUE
+				// TransactSql.g:2563:7: LAST_VALUE
 				{
-				Match(input,LAST_VALUE,Follow._LAST_VALUE_in_firstLastValueFunctionType23141); if (state.failed) return value;
+				Match(input,LAST_VALUE,Follow._LAST_VALUE_in_firstLastValueFunctionType23140); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = FirstLastValueFunctionType.LastValue; 
@@ -1259,7 +1259,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "firstLastValueFunctionType"
 
 	// $ANTLR start "lagLeadFunctionType"
-	// TransactSql.g:2567:1: lagLeadFunctionType returns [LagLeadFunctionType value] : ( LAG | LEAD );
+	// TransactSql.g:2566:1: lagLeadFunctionType returns [LagLeadFunctionType value] : ( LAG | LEAD );
 	[GrammarRule("lagLeadFunctionType")]
 	private LagLeadFunctionType lagLeadFunctionType()
 	{
@@ -1267,7 +1267,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2568:5: ( LAG | LEAD )
+			// TransactSql.g:2567:5: ( LAG | LEAD )
 			int alt472=2;
 			int LA472_1 = input.LA(1);
 
@@ -1288,9 +1288,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt472)
 			{
 			case 1:
-				// TransactSql.g:2568:7: LAG
+				// TransactSql.g:2567:7: LAG
 				{
-				Match(input,LAG,Follow._LAG_in_lagLeadFunctionType23164); if (state.failed) return value;
+				Match(input,LAG,Follow._LAG_in_lagLeadFunctionType23163); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = LagLeadFunctionType.Lag; 
@@ -1299,9 +1299,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2569:7: LEAD
+				// TransactSql.g:2568:7: LEAD
 				{
-				Match(input,LEAD,Follow._LEAD_in_lagLeadFunctionType23174); if (state.failed) return value;
+				Match(input,LEAD,Follow._LEAD_in_lagLeadFunctionType23173); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = LagLeadFunctionType.Lead; 
@@ -1326,7 +1326,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "lagLeadFunctionType"
 
 	// $ANTLR start "percentileContDiscFunctionType"
-	// TransactSql.g:2572:1: percentileContDiscFunctionType returns [PercentileContDiscFunctionType value] : ( PERCENTILE_CONT | PERCENTILE_DISC );
+	// TransactSql.g:2571:1: percentileContDiscFunctionType returns [PercentileContDiscFunctionType value] : ( PERCENTILE_CONT | PERCENTILE_DISC );
 	[GrammarRule("percentileContDiscFunctionType")]
 	private PercentileContDiscFunctionType percentileContDiscFunctionType()
 	{
@@ -1334,7 +1334,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2573:5: ( PERCENTILE_CONT | PERCENTILE_DISC )
+			// TransactSql.g:2572:5: ( PERCENTILE_CONT | PERCENTILE_DISC )
 			int alt473=2;
 			int LA473_1 = input.LA(1);
 
@@ -1355,9 +1355,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt473)
 			{
 			case 1:
-				// TransactSql.g:2573:7: PERCENTILE_CONT
+				// TransactSql.g:2572:7: PERCENTILE_CONT
 				{
-				Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_percentileContDiscFunctionType23197); if (state.failed) return value;
+				Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_percentileContDiscFunctionType23196); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = PercentileContDiscFunctionType.PercentileCont; 
@@ -1366,9 +1366,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2574:7: PERCENTILE_DISC
+				// TransactSql.g:2573:7: PERCENTILE_DISC
 				{
-				Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_percentileContDiscFunctionType23207); if (state.failed) return value;
+				Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_percentileContDiscFunctionType23206); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = PercentileContDiscFunctionType.PercentileDisc; 
@@ -1393,7 +1393,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "percentileContDiscFunctionType"
 
 	// $ANTLR start "orderDirection"
-	// TransactSql.g:2577:1: orderDirection returns [OrderDirection value] : ( ASC | DESC );
+	// TransactSql.g:2576:1: orderDirection returns [OrderDirection value] : ( ASC | DESC );
 	[GrammarRule("orderDirection")]
 	private OrderDirection orderDirection()
 	{
@@ -1401,7 +1401,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2578:5: ( ASC | DESC )
+			// TransactSql.g:2577:5: ( ASC | DESC )
 			int alt474=2;
 			int LA474_1 = input.LA(1);
 
@@ -1422,9 +1422,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt474)
 			{
 			case 1:
-				// TransactSql.g:2578:7: ASC
+				// TransactSql.g:2577:7: ASC
 				{
-				Match(input,ASC,Follow._ASC_in_orderDirection23230); if (state.failed) return value;
+				Match(input,ASC,Follow._ASC_in_orderDirection23229); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = OrderDirection.Asc; 
@@ -1433,9 +1433,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2579:7: DESC
+				// TransactSql.g:2578:7: DESC
 				{
-				Match(input,DESC,Follow._DESC_in_orderDirection23240); if (state.failed) return value;
+				Match(input,DESC,Follow._DESC_in_orderDirection23239); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = OrderDirection.Desc; 
@@ -1460,7 +1460,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "orderDirection"
 
 	// $ANTLR start "rowsetFunction"
-	// TransactSql.g:2584:1: rowsetFunction returns [RowsetFunction value] : (q= openQueryFunction |r= openRowsetFunction |d= openDataSourceFunction |x= openXmlFunction );
+	// TransactSql.g:2583:1: rowsetFunction returns [RowsetFunction value] : (q= openQueryFunction |r= openRowsetFunction |d= openDataSourceFunction |x= openXmlFunction );
 	[GrammarRule("rowsetFunction")]
 	private RowsetFunction rowsetFunction()
 	{
@@ -1473,7 +1473,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2585:5: (q= openQueryFunction |r= openRowsetFunction |d= openDataSourceFunction |x= openXmlFunction )
+			// TransactSql.g:2584:5: (q= openQueryFunction |r= openRowsetFunction |d= openDataSourceFunction |x= openXmlFunction )
 			int alt475=4;
 			switch (input.LA(1))
 			{
@@ -1508,9 +1508,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt475)
 			{
 			case 1:
-				// TransactSql.g:2585:7: q= openQueryFunction
+				// TransactSql.g:2584:7: q= openQueryFunction
 				{
-				PushFollow(Follow._openQueryFunction_in_rowsetFunction23267);
+				PushFollow(Follow._openQueryFunction_in_rowsetFunction23266);
 				q=openQueryFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1522,9 +1522,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2586:7: r= openRowsetFunction
+				// TransactSql.g:2585:7: r= openRowsetFunction
 				{
-				PushFollow(Follow._openRowsetFunction_in_rowsetFunction23279);
+				PushFollow(Follow._openRowsetFunction_in_rowsetFunction23278);
 				r=openRowsetFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1536,9 +1536,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2587:7: d= openDataSourceFunction
+				// TransactSql.g:2586:7: d= openDataSourceFunction
 				{
-				PushFollow(Follow._openDataSourceFunction_in_rowsetFunction23291);
+				PushFollow(Follow._openDataSourceFunction_in_rowsetFunction23290);
 				d=openDataSourceFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1550,9 +1550,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2588:7: x= openXmlFunction
+				// TransactSql.g:2587:7: x= openXmlFunction
 				{
-				PushFollow(Follow._openXmlFunction_in_rowsetFunction23303);
+				PushFollow(Follow._openXmlFunction_in_rowsetFunction23302);
 				x=openXmlFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1580,7 +1580,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "rowsetFunction"
 
 	// $ANTLR start "openQueryFunction"
-	// TransactSql.g:2592:1: openQueryFunction returns [OpenQueryFunction value] : OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN ;
+	// TransactSql.g:2591:1: openQueryFunction returns [OpenQueryFunction value] : OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN ;
 	[GrammarRule("openQueryFunction")]
 	private OpenQueryFunction openQueryFunction()
 	{
@@ -1591,21 +1591,21 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2593:5: ( OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN )
-			// TransactSql.g:2593:7: OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN
+			// TransactSql.g:2592:5: ( OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN )
+			// TransactSql.g:2592:7: OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN
 			{
-			Match(input,OPENQUERY,Follow._OPENQUERY_in_openQueryFunction23327); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openQueryFunction23329); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_openQueryFunction23333);
+			Match(input,OPENQUERY,Follow._OPENQUERY_in_openQueryFunction23326); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openQueryFunction23328); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_openQueryFunction23332);
 			server=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openQueryFunction23335); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openQueryFunction23339);
+			Match(input,COMMA,Follow._COMMA_in_openQueryFunction23334); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openQueryFunction23338);
 			query=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,RPAREN,Follow._RPAREN_in_openQueryFunction23341); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openQueryFunction23340); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new OpenQueryFunction(server, query); 
@@ -1628,7 +1628,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "openQueryFunction"
 
 	// $ANTLR start "openRowsetFunction"
-	// TransactSql.g:2600:1: openRowsetFunction returns [RowsetFunction value] : OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN ;
+	// TransactSql.g:2599:1: openRowsetFunction returns [RowsetFunction value] : OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN ;
 	[GrammarRule("openRowsetFunction")]
 	private RowsetFunction openRowsetFunction()
 	{
@@ -1648,12 +1648,12 @@ public partial class TransactSqlParser : Parser
 		 List<OpenRowsetBulkOption> options = new List<OpenRowsetBulkOption>(); 
 		try
 		{
-			// TransactSql.g:2602:5: ( OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN )
-			// TransactSql.g:2602:7: OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN
+			// TransactSql.g:2601:5: ( OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN )
+			// TransactSql.g:2601:7: OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN
 			{
-			Match(input,OPENROWSET,Follow._OPENROWSET_in_openRowsetFunction23378); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openRowsetFunction23380); if (state.failed) return value;
-			// TransactSql.g:2603:7: (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) )
+			Match(input,OPENROWSET,Follow._OPENROWSET_in_openRowsetFunction23377); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openRowsetFunction23379); if (state.failed) return value;
+			// TransactSql.g:2602:7: (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) )
 			int alt480=2;
 			int LA480_1 = input.LA(1);
 
@@ -1674,18 +1674,18 @@ public partial class TransactSqlParser : Parser
 			switch (alt480)
 			{
 			case 1:
-				// TransactSql.g:2603:9: provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral )
+				// TransactSql.g:2602:9: provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral )
 				{
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23392);
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23391);
 				provider=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23394); if (state.failed) return value;
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23398);
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23393); if (state.failed) return value;
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23397);
 				connection=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:2604:9: ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )?
+				// TransactSql.g:2603:9: ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )?
 				int alt476=2;
 				int LA476_1 = input.LA(1);
 
@@ -1696,15 +1696,15 @@ public partial class TransactSqlParser : Parser
 				switch (alt476)
 				{
 				case 1:
-					// TransactSql.g:2604:11: SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral
+					// TransactSql.g:2603:11: SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral
 					{
-					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23410); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23414);
+					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23409); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23413);
 					user=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23416); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23420);
+					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23415); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23419);
 					password=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
@@ -1714,8 +1714,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23433); if (state.failed) return value;
-				// TransactSql.g:2605:15: (table= dbObject |query= stringLiteral )
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23432); if (state.failed) return value;
+				// TransactSql.g:2604:15: (table= dbObject |query= stringLiteral )
 				int alt477=2;
 				int LA477_1 = input.LA(1);
 
@@ -1736,9 +1736,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt477)
 				{
 				case 1:
-					// TransactSql.g:2605:17: table= dbObject
+					// TransactSql.g:2604:17: table= dbObject
 					{
-					PushFollow(Follow._dbObject_in_openRowsetFunction23439);
+					PushFollow(Follow._dbObject_in_openRowsetFunction23438);
 					table=dbObject();
 					PopFollow();
 					if (state.failed) return value;
@@ -1746,9 +1746,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2605:34: query= stringLiteral
+					// TransactSql.g:2604:34: query= stringLiteral
 					{
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23445);
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23444);
 					query=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
@@ -1766,15 +1766,15 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2607:9: BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
+				// TransactSql.g:2606:9: BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
 				{
-				Match(input,BULK,Follow._BULK_in_openRowsetFunction23467); if (state.failed) return value;
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23471);
+				Match(input,BULK,Follow._BULK_in_openRowsetFunction23466); if (state.failed) return value;
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23470);
 				dataFile=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23473); if (state.failed) return value;
-				// TransactSql.g:2608:9: ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23472); if (state.failed) return value;
+				// TransactSql.g:2607:9: ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
 				int alt479=4;
 				switch (input.LA(1))
 				{
@@ -1809,15 +1809,15 @@ public partial class TransactSqlParser : Parser
 				switch (alt479)
 				{
 				case 1:
-					// TransactSql.g:2608:11: FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )*
+					// TransactSql.g:2607:11: FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )*
 					{
-					Match(input,FORMATFILE,Follow._FORMATFILE_in_openRowsetFunction23485); if (state.failed) return value;
-					Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23487); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23491);
+					Match(input,FORMATFILE,Follow._FORMATFILE_in_openRowsetFunction23484); if (state.failed) return value;
+					Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23486); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23490);
 					formatFile=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
-					// TransactSql.g:2609:11: ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )*
+					// TransactSql.g:2608:11: ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )*
 					while (true)
 					{
 						int alt478=2;
@@ -1831,9 +1831,9 @@ public partial class TransactSqlParser : Parser
 						switch ( alt478 )
 						{
 						case 1:
-							// TransactSql.g:2609:13: COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer )
+							// TransactSql.g:2608:13: COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer )
 							{
-							Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23505); if (state.failed) return value;
+							Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23504); if (state.failed) return value;
 
 							name=(IToken)input.LT(1);
 							if (input.LA(1)==CODEPAGE||input.LA(1)==ERRORFILE||input.LA(1)==FIRSTROW||input.LA(1)==LASTROW||input.LA(1)==MAXERRORS||input.LA(1)==ROWS_PER_BATCH)
@@ -1848,7 +1848,7 @@ public partial class TransactSqlParser : Parser
 								throw mse;
 							}
 
-							Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23547); if (state.failed) return value;
+							Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23546); if (state.failed) return value;
 
 							setting=(IToken)input.LT(1);
 							if (input.LA(1)==ASCIIStringLiteral||input.LA(1)==Integer||input.LA(1)==UnicodeStringLiteral)
@@ -1887,9 +1887,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:2614:11: SINGLE_BLOB
+					// TransactSql.g:2613:11: SINGLE_BLOB
 					{
-					Match(input,SINGLE_BLOB,Follow._SINGLE_BLOB_in_openRowsetFunction23614); if (state.failed) return value;
+					Match(input,SINGLE_BLOB,Follow._SINGLE_BLOB_in_openRowsetFunction23613); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleBlob, null, options); 
@@ -1898,9 +1898,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 3:
-					// TransactSql.g:2615:11: SINGLE_CLOB
+					// TransactSql.g:2614:11: SINGLE_CLOB
 					{
-					Match(input,SINGLE_CLOB,Follow._SINGLE_CLOB_in_openRowsetFunction23628); if (state.failed) return value;
+					Match(input,SINGLE_CLOB,Follow._SINGLE_CLOB_in_openRowsetFunction23627); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleClob, null, options); 
@@ -1909,9 +1909,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 4:
-					// TransactSql.g:2616:11: SINGLE_NCLOB
+					// TransactSql.g:2615:11: SINGLE_NCLOB
 					{
-					Match(input,SINGLE_NCLOB,Follow._SINGLE_NCLOB_in_openRowsetFunction23642); if (state.failed) return value;
+					Match(input,SINGLE_NCLOB,Follow._SINGLE_NCLOB_in_openRowsetFunction23641); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleNClob, null, options); 
@@ -1927,7 +1927,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_openRowsetFunction23670); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openRowsetFunction23669); if (state.failed) return value;
 
 			}
 
@@ -1946,7 +1946,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "openRowsetFunction"
 
 	// $ANTLR start "openDataSourceFunction"
-	// TransactSql.g:2623:1: openDataSourceFunction returns [RowsetFunction value] : OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject ;
+	// TransactSql.g:2622:1: openDataSourceFunction returns [RowsetFunction value] : OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject ;
 	[GrammarRule("openDataSourceFunction")]
 	private RowsetFunction openDataSourceFunction()
 	{
@@ -1958,23 +1958,23 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2624:5: ( OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject )
-			// TransactSql.g:2624:7: OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject
+			// TransactSql.g:2623:5: ( OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject )
+			// TransactSql.g:2623:7: OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject
 			{
-			Match(input,OPENDATASOURCE,Follow._OPENDATASOURCE_in_openDataSourceFunction23692); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openDataSourceFunction23694); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23698);
+			Match(input,OPENDATASOURCE,Follow._OPENDATASOURCE_in_openDataSourceFunction23691); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openDataSourceFunction23693); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23697);
 			provider=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openDataSourceFunction23700); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23704);
+			Match(input,COMMA,Follow._COMMA_in_openDataSourceFunction23699); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23703);
 			initString=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,RPAREN,Follow._RPAREN_in_openDataSourceFunction23706); if (state.failed) return value;
-			Match(input,DOT,Follow._DOT_in_openDataSourceFunction23708); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_openDataSourceFunction23712);
+			Match(input,RPAREN,Follow._RPAREN_in_openDataSourceFunction23705); if (state.failed) return value;
+			Match(input,DOT,Follow._DOT_in_openDataSourceFunction23707); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_openDataSourceFunction23711);
 			table=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -2000,7 +2000,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "openDataSourceFunction"
 
 	// $ANTLR start "openXmlFunction"
-	// TransactSql.g:2630:1: openXmlFunction returns [RowsetFunction value] : OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )? ;
+	// TransactSql.g:2629:1: openXmlFunction returns [RowsetFunction value] : OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )? ;
 	[GrammarRule("openXmlFunction")]
 	private RowsetFunction openXmlFunction()
 	{
@@ -2014,21 +2014,21 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2631:5: ( OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )? )
-			// TransactSql.g:2631:7: OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
+			// TransactSql.g:2630:5: ( OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )? )
+			// TransactSql.g:2630:7: OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
 			{
-			Match(input,OPENXML,Follow._OPENXML_in_openXmlFunction23743); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23745); if (state.failed) return value;
-			PushFollow(Follow._expression_in_openXmlFunction23749);
+			Match(input,OPENXML,Follow._OPENXML_in_openXmlFunction23742); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23744); if (state.failed) return value;
+			PushFollow(Follow._expression_in_openXmlFunction23748);
 			document=expression();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openXmlFunction23751); if (state.failed) return value;
-			PushFollow(Follow._expression_in_openXmlFunction23755);
+			Match(input,COMMA,Follow._COMMA_in_openXmlFunction23750); if (state.failed) return value;
+			PushFollow(Follow._expression_in_openXmlFunction23754);
 			rowPattern=expression();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:2631:70: ( COMMA flags= expression )?
+			// TransactSql.g:2630:70: ( COMMA flags= expression )?
 			int alt481=2;
 			int LA481_1 = input.LA(1);
 
@@ -2039,10 +2039,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt481)
 			{
 			case 1:
-				// TransactSql.g:2631:72: COMMA flags= expression
+				// TransactSql.g:2630:72: COMMA flags= expression
 				{
-				Match(input,COMMA,Follow._COMMA_in_openXmlFunction23759); if (state.failed) return value;
-				PushFollow(Follow._expression_in_openXmlFunction23763);
+				Match(input,COMMA,Follow._COMMA_in_openXmlFunction23758); if (state.failed) return value;
+				PushFollow(Follow._expression_in_openXmlFunction23762);
 				flags=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -2052,8 +2052,8 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23768); if (state.failed) return value;
-			// TransactSql.g:2632:7: ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
+			Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23767); if (state.failed) return value;
+			// TransactSql.g:2631:7: ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
 			int alt483=2;
 			int LA483_1 = input.LA(1);
 
@@ -2069,11 +2069,11 @@ public partial class TransactSqlParser : Parser
 			switch (alt483)
 			{
 			case 1:
-				// TransactSql.g:2632:9: WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
+				// TransactSql.g:2631:9: WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
 				{
-				Match(input,WITH,Follow._WITH_in_openXmlFunction23778); if (state.failed) return value;
-				Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23780); if (state.failed) return value;
-				// TransactSql.g:2633:9: (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
+				Match(input,WITH,Follow._WITH_in_openXmlFunction23777); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23779); if (state.failed) return value;
+				// TransactSql.g:2632:9: (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
 				int alt482=2;
 				try
 				{
@@ -2086,24 +2086,24 @@ public partial class TransactSqlParser : Parser
 				switch (alt482)
 				{
 				case 1:
-					// TransactSql.g:2633:11: columns= openXmlColumnSpecs RPAREN
+					// TransactSql.g:2632:11: columns= openXmlColumnSpecs RPAREN
 					{
-					PushFollow(Follow._openXmlColumnSpecs_in_openXmlFunction23794);
+					PushFollow(Follow._openXmlColumnSpecs_in_openXmlFunction23793);
 					columns=openXmlColumnSpecs();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23796); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23795); if (state.failed) return value;
 
 					}
 					break;
 				case 2:
-					// TransactSql.g:2634:11: table= dbObject RPAREN
+					// TransactSql.g:2633:11: table= dbObject RPAREN
 					{
-					PushFollow(Follow._dbObject_in_openXmlFunction23810);
+					PushFollow(Follow._dbObject_in_openXmlFunction23809);
 					table=dbObject();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23812); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23811); if (state.failed) return value;
 
 					}
 					break;
@@ -2137,7 +2137,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "openXmlFunction"
 
 	// $ANTLR start "openXmlColumnSpecs"
-	// TransactSql.g:2640:1: openXmlColumnSpecs returns [List<OpenXmlColumnSpec> value] : n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )* ;
+	// TransactSql.g:2639:1: openXmlColumnSpecs returns [List<OpenXmlColumnSpec> value] : n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )* ;
 	[GrammarRule("openXmlColumnSpecs")]
 	private List<OpenXmlColumnSpec> openXmlColumnSpecs()
 	{
@@ -2152,18 +2152,18 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2641:5: (n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )* )
-			// TransactSql.g:2641:7: n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )*
+			// TransactSql.g:2640:5: (n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )* )
+			// TransactSql.g:2640:7: n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )*
 			{
-			PushFollow(Follow._identifier_in_openXmlColumnSpecs23862);
+			PushFollow(Follow._identifier_in_openXmlColumnSpecs23861);
 			n1=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._dataType_in_openXmlColumnSpecs23866);
+			PushFollow(Follow._dataType_in_openXmlColumnSpecs23865);
 			t1=dataType();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:2641:33: (p1= stringLiteral )?
+			// TransactSql.g:2640:33: (p1= stringLiteral )?
 			int alt484=2;
 			int LA484_1 = input.LA(1);
 
@@ -2174,9 +2174,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt484)
 			{
 			case 1:
-				// TransactSql.g:2641:35: p1= stringLiteral
+				// TransactSql.g:2640:35: p1= stringLiteral
 				{
-				PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23872);
+				PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23871);
 				p1=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -2190,7 +2190,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<OpenXmlColumnSpec> { new OpenXmlColumnSpec(n1, t1, p1) }; 
 			}
-			// TransactSql.g:2643:7: ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )*
+			// TransactSql.g:2642:7: ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )*
 			while (true)
 			{
 				int alt486=2;
@@ -2204,14 +2204,14 @@ public partial class TransactSqlParser : Parser
 				switch ( alt486 )
 				{
 				case 1:
-					// TransactSql.g:2643:9: COMMA n2= identifier t2= dataType (p2= stringLiteral )?
+					// TransactSql.g:2642:9: COMMA n2= identifier t2= dataType (p2= stringLiteral )?
 					{
-					Match(input,COMMA,Follow._COMMA_in_openXmlColumnSpecs23893); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_openXmlColumnSpecs23897);
+					Match(input,COMMA,Follow._COMMA_in_openXmlColumnSpecs23892); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_openXmlColumnSpecs23896);
 					n2=identifier();
 					PopFollow();
 					if (state.failed) return value;
-					PushFollow(Follow._dataType_in_openXmlColumnSpecs23901);
+					PushFollow(Follow._dataType_in_openXmlColumnSpecs23900);
 					t2=dataType();
 					PopFollow();
 					if (state.failed) return value;
@@ -2219,7 +2219,7 @@ public partial class TransactSqlParser : Parser
 					{
 						 p2 = null; 
 					}
-					// TransactSql.g:2643:56: (p2= stringLiteral )?
+					// TransactSql.g:2642:56: (p2= stringLiteral )?
 					int alt485=2;
 					int LA485_1 = input.LA(1);
 
@@ -2230,9 +2230,9 @@ public partial class TransactSqlParser : Parser
 					switch (alt485)
 					{
 					case 1:
-						// TransactSql.g:2643:58: p2= stringLiteral
+						// TransactSql.g:2642:58: p2= stringLiteral
 						{
-						PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23909);
+						PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23908);
 						p2=stringLiteral();
 						PopFollow();
 						if (state.failed) return value;
@@ -2275,7 +2275,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "openXmlColumnSpecs"
 
 	// $ANTLR start "identifier"
-	// TransactSql.g:2654:1: identifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier );
+	// TransactSql.g:2653:1: identifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier );
 	[GrammarRule("identifier")]
 	private Identifier identifier()
 	{
@@ -2290,7 +2290,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2655:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier )
+			// TransactSql.g:2654:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier )
 			int alt487=11;
 			int LA487_1 = input.LA(1);
 
@@ -2347,9 +2347,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt487)
 			{
 			case 1:
-				// TransactSql.g:2655:7: t= PlainIdentifier
+				// TransactSql.g:2654:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_identifier23960); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_identifier23959); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2358,9 +2358,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2656:7: t= QuotedIdentifier
+				// TransactSql.g:2655:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_identifier23972); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_identifier23971); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2369,9 +2369,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2657:7: t= BracketedIdentifier
+				// TransactSql.g:2656:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_identifier23984); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_identifier23983); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2380,9 +2380,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2658:7: b= builtinTypeIdentifier
+				// TransactSql.g:2657:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_identifier23996);
+				PushFollow(Follow._builtinTypeIdentifier_in_identifier23995);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2394,9 +2394,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2659:7: f= functionKeywordIdentifier
+				// TransactSql.g:2658:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_identifier24008);
+				PushFollow(Follow._functionKeywordIdentifier_in_identifier24007);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2408,9 +2408,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2660:7: t= GO
+				// TransactSql.g:2659:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_identifier24020); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_identifier24019); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2419,9 +2419,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2661:7: t= THROW
+				// TransactSql.g:2660:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_identifier24032); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_identifier24031); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2430,9 +2430,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2662:7: t= TRY
+				// TransactSql.g:2661:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_identifier24044); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_identifier24043); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2441,9 +2441,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2663:7: n= nonKeyword
+				// TransactSql.g:2662:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_identifier24056);
+				PushFollow(Follow._nonKeyword_in_identifier24055);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -2455,9 +2455,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2664:7: br= builtinTypeBracketedIdentifier
+				// TransactSql.g:2663:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_identifier24068);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_identifier24067);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2469,9 +2469,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2665:7: qt= builtinTypeQuotedIdentifier
+				// TransactSql.g:2664:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_identifier24080);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_identifier24079);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2499,7 +2499,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "identifier"
 
 	// $ANTLR start "statementEndIdentifier"
-	// TransactSql.g:2670:1: statementEndIdentifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier );
+	// TransactSql.g:2669:1: statementEndIdentifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier );
 	[GrammarRule("statementEndIdentifier")]
 	private Identifier statementEndIdentifier()
 	{
@@ -2514,7 +2514,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2671:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier )
+			// TransactSql.g:2670:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |b= builtinTypeIdentifier |f= functionKeywordIdentifier |n= nonKeyword |br= builtinTypeBracketedIdentifier |qt= builtinTypeQuotedIdentifier )
 			int alt488=8;
 			int LA488_1 = input.LA(1);
 
@@ -2559,9 +2559,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt488)
 			{
 			case 1:
-				// TransactSql.g:2671:7: t= PlainIdentifier
+				// TransactSql.g:2670:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_statementEndIdentifier24107); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_statementEndIdentifier24106); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2570,9 +2570,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2672:7: t= QuotedIdentifier
+				// TransactSql.g:2671:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_statementEndIdentifier24119); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_statementEndIdentifier24118); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2581,9 +2581,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2673:7: t= BracketedIdentifier
+				// TransactSql.g:2672:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_statementEndIdentifier24131); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_statementEndIdentifier24130); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2592,9 +2592,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2674:7: b= builtinTypeIdentifier
+				// TransactSql.g:2673:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_statementEndIdentifier24143);
+				PushFollow(Follow._builtinTypeIdentifier_in_statementEndIdentifier24142);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2606,9 +2606,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2675:7: f= functionKeywordIdentifier
+				// TransactSql.g:2674:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_statementEndIdentifier24155);
+				PushFollow(Follow._functionKeywordIdentifier_in_statementEndIdentifier24154);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2620,9 +2620,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2676:7: n= nonKeyword
+				// TransactSql.g:2675:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_statementEndIdentifier24167);
+				PushFollow(Follow._nonKeyword_in_statementEndIdentifier24166);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -2634,9 +2634,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2677:7: br= builtinTypeBracketedIdentifier
+				// TransactSql.g:2676:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_statementEndIdentifier24179);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_statementEndIdentifier24178);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2648,9 +2648,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2678:7: qt= builtinTypeQuotedIdentifier
+				// TransactSql.g:2677:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_statementEndIdentifier24191);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_statementEndIdentifier24190);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2678,7 +2678,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "statementEndIdentifier"
 
 	// $ANTLR start "genericTypeIdentifier"
-	// TransactSql.g:2683:1: genericTypeIdentifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword );
+	// TransactSql.g:2682:1: genericTypeIdentifier returns [Identifier value] : (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword );
 	[GrammarRule("genericTypeIdentifier")]
 	private Identifier genericTypeIdentifier()
 	{
@@ -2690,7 +2690,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2684:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword )
+			// TransactSql.g:2683:5: (t= PlainIdentifier |t= QuotedIdentifier |t= BracketedIdentifier |f= functionKeywordIdentifier |t= GO |t= THROW |t= TRY |n= nonKeyword )
 			int alt489=8;
 			switch (input.LA(1))
 			{
@@ -2962,9 +2962,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt489)
 			{
 			case 1:
-				// TransactSql.g:2684:7: t= PlainIdentifier
+				// TransactSql.g:2683:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericTypeIdentifier24218); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericTypeIdentifier24217); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2973,9 +2973,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2685:7: t= QuotedIdentifier
+				// TransactSql.g:2684:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericTypeIdentifier24230); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericTypeIdentifier24229); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2984,9 +2984,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2686:7: t= BracketedIdentifier
+				// TransactSql.g:2685:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericTypeIdentifier24242); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericTypeIdentifier24241); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2995,9 +2995,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2687:7: f= functionKeywordIdentifier
+				// TransactSql.g:2686:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_genericTypeIdentifier24254);
+				PushFollow(Follow._functionKeywordIdentifier_in_genericTypeIdentifier24253);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -3009,9 +3009,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2688:7: t= GO
+				// TransactSql.g:2687:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericTypeIdentifier24266); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericTypeIdentifier24265); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3020,9 +3020,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2689:7: t= THROW
+				// TransactSql.g:2688:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericTypeIdentifier24278); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericTypeIdentifier24277); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3031,9 +3031,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2690:7: t= TRY
+				// TransactSql.g:2689:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericTypeIdentifier24290); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericTypeIdentifier24289); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3042,9 +3042,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2691:7: n= nonKeyword
+				// TransactSql.g:2690:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericTypeIdentifier24302);
+				PushFollow(Follow._nonKeyword_in_genericTypeIdentifier24301);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -3072,7 +3072,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericTypeIdentifier"
 
 	// $ANTLR start "dataType"
-	// TransactSql.g:2700:1: dataType returns [DataType value] : ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier | ( BIGINT | BR_BIGINT | QT_BIGINT ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( BIT | BR_BIT | QT_BIT ) | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATE | BR_DATE | QT_DATE ) | ( DATETIME | BR_DATETIME | QT_DATETIME ) | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID ) | ( IMAGE | BR_IMAGE | QT_IMAGE ) | ( INT | BR_INT | QT_INT ) | ( INTEGER | BR_INTEGER | QT_INTEGER ) | ( MONEY | BR_MONEY | QT_MONEY ) | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NTEXT | BR_NTEXT | QT_NTEXT ) | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( REAL | BR_REAL | QT_REAL ) | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION ) | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME ) | ( SMALLINT | BR_SMALLINT | QT_SMALLINT ) | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY ) | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT ) | ( TEXT | BR_TEXT | QT_TEXT ) | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP ) | ( TINYINT | BR_TINYINT | QT_TINYINT ) | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )? );
+	// TransactSql.g:2699:1: dataType returns [DataType value] : ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier | ( BIGINT | BR_BIGINT | QT_BIGINT ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( BIT | BR_BIT | QT_BIT ) | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATE | BR_DATE | QT_DATE ) | ( DATETIME | BR_DATETIME | QT_DATETIME ) | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID ) | ( IMAGE | BR_IMAGE | QT_IMAGE ) | ( INT | BR_INT | QT_INT ) | ( INTEGER | BR_INTEGER | QT_INTEGER ) | ( MONEY | BR_MONEY | QT_MONEY ) | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NTEXT | BR_NTEXT | QT_NTEXT ) | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( REAL | BR_REAL | QT_REAL ) | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION ) | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME ) | ( SMALLINT | BR_SMALLINT | QT_SMALLINT ) | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY ) | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT ) | ( TEXT | BR_TEXT | QT_TEXT ) | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP ) | ( TINYINT | BR_TINYINT | QT_TINYINT ) | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )? );
 	[GrammarRule("dataType")]
 	private DataType dataType()
 	{
@@ -3087,7 +3087,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:2701:5: ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier | ( BIGINT | BR_BIGINT | QT_BIGINT ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( BIT | BR_BIT | QT_BIT ) | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATE | BR_DATE | QT_DATE ) | ( DATETIME | BR_DATETIME | QT_DATETIME ) | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID ) | ( IMAGE | BR_IMAGE | QT_IMAGE ) | ( INT | BR_INT | QT_INT ) | ( INTEGER | BR_INTEGER | QT_INTEGER ) | ( MONEY | BR_MONEY | QT_MONEY ) | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NTEXT | BR_NTEXT | QT_NTEXT ) | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( REAL | BR_REAL | QT_REAL ) | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION ) | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME ) | ( SMALLINT | BR_SMALLINT | QT_SMALLINT ) | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY ) | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT ) | ( TEXT | BR_TEXT | QT_TEXT ) | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP ) | ( TINYINT | BR_TINYINT | QT_TINYINT ) | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )? )
+			// TransactSql.g:2700:5: ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier | ( BIGINT | BR_BIGINT | QT_BIGINT ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( BIT | BR_BIT | QT_BIT ) | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATE | BR_DATE | QT_DATE ) | ( DATETIME | BR_DATETIME | QT_DATETIME ) | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID ) | ( IMAGE | BR_IMAGE | QT_IMAGE ) | ( INT | BR_INT | QT_INT ) | ( INTEGER | BR_INTEGER | QT_INTEGER ) | ( MONEY | BR_MONEY | QT_MONEY ) | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NTEXT | BR_NTEXT | QT_NTEXT ) | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( REAL | BR_REAL | QT_REAL ) | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION ) | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME ) | ( SMALLINT | BR_SMALLINT | QT_SMALLINT ) | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY ) | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT ) | ( TEXT | BR_TEXT | QT_TEXT ) | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP ) | ( TINYINT | BR_TINYINT | QT_TINYINT ) | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )? )
 			int alt514=37;
 			int LA514_1 = input.LA(1);
 
@@ -3248,9 +3248,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt514)
 			{
 			case 1:
-				// TransactSql.g:2701:7: (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier
+				// TransactSql.g:2700:7: (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier
 				{
-				// TransactSql.g:2701:7: (gti1= genericTypeIdentifier DOT )?
+				// TransactSql.g:2700:7: (gti1= genericTypeIdentifier DOT )?
 				int alt490=2;
 				try
 				{
@@ -3263,20 +3263,20 @@ public partial class TransactSqlParser : Parser
 				switch (alt490)
 				{
 				case 1:
-					// TransactSql.g:2701:9: gti1= genericTypeIdentifier DOT
+					// TransactSql.g:2700:9: gti1= genericTypeIdentifier DOT
 					{
-					PushFollow(Follow._genericTypeIdentifier_in_dataType24335);
+					PushFollow(Follow._genericTypeIdentifier_in_dataType24334);
 					gti1=genericTypeIdentifier();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,DOT,Follow._DOT_in_dataType24337); if (state.failed) return value;
+					Match(input,DOT,Follow._DOT_in_dataType24336); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				PushFollow(Follow._genericTypeIdentifier_in_dataType24344);
+				PushFollow(Follow._genericTypeIdentifier_in_dataType24343);
 				gti2=genericTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -3288,7 +3288,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2703:7: ( BIGINT | BR_BIGINT | QT_BIGINT )
+				// TransactSql.g:2702:7: ( BIGINT | BR_BIGINT | QT_BIGINT )
 				{
 				if (input.LA(1)==BIGINT||input.LA(1)==BR_BIGINT||input.LA(1)==QT_BIGINT)
 				{
@@ -3310,7 +3310,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:2705:7: ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2704:7: ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BINARY||input.LA(1)==BR_BINARY||input.LA(1)==QT_BINARY)
 				{
@@ -3324,7 +3324,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2705:42: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2704:42: ( LPAREN length= Integer RPAREN )?
 				int alt491=2;
 				int LA491_1 = input.LA(1);
 
@@ -3340,11 +3340,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt491)
 				{
 				case 1:
-					// TransactSql.g:2705:44: LPAREN length= Integer RPAREN
+					// TransactSql.g:2704:44: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24404); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24408); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24410); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24403); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24407); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24409); if (state.failed) return value;
 
 					}
 					break;
@@ -3359,7 +3359,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2707:7: ( BIT | BR_BIT | QT_BIT )
+				// TransactSql.g:2706:7: ( BIT | BR_BIT | QT_BIT )
 				{
 				if (input.LA(1)==BIT||input.LA(1)==BR_BIT||input.LA(1)==QT_BIT)
 				{
@@ -3381,7 +3381,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:2709:7: ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2708:7: ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_CHAR||input.LA(1)==CHAR||input.LA(1)==QT_CHAR)
 				{
@@ -3395,7 +3395,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2709:36: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2708:36: ( LPAREN length= Integer RPAREN )?
 				int alt492=2;
 				int LA492_1 = input.LA(1);
 
@@ -3411,11 +3411,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt492)
 				{
 				case 1:
-					// TransactSql.g:2709:38: LPAREN length= Integer RPAREN
+					// TransactSql.g:2708:38: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24473); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24477); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24479); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24472); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24476); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24478); if (state.failed) return value;
 
 					}
 					break;
@@ -3430,7 +3430,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:2711:7: ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2710:7: ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_CHARACTER||input.LA(1)==CHARACTER||input.LA(1)==QT_CHARACTER)
 				{
@@ -3444,7 +3444,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2711:51: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2710:51: ( LPAREN length= Integer RPAREN )?
 				int alt493=2;
 				int LA493_1 = input.LA(1);
 
@@ -3460,11 +3460,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt493)
 				{
 				case 1:
-					// TransactSql.g:2711:53: LPAREN length= Integer RPAREN
+					// TransactSql.g:2710:53: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24514); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24518); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24520); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24513); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24517); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24519); if (state.failed) return value;
 
 					}
 					break;
@@ -3479,7 +3479,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:2713:7: ( DATE | BR_DATE | QT_DATE )
+				// TransactSql.g:2712:7: ( DATE | BR_DATE | QT_DATE )
 				{
 				if (input.LA(1)==BR_DATE||input.LA(1)==DATE||input.LA(1)==QT_DATE)
 				{
@@ -3501,7 +3501,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:2715:7: ( DATETIME | BR_DATETIME | QT_DATETIME )
+				// TransactSql.g:2714:7: ( DATETIME | BR_DATETIME | QT_DATETIME )
 				{
 				if (input.LA(1)==BR_DATETIME||input.LA(1)==DATETIME||input.LA(1)==QT_DATETIME)
 				{
@@ -3523,7 +3523,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:2717:7: ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2716:7: ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_DATETIME2||input.LA(1)==DATETIME2||input.LA(1)==QT_DATETIME2)
 				{
@@ -3537,7 +3537,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2717:51: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2716:51: ( LPAREN length= Integer RPAREN )?
 				int alt494=2;
 				int LA494_1 = input.LA(1);
 
@@ -3553,11 +3553,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt494)
 				{
 				case 1:
-					// TransactSql.g:2717:53: LPAREN length= Integer RPAREN
+					// TransactSql.g:2716:53: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24611); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24615); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24617); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24610); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24614); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24616); if (state.failed) return value;
 
 					}
 					break;
@@ -3572,7 +3572,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:2719:7: ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2718:7: ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_DATETIMEOFFSET||input.LA(1)==DATETIMEOFFSET||input.LA(1)==QT_DATETIMEOFFSET)
 				{
@@ -3586,7 +3586,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2719:66: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2718:66: ( LPAREN length= Integer RPAREN )?
 				int alt495=2;
 				int LA495_1 = input.LA(1);
 
@@ -3602,11 +3602,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt495)
 				{
 				case 1:
-					// TransactSql.g:2719:68: LPAREN length= Integer RPAREN
+					// TransactSql.g:2718:68: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24652); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24656); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24658); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24651); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24655); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24657); if (state.failed) return value;
 
 					}
 					break;
@@ -3621,7 +3621,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:2721:7: ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2720:7: ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				{
 				if (input.LA(1)==BR_DEC||input.LA(1)==DEC||input.LA(1)==QT_DEC)
 				{
@@ -3635,7 +3635,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2721:33: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2720:33: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				int alt497=2;
 				int LA497_1 = input.LA(1);
 
@@ -3651,11 +3651,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt497)
 				{
 				case 1:
-					// TransactSql.g:2721:35: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					// TransactSql.g:2720:35: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24693); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24697); if (state.failed) return value;
-					// TransactSql.g:2721:57: ( COMMA scale= Integer )?
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24692); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24696); if (state.failed) return value;
+					// TransactSql.g:2720:57: ( COMMA scale= Integer )?
 					int alt496=2;
 					int LA496_1 = input.LA(1);
 
@@ -3666,17 +3666,17 @@ public partial class TransactSqlParser : Parser
 					switch (alt496)
 					{
 					case 1:
-						// TransactSql.g:2721:59: COMMA scale= Integer
+						// TransactSql.g:2720:59: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType24701); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24705); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType24700); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24704); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24710); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24709); if (state.failed) return value;
 
 					}
 					break;
@@ -3691,7 +3691,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:2723:7: ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2722:7: ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				{
 				if (input.LA(1)==BR_DECIMAL||input.LA(1)==DECIMAL||input.LA(1)==QT_DECIMAL)
 				{
@@ -3705,7 +3705,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2723:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2722:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				int alt499=2;
 				int LA499_1 = input.LA(1);
 
@@ -3721,11 +3721,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt499)
 				{
 				case 1:
-					// TransactSql.g:2723:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					// TransactSql.g:2722:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24745); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24749); if (state.failed) return value;
-					// TransactSql.g:2723:69: ( COMMA scale= Integer )?
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24744); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24748); if (state.failed) return value;
+					// TransactSql.g:2722:69: ( COMMA scale= Integer )?
 					int alt498=2;
 					int LA498_1 = input.LA(1);
 
@@ -3736,17 +3736,17 @@ public partial class TransactSqlParser : Parser
 					switch (alt498)
 					{
 					case 1:
-						// TransactSql.g:2723:71: COMMA scale= Integer
+						// TransactSql.g:2722:71: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType24753); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24757); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType24752); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24756); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24762); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24761); if (state.failed) return value;
 
 					}
 					break;
@@ -3761,7 +3761,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 13:
-				// TransactSql.g:2725:7: ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2724:7: ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_FLOAT||input.LA(1)==FLOAT||input.LA(1)==QT_FLOAT)
 				{
@@ -3775,7 +3775,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2725:39: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2724:39: ( LPAREN length= Integer RPAREN )?
 				int alt500=2;
 				int LA500_1 = input.LA(1);
 
@@ -3791,11 +3791,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt500)
 				{
 				case 1:
-					// TransactSql.g:2725:41: LPAREN length= Integer RPAREN
+					// TransactSql.g:2724:41: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24797); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24801); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24803); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24796); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24800); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24802); if (state.failed) return value;
 
 					}
 					break;
@@ -3810,7 +3810,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 14:
-				// TransactSql.g:2727:7: ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID )
+				// TransactSql.g:2726:7: ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID )
 				{
 				if (input.LA(1)==BR_HIERARCHYID||input.LA(1)==HIERARCHYID||input.LA(1)==QT_HIERARCHYID)
 				{
@@ -3832,7 +3832,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 15:
-				// TransactSql.g:2729:7: ( IMAGE | BR_IMAGE | QT_IMAGE )
+				// TransactSql.g:2728:7: ( IMAGE | BR_IMAGE | QT_IMAGE )
 				{
 				if (input.LA(1)==BR_IMAGE||input.LA(1)==IMAGE||input.LA(1)==QT_IMAGE)
 				{
@@ -3854,7 +3854,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 16:
-				// TransactSql.g:2731:7: ( INT | BR_INT | QT_INT )
+				// TransactSql.g:2730:7: ( INT | BR_INT | QT_INT )
 				{
 				if (input.LA(1)==BR_INT||input.LA(1)==INT||input.LA(1)==QT_INT)
 				{
@@ -3876,7 +3876,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 17:
-				// TransactSql.g:2733:7: ( INTEGER | BR_INTEGER | QT_INTEGER )
+				// TransactSql.g:2732:7: ( INTEGER | BR_INTEGER | QT_INTEGER )
 				{
 				if (input.LA(1)==BR_INTEGER||input.LA(1)==INTEGER||input.LA(1)==QT_INTEGER)
 				{
@@ -3898,7 +3898,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 18:
-				// TransactSql.g:2735:7: ( MONEY | BR_MONEY | QT_MONEY )
+				// TransactSql.g:2734:7: ( MONEY | BR_MONEY | QT_MONEY )
 				{
 				if (input.LA(1)==BR_MONEY||input.LA(1)==MONEY||input.LA(1)==QT_MONEY)
 				{
@@ -3920,7 +3920,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 19:
-				// TransactSql.g:2737:7: ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2736:7: ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_NCHAR||input.LA(1)==NCHAR||input.LA(1)==QT_NCHAR)
 				{
@@ -3934,7 +3934,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2737:39: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2736:39: ( LPAREN length= Integer RPAREN )?
 				int alt501=2;
 				int LA501_1 = input.LA(1);
 
@@ -3950,11 +3950,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt501)
 				{
 				case 1:
-					// TransactSql.g:2737:41: LPAREN length= Integer RPAREN
+					// TransactSql.g:2736:41: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24978); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24982); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24984); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24977); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24981); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24983); if (state.failed) return value;
 
 					}
 					break;
@@ -3969,7 +3969,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 20:
-				// TransactSql.g:2739:7: ( NTEXT | BR_NTEXT | QT_NTEXT )
+				// TransactSql.g:2738:7: ( NTEXT | BR_NTEXT | QT_NTEXT )
 				{
 				if (input.LA(1)==BR_NTEXT||input.LA(1)==NTEXT||input.LA(1)==QT_NTEXT)
 				{
@@ -3991,7 +3991,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 21:
-				// TransactSql.g:2741:7: ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2740:7: ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				{
 				if (input.LA(1)==BR_NUMERIC||input.LA(1)==NUMERIC||input.LA(1)==QT_NUMERIC)
 				{
@@ -4005,7 +4005,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2741:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2740:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				int alt503=2;
 				int LA503_1 = input.LA(1);
 
@@ -4021,11 +4021,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt503)
 				{
 				case 1:
-					// TransactSql.g:2741:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					// TransactSql.g:2740:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25047); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25051); if (state.failed) return value;
-					// TransactSql.g:2741:69: ( COMMA scale= Integer )?
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25046); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25050); if (state.failed) return value;
+					// TransactSql.g:2740:69: ( COMMA scale= Integer )?
 					int alt502=2;
 					int LA502_1 = input.LA(1);
 
@@ -4036,17 +4036,17 @@ public partial class TransactSqlParser : Parser
 					switch (alt502)
 					{
 					case 1:
-						// TransactSql.g:2741:71: COMMA scale= Integer
+						// TransactSql.g:2740:71: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType25055); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType25059); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType25054); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType25058); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25064); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25063); if (state.failed) return value;
 
 					}
 					break;
@@ -4061,7 +4061,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 22:
-				// TransactSql.g:2743:7: ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2742:7: ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				{
 				if (input.LA(1)==BR_NVARCHAR||input.LA(1)==NVARCHAR||input.LA(1)==QT_NVARCHAR)
 				{
@@ -4075,7 +4075,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2743:48: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2742:48: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				int alt505=2;
 				int LA505_1 = input.LA(1);
 
@@ -4091,10 +4091,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt505)
 				{
 				case 1:
-					// TransactSql.g:2743:50: LPAREN (max= MAX |length= Integer ) RPAREN
+					// TransactSql.g:2742:50: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25099); if (state.failed) return value;
-					// TransactSql.g:2743:57: (max= MAX |length= Integer )
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25098); if (state.failed) return value;
+					// TransactSql.g:2742:57: (max= MAX |length= Integer )
 					int alt504=2;
 					int LA504_1 = input.LA(1);
 
@@ -4115,23 +4115,23 @@ public partial class TransactSqlParser : Parser
 					switch (alt504)
 					{
 					case 1:
-						// TransactSql.g:2743:59: max= MAX
+						// TransactSql.g:2742:59: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25105); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25104); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2743:69: length= Integer
+						// TransactSql.g:2742:69: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25111); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25110); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25115); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25114); if (state.failed) return value;
 
 					}
 					break;
@@ -4146,7 +4146,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 23:
-				// TransactSql.g:2745:7: ( REAL | BR_REAL | QT_REAL )
+				// TransactSql.g:2744:7: ( REAL | BR_REAL | QT_REAL )
 				{
 				if (input.LA(1)==BR_REAL||input.LA(1)==QT_REAL||input.LA(1)==REAL)
 				{
@@ -4168,7 +4168,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 24:
-				// TransactSql.g:2747:7: ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION )
+				// TransactSql.g:2746:7: ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION )
 				{
 				if (input.LA(1)==BR_ROWVERSION||input.LA(1)==QT_ROWVERSION||input.LA(1)==ROWVERSION)
 				{
@@ -4190,7 +4190,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 25:
-				// TransactSql.g:2749:7: ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME )
+				// TransactSql.g:2748:7: ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME )
 				{
 				if (input.LA(1)==BR_SMALLDATETIME||input.LA(1)==QT_SMALLDATETIME||input.LA(1)==SMALLDATETIME)
 				{
@@ -4212,7 +4212,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 26:
-				// TransactSql.g:2751:7: ( SMALLINT | BR_SMALLINT | QT_SMALLINT )
+				// TransactSql.g:2750:7: ( SMALLINT | BR_SMALLINT | QT_SMALLINT )
 				{
 				if (input.LA(1)==BR_SMALLINT||input.LA(1)==QT_SMALLINT||input.LA(1)==SMALLINT)
 				{
@@ -4234,7 +4234,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 27:
-				// TransactSql.g:2753:7: ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY )
+				// TransactSql.g:2752:7: ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY )
 				{
 				if (input.LA(1)==BR_SMALLMONEY||input.LA(1)==QT_SMALLMONEY||input.LA(1)==SMALLMONEY)
 				{
@@ -4256,7 +4256,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 28:
-				// TransactSql.g:2755:7: ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT )
+				// TransactSql.g:2754:7: ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT )
 				{
 				if (input.LA(1)==BR_SQL_VARIANT||input.LA(1)==QT_SQL_VARIANT||input.LA(1)==SQL_VARIANT)
 				{
@@ -4278,7 +4278,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 29:
-				// TransactSql.g:2757:7: ( TEXT | BR_TEXT | QT_TEXT )
+				// TransactSql.g:2756:7: ( TEXT | BR_TEXT | QT_TEXT )
 				{
 				if (input.LA(1)==BR_TEXT||input.LA(1)==QT_TEXT||input.LA(1)==TEXT)
 				{
@@ -4300,7 +4300,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 30:
-				// TransactSql.g:2759:7: ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2758:7: ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_TIME||input.LA(1)==QT_TIME||input.LA(1)==TIME)
 				{
@@ -4314,7 +4314,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2759:36: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2758:36: ( LPAREN length= Integer RPAREN )?
 				int alt506=2;
 				int LA506_1 = input.LA(1);
 
@@ -4330,11 +4330,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt506)
 				{
 				case 1:
-					// TransactSql.g:2759:38: LPAREN length= Integer RPAREN
+					// TransactSql.g:2758:38: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25346); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25350); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25352); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25345); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25349); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25351); if (state.failed) return value;
 
 					}
 					break;
@@ -4349,7 +4349,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 31:
-				// TransactSql.g:2761:7: ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP )
+				// TransactSql.g:2760:7: ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP )
 				{
 				if (input.LA(1)==BR_TIMESTAMP||input.LA(1)==QT_TIMESTAMP||input.LA(1)==TIMESTAMP)
 				{
@@ -4371,7 +4371,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 32:
-				// TransactSql.g:2763:7: ( TINYINT | BR_TINYINT | QT_TINYINT )
+				// TransactSql.g:2762:7: ( TINYINT | BR_TINYINT | QT_TINYINT )
 				{
 				if (input.LA(1)==BR_TINYINT||input.LA(1)==QT_TINYINT||input.LA(1)==TINYINT)
 				{
@@ -4393,7 +4393,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 33:
-				// TransactSql.g:2765:7: ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER )
+				// TransactSql.g:2764:7: ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER )
 				{
 				if (input.LA(1)==BR_UNIQUEIDENTIFIER||input.LA(1)==QT_UNIQUEIDENTIFIER||input.LA(1)==UNIQUEIDENTIFIER)
 				{
@@ -4415,7 +4415,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 34:
-				// TransactSql.g:2767:7: ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2766:7: ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				{
 				if (input.LA(1)==BR_VARBINARY||input.LA(1)==QT_VARBINARY||input.LA(1)==VARBINARY)
 				{
@@ -4429,7 +4429,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2767:51: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2766:51: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				int alt508=2;
 				int LA508_1 = input.LA(1);
 
@@ -4445,10 +4445,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt508)
 				{
 				case 1:
-					// TransactSql.g:2767:53: LPAREN (max= MAX |length= Integer ) RPAREN
+					// TransactSql.g:2766:53: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25471); if (state.failed) return value;
-					// TransactSql.g:2767:60: (max= MAX |length= Integer )
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25470); if (state.failed) return value;
+					// TransactSql.g:2766:60: (max= MAX |length= Integer )
 					int alt507=2;
 					int LA507_1 = input.LA(1);
 
@@ -4469,23 +4469,23 @@ public partial class TransactSqlParser : Parser
 					switch (alt507)
 					{
 					case 1:
-						// TransactSql.g:2767:62: max= MAX
+						// TransactSql.g:2766:62: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25477); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25476); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2767:72: length= Integer
+						// TransactSql.g:2766:72: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25483); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25482); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25487); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25486); if (state.failed) return value;
 
 					}
 					break;
@@ -4500,7 +4500,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 35:
-				// TransactSql.g:2769:7: ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2768:7: ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				{
 				if (input.LA(1)==BR_VARCHAR||input.LA(1)==QT_VARCHAR||input.LA(1)==VARCHAR)
 				{
@@ -4514,7 +4514,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2769:45: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2768:45: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				int alt510=2;
 				int LA510_1 = input.LA(1);
 
@@ -4530,10 +4530,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt510)
 				{
 				case 1:
-					// TransactSql.g:2769:47: LPAREN (max= MAX |length= Integer ) RPAREN
+					// TransactSql.g:2768:47: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25522); if (state.failed) return value;
-					// TransactSql.g:2769:54: (max= MAX |length= Integer )
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25521); if (state.failed) return value;
+					// TransactSql.g:2768:54: (max= MAX |length= Integer )
 					int alt509=2;
 					int LA509_1 = input.LA(1);
 
@@ -4554,23 +4554,23 @@ public partial class TransactSqlParser : Parser
 					switch (alt509)
 					{
 					case 1:
-						// TransactSql.g:2769:56: max= MAX
+						// TransactSql.g:2768:56: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25528); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25527); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2769:66: length= Integer
+						// TransactSql.g:2768:66: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25534); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25533); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25538); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25537); if (state.failed) return value;
 
 					}
 					break;
@@ -4585,10 +4585,10 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 36:
-				// TransactSql.g:2771:7: DOUBLE PRECISION
+				// TransactSql.g:2770:7: DOUBLE PRECISION
 				{
-				Match(input,DOUBLE,Follow._DOUBLE_in_dataType25557); if (state.failed) return value;
-				Match(input,PRECISION,Follow._PRECISION_in_dataType25559); if (state.failed) return value;
+				Match(input,DOUBLE,Follow._DOUBLE_in_dataType25556); if (state.failed) return value;
+				Match(input,PRECISION,Follow._PRECISION_in_dataType25558); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Float); 
@@ -4597,9 +4597,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 37:
-				// TransactSql.g:2773:7: NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2772:7: NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				{
-				Match(input,NATIONAL,Follow._NATIONAL_in_dataType25575); if (state.failed) return value;
+				Match(input,NATIONAL,Follow._NATIONAL_in_dataType25574); if (state.failed) return value;
 				if ((input.LA(1)>=CHAR && input.LA(1)<=CHARACTER))
 				{
 					input.Consume();
@@ -4612,7 +4612,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2773:37: ( options {greedy=true; } :varying= VARYING )?
+				// TransactSql.g:2772:37: ( options {greedy=true; } :varying= VARYING )?
 				int alt511=2;
 				int LA511_1 = input.LA(1);
 
@@ -4623,16 +4623,16 @@ public partial class TransactSqlParser : Parser
 				switch (alt511)
 				{
 				case 1:
-					// TransactSql.g:2773:68: varying= VARYING
+					// TransactSql.g:2772:68: varying= VARYING
 					{
-					varying=(IToken)Match(input,VARYING,Follow._VARYING_in_dataType25604); if (state.failed) return value;
+					varying=(IToken)Match(input,VARYING,Follow._VARYING_in_dataType25603); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				// TransactSql.g:2774:7: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2773:7: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				int alt513=2;
 				int LA513_1 = input.LA(1);
 
@@ -4648,10 +4648,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt513)
 				{
 				case 1:
-					// TransactSql.g:2774:9: LPAREN (max= MAX |length= Integer ) RPAREN
+					// TransactSql.g:2773:9: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25617); if (state.failed) return value;
-					// TransactSql.g:2774:16: (max= MAX |length= Integer )
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25616); if (state.failed) return value;
+					// TransactSql.g:2773:16: (max= MAX |length= Integer )
 					int alt512=2;
 					int LA512_1 = input.LA(1);
 
@@ -4672,23 +4672,23 @@ public partial class TransactSqlParser : Parser
 					switch (alt512)
 					{
 					case 1:
-						// TransactSql.g:2774:18: max= MAX
+						// TransactSql.g:2773:18: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25623); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25622); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2774:28: length= Integer
+						// TransactSql.g:2773:28: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25629); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25628); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25633); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25632); if (state.failed) return value;
 
 					}
 					break;

@@ -7,7 +7,7 @@ namespace Translator
 public partial class TransactSqlParser : Parser
 {
 	// $ANTLR start "catchBlock"
-	// TransactSql.g:3207:1: catchBlock returns [List<Statement> value] : (statements= simpleStatements )? END CATCH ;
+	// TransactSql.g:3206:1: catchBlock returns [List<Statement> value] : (statements= simpleStatements )? END CATCH ;
 	[GrammarRule("catchBlock")]
 	private List<Statement> catchBlock()
 	{
@@ -17,10 +17,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:3208:5: ( (statements= simpleStatements )? END CATCH )
-			// TransactSql.g:3208:7: (statements= simpleStatements )? END CATCH
+			// TransactSql.g:3207:5: ( (statements= simpleStatements )? END CATCH )
+			// TransactSql.g:3207:7: (statements= simpleStatements )? END CATCH
 			{
-			// TransactSql.g:3208:7: (statements= simpleStatements )?
+			// TransactSql.g:3207:7: (statements= simpleStatements )?
 			int alt523=2;
 			int LA523_1 = input.LA(1);
 
@@ -31,9 +31,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt523)
 			{
 			case 1:
-				// TransactSql.g:3208:9: statements= simpleStatements
+				// TransactSql.g:3207:9: statements= simpleStatements
 				{
-				PushFollow(Follow._simpleStatements_in_catchBlock29861);
+				PushFollow(Follow._simpleStatements_in_catchBlock29860);
 				statements=simpleStatements();
 				PopFollow();
 				if (state.failed) return value;
@@ -43,8 +43,8 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,END,Follow._END_in_catchBlock29866); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_catchBlock29868); if (state.failed) return value;
+			Match(input,END,Follow._END_in_catchBlock29865); if (state.failed) return value;
+			Match(input,CATCH,Follow._CATCH_in_catchBlock29867); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = statements ?? new List<Statement>(); 

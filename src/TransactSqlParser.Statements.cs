@@ -7,7 +7,7 @@ namespace Translator
 public partial class TransactSqlParser : Parser
 {
 	// $ANTLR start "procedureParameter"
-	// TransactSql.g:1738:1: procedureParameter returns [ProcedureParameter value] : name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? ;
+	// TransactSql.g:1737:1: procedureParameter returns [ProcedureParameter value] : name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? ;
 	[GrammarRule("procedureParameter")]
 	private ProcedureParameter procedureParameter()
 	{
@@ -23,14 +23,14 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1739:5: (name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? )
-			// TransactSql.g:1739:7: name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )?
+			// TransactSql.g:1738:5: (name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? )
+			// TransactSql.g:1738:7: name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )?
 			{
-			PushFollow(Follow._variable_in_procedureParameter15406);
+			PushFollow(Follow._variable_in_procedureParameter15405);
 			name=variable();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1739:21: ( AS )?
+			// TransactSql.g:1738:21: ( AS )?
 			int alt329=2;
 			int LA329_1 = input.LA(1);
 
@@ -41,16 +41,16 @@ public partial class TransactSqlParser : Parser
 			switch (alt329)
 			{
 			case 1:
-				// TransactSql.g:1739:23: AS
+				// TransactSql.g:1738:23: AS
 				{
-				Match(input,AS,Follow._AS_in_procedureParameter15410); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_procedureParameter15409); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1740:7: (type= dataType |cursor= CURSOR )
+			// TransactSql.g:1739:7: (type= dataType |cursor= CURSOR )
 			int alt330=2;
 			int LA330_1 = input.LA(1);
 
@@ -71,9 +71,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt330)
 			{
 			case 1:
-				// TransactSql.g:1740:9: type= dataType
+				// TransactSql.g:1739:9: type= dataType
 				{
-				PushFollow(Follow._dataType_in_procedureParameter15425);
+				PushFollow(Follow._dataType_in_procedureParameter15424);
 				type=dataType();
 				PopFollow();
 				if (state.failed) return value;
@@ -81,16 +81,16 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1740:25: cursor= CURSOR
+				// TransactSql.g:1739:25: cursor= CURSOR
 				{
-				cursor=(IToken)Match(input,CURSOR,Follow._CURSOR_in_procedureParameter15431); if (state.failed) return value;
+				cursor=(IToken)Match(input,CURSOR,Follow._CURSOR_in_procedureParameter15430); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1741:7: (varying= VARYING )?
+			// TransactSql.g:1740:7: (varying= VARYING )?
 			int alt331=2;
 			int LA331_1 = input.LA(1);
 
@@ -101,16 +101,16 @@ public partial class TransactSqlParser : Parser
 			switch (alt331)
 			{
 			case 1:
-				// TransactSql.g:1741:9: varying= VARYING
+				// TransactSql.g:1740:9: varying= VARYING
 				{
-				varying=(IToken)Match(input,VARYING,Follow._VARYING_in_procedureParameter15445); if (state.failed) return value;
+				varying=(IToken)Match(input,VARYING,Follow._VARYING_in_procedureParameter15444); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1742:7: ( EQUAL defaultValue= constant )?
+			// TransactSql.g:1741:7: ( EQUAL defaultValue= constant )?
 			int alt332=2;
 			int LA332_1 = input.LA(1);
 
@@ -121,10 +121,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt332)
 			{
 			case 1:
-				// TransactSql.g:1742:9: EQUAL defaultValue= constant
+				// TransactSql.g:1741:9: EQUAL defaultValue= constant
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_procedureParameter15458); if (state.failed) return value;
-				PushFollow(Follow._constant_in_procedureParameter15462);
+				Match(input,EQUAL,Follow._EQUAL_in_procedureParameter15457); if (state.failed) return value;
+				PushFollow(Follow._constant_in_procedureParameter15461);
 				defaultValue=constant();
 				PopFollow();
 				if (state.failed) return value;
@@ -134,7 +134,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1743:7: (isOutput= outputToken )?
+			// TransactSql.g:1742:7: (isOutput= outputToken )?
 			int alt333=2;
 			int LA333_1 = input.LA(1);
 
@@ -145,9 +145,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt333)
 			{
 			case 1:
-				// TransactSql.g:1743:9: isOutput= outputToken
+				// TransactSql.g:1742:9: isOutput= outputToken
 				{
-				PushFollow(Follow._outputToken_in_procedureParameter15477);
+				PushFollow(Follow._outputToken_in_procedureParameter15476);
 				isOutput=outputToken();
 				PopFollow();
 				if (state.failed) return value;
@@ -157,7 +157,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1744:7: (readOnly= READONLY )?
+			// TransactSql.g:1743:7: (readOnly= READONLY )?
 			int alt334=2;
 			int LA334_1 = input.LA(1);
 
@@ -168,9 +168,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt334)
 			{
 			case 1:
-				// TransactSql.g:1744:9: readOnly= READONLY
+				// TransactSql.g:1743:9: readOnly= READONLY
 				{
-				readOnly=(IToken)Match(input,READONLY,Follow._READONLY_in_procedureParameter15492); if (state.failed) return value;
+				readOnly=(IToken)Match(input,READONLY,Follow._READONLY_in_procedureParameter15491); if (state.failed) return value;
 
 				}
 				break;
@@ -199,7 +199,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "procedureParameter"
 
 	// $ANTLR start "withProcedureOptions"
-	// TransactSql.g:1749:1: withProcedureOptions returns [List<ProcedureOption> value] : WITH o1= procedureOption ( COMMA o2= procedureOption )* ;
+	// TransactSql.g:1748:1: withProcedureOptions returns [List<ProcedureOption> value] : WITH o1= procedureOption ( COMMA o2= procedureOption )* ;
 	[GrammarRule("withProcedureOptions")]
 	private List<ProcedureOption> withProcedureOptions()
 	{
@@ -210,11 +210,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1750:5: ( WITH o1= procedureOption ( COMMA o2= procedureOption )* )
-			// TransactSql.g:1750:7: WITH o1= procedureOption ( COMMA o2= procedureOption )*
+			// TransactSql.g:1749:5: ( WITH o1= procedureOption ( COMMA o2= procedureOption )* )
+			// TransactSql.g:1749:7: WITH o1= procedureOption ( COMMA o2= procedureOption )*
 			{
-			Match(input,WITH,Follow._WITH_in_withProcedureOptions15525); if (state.failed) return value;
-			PushFollow(Follow._procedureOption_in_withProcedureOptions15529);
+			Match(input,WITH,Follow._WITH_in_withProcedureOptions15524); if (state.failed) return value;
+			PushFollow(Follow._procedureOption_in_withProcedureOptions15528);
 			o1=procedureOption();
 			PopFollow();
 			if (state.failed) return value;
@@ -222,7 +222,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 value = new List<ProcedureOption> { o1 }; 
 			}
-			// TransactSql.g:1751:7: ( COMMA o2= procedureOption )*
+			// TransactSql.g:1750:7: ( COMMA o2= procedureOption )*
 			while (true)
 			{
 				int alt335=2;
@@ -236,10 +236,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt335 )
 				{
 				case 1:
-					// TransactSql.g:1751:9: COMMA o2= procedureOption
+					// TransactSql.g:1750:9: COMMA o2= procedureOption
 					{
-					Match(input,COMMA,Follow._COMMA_in_withProcedureOptions15541); if (state.failed) return value;
-					PushFollow(Follow._procedureOption_in_withProcedureOptions15545);
+					Match(input,COMMA,Follow._COMMA_in_withProcedureOptions15540); if (state.failed) return value;
+					PushFollow(Follow._procedureOption_in_withProcedureOptions15544);
 					o2=procedureOption();
 					PopFollow();
 					if (state.failed) return value;
@@ -276,7 +276,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "withProcedureOptions"
 
 	// $ANTLR start "procedureOption"
-	// TransactSql.g:1754:1: procedureOption returns [ProcedureOption value] : ( ENCRYPTION | RECOMPILE | EXECUTE AS executeAs= executeAsContext );
+	// TransactSql.g:1753:1: procedureOption returns [ProcedureOption value] : ( ENCRYPTION | RECOMPILE | EXECUTE AS executeAs= executeAsContext );
 	[GrammarRule("procedureOption")]
 	private ProcedureOption procedureOption()
 	{
@@ -286,7 +286,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1755:5: ( ENCRYPTION | RECOMPILE | EXECUTE AS executeAs= executeAsContext )
+			// TransactSql.g:1754:5: ( ENCRYPTION | RECOMPILE | EXECUTE AS executeAs= executeAsContext )
 			int alt336=3;
 			switch (input.LA(1))
 			{
@@ -316,9 +316,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt336)
 			{
 			case 1:
-				// TransactSql.g:1755:7: ENCRYPTION
+				// TransactSql.g:1754:7: ENCRYPTION
 				{
-				Match(input,ENCRYPTION,Follow._ENCRYPTION_in_procedureOption15571); if (state.failed) return value;
+				Match(input,ENCRYPTION,Follow._ENCRYPTION_in_procedureOption15570); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ProcedureOption(ProcedureOptionType.Encryption, null); 
@@ -327,9 +327,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1756:7: RECOMPILE
+				// TransactSql.g:1755:7: RECOMPILE
 				{
-				Match(input,RECOMPILE,Follow._RECOMPILE_in_procedureOption15581); if (state.failed) return value;
+				Match(input,RECOMPILE,Follow._RECOMPILE_in_procedureOption15580); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ProcedureOption(ProcedureOptionType.Recompile, null); 
@@ -338,11 +338,11 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1757:7: EXECUTE AS executeAs= executeAsContext
+				// TransactSql.g:1756:7: EXECUTE AS executeAs= executeAsContext
 				{
-				Match(input,EXECUTE,Follow._EXECUTE_in_procedureOption15591); if (state.failed) return value;
-				Match(input,AS,Follow._AS_in_procedureOption15593); if (state.failed) return value;
-				PushFollow(Follow._executeAsContext_in_procedureOption15597);
+				Match(input,EXECUTE,Follow._EXECUTE_in_procedureOption15590); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_procedureOption15592); if (state.failed) return value;
+				PushFollow(Follow._executeAsContext_in_procedureOption15596);
 				executeAs=executeAsContext();
 				PopFollow();
 				if (state.failed) return value;
@@ -370,7 +370,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "procedureOption"
 
 	// $ANTLR start "executeAsContext"
-	// TransactSql.g:1761:1: executeAsContext returns [ExecuteAsContext value] : ( CALLER | SELF | OWNER |user= stringLiteral );
+	// TransactSql.g:1760:1: executeAsContext returns [ExecuteAsContext value] : ( CALLER | SELF | OWNER |user= stringLiteral );
 	[GrammarRule("executeAsContext")]
 	private ExecuteAsContext executeAsContext()
 	{
@@ -380,7 +380,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1762:5: ( CALLER | SELF | OWNER |user= stringLiteral )
+			// TransactSql.g:1761:5: ( CALLER | SELF | OWNER |user= stringLiteral )
 			int alt337=4;
 			switch (input.LA(1))
 			{
@@ -416,9 +416,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt337)
 			{
 			case 1:
-				// TransactSql.g:1762:7: CALLER
+				// TransactSql.g:1761:7: CALLER
 				{
-				Match(input,CALLER,Follow._CALLER_in_executeAsContext15621); if (state.failed) return value;
+				Match(input,CALLER,Follow._CALLER_in_executeAsContext15620); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Caller, null); 
@@ -427,9 +427,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1763:7: SELF
+				// TransactSql.g:1762:7: SELF
 				{
-				Match(input,SELF,Follow._SELF_in_executeAsContext15631); if (state.failed) return value;
+				Match(input,SELF,Follow._SELF_in_executeAsContext15630); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Self, null); 
@@ -438,9 +438,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1764:7: OWNER
+				// TransactSql.g:1763:7: OWNER
 				{
-				Match(input,OWNER,Follow._OWNER_in_executeAsContext15641); if (state.failed) return value;
+				Match(input,OWNER,Follow._OWNER_in_executeAsContext15640); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Owner, null); 
@@ -449,9 +449,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1765:7: user= stringLiteral
+				// TransactSql.g:1764:7: user= stringLiteral
 				{
-				PushFollow(Follow._stringLiteral_in_executeAsContext15653);
+				PushFollow(Follow._stringLiteral_in_executeAsContext15652);
 				user=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -479,7 +479,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "executeAsContext"
 
 	// $ANTLR start "alterProcedureStatement"
-	// TransactSql.g:1769:1: alterProcedureStatement returns [AlterProcedureStatement value] : ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements ;
+	// TransactSql.g:1768:1: alterProcedureStatement returns [AlterProcedureStatement value] : ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements ;
 	[GrammarRule("alterProcedureStatement")]
 	private AlterProcedureStatement alterProcedureStatement()
 	{
@@ -494,10 +494,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1770:5: ( ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements )
-			// TransactSql.g:1770:7: ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements
+			// TransactSql.g:1769:5: ( ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements )
+			// TransactSql.g:1769:7: ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements
 			{
-			Match(input,ALTER,Follow._ALTER_in_alterProcedureStatement15677); if (state.failed) return value;
+			Match(input,ALTER,Follow._ALTER_in_alterProcedureStatement15676); if (state.failed) return value;
 			if ((input.LA(1)>=PROC && input.LA(1)<=PROCEDURE))
 			{
 				input.Consume();
@@ -510,11 +510,11 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._dbObject_in_alterProcedureStatement15691);
+			PushFollow(Follow._dbObject_in_alterProcedureStatement15690);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1770:48: ( SEMICOLON number= Integer )?
+			// TransactSql.g:1769:48: ( SEMICOLON number= Integer )?
 			int alt338=2;
 			int LA338_1 = input.LA(1);
 
@@ -525,17 +525,17 @@ public partial class TransactSqlParser : Parser
 			switch (alt338)
 			{
 			case 1:
-				// TransactSql.g:1770:50: SEMICOLON number= Integer
+				// TransactSql.g:1769:50: SEMICOLON number= Integer
 				{
-				Match(input,SEMICOLON,Follow._SEMICOLON_in_alterProcedureStatement15695); if (state.failed) return value;
-				number=(IToken)Match(input,Integer,Follow._Integer_in_alterProcedureStatement15699); if (state.failed) return value;
+				Match(input,SEMICOLON,Follow._SEMICOLON_in_alterProcedureStatement15694); if (state.failed) return value;
+				number=(IToken)Match(input,Integer,Follow._Integer_in_alterProcedureStatement15698); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1770:78: (parameters= procedureParameters )?
+			// TransactSql.g:1769:78: (parameters= procedureParameters )?
 			int alt339=2;
 			int LA339_1 = input.LA(1);
 
@@ -546,9 +546,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt339)
 			{
 			case 1:
-				// TransactSql.g:1770:80: parameters= procedureParameters
+				// TransactSql.g:1769:80: parameters= procedureParameters
 				{
-				PushFollow(Follow._procedureParameters_in_alterProcedureStatement15708);
+				PushFollow(Follow._procedureParameters_in_alterProcedureStatement15707);
 				parameters=procedureParameters();
 				PopFollow();
 				if (state.failed) return value;
@@ -558,7 +558,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1771:7: (procedureOptions= withProcedureOptions )?
+			// TransactSql.g:1770:7: (procedureOptions= withProcedureOptions )?
 			int alt340=2;
 			int LA340_1 = input.LA(1);
 
@@ -569,9 +569,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt340)
 			{
 			case 1:
-				// TransactSql.g:1771:9: procedureOptions= withProcedureOptions
+				// TransactSql.g:1770:9: procedureOptions= withProcedureOptions
 				{
-				PushFollow(Follow._withProcedureOptions_in_alterProcedureStatement15723);
+				PushFollow(Follow._withProcedureOptions_in_alterProcedureStatement15722);
 				procedureOptions=withProcedureOptions();
 				PopFollow();
 				if (state.failed) return value;
@@ -581,7 +581,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1771:50: ( FOR forReplication= REPLICATION )?
+			// TransactSql.g:1770:50: ( FOR forReplication= REPLICATION )?
 			int alt341=2;
 			int LA341_1 = input.LA(1);
 
@@ -592,18 +592,18 @@ public partial class TransactSqlParser : Parser
 			switch (alt341)
 			{
 			case 1:
-				// TransactSql.g:1771:52: FOR forReplication= REPLICATION
+				// TransactSql.g:1770:52: FOR forReplication= REPLICATION
 				{
-				Match(input,FOR,Follow._FOR_in_alterProcedureStatement15730); if (state.failed) return value;
-				forReplication=(IToken)Match(input,REPLICATION,Follow._REPLICATION_in_alterProcedureStatement15734); if (state.failed) return value;
+				Match(input,FOR,Follow._FOR_in_alterProcedureStatement15729); if (state.failed) return value;
+				forReplication=(IToken)Match(input,REPLICATION,Follow._REPLICATION_in_alterProcedureStatement15733); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			Match(input,AS,Follow._AS_in_alterProcedureStatement15739); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_alterProcedureStatement15743);
+			Match(input,AS,Follow._AS_in_alterProcedureStatement15738); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_alterProcedureStatement15742);
 			statements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
@@ -629,7 +629,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "alterProcedureStatement"
 
 	// $ANTLR start "dropProcedureStatement"
-	// TransactSql.g:1775:1: dropProcedureStatement returns [DropProcedureStatement value] : DROP ( PROC | PROCEDURE ) procedures= dbObjectList ;
+	// TransactSql.g:1774:1: dropProcedureStatement returns [DropProcedureStatement value] : DROP ( PROC | PROCEDURE ) procedures= dbObjectList ;
 	[GrammarRule("dropProcedureStatement")]
 	private DropProcedureStatement dropProcedureStatement()
 	{
@@ -639,10 +639,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1776:5: ( DROP ( PROC | PROCEDURE ) procedures= dbObjectList )
-			// TransactSql.g:1776:7: DROP ( PROC | PROCEDURE ) procedures= dbObjectList
+			// TransactSql.g:1775:5: ( DROP ( PROC | PROCEDURE ) procedures= dbObjectList )
+			// TransactSql.g:1775:7: DROP ( PROC | PROCEDURE ) procedures= dbObjectList
 			{
-			Match(input,DROP,Follow._DROP_in_dropProcedureStatement15772); if (state.failed) return value;
+			Match(input,DROP,Follow._DROP_in_dropProcedureStatement15771); if (state.failed) return value;
 			if ((input.LA(1)>=PROC && input.LA(1)<=PROCEDURE))
 			{
 				input.Consume();
@@ -655,7 +655,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._dbObjectList_in_dropProcedureStatement15786);
+			PushFollow(Follow._dbObjectList_in_dropProcedureStatement15785);
 			procedures=dbObjectList();
 			PopFollow();
 			if (state.failed) return value;
@@ -681,7 +681,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dropProcedureStatement"
 
 	// $ANTLR start "createTypeStatement"
-	// TransactSql.g:1782:1: createTypeStatement returns [CreateTypeStatement value] : CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) ;
+	// TransactSql.g:1781:1: createTypeStatement returns [CreateTypeStatement value] : CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) ;
 	[GrammarRule("createTypeStatement")]
 	private CreateTypeStatement createTypeStatement()
 	{
@@ -694,16 +694,16 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1783:5: ( CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) )
-			// TransactSql.g:1783:7: CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
+			// TransactSql.g:1782:5: ( CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) )
+			// TransactSql.g:1782:7: CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
 			{
-			Match(input,CREATE,Follow._CREATE_in_createTypeStatement15812); if (state.failed) return value;
-			Match(input,TYPE,Follow._TYPE_in_createTypeStatement15814); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_createTypeStatement15818);
+			Match(input,CREATE,Follow._CREATE_in_createTypeStatement15811); if (state.failed) return value;
+			Match(input,TYPE,Follow._TYPE_in_createTypeStatement15813); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_createTypeStatement15817);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1784:7: ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
+			// TransactSql.g:1783:7: ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
 			int alt343=2;
 			int LA343_1 = input.LA(1);
 
@@ -724,14 +724,14 @@ public partial class TransactSqlParser : Parser
 			switch (alt343)
 			{
 			case 1:
-				// TransactSql.g:1784:9: FROM baseType= dataType (nullable= nullOrNotNull )?
+				// TransactSql.g:1783:9: FROM baseType= dataType (nullable= nullOrNotNull )?
 				{
-				Match(input,FROM,Follow._FROM_in_createTypeStatement15828); if (state.failed) return value;
-				PushFollow(Follow._dataType_in_createTypeStatement15832);
+				Match(input,FROM,Follow._FROM_in_createTypeStatement15827); if (state.failed) return value;
+				PushFollow(Follow._dataType_in_createTypeStatement15831);
 				baseType=dataType();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:1784:32: (nullable= nullOrNotNull )?
+				// TransactSql.g:1783:32: (nullable= nullOrNotNull )?
 				int alt342=2;
 				int LA342_1 = input.LA(1);
 
@@ -742,9 +742,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt342)
 				{
 				case 1:
-					// TransactSql.g:1784:34: nullable= nullOrNotNull
+					// TransactSql.g:1783:34: nullable= nullOrNotNull
 					{
-					PushFollow(Follow._nullOrNotNull_in_createTypeStatement15838);
+					PushFollow(Follow._nullOrNotNull_in_createTypeStatement15837);
 					nullable=nullOrNotNull();
 					PopFollow();
 					if (state.failed) return value;
@@ -762,11 +762,11 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1785:9: AS TABLE columns= createTableDefinitions
+				// TransactSql.g:1784:9: AS TABLE columns= createTableDefinitions
 				{
-				Match(input,AS,Follow._AS_in_createTypeStatement15853); if (state.failed) return value;
-				Match(input,TABLE,Follow._TABLE_in_createTypeStatement15855); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_createTypeStatement15859);
+				Match(input,AS,Follow._AS_in_createTypeStatement15852); if (state.failed) return value;
+				Match(input,TABLE,Follow._TABLE_in_createTypeStatement15854); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_createTypeStatement15858);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -797,7 +797,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "createTypeStatement"
 
 	// $ANTLR start "dropTypeStatement"
-	// TransactSql.g:1789:1: dropTypeStatement returns [DropTypeStatement value] : DROP TYPE name= dbObject ;
+	// TransactSql.g:1788:1: dropTypeStatement returns [DropTypeStatement value] : DROP TYPE name= dbObject ;
 	[GrammarRule("dropTypeStatement")]
 	private DropTypeStatement dropTypeStatement()
 	{
@@ -807,12 +807,12 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1790:5: ( DROP TYPE name= dbObject )
-			// TransactSql.g:1790:7: DROP TYPE name= dbObject
+			// TransactSql.g:1789:5: ( DROP TYPE name= dbObject )
+			// TransactSql.g:1789:7: DROP TYPE name= dbObject
 			{
-			Match(input,DROP,Follow._DROP_in_dropTypeStatement15890); if (state.failed) return value;
-			Match(input,TYPE,Follow._TYPE_in_dropTypeStatement15892); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_dropTypeStatement15896);
+			Match(input,DROP,Follow._DROP_in_dropTypeStatement15889); if (state.failed) return value;
+			Match(input,TYPE,Follow._TYPE_in_dropTypeStatement15891); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_dropTypeStatement15895);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -838,7 +838,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "dropTypeStatement"
 
 	// $ANTLR start "blockStatement"
-	// TransactSql.g:1796:1: blockStatement returns [BlockStatement value] : BEGIN statements= simpleStatements END ;
+	// TransactSql.g:1795:1: blockStatement returns [BlockStatement value] : BEGIN statements= simpleStatements END ;
 	[GrammarRule("blockStatement")]
 	private BlockStatement blockStatement()
 	{
@@ -848,15 +848,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1797:5: ( BEGIN statements= simpleStatements END )
-			// TransactSql.g:1797:7: BEGIN statements= simpleStatements END
+			// TransactSql.g:1796:5: ( BEGIN statements= simpleStatements END )
+			// TransactSql.g:1796:7: BEGIN statements= simpleStatements END
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_blockStatement15922); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_blockStatement15926);
+			Match(input,BEGIN,Follow._BEGIN_in_blockStatement15921); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_blockStatement15925);
 			statements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_blockStatement15928); if (state.failed) return value;
+			Match(input,END,Follow._END_in_blockStatement15927); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new BlockStatement(statements); 
@@ -879,7 +879,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "blockStatement"
 
 	// $ANTLR start "ifStatement"
-	// TransactSql.g:1802:1: ifStatement returns [IfStatement value] : IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? ;
+	// TransactSql.g:1801:1: ifStatement returns [IfStatement value] : IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? ;
 	[GrammarRule("ifStatement")]
 	private IfStatement ifStatement()
 	{
@@ -891,19 +891,19 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1803:5: ( IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? )
-			// TransactSql.g:1803:7: IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
+			// TransactSql.g:1802:5: ( IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? )
+			// TransactSql.g:1802:7: IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
 			{
-			Match(input,IF,Follow._IF_in_ifStatement15953); if (state.failed) return value;
-			PushFollow(Follow._expression_in_ifStatement15957);
+			Match(input,IF,Follow._IF_in_ifStatement15952); if (state.failed) return value;
+			PushFollow(Follow._expression_in_ifStatement15956);
 			condition=expression();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._simpleStatement_in_ifStatement15961);
+			PushFollow(Follow._simpleStatement_in_ifStatement15960);
 			thenStatement=simpleStatement();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1804:7: ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
+			// TransactSql.g:1803:7: ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
 			int alt345=2;
 			int LA345_1 = input.LA(1);
 
@@ -928,9 +928,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt345)
 			{
 			case 1:
-				// TransactSql.g:1804:9: ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement
+				// TransactSql.g:1803:9: ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement
 				{
-				// TransactSql.g:1804:35: ( SEMICOLON )*
+				// TransactSql.g:1803:35: ( SEMICOLON )*
 				while (true)
 				{
 					int alt344=2;
@@ -944,9 +944,9 @@ public partial class TransactSqlParser : Parser
 					switch ( alt344 )
 					{
 					case 1:
-						// TransactSql.g:1804:37: SEMICOLON
+						// TransactSql.g:1803:37: SEMICOLON
 						{
-						Match(input,SEMICOLON,Follow._SEMICOLON_in_ifStatement15987); if (state.failed) return value;
+						Match(input,SEMICOLON,Follow._SEMICOLON_in_ifStatement15986); if (state.failed) return value;
 
 						}
 						break;
@@ -959,8 +959,8 @@ public partial class TransactSqlParser : Parser
 				loop344:
 					;
 
-				Match(input,ELSE,Follow._ELSE_in_ifStatement15992); if (state.failed) return value;
-				PushFollow(Follow._simpleStatement_in_ifStatement15996);
+				Match(input,ELSE,Follow._ELSE_in_ifStatement15991); if (state.failed) return value;
+				PushFollow(Follow._simpleStatement_in_ifStatement15995);
 				elseStatement=simpleStatement();
 				PopFollow();
 				if (state.failed) return value;
@@ -992,7 +992,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "ifStatement"
 
 	// $ANTLR start "whileStatement"
-	// TransactSql.g:1808:1: whileStatement returns [WhileStatement value] : WHILE condition= expression body= simpleStatement ;
+	// TransactSql.g:1807:1: whileStatement returns [WhileStatement value] : WHILE condition= expression body= simpleStatement ;
 	[GrammarRule("whileStatement")]
 	private WhileStatement whileStatement()
 	{
@@ -1003,15 +1003,15 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1809:5: ( WHILE condition= expression body= simpleStatement )
-			// TransactSql.g:1809:7: WHILE condition= expression body= simpleStatement
+			// TransactSql.g:1808:5: ( WHILE condition= expression body= simpleStatement )
+			// TransactSql.g:1808:7: WHILE condition= expression body= simpleStatement
 			{
-			Match(input,WHILE,Follow._WHILE_in_whileStatement16028); if (state.failed) return value;
-			PushFollow(Follow._expression_in_whileStatement16032);
+			Match(input,WHILE,Follow._WHILE_in_whileStatement16027); if (state.failed) return value;
+			PushFollow(Follow._expression_in_whileStatement16031);
 			condition=expression();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._simpleStatement_in_whileStatement16036);
+			PushFollow(Follow._simpleStatement_in_whileStatement16035);
 			body=simpleStatement();
 			PopFollow();
 			if (state.failed) return value;
@@ -1037,7 +1037,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "whileStatement"
 
 	// $ANTLR start "breakStatement"
-	// TransactSql.g:1812:1: breakStatement returns [BreakStatement value] : BREAK ;
+	// TransactSql.g:1811:1: breakStatement returns [BreakStatement value] : BREAK ;
 	[GrammarRule("breakStatement")]
 	private BreakStatement breakStatement()
 	{
@@ -1045,10 +1045,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1813:5: ( BREAK )
-			// TransactSql.g:1813:7: BREAK
+			// TransactSql.g:1812:5: ( BREAK )
+			// TransactSql.g:1812:7: BREAK
 			{
-			Match(input,BREAK,Follow._BREAK_in_breakStatement16059); if (state.failed) return value;
+			Match(input,BREAK,Follow._BREAK_in_breakStatement16058); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new BreakStatement(); 
@@ -1071,7 +1071,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "breakStatement"
 
 	// $ANTLR start "continueStatement"
-	// TransactSql.g:1816:1: continueStatement returns [ContinueStatement value] : CONTINUE ;
+	// TransactSql.g:1815:1: continueStatement returns [ContinueStatement value] : CONTINUE ;
 	[GrammarRule("continueStatement")]
 	private ContinueStatement continueStatement()
 	{
@@ -1079,10 +1079,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1817:5: ( CONTINUE )
-			// TransactSql.g:1817:7: CONTINUE
+			// TransactSql.g:1816:5: ( CONTINUE )
+			// TransactSql.g:1816:7: CONTINUE
 			{
-			Match(input,CONTINUE,Follow._CONTINUE_in_continueStatement16082); if (state.failed) return value;
+			Match(input,CONTINUE,Follow._CONTINUE_in_continueStatement16081); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new ContinueStatement(); 
@@ -1105,7 +1105,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "continueStatement"
 
 	// $ANTLR start "gotoStatement"
-	// TransactSql.g:1820:1: gotoStatement returns [GotoStatement value] : GOTO label= statementEndIdentifier ;
+	// TransactSql.g:1819:1: gotoStatement returns [GotoStatement value] : GOTO label= statementEndIdentifier ;
 	[GrammarRule("gotoStatement")]
 	private GotoStatement gotoStatement()
 	{
@@ -1115,11 +1115,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1821:5: ( GOTO label= statementEndIdentifier )
-			// TransactSql.g:1821:7: GOTO label= statementEndIdentifier
+			// TransactSql.g:1820:5: ( GOTO label= statementEndIdentifier )
+			// TransactSql.g:1820:7: GOTO label= statementEndIdentifier
 			{
-			Match(input,GOTO,Follow._GOTO_in_gotoStatement16105); if (state.failed) return value;
-			PushFollow(Follow._statementEndIdentifier_in_gotoStatement16109);
+			Match(input,GOTO,Follow._GOTO_in_gotoStatement16104); if (state.failed) return value;
+			PushFollow(Follow._statementEndIdentifier_in_gotoStatement16108);
 			label=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1145,7 +1145,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "gotoStatement"
 
 	// $ANTLR start "labelStatement"
-	// TransactSql.g:1825:1: labelStatement returns [LabelStatement value] : label= statementEndIdentifier COLON ;
+	// TransactSql.g:1824:1: labelStatement returns [LabelStatement value] : label= statementEndIdentifier COLON ;
 	[GrammarRule("labelStatement")]
 	private LabelStatement labelStatement()
 	{
@@ -1155,14 +1155,14 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1826:5: (label= statementEndIdentifier COLON )
-			// TransactSql.g:1826:7: label= statementEndIdentifier COLON
+			// TransactSql.g:1825:5: (label= statementEndIdentifier COLON )
+			// TransactSql.g:1825:7: label= statementEndIdentifier COLON
 			{
-			PushFollow(Follow._statementEndIdentifier_in_labelStatement16135);
+			PushFollow(Follow._statementEndIdentifier_in_labelStatement16134);
 			label=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COLON,Follow._COLON_in_labelStatement16137); if (state.failed) return value;
+			Match(input,COLON,Follow._COLON_in_labelStatement16136); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new LabelStatement(label); 
@@ -1185,7 +1185,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "labelStatement"
 
 	// $ANTLR start "waitForStatement"
-	// TransactSql.g:1830:1: waitForStatement returns [WaitForStatement value] : WAITFOR kind= ( DELAY | TIME ) time= expression ;
+	// TransactSql.g:1829:1: waitForStatement returns [WaitForStatement value] : WAITFOR kind= ( DELAY | TIME ) time= expression ;
 	[GrammarRule("waitForStatement")]
 	private WaitForStatement waitForStatement()
 	{
@@ -1196,10 +1196,10 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1831:5: ( WAITFOR kind= ( DELAY | TIME ) time= expression )
-			// TransactSql.g:1831:7: WAITFOR kind= ( DELAY | TIME ) time= expression
+			// TransactSql.g:1830:5: ( WAITFOR kind= ( DELAY | TIME ) time= expression )
+			// TransactSql.g:1830:7: WAITFOR kind= ( DELAY | TIME ) time= expression
 			{
-			Match(input,WAITFOR,Follow._WAITFOR_in_waitForStatement16161); if (state.failed) return value;
+			Match(input,WAITFOR,Follow._WAITFOR_in_waitForStatement16160); if (state.failed) return value;
 
 			kind=(IToken)input.LT(1);
 			if (input.LA(1)==DELAY||input.LA(1)==TIME)
@@ -1214,7 +1214,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._expression_in_waitForStatement16177);
+			PushFollow(Follow._expression_in_waitForStatement16176);
 			time=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -1240,7 +1240,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "waitForStatement"
 
 	// $ANTLR start "tryStatement"
-	// TransactSql.g:1836:1: tryStatement returns [TryStatement value] : BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock ;
+	// TransactSql.g:1835:1: tryStatement returns [TryStatement value] : BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock ;
 	[GrammarRule("tryStatement")]
 	private TryStatement tryStatement()
 	{
@@ -1251,20 +1251,20 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1837:5: ( BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock )
-			// TransactSql.g:1837:7: BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock
+			// TransactSql.g:1836:5: ( BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock )
+			// TransactSql.g:1836:7: BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16207); if (state.failed) return value;
-			Match(input,TRY,Follow._TRY_in_tryStatement16209); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_tryStatement16213);
+			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16206); if (state.failed) return value;
+			Match(input,TRY,Follow._TRY_in_tryStatement16208); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_tryStatement16212);
 			tryStatements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_tryStatement16215); if (state.failed) return value;
-			Match(input,TRY,Follow._TRY_in_tryStatement16217); if (state.failed) return value;
-			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16225); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_tryStatement16227); if (state.failed) return value;
-			PushFollow(Follow._catchBlock_in_tryStatement16231);
+			Match(input,END,Follow._END_in_tryStatement16214); if (state.failed) return value;
+			Match(input,TRY,Follow._TRY_in_tryStatement16216); if (state.failed) return value;
+			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16224); if (state.failed) return value;
+			Match(input,CATCH,Follow._CATCH_in_tryStatement16226); if (state.failed) return value;
+			PushFollow(Follow._catchBlock_in_tryStatement16230);
 			catchStatements=catchBlock();
 			PopFollow();
 			if (state.failed) return value;
@@ -1290,7 +1290,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "tryStatement"
 
 	// $ANTLR start "returnStatement"
-	// TransactSql.g:1844:1: returnStatement returns [ReturnStatement value] : RETURN ( ( ntExpression )=>returnValue= expression )? ;
+	// TransactSql.g:1843:1: returnStatement returns [ReturnStatement value] : RETURN ( ( ntExpression )=>returnValue= expression )? ;
 	[GrammarRule("returnStatement")]
 	private ReturnStatement returnStatement()
 	{
@@ -1300,11 +1300,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1845:5: ( RETURN ( ( ntExpression )=>returnValue= expression )? )
-			// TransactSql.g:1845:7: RETURN ( ( ntExpression )=>returnValue= expression )?
+			// TransactSql.g:1844:5: ( RETURN ( ( ntExpression )=>returnValue= expression )? )
+			// TransactSql.g:1844:7: RETURN ( ( ntExpression )=>returnValue= expression )?
 			{
-			Match(input,RETURN,Follow._RETURN_in_returnStatement16262); if (state.failed) return value;
-			// TransactSql.g:1845:14: ( ( ntExpression )=>returnValue= expression )?
+			Match(input,RETURN,Follow._RETURN_in_returnStatement16261); if (state.failed) return value;
+			// TransactSql.g:1844:14: ( ( ntExpression )=>returnValue= expression )?
 			int alt346=2;
 			try
 			{
@@ -1317,9 +1317,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt346)
 			{
 			case 1:
-				// TransactSql.g:1845:16: ( ntExpression )=>returnValue= expression
+				// TransactSql.g:1844:16: ( ntExpression )=>returnValue= expression
 				{
-				PushFollow(Follow._expression_in_returnStatement16275);
+				PushFollow(Follow._expression_in_returnStatement16274);
 				returnValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -1351,7 +1351,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "returnStatement"
 
 	// $ANTLR start "throwStatement"
-	// TransactSql.g:1849:1: throwStatement returns [ThrowStatement value] : THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? ;
+	// TransactSql.g:1848:1: throwStatement returns [ThrowStatement value] : THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? ;
 	[GrammarRule("throwStatement")]
 	private ThrowStatement throwStatement()
 	{
@@ -1367,11 +1367,11 @@ public partial class TransactSqlParser : Parser
 		 Expression errorNumber = null; Expression message = null; Expression errorState = null; 
 		try
 		{
-			// TransactSql.g:1851:5: ( THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? )
-			// TransactSql.g:1851:7: THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
+			// TransactSql.g:1850:5: ( THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? )
+			// TransactSql.g:1850:7: THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			{
-			Match(input,THROW,Follow._THROW_in_throwStatement16307); if (state.failed) return value;
-			// TransactSql.g:1852:7: ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
+			Match(input,THROW,Follow._THROW_in_throwStatement16306); if (state.failed) return value;
+			// TransactSql.g:1851:7: ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			int alt350=2;
 			int LA350_1 = input.LA(1);
 
@@ -1382,9 +1382,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt350)
 			{
 			case 1:
-				// TransactSql.g:1852:9: (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable )
+				// TransactSql.g:1851:9: (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable )
 				{
-				// TransactSql.g:1852:9: (n1= constant |v1= variable )
+				// TransactSql.g:1851:9: (n1= constant |v1= variable )
 				int alt347=2;
 				int LA347_1 = input.LA(1);
 
@@ -1405,9 +1405,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt347)
 				{
 				case 1:
-					// TransactSql.g:1852:11: n1= constant
+					// TransactSql.g:1851:11: n1= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16321);
+					PushFollow(Follow._constant_in_throwStatement16320);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1419,9 +1419,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1852:47: v1= variable
+					// TransactSql.g:1851:47: v1= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16329);
+					PushFollow(Follow._variable_in_throwStatement16328);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1435,8 +1435,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16335); if (state.failed) return value;
-				// TransactSql.g:1853:9: (n2= constant |v2= variable )
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16334); if (state.failed) return value;
+				// TransactSql.g:1852:9: (n2= constant |v2= variable )
 				int alt348=2;
 				int LA348_1 = input.LA(1);
 
@@ -1457,9 +1457,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt348)
 				{
 				case 1:
-					// TransactSql.g:1853:11: n2= constant
+					// TransactSql.g:1852:11: n2= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16349);
+					PushFollow(Follow._constant_in_throwStatement16348);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1471,9 +1471,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1853:43: v2= variable
+					// TransactSql.g:1852:43: v2= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16357);
+					PushFollow(Follow._variable_in_throwStatement16356);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1487,8 +1487,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16363); if (state.failed) return value;
-				// TransactSql.g:1854:9: (n3= constant |v3= variable )
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16362); if (state.failed) return value;
+				// TransactSql.g:1853:9: (n3= constant |v3= variable )
 				int alt349=2;
 				int LA349_1 = input.LA(1);
 
@@ -1509,9 +1509,9 @@ public partial class TransactSqlParser : Parser
 				switch (alt349)
 				{
 				case 1:
-					// TransactSql.g:1854:11: n3= constant
+					// TransactSql.g:1853:11: n3= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16377);
+					PushFollow(Follow._constant_in_throwStatement16376);
 					n3=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1523,9 +1523,9 @@ public partial class TransactSqlParser : Parser
 					}
 					break;
 				case 2:
-					// TransactSql.g:1854:46: v3= variable
+					// TransactSql.g:1853:46: v3= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16385);
+					PushFollow(Follow._variable_in_throwStatement16384);
 					v3=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1566,7 +1566,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "throwStatement"
 
 	// $ANTLR start "declareStatement"
-	// TransactSql.g:1861:1: declareStatement returns [DeclareStatement value] : DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* ;
+	// TransactSql.g:1860:1: declareStatement returns [DeclareStatement value] : DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* ;
 	[GrammarRule("declareStatement")]
 	private DeclareStatement declareStatement()
 	{
@@ -1578,11 +1578,11 @@ public partial class TransactSqlParser : Parser
 		 List<VariableDeclaration> declarations = new List<VariableDeclaration>(); 
 		try
 		{
-			// TransactSql.g:1863:5: ( DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* )
-			// TransactSql.g:1863:7: DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )*
+			// TransactSql.g:1862:5: ( DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* )
+			// TransactSql.g:1862:7: DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )*
 			{
-			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16434); if (state.failed) return value;
-			PushFollow(Follow._variableDeclaration_in_declareStatement16438);
+			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16433); if (state.failed) return value;
+			PushFollow(Follow._variableDeclaration_in_declareStatement16437);
 			d1=variableDeclaration();
 			PopFollow();
 			if (state.failed) return value;
@@ -1590,7 +1590,7 @@ public partial class TransactSqlParser : Parser
 			{
 				 declarations.Add(d1); 
 			}
-			// TransactSql.g:1864:7: ( COMMA d2= variableDeclaration )*
+			// TransactSql.g:1863:7: ( COMMA d2= variableDeclaration )*
 			while (true)
 			{
 				int alt351=2;
@@ -1604,10 +1604,10 @@ public partial class TransactSqlParser : Parser
 				switch ( alt351 )
 				{
 				case 1:
-					// TransactSql.g:1864:9: COMMA d2= variableDeclaration
+					// TransactSql.g:1863:9: COMMA d2= variableDeclaration
 					{
-					Match(input,COMMA,Follow._COMMA_in_declareStatement16450); if (state.failed) return value;
-					PushFollow(Follow._variableDeclaration_in_declareStatement16454);
+					Match(input,COMMA,Follow._COMMA_in_declareStatement16449); if (state.failed) return value;
+					PushFollow(Follow._variableDeclaration_in_declareStatement16453);
 					d2=variableDeclaration();
 					PopFollow();
 					if (state.failed) return value;
@@ -1649,7 +1649,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "declareStatement"
 
 	// $ANTLR start "variableDeclaration"
-	// TransactSql.g:1869:1: variableDeclaration returns [VariableDeclaration value] : name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) ;
+	// TransactSql.g:1868:1: variableDeclaration returns [VariableDeclaration value] : name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) ;
 	[GrammarRule("variableDeclaration")]
 	private VariableDeclaration variableDeclaration()
 	{
@@ -1662,14 +1662,14 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1870:5: (name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) )
-			// TransactSql.g:1870:7: name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
+			// TransactSql.g:1869:5: (name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) )
+			// TransactSql.g:1869:7: name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
 			{
-			PushFollow(Follow._variable_in_variableDeclaration16491);
+			PushFollow(Follow._variable_in_variableDeclaration16490);
 			name=variable();
 			PopFollow();
 			if (state.failed) return value;
-			// TransactSql.g:1870:21: ( AS )?
+			// TransactSql.g:1869:21: ( AS )?
 			int alt352=2;
 			int LA352_1 = input.LA(1);
 
@@ -1680,16 +1680,16 @@ public partial class TransactSqlParser : Parser
 			switch (alt352)
 			{
 			case 1:
-				// TransactSql.g:1870:23: AS
+				// TransactSql.g:1869:23: AS
 				{
-				Match(input,AS,Follow._AS_in_variableDeclaration16495); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_variableDeclaration16494); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			// TransactSql.g:1871:7: ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
+			// TransactSql.g:1870:7: ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
 			int alt354=2;
 			int LA354_1 = input.LA(1);
 
@@ -1710,10 +1710,10 @@ public partial class TransactSqlParser : Parser
 			switch (alt354)
 			{
 			case 1:
-				// TransactSql.g:1871:9: TABLE columns= createTableDefinitions
+				// TransactSql.g:1870:9: TABLE columns= createTableDefinitions
 				{
-				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16508); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16512);
+				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16507); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16511);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -1725,13 +1725,13 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1872:9: type= dataType ( EQUAL initialValue= expression )?
+				// TransactSql.g:1871:9: type= dataType ( EQUAL initialValue= expression )?
 				{
-				PushFollow(Follow._dataType_in_variableDeclaration16526);
+				PushFollow(Follow._dataType_in_variableDeclaration16525);
 				type=dataType();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:1872:23: ( EQUAL initialValue= expression )?
+				// TransactSql.g:1871:23: ( EQUAL initialValue= expression )?
 				int alt353=2;
 				int LA353_1 = input.LA(1);
 
@@ -1742,10 +1742,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt353)
 				{
 				case 1:
-					// TransactSql.g:1872:25: EQUAL initialValue= expression
+					// TransactSql.g:1871:25: EQUAL initialValue= expression
 					{
-					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16530); if (state.failed) return value;
-					PushFollow(Follow._expression_in_variableDeclaration16534);
+					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16529); if (state.failed) return value;
+					PushFollow(Follow._expression_in_variableDeclaration16533);
 					initialValue=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -1782,7 +1782,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "variableDeclaration"
 
 	// $ANTLR start "cursorDeclaration"
-	// TransactSql.g:1879:1: cursorDeclaration returns [DeclareStatement value] : ( DECLARE cursorVariable= variable CURSOR | DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )? );
+	// TransactSql.g:1878:1: cursorDeclaration returns [DeclareStatement value] : ( DECLARE cursorVariable= variable CURSOR | DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )? );
 	[GrammarRule("cursorDeclaration")]
 	private DeclareStatement cursorDeclaration()
 	{
@@ -1799,7 +1799,7 @@ public partial class TransactSqlParser : Parser
 		 List<CursorOption> cursorOptions = new List<CursorOption>(); List<Identifier> updateColumns = null; 
 		try
 		{
-			// TransactSql.g:1881:5: ( DECLARE cursorVariable= variable CURSOR | DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )? )
+			// TransactSql.g:1880:5: ( DECLARE cursorVariable= variable CURSOR | DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )? )
 			int alt359=2;
 			int LA359_1 = input.LA(1);
 
@@ -1831,14 +1831,14 @@ public partial class TransactSqlParser : Parser
 			switch (alt359)
 			{
 			case 1:
-				// TransactSql.g:1881:7: DECLARE cursorVariable= variable CURSOR
+				// TransactSql.g:1880:7: DECLARE cursorVariable= variable CURSOR
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16576); if (state.failed) return value;
-				PushFollow(Follow._variable_in_cursorDeclaration16580);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16575); if (state.failed) return value;
+				PushFollow(Follow._variable_in_cursorDeclaration16579);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16582); if (state.failed) return value;
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16581); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DeclareCursorVariableStatement(cursorVariable); 
@@ -1847,15 +1847,15 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1882:7: DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
+				// TransactSql.g:1881:7: DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16592); if (state.failed) return value;
-				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16596);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16591); if (state.failed) return value;
+				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16595);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16598); if (state.failed) return value;
-				// TransactSql.g:1882:50: (option= cursorOption )*
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16597); if (state.failed) return value;
+				// TransactSql.g:1881:50: (option= cursorOption )*
 				while (true)
 				{
 					int alt355=2;
@@ -1869,9 +1869,9 @@ public partial class TransactSqlParser : Parser
 					switch ( alt355 )
 					{
 					case 1:
-						// TransactSql.g:1882:52: option= cursorOption
+						// TransactSql.g:1881:52: option= cursorOption
 						{
-						PushFollow(Follow._cursorOption_in_cursorDeclaration16604);
+						PushFollow(Follow._cursorOption_in_cursorDeclaration16603);
 						option=cursorOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -1891,12 +1891,12 @@ public partial class TransactSqlParser : Parser
 				loop355:
 					;
 
-				Match(input,FOR,Follow._FOR_in_cursorDeclaration16617); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_cursorDeclaration16621);
+				Match(input,FOR,Follow._FOR_in_cursorDeclaration16616); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_cursorDeclaration16620);
 				query=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
-				// TransactSql.g:1884:7: ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
+				// TransactSql.g:1883:7: ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
 				int alt358=2;
 				int LA358_1 = input.LA(1);
 
@@ -1907,11 +1907,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt358)
 				{
 				case 1:
-					// TransactSql.g:1884:9: FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )?
+					// TransactSql.g:1883:9: FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )?
 					{
-					Match(input,FOR,Follow._FOR_in_cursorDeclaration16631); if (state.failed) return value;
-					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16635); if (state.failed) return value;
-					// TransactSql.g:1885:9: ( OF c1= identifier ( COMMA c2= identifier )* )?
+					Match(input,FOR,Follow._FOR_in_cursorDeclaration16630); if (state.failed) return value;
+					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16634); if (state.failed) return value;
+					// TransactSql.g:1884:9: ( OF c1= identifier ( COMMA c2= identifier )* )?
 					int alt357=2;
 					int LA357_1 = input.LA(1);
 
@@ -1922,10 +1922,10 @@ public partial class TransactSqlParser : Parser
 					switch (alt357)
 					{
 					case 1:
-						// TransactSql.g:1885:11: OF c1= identifier ( COMMA c2= identifier )*
+						// TransactSql.g:1884:11: OF c1= identifier ( COMMA c2= identifier )*
 						{
-						Match(input,OF,Follow._OF_in_cursorDeclaration16647); if (state.failed) return value;
-						PushFollow(Follow._identifier_in_cursorDeclaration16651);
+						Match(input,OF,Follow._OF_in_cursorDeclaration16646); if (state.failed) return value;
+						PushFollow(Follow._identifier_in_cursorDeclaration16650);
 						c1=identifier();
 						PopFollow();
 						if (state.failed) return value;
@@ -1933,7 +1933,7 @@ public partial class TransactSqlParser : Parser
 						{
 							 updateColumns = new List<Identifier> { c1 }; 
 						}
-						// TransactSql.g:1886:11: ( COMMA c2= identifier )*
+						// TransactSql.g:1885:11: ( COMMA c2= identifier )*
 						while (true)
 						{
 							int alt356=2;
@@ -1947,10 +1947,10 @@ public partial class TransactSqlParser : Parser
 							switch ( alt356 )
 							{
 							case 1:
-								// TransactSql.g:1886:13: COMMA c2= identifier
+								// TransactSql.g:1885:13: COMMA c2= identifier
 								{
-								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16667); if (state.failed) return value;
-								PushFollow(Follow._identifier_in_cursorDeclaration16671);
+								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16666); if (state.failed) return value;
+								PushFollow(Follow._identifier_in_cursorDeclaration16670);
 								c2=identifier();
 								PopFollow();
 								if (state.failed) return value;
@@ -2004,7 +2004,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "cursorDeclaration"
 
 	// $ANTLR start "cursorOption"
-	// TransactSql.g:1892:1: cursorOption returns [CursorOption value] : ( LOCAL | GLOBAL | FORWARD_ONLY | SCROLL | STATIC | KEYSET | DYNAMIC | FAST_FORWARD | READ_ONLY | SCROLL_LOCKS | OPTIMISTIC | TYPE_WARNING );
+	// TransactSql.g:1891:1: cursorOption returns [CursorOption value] : ( LOCAL | GLOBAL | FORWARD_ONLY | SCROLL | STATIC | KEYSET | DYNAMIC | FAST_FORWARD | READ_ONLY | SCROLL_LOCKS | OPTIMISTIC | TYPE_WARNING );
 	[GrammarRule("cursorOption")]
 	private CursorOption cursorOption()
 	{
@@ -2012,7 +2012,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1893:5: ( LOCAL | GLOBAL | FORWARD_ONLY | SCROLL | STATIC | KEYSET | DYNAMIC | FAST_FORWARD | READ_ONLY | SCROLL_LOCKS | OPTIMISTIC | TYPE_WARNING )
+			// TransactSql.g:1892:5: ( LOCAL | GLOBAL | FORWARD_ONLY | SCROLL | STATIC | KEYSET | DYNAMIC | FAST_FORWARD | READ_ONLY | SCROLL_LOCKS | OPTIMISTIC | TYPE_WARNING )
 			int alt360=12;
 			switch (input.LA(1))
 			{
@@ -2087,9 +2087,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt360)
 			{
 			case 1:
-				// TransactSql.g:1893:7: LOCAL
+				// TransactSql.g:1892:7: LOCAL
 				{
-				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16725); if (state.failed) return value;
+				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16724); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Local; 
@@ -2098,9 +2098,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1894:7: GLOBAL
+				// TransactSql.g:1893:7: GLOBAL
 				{
-				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16735); if (state.failed) return value;
+				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16734); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Global; 
@@ -2109,9 +2109,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 3:
-				// TransactSql.g:1895:7: FORWARD_ONLY
+				// TransactSql.g:1894:7: FORWARD_ONLY
 				{
-				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16745); if (state.failed) return value;
+				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16744); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ForwardOnly; 
@@ -2120,9 +2120,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:1896:7: SCROLL
+				// TransactSql.g:1895:7: SCROLL
 				{
-				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16755); if (state.failed) return value;
+				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16754); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Scroll; 
@@ -2131,9 +2131,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 5:
-				// TransactSql.g:1897:7: STATIC
+				// TransactSql.g:1896:7: STATIC
 				{
-				Match(input,STATIC,Follow._STATIC_in_cursorOption16765); if (state.failed) return value;
+				Match(input,STATIC,Follow._STATIC_in_cursorOption16764); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Static; 
@@ -2142,9 +2142,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 6:
-				// TransactSql.g:1898:7: KEYSET
+				// TransactSql.g:1897:7: KEYSET
 				{
-				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16775); if (state.failed) return value;
+				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16774); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Keyset; 
@@ -2153,9 +2153,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 7:
-				// TransactSql.g:1899:7: DYNAMIC
+				// TransactSql.g:1898:7: DYNAMIC
 				{
-				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16785); if (state.failed) return value;
+				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16784); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Dynamic; 
@@ -2164,9 +2164,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 8:
-				// TransactSql.g:1900:7: FAST_FORWARD
+				// TransactSql.g:1899:7: FAST_FORWARD
 				{
-				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16795); if (state.failed) return value;
+				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16794); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.FastForward; 
@@ -2175,9 +2175,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 9:
-				// TransactSql.g:1901:7: READ_ONLY
+				// TransactSql.g:1900:7: READ_ONLY
 				{
-				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16805); if (state.failed) return value;
+				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16804); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ReadOnly; 
@@ -2186,9 +2186,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 10:
-				// TransactSql.g:1902:7: SCROLL_LOCKS
+				// TransactSql.g:1901:7: SCROLL_LOCKS
 				{
-				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16815); if (state.failed) return value;
+				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16814); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ScrollLocks; 
@@ -2197,9 +2197,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 11:
-				// TransactSql.g:1903:7: OPTIMISTIC
+				// TransactSql.g:1902:7: OPTIMISTIC
 				{
-				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16825); if (state.failed) return value;
+				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16824); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Optimistic; 
@@ -2208,9 +2208,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 12:
-				// TransactSql.g:1904:7: TYPE_WARNING
+				// TransactSql.g:1903:7: TYPE_WARNING
 				{
-				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16835); if (state.failed) return value;
+				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16834); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.TypeWarning; 
@@ -2235,7 +2235,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "cursorOption"
 
 	// $ANTLR start "openCursorStatement"
-	// TransactSql.g:1907:1: openCursorStatement returns [OpenCursorStatement value] : OPEN source= cursorSource ;
+	// TransactSql.g:1906:1: openCursorStatement returns [OpenCursorStatement value] : OPEN source= cursorSource ;
 	[GrammarRule("openCursorStatement")]
 	private OpenCursorStatement openCursorStatement()
 	{
@@ -2245,11 +2245,11 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1908:5: ( OPEN source= cursorSource )
-			// TransactSql.g:1908:7: OPEN source= cursorSource
+			// TransactSql.g:1907:5: ( OPEN source= cursorSource )
+			// TransactSql.g:1907:7: OPEN source= cursorSource
 			{
-			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16858); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_openCursorStatement16862);
+			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16857); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_openCursorStatement16861);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -2275,7 +2275,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "openCursorStatement"
 
 	// $ANTLR start "cursorSource"
-	// TransactSql.g:1913:1: cursorSource returns [CursorSource value] : ( (global= GLOBAL )? name= statementEndIdentifier |cursorVariable= variable );
+	// TransactSql.g:1912:1: cursorSource returns [CursorSource value] : ( (global= GLOBAL )? name= statementEndIdentifier |cursorVariable= variable );
 	[GrammarRule("cursorSource")]
 	private CursorSource cursorSource()
 	{
@@ -2287,7 +2287,7 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:1914:5: ( (global= GLOBAL )? name= statementEndIdentifier |cursorVariable= variable )
+			// TransactSql.g:1913:5: ( (global= GLOBAL )? name= statementEndIdentifier |cursorVariable= variable )
 			int alt362=2;
 			int LA362_1 = input.LA(1);
 
@@ -2308,9 +2308,9 @@ public partial class TransactSqlParser : Parser
 			switch (alt362)
 			{
 			case 1:
-				// TransactSql.g:1914:7: (global= GLOBAL )? name= statementEndIdentifier
+				// TransactSql.g:1913:7: (global= GLOBAL )? name= statementEndIdentifier
 				{
-				// TransactSql.g:1914:7: (global= GLOBAL )?
+				// TransactSql.g:1913:7: (global= GLOBAL )?
 				int alt361=2;
 				try
 				{
@@ -2323,16 +2323,16 @@ public partial class TransactSqlParser : Parser
 				switch (alt361)
 				{
 				case 1:
-					// TransactSql.g:1914:9: global= GLOBAL
+					// TransactSql.g:1913:9: global= GLOBAL
 					{
-					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16891); if (state.failed) return value;
+					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16890); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				PushFollow(Follow._statementEndIdentifier_in_cursorSource16898);
+				PushFollow(Follow._statementEndIdentifier_in_cursorSource16897);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2344,9 +2344,9 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:1915:7: cursorVariable= variable
+				// TransactSql.g:1914:7: cursorVariable= variable
 				{
-				PushFollow(Follow._variable_in_cursorSource16910);
+				PushFollow(Follow._variable_in_cursorSource16909);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
