@@ -30,7 +30,7 @@ STRIP = re.compile(r"^\s*(OnCreated\(\);|Debug\w+\(.*\);|TraceIn\(.*\);|TraceOut
                    r"|try \{ Debug\w+\(.*\);|\} finally \{ Debug\w+\(.*\); \}|partial void (Enter|Leave)Rule_\w+\(\);)\s*$")
 # The Follow-gap of the grammar a new rule stands in (the existing rule before it) names its file.
 AREAS = {None: "Start", "procedureParameterList": "Statements", "fetchCursorStatement": "Expressions",
-         "ntSpecialScalarFunction": "Functions", "builtinTypeQuotedIdentifier": "Names", "bitOrAssign": "Literals"}
+         "ntSpecialScalarFunction": "Functions", "builtinTypeQuotedIdentifier": "Names", "bitOrAssign": "Statements"}
 RULE = re.compile(r"\t// \$ANTLR start \"(\w+)\"\n.*?\t// \$ANTLR end \"\1\"\n", re.S)
 
 

@@ -2216,9 +2216,6 @@ public partial class TransactSqlParser
 		public static readonly BitSet _MAX_in_dataType25622 = new BitSet(new ulong[]{0x0UL,0x0UL,0x0UL,0x0UL,0x0UL,0x0UL,0x0UL,0x2UL});
 		public static readonly BitSet _Integer_in_dataType25628 = new BitSet(new ulong[]{0x0UL,0x0UL,0x0UL,0x0UL,0x0UL,0x0UL,0x0UL,0x2UL});
 		public static readonly BitSet _RPAREN_in_dataType25632 = new BitSet(new ulong[]{0x2UL});
-		public static readonly BitSet _simpleStatements_in_catchBlock29860 = new BitSet(new ulong[]{0x0UL,0x0UL,0x20000000UL});
-		public static readonly BitSet _END_in_catchBlock29865 = new BitSet(new ulong[]{0x0UL,0x20000UL});
-		public static readonly BitSet _CATCH_in_catchBlock29867 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BIGINT_in_builtinTypeIdentifier26541 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BINARY_in_builtinTypeIdentifier26553 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _BIT_in_builtinTypeIdentifier26565 = new BitSet(new ulong[]{0x2UL});
@@ -2421,6 +2418,9 @@ public partial class TransactSqlParser
 		public static readonly BitSet _GLOBAL_in_cursorSource16890 = new BitSet(new ulong[]{0xFFFFFFCF386FC6B0UL,0xFFA1186222DF39FFUL,0xDFBFEE409870254DUL,0xFA36100000000237UL,0xBDD38BF2F1FD89D2UL,0xFF911EFF80C1139DUL,0xF4ADFBFFBFFFFFFFUL,0x813A783F7DFFCAE9UL,0x3FC0CF52CFUL});
 		public static readonly BitSet _statementEndIdentifier_in_cursorSource16897 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _variable_in_cursorSource16909 = new BitSet(new ulong[]{0x2UL});
+		public static readonly BitSet _simpleStatements_in_catchBlock29860 = new BitSet(new ulong[]{0x0UL,0x0UL,0x20000000UL});
+		public static readonly BitSet _END_in_catchBlock29865 = new BitSet(new ulong[]{0x0UL,0x20000UL});
+		public static readonly BitSet _CATCH_in_catchBlock29867 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _batchStatement_in_batch345 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _simpleStatements_in_batch366 = new BitSet(new ulong[]{0x2UL});
 		public static readonly BitSet _createViewStatement_in_batchStatement391 = new BitSet(new ulong[]{0x2UL,0x0UL,0x0UL,0x0UL,0x0UL,0x0UL,0x0UL,0x400UL});
