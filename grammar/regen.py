@@ -8,11 +8,13 @@ Debug*/Trace*/EnterRule/LeaveRule calls the code in src/ does not have, then com
 that both have: the order of the Follow names (the element X of Follow._X_in_rule<n>), the
 tokens the rule tests in its lookahead, and the number of DFA predictions. It prints the
 differences and the DFA state counts (from the eot strings) of both sides. With --write it
-brings into src/ what the code lacks: the rule methods absent from src/ (TransactSqlParser.<Area>.cs)
-and the Follow class (TransactSqlParser.Follow.cs), whose first-commit names get the sets of the
-same elements, matched by their order within each rule.
-A first-commit DFA whose own SpecialStateTransition names other states than the generated one
-gets the generated DFA laid out in the states it names (fit_dfa).
+brings into src/ what the code lacks: the rule methods absent from src/ (TransactSqlParser.<Area>.cs,
+with the constructors and parser members in .Start.cs), the Follow class (TransactSqlParser.Follow.cs),
+whose first-commit names get the sets of the same elements, matched by their order within each rule,
+and the DFAs: tables filled in place in the first commit's DFA classes, absent classes, constructors
+and special-state methods in TransactSqlParser.DFA.cs. A first-commit DFA whose own
+SpecialStateTransition names other states than the generated one gets the generated DFA laid out
+in the states it names (fit_dfa). Running --write again gives the same files.
 """
 import argparse
 import os
