@@ -1739,9 +1739,9 @@ procedureParameter returns [ProcedureParameter value]
       ( type=dataType | cursor=CURSOR )
       ( varying=VARYING )?
       ( EQUAL defaultValue=constant )?
-      ( isOutput=outputToken )?
+      ( output=( OUT | OUTPUT ) )?
       ( readOnly=READONLY )?
-      { value = new ProcedureParameter(name, type, cursor != null, varying != null, defaultValue, isOutput, readOnly != null); }
+      { value = new ProcedureParameter(name, type, cursor != null, varying != null, defaultValue, output != null, readOnly != null); }
     ;
 
 // createProcedureStatement calls this on LA(1) == WITH without matching WITH itself.
@@ -2690,29 +2690,30 @@ genericTypeIdentifier returns [Identifier value]
     | n=nonKeyword { value = new Identifier(IdentifierType.Plain, n); }
     ;
 
-// -- data types (decisions 490-514; the schema prefix is dfa512) --
+// -- data types (decisions 490-512 here, 512-534 in the first commit: the schema prefix is dfa512 and
+// builtinTypeBracketedIdentifier's decision 535) --
 
 // [schema.]user_type, whose optional schema is dfa512; or a built-in type written plain, [bracketed]
 // or "quoted", with the parameters that type takes. [max] and "max" are no type (FIRST(dataType)
-// leaves them out); MAX alone is a user type name. VARYING is greedy because a procedure parameter
-// may itself be followed by VARYING (procedureParameter).
+// leaves them out); MAX alone is a user type name. The types without parameters are one
+// alternative (createFunctionStatement's dfa321 has 1751 states only so); NATIONAL CHAR[ACTER] is
+// NCHAR written long. A VARYING after a type is procedureParameter's.
 dataType returns [DataType value]
     : ( gti1=genericTypeIdentifier DOT )? gti2=genericTypeIdentifier
       { value = new UserDataType(gti1, gti2); }
-    | ( BIGINT | BR_BIGINT | QT_BIGINT )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.BigInt); }
+    | t=( BIGINT | BR_BIGINT | QT_BIGINT | BIT | BR_BIT | QT_BIT | DATE | BR_DATE | QT_DATE | DATETIME | BR_DATETIME | QT_DATETIME
+        | HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID | IMAGE | BR_IMAGE | QT_IMAGE | INT | BR_INT | QT_INT | INTEGER | BR_INTEGER | QT_INTEGER
+        | MONEY | BR_MONEY | QT_MONEY | NTEXT | BR_NTEXT | QT_NTEXT | REAL | BR_REAL | QT_REAL | ROWVERSION | BR_ROWVERSION | QT_ROWVERSION
+        | SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME | SMALLINT | BR_SMALLINT | QT_SMALLINT | SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY | SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT
+        | TEXT | BR_TEXT | QT_TEXT | TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP | TINYINT | BR_TINYINT | QT_TINYINT | UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER )
+      { value = new SimpleBuiltinDataType((SimpleBuiltinDataTypeType)System.Enum.Parse(typeof(SimpleBuiltinDataTypeType),
+          TokenNames[t.Type].Replace("BR_", "").Replace("QT_", "").Replace("_", ""), true)); }
     | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length=Integer RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Binary, false, length?.Text, null); }
-    | ( BIT | BR_BIT | QT_BIT )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Bit); }
     | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length=Integer RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Char, false, length?.Text, null); }
     | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length=Integer RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Character, false, length?.Text, null); }
-    | ( DATE | BR_DATE | QT_DATE )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Date); }
-    | ( DATETIME | BR_DATETIME | QT_DATETIME )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.DateTime); }
     | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length=Integer RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.DateTime2, false, length?.Text, null); }
     | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length=Integer RPAREN )?
@@ -2723,55 +2724,22 @@ dataType returns [DataType value]
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Decimal, false, length?.Text, scale?.Text); }
     | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length=Integer RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Float, false, length?.Text, null); }
-    | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.HierarchyId); }
-    | ( IMAGE | BR_IMAGE | QT_IMAGE )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Image); }
-    | ( INT | BR_INT | QT_INT )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Int); }
-    | ( INTEGER | BR_INTEGER | QT_INTEGER )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Integer); }
-    | ( MONEY | BR_MONEY | QT_MONEY )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Money); }
     | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length=Integer RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.NChar, false, length?.Text, null); }
-    | ( NTEXT | BR_NTEXT | QT_NTEXT )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.NText); }
     | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length=Integer ( COMMA scale=Integer )? RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Numeric, false, length?.Text, scale?.Text); }
     | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN ( max=MAX | length=Integer ) RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.NVarChar, max != null, length?.Text, null); }
-    | ( REAL | BR_REAL | QT_REAL )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Real); }
-    | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.RowVersion); }
-    | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallDateTime); }
-    | ( SMALLINT | BR_SMALLINT | QT_SMALLINT )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallInt); }
-    | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallMoney); }
-    | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SqlVariant); }
-    | ( TEXT | BR_TEXT | QT_TEXT )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Text); }
     | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length=Integer RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.Time, false, length?.Text, null); }
-    | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.TimeStamp); }
-    | ( TINYINT | BR_TINYINT | QT_TINYINT )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.TinyInt); }
-    | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER )
-      { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.UniqueIdentifier); }
     | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN ( max=MAX | length=Integer ) RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.VarBinary, max != null, length?.Text, null); }
     | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN ( max=MAX | length=Integer ) RPAREN )?
       { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.VarChar, max != null, length?.Text, null); }
     | DOUBLE PRECISION
       { value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Float); }
-    | NATIONAL ( CHAR | CHARACTER ) ( options { greedy = true; } : varying=VARYING )?
-      ( LPAREN ( max=MAX | length=Integer ) RPAREN )?
-      { value = SizedBuiltinDataType.Create(varying != null ? SimpleBuiltinDataTypeType.NVarChar : SimpleBuiltinDataTypeType.NChar, max != null, length?.Text, null); }
+    | NATIONAL ( CHAR | CHARACTER ) ( LPAREN length=Integer RPAREN )?
+      { value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.NChar, false, length?.Text, null); }
     ;
 
 

@@ -1935,358 +1935,7 @@ public partial class TransactSqlParser
 		switch (_s)
 		{
 		case 0:
-		case 1:
-		case 2:
-		case 3:
-		case 4:
-		case 5:
-		case 6:
-		case 7:
-		case 8:
-		case 9:
-		case 10:
-		case 11:
-		case 12:
-		case 13:
-		case 15:
-		case 16:
-		case 17:
-		case 18:
-		case 19:
-		case 22:
-		case 23:
-		case 24:
-		case 27:
-		case 28:
-		case 29:
-		case 33:
-		case 34:
-		case 35:
-		case 36:
-		case 37:
-		case 39:
-		case 40:
-		case 41:
-		case 44:
-		case 45:
-		case 46:
-		case 47:
-		case 48:
-		case 53:
-		case 54:
-		case 55:
-		case 58:
-		case 59:
-		case 60:
-		case 61:
-		case 64:
-		case 65:
-		case 66:
-		case 67:
-		case 69:
-		case 71:
-		case 72:
-		case 73:
-		case 74:
-		case 77:
-		case 78:
-		case 79:
-		case 83:
-		case 84:
-		case 85:
-		case 86:
-		case 87:
-		case 90:
-		case 91:
-		case 92:
-		case 95:
-		case 96:
-		case 97:
-		case 99:
-		case 100:
-		case 101:
-		case 102:
-		case 104:
-		case 105:
-		case 106:
-		case 107:
-		case 108:
-		case 109:
-		case 111:
-		case 114:
-		case 115:
-		case 116:
-		case 117:
-		case 118:
-		case 119:
-		case 123:
-		case 124:
-		case 125:
-		case 127:
-		case 128:
-		case 129:
-		case 130:
-		case 134:
-		case 135:
-		case 136:
-		case 137:
-		case 138:
-		case 139:
-		case 140:
-		case 143:
-		case 144:
-		case 145:
-		case 146:
-		case 149:
-		case 150:
-		case 151:
-		case 153:
-		case 154:
-		case 155:
-		case 156:
-		case 157:
-		case 158:
-		case 159:
-		case 160:
-		case 161:
-		case 162:
-		case 165:
-		case 166:
-		case 167:
-		case 168:
-		case 169:
-		case 170:
-		case 173:
-		case 174:
-		case 176:
-		case 178:
-		case 179:
-		case 180:
-		case 182:
-		case 183:
-		case 184:
-		case 186:
-		case 187:
-		case 188:
-		case 190:
-		case 191:
-		case 197:
-		case 198:
-		case 199:
-		case 203:
-		case 204:
-		case 205:
-		case 207:
-		case 210:
-		case 211:
-		case 212:
-		case 217:
-		case 218:
-		case 219:
-		case 224:
-		case 225:
-		case 226:
-		case 229:
-		case 231:
-		case 232:
-		case 233:
-		case 238:
-		case 239:
-		case 240:
-		case 242:
-		case 243:
-		case 244:
-		case 246:
-		case 249:
-		case 250:
-		case 251:
-		case 252:
-		case 253:
-		case 254:
-		case 255:
-		case 256:
-		case 257:
-		case 258:
-		case 259:
-		case 260:
-		case 261:
-		case 262:
-		case 265:
-		case 266:
-		case 267:
-		case 270:
-		case 271:
-		case 272:
-		case 274:
-		case 275:
-		case 276:
-		case 278:
-		case 279:
 		case 280:
-		case 281:
-		case 283:
-		case 284:
-		case 285:
-		case 287:
-		case 288:
-		case 289:
-		case 290:
-		case 295:
-		case 296:
-		case 297:
-		case 299:
-		case 300:
-		case 301:
-		case 303:
-		case 304:
-		case 305:
-		case 306:
-		case 309:
-		case 310:
-		case 311:
-		case 312:
-		case 313:
-		case 314:
-		case 316:
-		case 317:
-		case 318:
-		case 321:
-		case 324:
-		case 325:
-		case 326:
-			{
-				input.Rewind();
-				if ((LA188_1==COLON) && (EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
-
-				else if ((LA188_1==EOF||(LA188_1>=ABSOLUTE && LA188_1<=ACTION)||LA188_1==AFTER||(LA188_1>=ALLOW_PAGE_LOCKS && LA188_1<=ALTER)||(LA188_1>=ANSI_DEFAULTS && LA188_1<=ANSI_WARNINGS)||(LA188_1>=ARITHABORT && LA188_1<=ARITHIGNORE)||(LA188_1>=AT && LA188_1<=BEGIN)||(LA188_1>=BIGINT && LA188_1<=BREAK)||(LA188_1>=BR_BIGINT && LA188_1<=BR_VARCHAR)||(LA188_1>=BracketedIdentifier && LA188_1<=CALLER)||(LA188_1>=CAST && LA188_1<=CHECKSUM_AGG)||(LA188_1>=CHOOSE && LA188_1<=CLOSE)||(LA188_1>=CODEPAGE && LA188_1<=COLLATE)||(LA188_1>=COLUMNS && LA188_1<=COMMIT)||(LA188_1>=CONCAT && LA188_1<=CONSTRAINT)||LA188_1==CONTINUE||(LA188_1>=COUNT && LA188_1<=CREATE)||LA188_1==CUME_DIST||LA188_1==CURSOR_CLOSE_ON_COMMIT||(LA188_1>=DATABASE_DEFAULT && LA188_1<=DENSE_RANK)||LA188_1==DISABLE||LA188_1==DMY||LA188_1==DOT||(LA188_1>=DROP && LA188_1<=DYNAMIC)||(LA188_1>=ELSE && LA188_1<=END)||LA188_1==ERRORFILE||(LA188_1>=EXEC && LA188_1<=EXECUTE)||LA188_1==EXPAND||(LA188_1>=FAST && LA188_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA188_1>=FIRST && LA188_1<=FOLLOWING)||(LA188_1>=FORCE && LA188_1<=FORWARD_ONLY)||LA188_1==FULLSCAN||(LA188_1>=GLOBAL && LA188_1<=GOTO)||(LA188_1>=GROUPING && LA188_1<=HASH)||(LA188_1>=HIERARCHYID && LA188_1<=HINT)||(LA188_1>=IDENTITY && LA188_1<=IMPLICIT_TRANSACTIONS)||LA188_1==INCLUDE||(LA188_1>=INPUT && LA188_1<=INTEGER)||LA188_1==IO||(LA188_1>=KEEP && LA188_1<=KEEPFIXED)||(LA188_1>=KEYSET && LA188_1<=LEAD)||(LA188_1>=LOB_COMPACTION && LA188_1<=LOCK_TIMEOUT)||(LA188_1>=LOOP && LA188_1<=LPAREN)||(LA188_1>=MARK && LA188_1<=MDY)||LA188_1==MIN||(LA188_1>=MONEY && LA188_1<=MYD)||LA188_1==NAME||(LA188_1>=NCHAR && LA188_1<=NO)||(LA188_1>=NOCOUNT && LA188_1<=NOLOCK)||(LA188_1>=NONE && LA188_1<=NULL)||(LA188_1>=NUMERIC && LA188_1<=NVARCHAR)||LA188_1==OBJECT||(LA188_1>=ONLINE && LA188_1<=OPEN)||(LA188_1>=OPTIMISTIC && LA188_1<=OPTIMIZE)||(LA188_1>=OWNER && LA188_1<=PARTITIONS)||(LA188_1>=PERCENTILE_CONT && LA188_1<=PERSISTED)||LA188_1==PRECEDING||(LA188_1>=PRIMARY && LA188_1<=PRIOR)||(LA188_1>=PROFILE && LA188_1<=REPEATABLEREAD)||(LA188_1>=RESAMPLE && LA188_1<=RETURNS)||(LA188_1>=ROBUST && LA188_1<=ROLLBACK)||(LA188_1>=ROW && LA188_1<=RPAREN)||(LA188_1>=SAMPLE && LA188_1<=SERIALIZABLE)||(LA188_1>=SET && LA188_1<=SMALLMONEY)||(LA188_1>=SORT_IN_TEMPDB && LA188_1<=STATIC)||(LA188_1>=STATISTICS_NORECOMPUTE && LA188_1<=SYSTEM)||(LA188_1>=TABLOCK && LA188_1<=TEXTIMAGE_ON)||(LA188_1>=THROW && LA188_1<=TIES)||(LA188_1>=TIME && LA188_1<=TINYINT)||LA188_1==TRACK_COLUMNS_UPDATED||LA188_1==TRUNCATE||(LA188_1>=TRY_PARSE && LA188_1<=UNDEFINED)||(LA188_1>=UNIQUE && LA188_1<=USE)||LA188_1==USING||LA188_1==VALUE||(LA188_1>=VAR && LA188_1<=VARP)||(LA188_1>=VIEWS && LA188_1<=VIEW_METADATA)||LA188_1==WAITFOR||(LA188_1>=WHILE && LA188_1<=YMD))) {s = 2;}
-
-				input.Seek(index188_1);
-				break;
-			}
-		case 14:
-		case 221:
-			{
-				input.Rewind();
-				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
-
-				else if ((true)) {s = 2;}
-
-				input.Seek(index188_1);
-				break;
-			}
-		case 20:
-		case 21:
-		case 25:
-		case 26:
-		case 31:
-		case 32:
-		case 38:
-		case 42:
-		case 43:
-		case 49:
-		case 50:
-		case 51:
-		case 52:
-		case 56:
-		case 57:
-		case 62:
-		case 63:
-		case 68:
-		case 75:
-		case 76:
-		case 80:
-		case 81:
-		case 82:
-		case 88:
-		case 89:
-		case 93:
-		case 94:
-		case 98:
-		case 103:
-		case 110:
-		case 112:
-		case 113:
-		case 120:
-		case 121:
-		case 122:
-		case 126:
-		case 131:
-		case 132:
-		case 133:
-		case 141:
-		case 142:
-		case 147:
-		case 148:
-		case 152:
-		case 163:
-		case 171:
-		case 172:
-		case 175:
-		case 177:
-		case 181:
-		case 185:
-		case 189:
-		case 192:
-		case 193:
-		case 194:
-		case 195:
-		case 196:
-		case 200:
-		case 201:
-		case 202:
-		case 206:
-		case 208:
-		case 209:
-		case 213:
-		case 214:
-		case 215:
-		case 216:
-		case 220:
-		case 222:
-		case 223:
-		case 227:
-		case 228:
-		case 230:
-		case 234:
-		case 235:
-		case 236:
-		case 237:
-		case 241:
-		case 245:
-		case 247:
-		case 248:
-		case 263:
-		case 264:
-		case 268:
-		case 269:
-		case 273:
-		case 277:
-		case 282:
-		case 286:
-		case 291:
-		case 292:
-		case 293:
-		case 294:
-		case 298:
-		case 302:
-		case 307:
-		case 308:
-		case 315:
-		case 319:
-		case 320:
-		case 322:
-		case 323:
-			{
-				input.Rewind();
-				if ((LA188_1==COLON) && (EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
-
-				else if ((LA188_1==EOF||(LA188_1>=ABSOLUTE && LA188_1<=ACTION)||LA188_1==AFTER||(LA188_1>=ALLOW_PAGE_LOCKS && LA188_1<=ALTER)||(LA188_1>=ANSI_DEFAULTS && LA188_1<=ANSI_WARNINGS)||(LA188_1>=ARITHABORT && LA188_1<=ARITHIGNORE)||(LA188_1>=AT && LA188_1<=BEGIN)||(LA188_1>=BIGINT && LA188_1<=BREAK)||(LA188_1>=BR_BIGINT && LA188_1<=BR_VARCHAR)||(LA188_1>=BracketedIdentifier && LA188_1<=CALLER)||(LA188_1>=CAST && LA188_1<=CHECKSUM_AGG)||(LA188_1>=CHOOSE && LA188_1<=CLOSE)||(LA188_1>=CODEPAGE && LA188_1<=COLLATE)||(LA188_1>=COLUMNS && LA188_1<=COMMIT)||(LA188_1>=CONCAT && LA188_1<=CONSTRAINT)||LA188_1==CONTINUE||(LA188_1>=COUNT && LA188_1<=CREATE)||LA188_1==CUME_DIST||LA188_1==CURSOR_CLOSE_ON_COMMIT||(LA188_1>=DATABASE_DEFAULT && LA188_1<=DENSE_RANK)||LA188_1==DISABLE||LA188_1==DMY||(LA188_1>=DROP && LA188_1<=DYNAMIC)||(LA188_1>=ELSE && LA188_1<=END)||LA188_1==ERRORFILE||(LA188_1>=EXEC && LA188_1<=EXECUTE)||LA188_1==EXPAND||(LA188_1>=FAST && LA188_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA188_1>=FIRST && LA188_1<=FOLLOWING)||(LA188_1>=FORCE && LA188_1<=FORWARD_ONLY)||LA188_1==FULLSCAN||(LA188_1>=GLOBAL && LA188_1<=GOTO)||(LA188_1>=GROUPING && LA188_1<=HASH)||(LA188_1>=HIERARCHYID && LA188_1<=HINT)||(LA188_1>=IDENTITY && LA188_1<=IMPLICIT_TRANSACTIONS)||LA188_1==INCLUDE||(LA188_1>=INPUT && LA188_1<=INTEGER)||LA188_1==IO||(LA188_1>=KEEP && LA188_1<=KEEPFIXED)||(LA188_1>=KEYSET && LA188_1<=LEAD)||(LA188_1>=LOB_COMPACTION && LA188_1<=LOCK_TIMEOUT)||(LA188_1>=LOOP && LA188_1<=LPAREN)||(LA188_1>=MARK && LA188_1<=MDY)||LA188_1==MIN||(LA188_1>=MONEY && LA188_1<=MYD)||LA188_1==NAME||(LA188_1>=NCHAR && LA188_1<=NO)||(LA188_1>=NOCOUNT && LA188_1<=NOLOCK)||(LA188_1>=NONE && LA188_1<=NULL)||(LA188_1>=NUMERIC && LA188_1<=NVARCHAR)||LA188_1==OBJECT||(LA188_1>=ONLINE && LA188_1<=OPEN)||(LA188_1>=OPTIMISTIC && LA188_1<=OPTIMIZE)||(LA188_1>=OWNER && LA188_1<=PARTITIONS)||(LA188_1>=PERCENTILE_CONT && LA188_1<=PERSISTED)||LA188_1==PRECEDING||(LA188_1>=PRIMARY && LA188_1<=PRIOR)||(LA188_1>=PROFILE && LA188_1<=REPEATABLEREAD)||(LA188_1>=RESAMPLE && LA188_1<=RETURNS)||(LA188_1>=ROBUST && LA188_1<=ROLLBACK)||(LA188_1>=ROW && LA188_1<=RPAREN)||(LA188_1>=SAMPLE && LA188_1<=SERIALIZABLE)||(LA188_1>=SET && LA188_1<=SMALLMONEY)||(LA188_1>=SORT_IN_TEMPDB && LA188_1<=STATIC)||(LA188_1>=STATISTICS_NORECOMPUTE && LA188_1<=SYSTEM)||(LA188_1>=TABLOCK && LA188_1<=TEXTIMAGE_ON)||(LA188_1>=THROW && LA188_1<=TIES)||(LA188_1>=TIME && LA188_1<=TINYINT)||LA188_1==TRACK_COLUMNS_UPDATED||LA188_1==TRUNCATE||(LA188_1>=TRY_PARSE && LA188_1<=UNDEFINED)||(LA188_1>=UNIQUE && LA188_1<=USE)||LA188_1==USING||LA188_1==VALUE||(LA188_1>=VAR && LA188_1<=VARP)||(LA188_1>=VIEWS && LA188_1<=VIEW_METADATA)||LA188_1==WAITFOR||(LA188_1>=WHILE && LA188_1<=YMD))) {s = 2;}
-
-				input.Seek(index188_1);
-				break;
-			}
-		case 30:
-		case 70:
 			{
 				input.Rewind();
 				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 379;}
@@ -2296,7 +1945,358 @@ public partial class TransactSqlParser
 				input.Seek(index188_1);
 				break;
 			}
+		case 1:
+		case 2:
+		case 3:
+		case 6:
+		case 7:
+		case 8:
+		case 10:
+		case 11:
+		case 12:
+		case 17:
+		case 18:
+		case 19:
+		case 20:
+		case 22:
+		case 23:
+		case 24:
+		case 27:
+		case 28:
+		case 29:
+		case 33:
+		case 36:
+		case 37:
+		case 38:
+		case 42:
+		case 43:
+		case 44:
+		case 45:
+		case 46:
+		case 47:
+		case 50:
+		case 51:
+		case 52:
+		case 53:
+		case 55:
+		case 56:
+		case 57:
+		case 59:
+		case 60:
+		case 61:
+		case 62:
+		case 63:
+		case 64:
+		case 65:
+		case 68:
+		case 69:
+		case 70:
+		case 73:
+		case 74:
+		case 75:
+		case 78:
+		case 79:
+		case 80:
+		case 81:
+		case 87:
+		case 88:
+		case 89:
+		case 90:
+		case 91:
+		case 92:
+		case 93:
+		case 94:
+		case 95:
+		case 96:
+		case 98:
+		case 99:
+		case 100:
+		case 102:
+		case 103:
+		case 104:
+		case 105:
+		case 106:
+		case 107:
+		case 108:
+		case 109:
+		case 110:
+		case 111:
+		case 112:
+		case 113:
+		case 114:
+		case 118:
+		case 119:
+		case 120:
+		case 123:
+		case 124:
+		case 125:
+		case 126:
+		case 127:
+		case 128:
+		case 129:
+		case 130:
+		case 131:
+		case 134:
+		case 135:
+		case 136:
+		case 137:
+		case 138:
+		case 139:
+		case 140:
+		case 141:
+		case 142:
+		case 143:
+		case 144:
+		case 145:
+		case 146:
+		case 147:
+		case 148:
+		case 150:
+		case 151:
+		case 152:
+		case 153:
+		case 155:
+		case 156:
+		case 157:
+		case 158:
+		case 160:
+		case 161:
+		case 162:
 		case 164:
+		case 166:
+		case 167:
+		case 168:
+		case 171:
+		case 172:
+		case 173:
+		case 174:
+		case 176:
+		case 177:
+		case 178:
+		case 179:
+		case 180:
+		case 181:
+		case 182:
+		case 183:
+		case 184:
+		case 185:
+		case 186:
+		case 191:
+		case 192:
+		case 193:
+		case 194:
+		case 195:
+		case 196:
+		case 197:
+		case 198:
+		case 199:
+		case 200:
+		case 204:
+		case 205:
+		case 206:
+		case 207:
+		case 208:
+		case 209:
+		case 210:
+		case 211:
+		case 212:
+		case 213:
+		case 215:
+		case 216:
+		case 217:
+		case 220:
+		case 221:
+		case 222:
+		case 223:
+		case 226:
+		case 227:
+		case 228:
+		case 231:
+		case 232:
+		case 233:
+		case 234:
+		case 238:
+		case 239:
+		case 240:
+		case 241:
+		case 243:
+		case 244:
+		case 245:
+		case 248:
+		case 249:
+		case 250:
+		case 251:
+		case 254:
+		case 256:
+		case 257:
+		case 258:
+		case 263:
+		case 264:
+		case 267:
+		case 268:
+		case 269:
+		case 270:
+		case 271:
+		case 274:
+		case 276:
+		case 277:
+		case 278:
+		case 285:
+		case 286:
+		case 287:
+		case 292:
+		case 293:
+		case 294:
+		case 295:
+		case 296:
+		case 300:
+		case 301:
+		case 302:
+		case 303:
+		case 306:
+		case 307:
+		case 308:
+		case 312:
+		case 313:
+		case 314:
+		case 315:
+		case 316:
+		case 320:
+		case 321:
+		case 322:
+		case 323:
+			{
+				input.Rewind();
+				if ((LA188_1==COLON) && (EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
+
+				else if ((LA188_1==EOF||(LA188_1>=ABSOLUTE && LA188_1<=ACTION)||LA188_1==AFTER||(LA188_1>=ALLOW_PAGE_LOCKS && LA188_1<=ALTER)||(LA188_1>=ANSI_DEFAULTS && LA188_1<=ANSI_WARNINGS)||(LA188_1>=ARITHABORT && LA188_1<=ARITHIGNORE)||(LA188_1>=AT && LA188_1<=BEGIN)||(LA188_1>=BIGINT && LA188_1<=BREAK)||(LA188_1>=BR_BIGINT && LA188_1<=BR_VARCHAR)||(LA188_1>=BracketedIdentifier && LA188_1<=CALLER)||(LA188_1>=CAST && LA188_1<=CHECKSUM_AGG)||(LA188_1>=CHOOSE && LA188_1<=CLOSE)||(LA188_1>=CODEPAGE && LA188_1<=COLLATE)||(LA188_1>=COLUMNS && LA188_1<=COMMIT)||(LA188_1>=CONCAT && LA188_1<=CONSTRAINT)||LA188_1==CONTINUE||(LA188_1>=COUNT && LA188_1<=CREATE)||LA188_1==CUME_DIST||LA188_1==CURSOR_CLOSE_ON_COMMIT||(LA188_1>=DATABASE_DEFAULT && LA188_1<=DENSE_RANK)||LA188_1==DISABLE||LA188_1==DMY||LA188_1==DOT||(LA188_1>=DROP && LA188_1<=DYNAMIC)||(LA188_1>=ELSE && LA188_1<=END)||LA188_1==ERRORFILE||(LA188_1>=EXEC && LA188_1<=EXECUTE)||LA188_1==EXPAND||(LA188_1>=FAST && LA188_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA188_1>=FIRST && LA188_1<=FOLLOWING)||(LA188_1>=FORCE && LA188_1<=FORWARD_ONLY)||LA188_1==FULLSCAN||(LA188_1>=GLOBAL && LA188_1<=GOTO)||(LA188_1>=GROUPING && LA188_1<=HASH)||(LA188_1>=HIERARCHYID && LA188_1<=HINT)||(LA188_1>=IDENTITY && LA188_1<=IMPLICIT_TRANSACTIONS)||LA188_1==INCLUDE||(LA188_1>=INPUT && LA188_1<=INTEGER)||LA188_1==IO||(LA188_1>=KEEP && LA188_1<=KEEPFIXED)||(LA188_1>=KEYSET && LA188_1<=LEAD)||(LA188_1>=LOB_COMPACTION && LA188_1<=LOCK_TIMEOUT)||(LA188_1>=LOOP && LA188_1<=LPAREN)||(LA188_1>=MARK && LA188_1<=MDY)||LA188_1==MIN||(LA188_1>=MONEY && LA188_1<=MYD)||LA188_1==NAME||(LA188_1>=NCHAR && LA188_1<=NO)||(LA188_1>=NOCOUNT && LA188_1<=NOLOCK)||(LA188_1>=NONE && LA188_1<=NULL)||(LA188_1>=NUMERIC && LA188_1<=NVARCHAR)||LA188_1==OBJECT||(LA188_1>=ONLINE && LA188_1<=OPEN)||(LA188_1>=OPTIMISTIC && LA188_1<=OPTIMIZE)||(LA188_1>=OWNER && LA188_1<=PARTITIONS)||(LA188_1>=PERCENTILE_CONT && LA188_1<=PERSISTED)||LA188_1==PRECEDING||(LA188_1>=PRIMARY && LA188_1<=PRIOR)||(LA188_1>=PROFILE && LA188_1<=REPEATABLEREAD)||(LA188_1>=RESAMPLE && LA188_1<=RETURNS)||(LA188_1>=ROBUST && LA188_1<=ROLLBACK)||(LA188_1>=ROW && LA188_1<=RPAREN)||(LA188_1>=SAMPLE && LA188_1<=SERIALIZABLE)||(LA188_1>=SET && LA188_1<=SMALLMONEY)||(LA188_1>=SORT_IN_TEMPDB && LA188_1<=STATIC)||(LA188_1>=STATISTICS_NORECOMPUTE && LA188_1<=SYSTEM)||(LA188_1>=TABLOCK && LA188_1<=TEXTIMAGE_ON)||(LA188_1>=THROW && LA188_1<=TIES)||(LA188_1>=TIME && LA188_1<=TINYINT)||LA188_1==TRACK_COLUMNS_UPDATED||LA188_1==TRUNCATE||(LA188_1>=TRY_PARSE && LA188_1<=UNDEFINED)||(LA188_1>=UNIQUE && LA188_1<=USE)||LA188_1==USING||LA188_1==VALUE||(LA188_1>=VAR && LA188_1<=VARP)||(LA188_1>=VIEWS && LA188_1<=VIEW_METADATA)||LA188_1==WAITFOR||(LA188_1>=WHILE && LA188_1<=YMD))) {s = 2;}
+
+				input.Seek(index188_1);
+				break;
+			}
+		case 4:
+		case 5:
+		case 13:
+		case 14:
+		case 15:
+		case 16:
+		case 21:
+		case 25:
+		case 26:
+		case 30:
+		case 31:
+		case 32:
+		case 34:
+		case 35:
+		case 39:
+		case 40:
+		case 41:
+		case 48:
+		case 49:
+		case 54:
+		case 58:
+		case 66:
+		case 67:
+		case 71:
+		case 72:
+		case 76:
+		case 77:
+		case 82:
+		case 83:
+		case 84:
+		case 85:
+		case 86:
+		case 97:
+		case 101:
+		case 115:
+		case 116:
+		case 117:
+		case 121:
+		case 122:
+		case 132:
+		case 133:
+		case 149:
+		case 154:
+		case 159:
+		case 163:
+		case 165:
+		case 169:
+		case 170:
+		case 175:
+		case 187:
+		case 188:
+		case 189:
+		case 190:
+		case 201:
+		case 202:
+		case 203:
+		case 219:
+		case 224:
+		case 225:
+		case 229:
+		case 230:
+		case 235:
+		case 236:
+		case 237:
+		case 242:
+		case 246:
+		case 247:
+		case 252:
+		case 253:
+		case 255:
+		case 259:
+		case 260:
+		case 261:
+		case 262:
+		case 265:
+		case 266:
+		case 272:
+		case 273:
+		case 275:
+		case 279:
+		case 281:
+		case 282:
+		case 283:
+		case 284:
+		case 288:
+		case 289:
+		case 290:
+		case 291:
+		case 297:
+		case 298:
+		case 299:
+		case 304:
+		case 305:
+		case 309:
+		case 310:
+		case 311:
+		case 317:
+		case 318:
+		case 319:
+		case 324:
+		case 325:
+		case 326:
+			{
+				input.Rewind();
+				if ((LA188_1==COLON) && (EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
+
+				else if ((LA188_1==EOF||(LA188_1>=ABSOLUTE && LA188_1<=ACTION)||LA188_1==AFTER||(LA188_1>=ALLOW_PAGE_LOCKS && LA188_1<=ALTER)||(LA188_1>=ANSI_DEFAULTS && LA188_1<=ANSI_WARNINGS)||(LA188_1>=ARITHABORT && LA188_1<=ARITHIGNORE)||(LA188_1>=AT && LA188_1<=BEGIN)||(LA188_1>=BIGINT && LA188_1<=BREAK)||(LA188_1>=BR_BIGINT && LA188_1<=BR_VARCHAR)||(LA188_1>=BracketedIdentifier && LA188_1<=CALLER)||(LA188_1>=CAST && LA188_1<=CHECKSUM_AGG)||(LA188_1>=CHOOSE && LA188_1<=CLOSE)||(LA188_1>=CODEPAGE && LA188_1<=COLLATE)||(LA188_1>=COLUMNS && LA188_1<=COMMIT)||(LA188_1>=CONCAT && LA188_1<=CONSTRAINT)||LA188_1==CONTINUE||(LA188_1>=COUNT && LA188_1<=CREATE)||LA188_1==CUME_DIST||LA188_1==CURSOR_CLOSE_ON_COMMIT||(LA188_1>=DATABASE_DEFAULT && LA188_1<=DENSE_RANK)||LA188_1==DISABLE||LA188_1==DMY||(LA188_1>=DROP && LA188_1<=DYNAMIC)||(LA188_1>=ELSE && LA188_1<=END)||LA188_1==ERRORFILE||(LA188_1>=EXEC && LA188_1<=EXECUTE)||LA188_1==EXPAND||(LA188_1>=FAST && LA188_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA188_1>=FIRST && LA188_1<=FOLLOWING)||(LA188_1>=FORCE && LA188_1<=FORWARD_ONLY)||LA188_1==FULLSCAN||(LA188_1>=GLOBAL && LA188_1<=GOTO)||(LA188_1>=GROUPING && LA188_1<=HASH)||(LA188_1>=HIERARCHYID && LA188_1<=HINT)||(LA188_1>=IDENTITY && LA188_1<=IMPLICIT_TRANSACTIONS)||LA188_1==INCLUDE||(LA188_1>=INPUT && LA188_1<=INTEGER)||LA188_1==IO||(LA188_1>=KEEP && LA188_1<=KEEPFIXED)||(LA188_1>=KEYSET && LA188_1<=LEAD)||(LA188_1>=LOB_COMPACTION && LA188_1<=LOCK_TIMEOUT)||(LA188_1>=LOOP && LA188_1<=LPAREN)||(LA188_1>=MARK && LA188_1<=MDY)||LA188_1==MIN||(LA188_1>=MONEY && LA188_1<=MYD)||LA188_1==NAME||(LA188_1>=NCHAR && LA188_1<=NO)||(LA188_1>=NOCOUNT && LA188_1<=NOLOCK)||(LA188_1>=NONE && LA188_1<=NULL)||(LA188_1>=NUMERIC && LA188_1<=NVARCHAR)||LA188_1==OBJECT||(LA188_1>=ONLINE && LA188_1<=OPEN)||(LA188_1>=OPTIMISTIC && LA188_1<=OPTIMIZE)||(LA188_1>=OWNER && LA188_1<=PARTITIONS)||(LA188_1>=PERCENTILE_CONT && LA188_1<=PERSISTED)||LA188_1==PRECEDING||(LA188_1>=PRIMARY && LA188_1<=PRIOR)||(LA188_1>=PROFILE && LA188_1<=REPEATABLEREAD)||(LA188_1>=RESAMPLE && LA188_1<=RETURNS)||(LA188_1>=ROBUST && LA188_1<=ROLLBACK)||(LA188_1>=ROW && LA188_1<=RPAREN)||(LA188_1>=SAMPLE && LA188_1<=SERIALIZABLE)||(LA188_1>=SET && LA188_1<=SMALLMONEY)||(LA188_1>=SORT_IN_TEMPDB && LA188_1<=STATIC)||(LA188_1>=STATISTICS_NORECOMPUTE && LA188_1<=SYSTEM)||(LA188_1>=TABLOCK && LA188_1<=TEXTIMAGE_ON)||(LA188_1>=THROW && LA188_1<=TIES)||(LA188_1>=TIME && LA188_1<=TINYINT)||LA188_1==TRACK_COLUMNS_UPDATED||LA188_1==TRUNCATE||(LA188_1>=TRY_PARSE && LA188_1<=UNDEFINED)||(LA188_1>=UNIQUE && LA188_1<=USE)||LA188_1==USING||LA188_1==VALUE||(LA188_1>=VAR && LA188_1<=VARP)||(LA188_1>=VIEWS && LA188_1<=VIEW_METADATA)||LA188_1==WAITFOR||(LA188_1>=WHILE && LA188_1<=YMD))) {s = 2;}
+
+				input.Seek(index188_1);
+				break;
+			}
+		case 9:
+		case 218:
+			{
+				input.Rewind();
+				if ((EvaluatePredicate(synpred10_TransactSql_fragment))) {s = 380;}
+
+				else if ((true)) {s = 2;}
+
+				input.Seek(index188_1);
+				break;
+			}
+		case 214:
 			{
 				input.Rewind();
 				if ((LA188_1==FILESTREAM)) {s = 3;}
@@ -6846,38 +6846,38 @@ public partial class TransactSqlParser
 			"\x1\xFFFF\x1\x1\x1\x2\x1\x3\x12E\xFFFF\x1\x5\x1\x6\x1\xFFFF\x1\x4\x1"+
 			"\x7\x3\xFFFF";
 		private const string DFA432_specialS =
-			"\x4\xFFFF\x1\x11\x1\x8\x1\x24\x1\xBB\x1\xB0\x1\xCF\x1\xC5\x1\xE3\x1\xD9"+
-			"\x1\xF6\x1\xED\x1\x108\x1\x100\x1\x119\x1\x111\x1\x129\x1\x121\x1\x9"+
-			"\x1\x0\x1\x1B\x1\x12\x1\x2F\x1\x25\x1\x43\x1\x39\x1\x57\x1\x4E\x1\x6B"+
-			"\x1\x61\x1\x7F\x1\x75\x1\x93\x1\x89\x1\xA6\x1\x9D\x1\xBC\x1\xB1\x1\x38"+
-			"\x1\x2E\x1\x4C\x1\x1D\x1\x14\x1\x31\x1\x27\x1\x45\x1\x3B\x1\x59\x1\x50"+
-			"\x1\x6D\x1\x63\x1\x81\x1\x77\x1\x95\x1\x8B\x1\xA8\x1\x9F\x1\xBF\x1\xB5"+
-			"\x1\xD3\x1\xC9\x1\xE6\x1\xDC\x1\xF9\x1\xF0\x1\x10B\x1\x103\x1\x11C\x1"+
-			"\x114\x1\x12C\x1\x124\x1\xC\x1\x3\x1\x1E\x1\x15\x1\x32\x1\x28\x1\x46"+
-			"\x1\x3C\x1\x5A\x1\x51\x1\x6E\x1\x64\x1\x82\x1\x78\x1\x96\x1\x8C\x1\xA9"+
-			"\x1\xA0\x1\xBE\x1\xB4\x1\xD2\x1\xC8\x1\xE5\x1\xDB\x1\xF8\x1\xEF\x1\x10A"+
-			"\x1\x102\x1\x11B\x1\x113\x1\x12B\x1\x123\x1\xB\x1\x2\x1\x1F\x1\x16\x1"+
-			"\x33\x1\x29\x1\x47\x1\x3D\x1\x5B\x1\x52\x1\x6F\x1\x65\x1\x83\x1\x79\x1"+
-			"\x97\x1\x8D\x1\xAA\x1\xA1\x1\xC0\x1\xB6\x1\xD4\x1\xCA\x1\xE7\x1\xDD\x1"+
-			"\xFA\x1\xF1\x1\x10C\x1\x104\x1\x11D\x1\x115\x1\x12D\x1\x125\x1\xD\x1"+
-			"\x4\x1\x20\x1\x17\x1\x34\x1\x2A\x1\x48\x1\x3E\x1\x5C\x1\x53\x1\x70\x1"+
-			"\x66\x1\x84\x1\x7A\x1\x98\x1\x8E\x1\xAB\x1\xA2\x1\xC1\x1\xB7\x1\xD5\x1"+
-			"\xCB\x1\xE8\x1\xDE\x1\xFB\x1\xF2\x1\x10D\x1\x105\x1\x11E\x1\x116\x1\x12E"+
-			"\x1\x126\x1\xE\x1\x5\x1\x21\x1\x18\x1\x35\x1\x2B\x1\x49\x1\x3F\x1\x5D"+
-			"\x1\x54\x1\x71\x1\x67\x1\x85\x1\x7B\x1\x99\x1\x8F\x1\xAC\x1\xA3\x1\xC2"+
-			"\x1\xB8\x1\xD6\x1\xCC\x1\xE9\x1\xDF\x1\xFC\x1\xF3\x1\x10E\x1\x106\x1"+
-			"\x11F\x1\x117\x1\x12F\x1\x127\x1\xF\x1\x6\x1\x22\x1\x19\x1\x36\x1\x2C"+
-			"\x1\x4A\x1\x40\x1\x5E\x1\x55\x1\x72\x1\x68\x1\x86\x1\x7C\x1\x9A\x1\x90"+
-			"\x1\xAD\x1\xA4\x1\xC3\x1\xB9\x1\xD7\x1\xCD\x1\xEA\x1\xE0\x1\xFD\x1\xF4"+
-			"\x1\x10F\x1\xB2\x1\xD0\x1\xC6\x1\xE4\x1\xDA\x1\xF7\x1\xEE\x1\x109\x1"+
-			"\x101\x1\x11A\x1\x112\x1\x12A\x1\x122\x1\xA\x1\x1\x1\x1C\x1\x13\x1\x30"+
-			"\x1\x26\x1\x44\x1\x3A\x1\x58\x1\x4F\x1\x6C\x1\x62\x1\x80\x1\x76\x1\x94"+
-			"\x1\x8A\x1\xA7\x1\x9E\x1\xBD\x1\xB3\x1\xD1\x1\xC7\x1\xEB\x1\xE1\x1\xFE"+
-			"\x1\xF5\x1\x110\x1\x107\x1\x120\x1\x118\x1\x130\x1\x128\x1\x10\x1\x7"+
-			"\x1\x23\x1\x1A\x1\x37\x1\x2D\x1\x4B\x1\x41\x1\x5F\x1\x56\x1\x73\x1\x69"+
-			"\x1\x87\x1\x7D\x1\x9B\x1\x91\x1\xAE\x1\xA5\x1\xC4\x1\xBA\x1\xD8\x1\xCE"+
-			"\x1\xEC\x1\xE2\x1\xFF\x1\x74\x1\x6A\x1\x88\x1\x7E\x1\x9C\x1\x92\x1\xAF"+
-			"\x5\xFFFF\x1\x4D\x1\x42\x1\x60}>";
+			"\x4\xFFFF\x1\x11B\x1\x111\x1\x12E\x1\x30\x1\x50\x1\x45\x1\x66\x1\x5C"+
+			"\x1\x7D\x1\x72\x1\x91\x1\x86\x1\xA2\x1\x99\x1\xB2\x1\xAA\x1\xC2\x1\xBA"+
+			"\x1\xD2\x1\xCA\x1\xE4\x1\xDB\x1\xF6\x1\xED\x1\x108\x1\xFF\x1\x11C\x1"+
+			"\x112\x1\x12F\x1\x125\x1\x12\x1\x8\x1\x27\x1\x1C\x1\x3B\x1\x31\x1\x51"+
+			"\x1\x11\x1\x7\x1\x25\x1\xDD\x1\xD4\x1\xEF\x1\xE6\x1\x101\x1\xF8\x1\x114"+
+			"\x1\x10A\x1\x127\x1\x11E\x1\xA\x1\x0\x1\x1E\x1\x14\x1\x33\x1\x29\x1\x49"+
+			"\x1\x3E\x1\x5F\x1\x55\x1\x75\x1\x6A\x1\x89\x1\x80\x1\x9C\x1\x94\x1\xAD"+
+			"\x1\xA5\x1\xBD\x1\xB5\x1\xCD\x1\xC5\x1\xDE\x1\xD5\x1\xF0\x1\xE7\x1\x102"+
+			"\x1\xF9\x1\x115\x1\x10B\x1\x128\x1\x11F\x1\xB\x1\x1\x1\x1F\x1\x15\x1"+
+			"\x34\x1\x2A\x1\x48\x1\x3D\x1\x5E\x1\x54\x1\x74\x1\x69\x1\x88\x1\x7F\x1"+
+			"\x9B\x1\x93\x1\xAC\x1\xA4\x1\xBC\x1\xB4\x1\xCC\x1\xC4\x1\xDF\x1\xD6\x1"+
+			"\xF1\x1\xE8\x1\x103\x1\xFA\x1\x116\x1\x10C\x1\x129\x1\x120\x1\xC\x1\x2"+
+			"\x1\x20\x1\x16\x1\x35\x1\x2B\x1\x4A\x1\x3F\x1\x60\x1\x56\x1\x76\x1\x6B"+
+			"\x1\x8A\x1\x81\x1\x9D\x1\x95\x1\xAE\x1\xA6\x1\xBE\x1\xB6\x1\xCE\x1\xC6"+
+			"\x1\xE0\x1\xD7\x1\xF2\x1\xE9\x1\x104\x1\xFB\x1\x117\x1\x10D\x1\x12A\x1"+
+			"\x121\x1\xD\x1\x3\x1\x21\x1\x17\x1\x36\x1\x2C\x1\x4B\x1\x40\x1\x61\x1"+
+			"\x57\x1\x77\x1\x6C\x1\x8B\x1\x82\x1\x9E\x1\x96\x1\xAF\x1\xA7\x1\xBF\x1"+
+			"\xB7\x1\xCF\x1\xC7\x1\xE1\x1\xD8\x1\xF3\x1\xEA\x1\x105\x1\xFC\x1\x118"+
+			"\x1\x10E\x1\x12B\x1\x122\x1\xE\x1\x4\x1\x22\x1\x18\x1\x37\x1\x2D\x1\x4C"+
+			"\x1\x41\x1\x62\x1\x58\x1\x78\x1\x6D\x1\x8C\x1\x83\x1\x9F\x1\x97\x1\xB0"+
+			"\x1\xA8\x1\xC0\x1\xB8\x1\xD0\x1\xC8\x1\xE2\x1\xD9\x1\xF4\x1\xEB\x1\x106"+
+			"\x1\xFD\x1\x119\x1\x10F\x1\x12C\x1\x123\x1\xF\x1\x5\x1\x23\x1\x19\x1"+
+			"\x38\x1\x2E\x1\x4D\x1\x42\x1\x63\x1\x59\x1\x79\x1\x6E\x1\x8D\x1\x84\x1"+
+			"\xA0\x1\x52\x1\x46\x1\x67\x1\x5D\x1\x7E\x1\x73\x1\x92\x1\x87\x1\xA3\x1"+
+			"\x9A\x1\xB3\x1\xAB\x1\xC3\x1\xBB\x1\xD3\x1\xCB\x1\xE5\x1\xDC\x1\xF7\x1"+
+			"\xEE\x1\x109\x1\x100\x1\x11D\x1\x113\x1\x130\x1\x126\x1\x13\x1\x9\x1"+
+			"\x28\x1\x1D\x1\x3C\x1\x32\x1\x53\x1\x47\x1\x68\x1\x7A\x1\x6F\x1\x8E\x1"+
+			"\x85\x1\xA1\x1\x98\x1\xB1\x1\xA9\x1\xC1\x1\xB9\x1\xD1\x1\xC9\x1\xE3\x1"+
+			"\xDA\x1\xF5\x1\xEC\x1\x107\x1\xFE\x1\x11A\x1\x110\x1\x12D\x1\x124\x1"+
+			"\x10\x1\x6\x1\x24\x1\x1A\x1\x39\x1\x2F\x1\x4E\x1\x43\x1\x64\x1\x5A\x1"+
+			"\x7B\x1\x70\x1\x8F\x1\x4F\x1\x44\x1\x65\x1\x5B\x1\x7C\x1\x71\x1\x90\x5"+
+			"\xFFFF\x1\x26\x1\x1B\x1\x3A}>";
 		private const string DFA432_row0 =
 			"\x2\x136\xC\xFFFF\x1\x136\x4\xFFFF\x1\x136\x38\xFFFF\x1\x136\x5\xFFFF\x1\x136\x2D\xFFFF\x1\x136\x4\xFFFF\x1\x134\xC\xFFFF\x1\x136\x1\xFFFF\x1\x136\x1\xFFFF\x1\x136\x4C\xFFFF\x1\x136\x10\xFFFF\x1\x136\xB\xFFFF\x1\x136\xD\xFFFF\x2\x136\x6\xFFFF\x1\x135\x9\xFFFF\x1\x136\x1\xFFFF\x1\x136\x12\xFFFF\x1\x136\x17\xFFFF\x1\x136\x13\xFFFF\x1\x136\x1\xFFFF\x1\x136\x51\xFFFF\x1\x136";
 		private static readonly string[] DFA432_transitionS =
@@ -7011,7 +7011,6 @@ public partial class TransactSqlParser
 		case 24:
 		case 25:
 		case 26:
-		case 27:
 		case 28:
 		case 29:
 		case 30:
@@ -7022,7 +7021,6 @@ public partial class TransactSqlParser
 		case 35:
 		case 36:
 		case 37:
-		case 38:
 		case 39:
 		case 40:
 		case 41:
@@ -7042,7 +7040,6 @@ public partial class TransactSqlParser
 		case 55:
 		case 56:
 		case 57:
-		case 58:
 		case 59:
 		case 60:
 		case 61:
@@ -7050,6 +7047,7 @@ public partial class TransactSqlParser
 		case 63:
 		case 64:
 		case 65:
+		case 66:
 		case 67:
 		case 68:
 		case 69:
@@ -7060,6 +7058,7 @@ public partial class TransactSqlParser
 		case 74:
 		case 75:
 		case 76:
+		case 77:
 		case 78:
 		case 79:
 		case 80:
@@ -7078,6 +7077,7 @@ public partial class TransactSqlParser
 		case 93:
 		case 94:
 		case 95:
+		case 96:
 		case 97:
 		case 98:
 		case 99:
@@ -7297,9 +7297,9 @@ public partial class TransactSqlParser
 				input.Seek(index432_1);
 				break;
 			}
-		case 66:
-		case 77:
-		case 96:
+		case 27:
+		case 38:
+		case 58:
 			{
 				input.Rewind();
 				if ((LA432_1==LPAREN) && (EvaluatePredicate(synpred18_TransactSql_fragment))) {s = 309;}

@@ -38,7 +38,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1933:9: option= fetchCursorOption
 					{
-					PushFollow(Follow._fetchCursorOption_in_fetchCursorOptions17025);
+					PushFollow(Follow._fetchCursorOption_in_fetchCursorOptions17033);
 					option=fetchCursorOption();
 					PopFollow();
 					if (state.failed) return value;
@@ -141,7 +141,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1939:7: NEXT
 				{
-				Match(input,NEXT,Follow._NEXT_in_fetchCursorOption17057); if (state.failed) return value;
+				Match(input,NEXT,Follow._NEXT_in_fetchCursorOption17065); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Next, null); 
@@ -152,7 +152,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1940:7: PRIOR
 				{
-				Match(input,PRIOR,Follow._PRIOR_in_fetchCursorOption17067); if (state.failed) return value;
+				Match(input,PRIOR,Follow._PRIOR_in_fetchCursorOption17075); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Prior, null); 
@@ -163,7 +163,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1941:7: FIRST
 				{
-				Match(input,FIRST,Follow._FIRST_in_fetchCursorOption17077); if (state.failed) return value;
+				Match(input,FIRST,Follow._FIRST_in_fetchCursorOption17085); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.First, null); 
@@ -174,7 +174,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1942:7: LAST
 				{
-				Match(input,LAST,Follow._LAST_in_fetchCursorOption17087); if (state.failed) return value;
+				Match(input,LAST,Follow._LAST_in_fetchCursorOption17095); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new FetchCursorOption(FetchCursorOptionType.Last, null); 
@@ -185,7 +185,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:1943:7: ABSOLUTE (n1= constant |v1= variable )
 				{
-				Match(input,ABSOLUTE,Follow._ABSOLUTE_in_fetchCursorOption17097); if (state.failed) return value;
+				Match(input,ABSOLUTE,Follow._ABSOLUTE_in_fetchCursorOption17105); if (state.failed) return value;
 				// TransactSql.g:1943:16: (n1= constant |v1= variable )
 				int alt367=2;
 				int LA367_1 = input.LA(1);
@@ -209,7 +209,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1943:18: n1= constant
 					{
-					PushFollow(Follow._constant_in_fetchCursorOption17103);
+					PushFollow(Follow._constant_in_fetchCursorOption17111);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -223,7 +223,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1943:49: v1= variable
 					{
-					PushFollow(Follow._variable_in_fetchCursorOption17111);
+					PushFollow(Follow._variable_in_fetchCursorOption17119);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -247,7 +247,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:1945:7: RELATIVE (n2= constant |v2= variable )
 				{
-				Match(input,RELATIVE,Follow._RELATIVE_in_fetchCursorOption17131); if (state.failed) return value;
+				Match(input,RELATIVE,Follow._RELATIVE_in_fetchCursorOption17139); if (state.failed) return value;
 				// TransactSql.g:1945:16: (n2= constant |v2= variable )
 				int alt368=2;
 				int LA368_1 = input.LA(1);
@@ -271,7 +271,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1945:18: n2= constant
 					{
-					PushFollow(Follow._constant_in_fetchCursorOption17137);
+					PushFollow(Follow._constant_in_fetchCursorOption17145);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -285,7 +285,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1945:49: v2= variable
 					{
-					PushFollow(Follow._variable_in_fetchCursorOption17145);
+					PushFollow(Follow._variable_in_fetchCursorOption17153);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -337,7 +337,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1951:5: (v1= variable ( COMMA v2= variable )* )
 			// TransactSql.g:1951:7: v1= variable ( COMMA v2= variable )*
 			{
-			PushFollow(Follow._variable_in_variableList17181);
+			PushFollow(Follow._variable_in_variableList17189);
 			v1=variable();
 			PopFollow();
 			if (state.failed) return value;
@@ -361,8 +361,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1952:9: COMMA v2= variable
 					{
-					Match(input,COMMA,Follow._COMMA_in_variableList17193); if (state.failed) return value;
-					PushFollow(Follow._variable_in_variableList17197);
+					Match(input,COMMA,Follow._COMMA_in_variableList17201); if (state.failed) return value;
+					PushFollow(Follow._variable_in_variableList17205);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -412,8 +412,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1956:5: ( CLOSE source= cursorSource )
 			// TransactSql.g:1956:7: CLOSE source= cursorSource
 			{
-			Match(input,CLOSE,Follow._CLOSE_in_closeStatement17223); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_closeStatement17227);
+			Match(input,CLOSE,Follow._CLOSE_in_closeStatement17231); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_closeStatement17235);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -452,8 +452,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1960:5: ( DEALLOCATE source= cursorSource )
 			// TransactSql.g:1960:7: DEALLOCATE source= cursorSource
 			{
-			Match(input,DEALLOCATE,Follow._DEALLOCATE_in_deallocateStatement17250); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_deallocateStatement17254);
+			Match(input,DEALLOCATE,Follow._DEALLOCATE_in_deallocateStatement17258); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_deallocateStatement17262);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -571,8 +571,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1969:7: SET variables= selectVariableList
 				{
-				Match(input,SET,Follow._SET_in_setStatement17286); if (state.failed) return value;
-				PushFollow(Follow._selectVariableList_in_setStatement17290);
+				Match(input,SET,Follow._SET_in_setStatement17294); if (state.failed) return value;
+				PushFollow(Follow._selectVariableList_in_setStatement17298);
 				variables=selectVariableList();
 				PopFollow();
 				if (state.failed) return value;
@@ -586,8 +586,8 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1970:7: SET o1= setOnOffOption ( COMMA o2= setOnOffOption )* on1= onOff
 				{
-				Match(input,SET,Follow._SET_in_setStatement17300); if (state.failed) return value;
-				PushFollow(Follow._setOnOffOption_in_setStatement17304);
+				Match(input,SET,Follow._SET_in_setStatement17308); if (state.failed) return value;
+				PushFollow(Follow._setOnOffOption_in_setStatement17312);
 				o1=setOnOffOption();
 				PopFollow();
 				if (state.failed) return value;
@@ -611,8 +611,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1970:55: COMMA o2= setOnOffOption
 						{
-						Match(input,COMMA,Follow._COMMA_in_setStatement17310); if (state.failed) return value;
-						PushFollow(Follow._setOnOffOption_in_setStatement17314);
+						Match(input,COMMA,Follow._COMMA_in_setStatement17318); if (state.failed) return value;
+						PushFollow(Follow._setOnOffOption_in_setStatement17322);
 						o2=setOnOffOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -632,7 +632,7 @@ public partial class TransactSqlParser : Parser
 				loop371:
 					;
 
-				PushFollow(Follow._onOff_in_setStatement17323);
+				PushFollow(Follow._onOff_in_setStatement17331);
 				on1=onOff();
 				PopFollow();
 				if (state.failed) return value;
@@ -646,13 +646,13 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1972:7: SET IDENTITY_INSERT table= dbObject on2= onOff
 				{
-				Match(input,SET,Follow._SET_in_setStatement17339); if (state.failed) return value;
-				Match(input,IDENTITY_INSERT,Follow._IDENTITY_INSERT_in_setStatement17341); if (state.failed) return value;
-				PushFollow(Follow._dbObject_in_setStatement17345);
+				Match(input,SET,Follow._SET_in_setStatement17347); if (state.failed) return value;
+				Match(input,IDENTITY_INSERT,Follow._IDENTITY_INSERT_in_setStatement17349); if (state.failed) return value;
+				PushFollow(Follow._dbObject_in_setStatement17353);
 				table=dbObject();
 				PopFollow();
 				if (state.failed) return value;
-				PushFollow(Follow._onOff_in_setStatement17349);
+				PushFollow(Follow._onOff_in_setStatement17357);
 				on2=onOff();
 				PopFollow();
 				if (state.failed) return value;
@@ -666,12 +666,12 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1973:7: SET option= setValueOption optionValue= expression
 				{
-				Match(input,SET,Follow._SET_in_setStatement17359); if (state.failed) return value;
-				PushFollow(Follow._setValueOption_in_setStatement17363);
+				Match(input,SET,Follow._SET_in_setStatement17367); if (state.failed) return value;
+				PushFollow(Follow._setValueOption_in_setStatement17371);
 				option=setValueOption();
 				PopFollow();
 				if (state.failed) return value;
-				PushFollow(Follow._expression_in_setStatement17367);
+				PushFollow(Follow._expression_in_setStatement17375);
 				optionValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -873,7 +873,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1977:7: ANSI_DEFAULTS
 				{
-				Match(input,ANSI_DEFAULTS,Follow._ANSI_DEFAULTS_in_setOnOffOption17390); if (state.failed) return value;
+				Match(input,ANSI_DEFAULTS,Follow._ANSI_DEFAULTS_in_setOnOffOption17398); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiDefaults; 
@@ -884,7 +884,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1978:7: ANSI_NULLS
 				{
-				Match(input,ANSI_NULLS,Follow._ANSI_NULLS_in_setOnOffOption17400); if (state.failed) return value;
+				Match(input,ANSI_NULLS,Follow._ANSI_NULLS_in_setOnOffOption17408); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNulls; 
@@ -895,7 +895,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1979:7: ANSI_NULL_DFLT_OFF
 				{
-				Match(input,ANSI_NULL_DFLT_OFF,Follow._ANSI_NULL_DFLT_OFF_in_setOnOffOption17410); if (state.failed) return value;
+				Match(input,ANSI_NULL_DFLT_OFF,Follow._ANSI_NULL_DFLT_OFF_in_setOnOffOption17418); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNullDfltOff; 
@@ -906,7 +906,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1980:7: ANSI_NULL_DFLT_ON
 				{
-				Match(input,ANSI_NULL_DFLT_ON,Follow._ANSI_NULL_DFLT_ON_in_setOnOffOption17420); if (state.failed) return value;
+				Match(input,ANSI_NULL_DFLT_ON,Follow._ANSI_NULL_DFLT_ON_in_setOnOffOption17428); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiNullDfltOn; 
@@ -917,7 +917,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:1981:7: ANSI_PADDING
 				{
-				Match(input,ANSI_PADDING,Follow._ANSI_PADDING_in_setOnOffOption17430); if (state.failed) return value;
+				Match(input,ANSI_PADDING,Follow._ANSI_PADDING_in_setOnOffOption17438); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiPadding; 
@@ -928,7 +928,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:1982:7: ANSI_WARNINGS
 				{
-				Match(input,ANSI_WARNINGS,Follow._ANSI_WARNINGS_in_setOnOffOption17440); if (state.failed) return value;
+				Match(input,ANSI_WARNINGS,Follow._ANSI_WARNINGS_in_setOnOffOption17448); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.AnsiWarnings; 
@@ -939,7 +939,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:1983:7: ARITHABORT
 				{
-				Match(input,ARITHABORT,Follow._ARITHABORT_in_setOnOffOption17450); if (state.failed) return value;
+				Match(input,ARITHABORT,Follow._ARITHABORT_in_setOnOffOption17458); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ArithAbort; 
@@ -950,7 +950,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:1984:7: ARITHIGNORE
 				{
-				Match(input,ARITHIGNORE,Follow._ARITHIGNORE_in_setOnOffOption17460); if (state.failed) return value;
+				Match(input,ARITHIGNORE,Follow._ARITHIGNORE_in_setOnOffOption17468); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ArithIgnore; 
@@ -961,7 +961,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:1985:7: CONCAT_NULL_YIELDS_NULL
 				{
-				Match(input,CONCAT_NULL_YIELDS_NULL,Follow._CONCAT_NULL_YIELDS_NULL_in_setOnOffOption17470); if (state.failed) return value;
+				Match(input,CONCAT_NULL_YIELDS_NULL,Follow._CONCAT_NULL_YIELDS_NULL_in_setOnOffOption17478); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ConcatNullYieldsNull; 
@@ -972,7 +972,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:1986:7: CURSOR_CLOSE_ON_COMMIT
 				{
-				Match(input,CURSOR_CLOSE_ON_COMMIT,Follow._CURSOR_CLOSE_ON_COMMIT_in_setOnOffOption17480); if (state.failed) return value;
+				Match(input,CURSOR_CLOSE_ON_COMMIT,Follow._CURSOR_CLOSE_ON_COMMIT_in_setOnOffOption17488); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.CursorCloseOnCommit; 
@@ -983,7 +983,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:1987:7: FMTONLY
 				{
-				Match(input,FMTONLY,Follow._FMTONLY_in_setOnOffOption17490); if (state.failed) return value;
+				Match(input,FMTONLY,Follow._FMTONLY_in_setOnOffOption17498); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.FmtOnly; 
@@ -994,7 +994,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:1988:7: FORCEPLAN
 				{
-				Match(input,FORCEPLAN,Follow._FORCEPLAN_in_setOnOffOption17500); if (state.failed) return value;
+				Match(input,FORCEPLAN,Follow._FORCEPLAN_in_setOnOffOption17508); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ForcePlan; 
@@ -1005,7 +1005,7 @@ public partial class TransactSqlParser : Parser
 			case 13:
 				// TransactSql.g:1989:7: IMPLICIT_TRANSACTIONS
 				{
-				Match(input,IMPLICIT_TRANSACTIONS,Follow._IMPLICIT_TRANSACTIONS_in_setOnOffOption17510); if (state.failed) return value;
+				Match(input,IMPLICIT_TRANSACTIONS,Follow._IMPLICIT_TRANSACTIONS_in_setOnOffOption17518); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ImplicitTransactions; 
@@ -1016,7 +1016,7 @@ public partial class TransactSqlParser : Parser
 			case 14:
 				// TransactSql.g:1990:7: NOCOUNT
 				{
-				Match(input,NOCOUNT,Follow._NOCOUNT_in_setOnOffOption17520); if (state.failed) return value;
+				Match(input,NOCOUNT,Follow._NOCOUNT_in_setOnOffOption17528); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NoCount; 
@@ -1027,7 +1027,7 @@ public partial class TransactSqlParser : Parser
 			case 15:
 				// TransactSql.g:1991:7: NOEXEC
 				{
-				Match(input,NOEXEC,Follow._NOEXEC_in_setOnOffOption17530); if (state.failed) return value;
+				Match(input,NOEXEC,Follow._NOEXEC_in_setOnOffOption17538); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NoExec; 
@@ -1038,7 +1038,7 @@ public partial class TransactSqlParser : Parser
 			case 16:
 				// TransactSql.g:1992:7: NUMERIC_ROUNDABORT
 				{
-				Match(input,NUMERIC_ROUNDABORT,Follow._NUMERIC_ROUNDABORT_in_setOnOffOption17540); if (state.failed) return value;
+				Match(input,NUMERIC_ROUNDABORT,Follow._NUMERIC_ROUNDABORT_in_setOnOffOption17548); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.NumericRoundAbort; 
@@ -1049,7 +1049,7 @@ public partial class TransactSqlParser : Parser
 			case 17:
 				// TransactSql.g:1993:7: PARSEONLY
 				{
-				Match(input,PARSEONLY,Follow._PARSEONLY_in_setOnOffOption17550); if (state.failed) return value;
+				Match(input,PARSEONLY,Follow._PARSEONLY_in_setOnOffOption17558); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ParseOnly; 
@@ -1060,7 +1060,7 @@ public partial class TransactSqlParser : Parser
 			case 18:
 				// TransactSql.g:1994:7: QUOTED_IDENTIFIER
 				{
-				Match(input,QUOTED_IDENTIFIER,Follow._QUOTED_IDENTIFIER_in_setOnOffOption17560); if (state.failed) return value;
+				Match(input,QUOTED_IDENTIFIER,Follow._QUOTED_IDENTIFIER_in_setOnOffOption17568); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.QuotedIdentifier; 
@@ -1071,7 +1071,7 @@ public partial class TransactSqlParser : Parser
 			case 19:
 				// TransactSql.g:1995:7: REMOTE_PROC_TRANSACTIONS
 				{
-				Match(input,REMOTE_PROC_TRANSACTIONS,Follow._REMOTE_PROC_TRANSACTIONS_in_setOnOffOption17570); if (state.failed) return value;
+				Match(input,REMOTE_PROC_TRANSACTIONS,Follow._REMOTE_PROC_TRANSACTIONS_in_setOnOffOption17578); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.RemoteProcTransactions; 
@@ -1082,7 +1082,7 @@ public partial class TransactSqlParser : Parser
 			case 20:
 				// TransactSql.g:1996:7: SHOWPLAN_ALL
 				{
-				Match(input,SHOWPLAN_ALL,Follow._SHOWPLAN_ALL_in_setOnOffOption17580); if (state.failed) return value;
+				Match(input,SHOWPLAN_ALL,Follow._SHOWPLAN_ALL_in_setOnOffOption17588); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanAll; 
@@ -1093,7 +1093,7 @@ public partial class TransactSqlParser : Parser
 			case 21:
 				// TransactSql.g:1997:7: SHOWPLAN_TEXT
 				{
-				Match(input,SHOWPLAN_TEXT,Follow._SHOWPLAN_TEXT_in_setOnOffOption17590); if (state.failed) return value;
+				Match(input,SHOWPLAN_TEXT,Follow._SHOWPLAN_TEXT_in_setOnOffOption17598); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanText; 
@@ -1104,7 +1104,7 @@ public partial class TransactSqlParser : Parser
 			case 22:
 				// TransactSql.g:1998:7: SHOWPLAN_XML
 				{
-				Match(input,SHOWPLAN_XML,Follow._SHOWPLAN_XML_in_setOnOffOption17600); if (state.failed) return value;
+				Match(input,SHOWPLAN_XML,Follow._SHOWPLAN_XML_in_setOnOffOption17608); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.ShowPlanXml; 
@@ -1115,7 +1115,7 @@ public partial class TransactSqlParser : Parser
 			case 23:
 				// TransactSql.g:1999:7: XACT_ABORT
 				{
-				Match(input,XACT_ABORT,Follow._XACT_ABORT_in_setOnOffOption17610); if (state.failed) return value;
+				Match(input,XACT_ABORT,Follow._XACT_ABORT_in_setOnOffOption17618); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.XactAbort; 
@@ -1126,8 +1126,8 @@ public partial class TransactSqlParser : Parser
 			case 24:
 				// TransactSql.g:2000:7: STATISTICS IO
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17620); if (state.failed) return value;
-				Match(input,IO,Follow._IO_in_setOnOffOption17622); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17628); if (state.failed) return value;
+				Match(input,IO,Follow._IO_in_setOnOffOption17630); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsIo; 
@@ -1138,8 +1138,8 @@ public partial class TransactSqlParser : Parser
 			case 25:
 				// TransactSql.g:2001:7: STATISTICS PROFILE
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17632); if (state.failed) return value;
-				Match(input,PROFILE,Follow._PROFILE_in_setOnOffOption17634); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17640); if (state.failed) return value;
+				Match(input,PROFILE,Follow._PROFILE_in_setOnOffOption17642); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsProfile; 
@@ -1150,8 +1150,8 @@ public partial class TransactSqlParser : Parser
 			case 26:
 				// TransactSql.g:2002:7: STATISTICS TIME
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17644); if (state.failed) return value;
-				Match(input,TIME,Follow._TIME_in_setOnOffOption17646); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17652); if (state.failed) return value;
+				Match(input,TIME,Follow._TIME_in_setOnOffOption17654); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsTime; 
@@ -1162,8 +1162,8 @@ public partial class TransactSqlParser : Parser
 			case 27:
 				// TransactSql.g:2003:7: STATISTICS XML
 				{
-				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17656); if (state.failed) return value;
-				Match(input,XML,Follow._XML_in_setOnOffOption17658); if (state.failed) return value;
+				Match(input,STATISTICS,Follow._STATISTICS_in_setOnOffOption17664); if (state.failed) return value;
+				Match(input,XML,Follow._XML_in_setOnOffOption17666); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.StatisticsXml; 
@@ -1233,7 +1233,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2008:7: DATEFIRST
 				{
-				Match(input,DATEFIRST,Follow._DATEFIRST_in_setValueOption17682); if (state.failed) return value;
+				Match(input,DATEFIRST,Follow._DATEFIRST_in_setValueOption17690); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.DateFirst; 
@@ -1244,7 +1244,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2009:7: DATEFORMAT
 				{
-				Match(input,DATEFORMAT,Follow._DATEFORMAT_in_setValueOption17692); if (state.failed) return value;
+				Match(input,DATEFORMAT,Follow._DATEFORMAT_in_setValueOption17700); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.DateFormat; 
@@ -1255,7 +1255,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2010:7: LANGUAGE
 				{
-				Match(input,LANGUAGE,Follow._LANGUAGE_in_setValueOption17702); if (state.failed) return value;
+				Match(input,LANGUAGE,Follow._LANGUAGE_in_setValueOption17710); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.Language; 
@@ -1266,7 +1266,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2011:7: LOCK_TIMEOUT
 				{
-				Match(input,LOCK_TIMEOUT,Follow._LOCK_TIMEOUT_in_setValueOption17712); if (state.failed) return value;
+				Match(input,LOCK_TIMEOUT,Follow._LOCK_TIMEOUT_in_setValueOption17720); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SetOptionType.LockTimeout; 
@@ -1304,8 +1304,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2015:5: ( USE database= statementEndIdentifier )
 			// TransactSql.g:2015:7: USE database= statementEndIdentifier
 			{
-			Match(input,USE,Follow._USE_in_useStatement17735); if (state.failed) return value;
-			PushFollow(Follow._statementEndIdentifier_in_useStatement17739);
+			Match(input,USE,Follow._USE_in_useStatement17743); if (state.failed) return value;
+			PushFollow(Follow._statementEndIdentifier_in_useStatement17747);
 			database=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1344,8 +1344,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2019:5: ( PRINT message= expression )
 			// TransactSql.g:2019:7: PRINT message= expression
 			{
-			Match(input,PRINT,Follow._PRINT_in_printStatement17762); if (state.failed) return value;
-			PushFollow(Follow._expression_in_printStatement17766);
+			Match(input,PRINT,Follow._PRINT_in_printStatement17770); if (state.failed) return value;
+			PushFollow(Follow._expression_in_printStatement17774);
 			message=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -1386,7 +1386,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2025:5: ( BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )? )
 			// TransactSql.g:2025:7: BEGIN ( TRAN | TRANSACTION ) (name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )? )?
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_beginTransactionStatement17791); if (state.failed) return value;
+			Match(input,BEGIN,Follow._BEGIN_in_beginTransactionStatement17799); if (state.failed) return value;
 			if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 			{
 				input.Consume();
@@ -1414,7 +1414,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2025:38: name= transactionName ( WITH withMark= MARK (description= stringLiteral )? )?
 				{
-				PushFollow(Follow._transactionName_in_beginTransactionStatement17807);
+				PushFollow(Follow._transactionName_in_beginTransactionStatement17815);
 				name=transactionName();
 				PopFollow();
 				if (state.failed) return value;
@@ -1450,8 +1450,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2025:61: WITH withMark= MARK (description= stringLiteral )?
 					{
-					Match(input,WITH,Follow._WITH_in_beginTransactionStatement17811); if (state.failed) return value;
-					withMark=(IToken)Match(input,MARK,Follow._MARK_in_beginTransactionStatement17815); if (state.failed) return value;
+					Match(input,WITH,Follow._WITH_in_beginTransactionStatement17819); if (state.failed) return value;
+					withMark=(IToken)Match(input,MARK,Follow._MARK_in_beginTransactionStatement17823); if (state.failed) return value;
 					// TransactSql.g:2025:80: (description= stringLiteral )?
 					int alt375=2;
 					int LA375_1 = input.LA(1);
@@ -1465,7 +1465,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2025:82: description= stringLiteral
 						{
-						PushFollow(Follow._stringLiteral_in_beginTransactionStatement17821);
+						PushFollow(Follow._stringLiteral_in_beginTransactionStatement17829);
 						description=stringLiteral();
 						PopFollow();
 						if (state.failed) return value;
@@ -1520,7 +1520,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2031:5: ( COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
 			// TransactSql.g:2031:7: COMMIT ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			{
-			Match(input,COMMIT,Follow._COMMIT_in_commitTransactionStatement17860); if (state.failed) return value;
+			Match(input,COMMIT,Follow._COMMIT_in_commitTransactionStatement17868); if (state.failed) return value;
 			// TransactSql.g:2031:14: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			int alt379=3;
 			int LA379_1 = input.LA(1);
@@ -1570,7 +1570,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2031:41: name= transactionName
 					{
-					PushFollow(Follow._transactionName_in_commitTransactionStatement17878);
+					PushFollow(Follow._transactionName_in_commitTransactionStatement17886);
 					name=transactionName();
 					PopFollow();
 					if (state.failed) return value;
@@ -1585,7 +1585,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2031:67: WORK
 				{
-				Match(input,WORK,Follow._WORK_in_commitTransactionStatement17885); if (state.failed) return value;
+				Match(input,WORK,Follow._WORK_in_commitTransactionStatement17893); if (state.failed) return value;
 
 				}
 				break;
@@ -1627,7 +1627,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2037:5: ( ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )? )
 			// TransactSql.g:2037:7: ROLLBACK ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			{
-			Match(input,ROLLBACK,Follow._ROLLBACK_in_rollbackTransactionStatement17918); if (state.failed) return value;
+			Match(input,ROLLBACK,Follow._ROLLBACK_in_rollbackTransactionStatement17926); if (state.failed) return value;
 			// TransactSql.g:2037:16: ( ( TRAN | TRANSACTION ) (name= transactionName )? | WORK )?
 			int alt381=3;
 			int LA381_1 = input.LA(1);
@@ -1677,7 +1677,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2037:43: name= transactionName
 					{
-					PushFollow(Follow._transactionName_in_rollbackTransactionStatement17936);
+					PushFollow(Follow._transactionName_in_rollbackTransactionStatement17944);
 					name=transactionName();
 					PopFollow();
 					if (state.failed) return value;
@@ -1692,7 +1692,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2037:69: WORK
 				{
-				Match(input,WORK,Follow._WORK_in_rollbackTransactionStatement17943); if (state.failed) return value;
+				Match(input,WORK,Follow._WORK_in_rollbackTransactionStatement17951); if (state.failed) return value;
 
 				}
 				break;
@@ -1734,7 +1734,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2043:5: ( SAVE ( TRAN | TRANSACTION ) (name= transactionName )? )
 			// TransactSql.g:2043:7: SAVE ( TRAN | TRANSACTION ) (name= transactionName )?
 			{
-			Match(input,SAVE,Follow._SAVE_in_saveTransactionStatement17976); if (state.failed) return value;
+			Match(input,SAVE,Follow._SAVE_in_saveTransactionStatement17984); if (state.failed) return value;
 			if ((input.LA(1)>=TRAN && input.LA(1)<=TRANSACTION))
 			{
 				input.Consume();
@@ -1762,7 +1762,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2043:37: name= transactionName
 				{
-				PushFollow(Follow._transactionName_in_saveTransactionStatement17992);
+				PushFollow(Follow._transactionName_in_saveTransactionStatement18000);
 				name=transactionName();
 				PopFollow();
 				if (state.failed) return value;
@@ -1828,7 +1828,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2048:7: name= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_transactionName18026);
+				PushFollow(Follow._statementEndIdentifier_in_transactionName18034);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -1842,7 +1842,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2049:7: nameVariable= variable
 				{
-				PushFollow(Follow._variable_in_transactionName18038);
+				PushFollow(Follow._variable_in_transactionName18046);
 				nameVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -1901,7 +1901,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2059:9: DOT
 					{
-					Match(input,DOT,Follow._DOT_in_dbObject18073); if (state.failed) return value;
+					Match(input,DOT,Follow._DOT_in_dbObject18081); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -1918,7 +1918,7 @@ public partial class TransactSqlParser : Parser
 			loop384:
 				;
 
-			PushFollow(Follow._identifier_in_dbObject18088);
+			PushFollow(Follow._identifier_in_dbObject18096);
 			i1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1948,7 +1948,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2061:9: DOT ( DOT )* i2= identifier
 					{
-					Match(input,DOT,Follow._DOT_in_dbObject18100); if (state.failed) return value;
+					Match(input,DOT,Follow._DOT_in_dbObject18108); if (state.failed) return value;
 					// TransactSql.g:2061:13: ( DOT )*
 					while (true)
 					{
@@ -1965,7 +1965,7 @@ public partial class TransactSqlParser : Parser
 						case 1:
 							// TransactSql.g:2061:15: DOT
 							{
-							Match(input,DOT,Follow._DOT_in_dbObject18104); if (state.failed) return value;
+							Match(input,DOT,Follow._DOT_in_dbObject18112); if (state.failed) return value;
 							if (state.backtracking == 0)
 							{
 								 parts.Add(new Identifier(IdentifierType.Plain, string.Empty)); 
@@ -1982,7 +1982,7 @@ public partial class TransactSqlParser : Parser
 					loop385:
 						;
 
-					PushFollow(Follow._identifier_in_dbObject18113);
+					PushFollow(Follow._identifier_in_dbObject18121);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2066,7 +2066,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2066:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNameTail18149); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNameTail18157); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2077,7 +2077,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2067:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNameTail18161); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNameTail18169); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2088,7 +2088,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2068:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNameTail18173); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNameTail18181); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2127,7 +2127,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2072:5: (d1= dbObject ( COMMA d2= dbObject )* )
 			// TransactSql.g:2072:7: d1= dbObject ( COMMA d2= dbObject )*
 			{
-			PushFollow(Follow._dbObject_in_dbObjectList18198);
+			PushFollow(Follow._dbObject_in_dbObjectList18206);
 			d1=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -2151,8 +2151,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2073:9: COMMA d2= dbObject
 					{
-					Match(input,COMMA,Follow._COMMA_in_dbObjectList18210); if (state.failed) return value;
-					PushFollow(Follow._dbObject_in_dbObjectList18214);
+					Match(input,COMMA,Follow._COMMA_in_dbObjectList18218); if (state.failed) return value;
+					PushFollow(Follow._dbObject_in_dbObjectList18222);
 					d2=dbObject();
 					PopFollow();
 					if (state.failed) return value;
@@ -2203,8 +2203,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2077:5: ( LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN )
 			// TransactSql.g:2077:7: LPAREN i1= identifier ( COMMA i2= identifier )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18240); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_identifierListInParens18244);
+			Match(input,LPAREN,Follow._LPAREN_in_identifierListInParens18248); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_identifierListInParens18252);
 			i1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2228,8 +2228,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2078:9: COMMA i2= identifier
 					{
-					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18256); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_identifierListInParens18260);
+					Match(input,COMMA,Follow._COMMA_in_identifierListInParens18264); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_identifierListInParens18268);
 					i2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2249,7 +2249,7 @@ public partial class TransactSqlParser : Parser
 			loop389:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18273); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_identifierListInParens18281); if (state.failed) return value;
 
 			}
 
@@ -2302,7 +2302,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2083:7: i= statementEndIdentifier
 				{
-				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18296);
+				PushFollow(Follow._statementEndIdentifier_in_identifierOrIdentifiersListInParens18304);
 				i=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2316,7 +2316,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2084:7: l= identifierListInParens
 				{
-				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18308);
+				PushFollow(Follow._identifierListInParens_in_identifierOrIdentifiersListInParens18316);
 				l=identifierListInParens();
 				PopFollow();
 				if (state.failed) return value;
@@ -2360,8 +2360,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2089:5: ( LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN )
 			// TransactSql.g:2089:7: LPAREN c1= identifier (d1= orderDirection )? ( COMMA c2= identifier (d2= orderDirection )? )* RPAREN
 			{
-			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18332); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_orderedColumnsInParens18336);
+			Match(input,LPAREN,Follow._LPAREN_in_orderedColumnsInParens18340); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_orderedColumnsInParens18344);
 			c1=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2378,7 +2378,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2089:30: d1= orderDirection
 				{
-				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18342);
+				PushFollow(Follow._orderDirection_in_orderedColumnsInParens18350);
 				d1=orderDirection();
 				PopFollow();
 				if (state.failed) return value;
@@ -2408,8 +2408,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2091:9: COMMA c2= identifier (d2= orderDirection )?
 					{
-					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18363); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_orderedColumnsInParens18367);
+					Match(input,COMMA,Follow._COMMA_in_orderedColumnsInParens18371); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_orderedColumnsInParens18375);
 					c2=identifier();
 					PopFollow();
 					if (state.failed) return value;
@@ -2430,7 +2430,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2091:64: d2= orderDirection
 						{
-						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18375);
+						PushFollow(Follow._orderDirection_in_orderedColumnsInParens18383);
 						d2=orderDirection();
 						PopFollow();
 						if (state.failed) return value;
@@ -2456,7 +2456,7 @@ public partial class TransactSqlParser : Parser
 			loop393:
 				;
 
-			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18405); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_orderedColumnsInParens18413); if (state.failed) return value;
 
 			}
 
@@ -2488,8 +2488,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2098:5: ( COLLATE name= identifier )
 			// TransactSql.g:2098:7: COLLATE name= identifier
 			{
-			Match(input,COLLATE,Follow._COLLATE_in_collation18426); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_collation18430);
+			Match(input,COLLATE,Follow._COLLATE_in_collation18434); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_collation18438);
 			name=identifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -2528,7 +2528,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2102:5: (name= Variable )
 			// TransactSql.g:2102:7: name= Variable
 			{
-			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18455); if (state.failed) return value;
+			name=(IToken)Match(input,Variable,Follow._Variable_in_variable18463); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new VariableExpression(name.Text); 
@@ -2623,7 +2623,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2107:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18481); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_constant18489); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Integer, t.Text); 
@@ -2634,7 +2634,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2108:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18493); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_constant18501); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Decimal, t.Text); 
@@ -2645,7 +2645,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2109:7: t= Real
 				{
-				t=(IToken)Match(input,Real,Follow._Real_in_constant18505); if (state.failed) return value;
+				t=(IToken)Match(input,Real,Follow._Real_in_constant18513); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Real, t.Text); 
@@ -2656,7 +2656,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2110:7: t= Money
 				{
-				t=(IToken)Match(input,Money,Follow._Money_in_constant18517); if (state.failed) return value;
+				t=(IToken)Match(input,Money,Follow._Money_in_constant18525); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Money, t.Text); 
@@ -2667,7 +2667,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2111:7: t= HexLiteral
 				{
-				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18529); if (state.failed) return value;
+				t=(IToken)Match(input,HexLiteral,Follow._HexLiteral_in_constant18537); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Binary, t.Text); 
@@ -2678,7 +2678,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2112:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18541); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_constant18549); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.String, t.Text); 
@@ -2689,7 +2689,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2113:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18553); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_constant18561); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.UnicodeString, t.Text); 
@@ -2700,7 +2700,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2114:7: t= DateTime
 				{
-				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18565); if (state.failed) return value;
+				t=(IToken)Match(input,DateTime,Follow._DateTime_in_constant18573); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.DateTime, t.Text); 
@@ -2711,7 +2711,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2115:7: t= NULL
 				{
-				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18577); if (state.failed) return value;
+				t=(IToken)Match(input,NULL,Follow._NULL_in_constant18585); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ConstantExpression(ConstantType.Null, t.Text); 
@@ -2769,7 +2769,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2119:7: t= ASCIIStringLiteral
 				{
-				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18602); if (state.failed) return value;
+				t=(IToken)Match(input,ASCIIStringLiteral,Follow._ASCIIStringLiteral_in_stringLiteral18610); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(false, t.Text); 
@@ -2780,7 +2780,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2120:7: t= UnicodeStringLiteral
 				{
-				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18614); if (state.failed) return value;
+				t=(IToken)Match(input,UnicodeStringLiteral,Follow._UnicodeStringLiteral_in_stringLiteral18622); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new StringLiteral(true, t.Text); 
@@ -2838,7 +2838,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2124:7: t= Decimal
 				{
-				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18639); if (state.failed) return value;
+				t=(IToken)Match(input,Decimal,Follow._Decimal_in_decimalLiteral18647); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2849,7 +2849,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2125:7: t= Integer
 				{
-				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18651); if (state.failed) return value;
+				t=(IToken)Match(input,Integer,Follow._Integer_in_decimalLiteral18659); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = decimal.Parse(t.Text, System.Globalization.CultureInfo.InvariantCulture); 
@@ -2888,7 +2888,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2133:5: (left= andExpression ( OR right= andExpression )* )
 			// TransactSql.g:2133:7: left= andExpression ( OR right= andExpression )*
 			{
-			PushFollow(Follow._andExpression_in_expression18680);
+			PushFollow(Follow._andExpression_in_expression18688);
 			left=andExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2912,8 +2912,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2134:9: OR right= andExpression
 					{
-					Match(input,OR,Follow._OR_in_expression18692); if (state.failed) return value;
-					PushFollow(Follow._andExpression_in_expression18696);
+					Match(input,OR,Follow._OR_in_expression18700); if (state.failed) return value;
+					PushFollow(Follow._andExpression_in_expression18704);
 					right=andExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -2964,7 +2964,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2138:5: (left= notExpression ( AND right= notExpression )* )
 			// TransactSql.g:2138:7: left= notExpression ( AND right= notExpression )*
 			{
-			PushFollow(Follow._notExpression_in_andExpression18724);
+			PushFollow(Follow._notExpression_in_andExpression18732);
 			left=notExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2988,8 +2988,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2139:9: AND right= notExpression
 					{
-					Match(input,AND,Follow._AND_in_andExpression18736); if (state.failed) return value;
-					PushFollow(Follow._notExpression_in_andExpression18740);
+					Match(input,AND,Follow._AND_in_andExpression18744); if (state.failed) return value;
+					PushFollow(Follow._notExpression_in_andExpression18748);
 					right=notExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3060,8 +3060,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2143:7: NOT operand= notExpression
 				{
-				Match(input,NOT,Follow._NOT_in_notExpression18766); if (state.failed) return value;
-				PushFollow(Follow._notExpression_in_notExpression18770);
+				Match(input,NOT,Follow._NOT_in_notExpression18774); if (state.failed) return value;
+				PushFollow(Follow._notExpression_in_notExpression18778);
 				operand=notExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3075,7 +3075,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2144:7: p= predicateExpression
 				{
-				PushFollow(Follow._predicateExpression_in_notExpression18782);
+				PushFollow(Follow._predicateExpression_in_notExpression18790);
 				p=predicateExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3146,13 +3146,13 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2150:7: EXISTS LPAREN subquery= selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18807); if (state.failed) return value;
-				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18809); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_predicateExpression18813);
+				Match(input,EXISTS,Follow._EXISTS_in_predicateExpression18815); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18817); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_predicateExpression18821);
 				subquery=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18815); if (state.failed) return value;
+				Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18823); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExistsExpression(subquery); 
@@ -3163,7 +3163,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2151:7: left= additiveExpression (op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression ) | (negated= NOT )? ( LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )? | BETWEEN low= additiveExpression AND high= additiveExpression | ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN | IN LPAREN list= genericFunctionArguments RPAREN ) | IS (negated= NOT )? NULL )?
 				{
-				PushFollow(Follow._additiveExpression_in_predicateExpression18827);
+				PushFollow(Follow._additiveExpression_in_predicateExpression18835);
 				left=additiveExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -3212,7 +3212,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2152:9: op= comparisonOperator (quantifier= ( ALL | ANY | SOME ) LPAREN subquery= selectStatement RPAREN |right= additiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_predicateExpression18841);
+					PushFollow(Follow._comparisonOperator_in_predicateExpression18849);
 					op=comparisonOperator();
 					PopFollow();
 					if (state.failed) return value;
@@ -3253,12 +3253,12 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18869); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression18873);
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression18877); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression18881);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18875); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression18883); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new QuantifiedComparisonExpression(value, op, quantifier.Type == ALL ? ComparisonQuantifier.All : quantifier.Type == ANY ? ComparisonQuantifier.Any : ComparisonQuantifier.Some, subquery); 
@@ -3269,7 +3269,7 @@ public partial class TransactSqlParser : Parser
 					case 2:
 						// TransactSql.g:2155:11: right= additiveExpression
 						{
-						PushFollow(Follow._additiveExpression_in_predicateExpression18901);
+						PushFollow(Follow._additiveExpression_in_predicateExpression18909);
 						right=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3301,7 +3301,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2158:11: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18937); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression18945); if (state.failed) return value;
 
 						}
 						break;
@@ -3355,8 +3355,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2159:11: LIKE pattern= additiveExpression ( ESCAPE escape= additiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_predicateExpression18952); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18956);
+						Match(input,LIKE,Follow._LIKE_in_predicateExpression18960); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression18964);
 						pattern=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3373,8 +3373,8 @@ public partial class TransactSqlParser : Parser
 						case 1:
 							// TransactSql.g:2159:45: ESCAPE escape= additiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18960); if (state.failed) return value;
-							PushFollow(Follow._additiveExpression_in_predicateExpression18964);
+							Match(input,ESCAPE,Follow._ESCAPE_in_predicateExpression18968); if (state.failed) return value;
+							PushFollow(Follow._additiveExpression_in_predicateExpression18972);
 							escape=additiveExpression();
 							PopFollow();
 							if (state.failed) return value;
@@ -3394,13 +3394,13 @@ public partial class TransactSqlParser : Parser
 					case 2:
 						// TransactSql.g:2161:11: BETWEEN low= additiveExpression AND high= additiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18991); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression18995);
+						Match(input,BETWEEN,Follow._BETWEEN_in_predicateExpression18999); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression19003);
 						low=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,AND,Follow._AND_in_predicateExpression18997); if (state.failed) return value;
-						PushFollow(Follow._additiveExpression_in_predicateExpression19001);
+						Match(input,AND,Follow._AND_in_predicateExpression19005); if (state.failed) return value;
+						PushFollow(Follow._additiveExpression_in_predicateExpression19009);
 						high=additiveExpression();
 						PopFollow();
 						if (state.failed) return value;
@@ -3414,13 +3414,13 @@ public partial class TransactSqlParser : Parser
 					case 3:
 						// TransactSql.g:2163:11: ( IN LPAREN SELECT )=> IN LPAREN subquery= selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19036); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19038); if (state.failed) return value;
-						PushFollow(Follow._selectStatement_in_predicateExpression19042);
+						Match(input,IN,Follow._IN_in_predicateExpression19044); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19046); if (state.failed) return value;
+						PushFollow(Follow._selectStatement_in_predicateExpression19050);
 						subquery=selectStatement();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19044); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19052); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InSubqueryExpression(value, negated != null, subquery); 
@@ -3431,13 +3431,13 @@ public partial class TransactSqlParser : Parser
 					case 4:
 						// TransactSql.g:2165:11: IN LPAREN list= genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_predicateExpression19068); if (state.failed) return value;
-						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19070); if (state.failed) return value;
-						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19074);
+						Match(input,IN,Follow._IN_in_predicateExpression19076); if (state.failed) return value;
+						Match(input,LPAREN,Follow._LPAREN_in_predicateExpression19078); if (state.failed) return value;
+						PushFollow(Follow._genericFunctionArguments_in_predicateExpression19082);
 						list=genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return value;
-						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19076); if (state.failed) return value;
+						Match(input,RPAREN,Follow._RPAREN_in_predicateExpression19084); if (state.failed) return value;
 						if (state.backtracking == 0)
 						{
 							 value = new InListExpression(value, negated != null, list); 
@@ -3453,7 +3453,7 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2168:9: IS (negated= NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_predicateExpression19108); if (state.failed) return value;
+					Match(input,IS,Follow._IS_in_predicateExpression19116); if (state.failed) return value;
 					// TransactSql.g:2168:12: (negated= NOT )?
 					int alt404=2;
 					int LA404_1 = input.LA(1);
@@ -3467,14 +3467,14 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2168:14: negated= NOT
 						{
-						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19114); if (state.failed) return value;
+						negated=(IToken)Match(input,NOT,Follow._NOT_in_predicateExpression19122); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_predicateExpression19119); if (state.failed) return value;
+					Match(input,NULL,Follow._NULL_in_predicateExpression19127); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new IsNullExpression(value, negated != null); 
@@ -3607,7 +3607,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2175:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19160); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_comparisonOperator19168); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.Equal; 
@@ -3618,7 +3618,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2176:7: notEqual
 				{
-				PushFollow(Follow._notEqual_in_comparisonOperator19170);
+				PushFollow(Follow._notEqual_in_comparisonOperator19178);
 				notEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3632,7 +3632,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2177:7: lessThanOrEqual
 				{
-				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19180);
+				PushFollow(Follow._lessThanOrEqual_in_comparisonOperator19188);
 				lessThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3646,7 +3646,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2178:7: greaterThanOrEqual
 				{
-				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19190);
+				PushFollow(Follow._greaterThanOrEqual_in_comparisonOperator19198);
 				greaterThanOrEqual();
 				PopFollow();
 				if (state.failed) return value;
@@ -3660,7 +3660,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2179:7: LESSTHAN
 				{
-				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19200); if (state.failed) return value;
+				Match(input,LESSTHAN,Follow._LESSTHAN_in_comparisonOperator19208); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.LessThan; 
@@ -3671,7 +3671,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2180:7: GREATERTHAN
 				{
-				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19210); if (state.failed) return value;
+				Match(input,GREATERTHAN,Follow._GREATERTHAN_in_comparisonOperator19218); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = ComparisonOperator.GreaterThan; 
@@ -3710,7 +3710,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2184:5: (left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )* )
 			// TransactSql.g:2184:7: left= multiplicativeExpression ( PLUS right= multiplicativeExpression | MINUS right= multiplicativeExpression | AMPERSAND right= multiplicativeExpression | CHEVRON right= multiplicativeExpression | PIPE right= multiplicativeExpression )*
 			{
-			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19235);
+			PushFollow(Follow._multiplicativeExpression_in_additiveExpression19243);
 			left=multiplicativeExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3756,8 +3756,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2185:9: PLUS right= multiplicativeExpression
 					{
-					Match(input,PLUS,Follow._PLUS_in_additiveExpression19247); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19251);
+					Match(input,PLUS,Follow._PLUS_in_additiveExpression19255); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19259);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3771,8 +3771,8 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2186:9: MINUS right= multiplicativeExpression
 					{
-					Match(input,MINUS,Follow._MINUS_in_additiveExpression19263); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19267);
+					Match(input,MINUS,Follow._MINUS_in_additiveExpression19271); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19275);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3786,8 +3786,8 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2187:9: AMPERSAND right= multiplicativeExpression
 					{
-					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19279); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19283);
+					Match(input,AMPERSAND,Follow._AMPERSAND_in_additiveExpression19287); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19291);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3801,8 +3801,8 @@ public partial class TransactSqlParser : Parser
 				case 4:
 					// TransactSql.g:2188:9: CHEVRON right= multiplicativeExpression
 					{
-					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19295); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19299);
+					Match(input,CHEVRON,Follow._CHEVRON_in_additiveExpression19303); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19307);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3816,8 +3816,8 @@ public partial class TransactSqlParser : Parser
 				case 5:
 					// TransactSql.g:2189:9: PIPE right= multiplicativeExpression
 					{
-					Match(input,PIPE,Follow._PIPE_in_additiveExpression19311); if (state.failed) return value;
-					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19315);
+					Match(input,PIPE,Follow._PIPE_in_additiveExpression19319); if (state.failed) return value;
+					PushFollow(Follow._multiplicativeExpression_in_additiveExpression19323);
 					right=multiplicativeExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3868,7 +3868,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2194:5: (left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )* )
 			// TransactSql.g:2194:7: left= unaryExpression ( ASTERISK right= unaryExpression | DIVIDE right= unaryExpression | MODULO right= unaryExpression )*
 			{
-			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19349);
+			PushFollow(Follow._unaryExpression_in_multiplicativeExpression19357);
 			left=unaryExpression();
 			PopFollow();
 			if (state.failed) return value;
@@ -3904,8 +3904,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2195:9: ASTERISK right= unaryExpression
 					{
-					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19361); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19365);
+					Match(input,ASTERISK,Follow._ASTERISK_in_multiplicativeExpression19369); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19373);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3919,8 +3919,8 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2196:9: DIVIDE right= unaryExpression
 					{
-					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19377); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19381);
+					Match(input,DIVIDE,Follow._DIVIDE_in_multiplicativeExpression19385); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19389);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -3934,8 +3934,8 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2197:9: MODULO right= unaryExpression
 					{
-					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19393); if (state.failed) return value;
-					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19397);
+					Match(input,MODULO,Follow._MODULO_in_multiplicativeExpression19401); if (state.failed) return value;
+					PushFollow(Follow._unaryExpression_in_multiplicativeExpression19405);
 					right=unaryExpression();
 					PopFollow();
 					if (state.failed) return value;
@@ -4015,8 +4015,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2204:7: TILDE operand= unaryExpression
 				{
-				Match(input,TILDE,Follow._TILDE_in_unaryExpression19431); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19435);
+				Match(input,TILDE,Follow._TILDE_in_unaryExpression19439); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19443);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4030,8 +4030,8 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2205:7: PLUS operand= unaryExpression
 				{
-				Match(input,PLUS,Follow._PLUS_in_unaryExpression19445); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19449);
+				Match(input,PLUS,Follow._PLUS_in_unaryExpression19453); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19457);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4045,8 +4045,8 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2206:7: MINUS operand= unaryExpression
 				{
-				Match(input,MINUS,Follow._MINUS_in_unaryExpression19459); if (state.failed) return value;
-				PushFollow(Follow._unaryExpression_in_unaryExpression19463);
+				Match(input,MINUS,Follow._MINUS_in_unaryExpression19467); if (state.failed) return value;
+				PushFollow(Follow._unaryExpression_in_unaryExpression19471);
 				operand=unaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4060,7 +4060,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2207:7: primary= primaryExpression ( options {greedy=true; } :collationName= collation )?
 				{
-				PushFollow(Follow._primaryExpression_in_unaryExpression19475);
+				PushFollow(Follow._primaryExpression_in_unaryExpression19483);
 				primary=primaryExpression();
 				PopFollow();
 				if (state.failed) return value;
@@ -4081,7 +4081,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2208:38: collationName= collation
 					{
-					PushFollow(Follow._collation_in_unaryExpression19502);
+					PushFollow(Follow._collation_in_unaryExpression19510);
 					collationName=collation();
 					PopFollow();
 					if (state.failed) return value;
@@ -4146,7 +4146,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2215:7: c= constant
 				{
-				PushFollow(Follow._constant_in_primaryExpression19533);
+				PushFollow(Follow._constant_in_primaryExpression19541);
 				c=constant();
 				PopFollow();
 				if (state.failed) return value;
@@ -4160,7 +4160,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2216:7: v= variable
 				{
-				PushFollow(Follow._variable_in_primaryExpression19545);
+				PushFollow(Follow._variable_in_primaryExpression19553);
 				v=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -4174,7 +4174,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2217:7: name= F_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19557); if (state.failed) return value;
+				name=(IToken)Match(input,F_CONNECTIONS,Follow._F_CONNECTIONS_in_primaryExpression19565); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4185,7 +4185,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2218:7: name= F_CPU_BUSY
 				{
-				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19569); if (state.failed) return value;
+				name=(IToken)Match(input,F_CPU_BUSY,Follow._F_CPU_BUSY_in_primaryExpression19577); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4196,7 +4196,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2219:7: name= F_CURSOR_ROWS
 				{
-				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19581); if (state.failed) return value;
+				name=(IToken)Match(input,F_CURSOR_ROWS,Follow._F_CURSOR_ROWS_in_primaryExpression19589); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4207,7 +4207,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2220:7: name= F_DATEFIRST
 				{
-				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19593); if (state.failed) return value;
+				name=(IToken)Match(input,F_DATEFIRST,Follow._F_DATEFIRST_in_primaryExpression19601); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4218,7 +4218,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2221:7: name= F_DBTS
 				{
-				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19605); if (state.failed) return value;
+				name=(IToken)Match(input,F_DBTS,Follow._F_DBTS_in_primaryExpression19613); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4229,7 +4229,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2222:7: name= F_ERROR
 				{
-				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19617); if (state.failed) return value;
+				name=(IToken)Match(input,F_ERROR,Follow._F_ERROR_in_primaryExpression19625); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4240,7 +4240,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2223:7: name= F_FETCH_STATUS
 				{
-				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19629); if (state.failed) return value;
+				name=(IToken)Match(input,F_FETCH_STATUS,Follow._F_FETCH_STATUS_in_primaryExpression19637); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4251,7 +4251,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:2224:7: name= F_IDENTITY
 				{
-				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19641); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDENTITY,Follow._F_IDENTITY_in_primaryExpression19649); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4262,7 +4262,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:2225:7: name= F_IDLE
 				{
-				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19653); if (state.failed) return value;
+				name=(IToken)Match(input,F_IDLE,Follow._F_IDLE_in_primaryExpression19661); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4273,7 +4273,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:2226:7: name= F_IO_BUSY
 				{
-				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19665); if (state.failed) return value;
+				name=(IToken)Match(input,F_IO_BUSY,Follow._F_IO_BUSY_in_primaryExpression19673); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4284,7 +4284,7 @@ public partial class TransactSqlParser : Parser
 			case 13:
 				// TransactSql.g:2227:7: name= F_LANGID
 				{
-				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19677); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGID,Follow._F_LANGID_in_primaryExpression19685); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4295,7 +4295,7 @@ public partial class TransactSqlParser : Parser
 			case 14:
 				// TransactSql.g:2228:7: name= F_LANGUAGE
 				{
-				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19689); if (state.failed) return value;
+				name=(IToken)Match(input,F_LANGUAGE,Follow._F_LANGUAGE_in_primaryExpression19697); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4306,7 +4306,7 @@ public partial class TransactSqlParser : Parser
 			case 15:
 				// TransactSql.g:2229:7: name= F_LOCK_TIMEOUT
 				{
-				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19701); if (state.failed) return value;
+				name=(IToken)Match(input,F_LOCK_TIMEOUT,Follow._F_LOCK_TIMEOUT_in_primaryExpression19709); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4317,7 +4317,7 @@ public partial class TransactSqlParser : Parser
 			case 16:
 				// TransactSql.g:2230:7: name= F_MAX_CONNECTIONS
 				{
-				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19713); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_CONNECTIONS,Follow._F_MAX_CONNECTIONS_in_primaryExpression19721); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4328,7 +4328,7 @@ public partial class TransactSqlParser : Parser
 			case 17:
 				// TransactSql.g:2231:7: name= F_MAX_PRECISION
 				{
-				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19725); if (state.failed) return value;
+				name=(IToken)Match(input,F_MAX_PRECISION,Follow._F_MAX_PRECISION_in_primaryExpression19733); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4339,7 +4339,7 @@ public partial class TransactSqlParser : Parser
 			case 18:
 				// TransactSql.g:2232:7: name= F_NESTLEVEL
 				{
-				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19737); if (state.failed) return value;
+				name=(IToken)Match(input,F_NESTLEVEL,Follow._F_NESTLEVEL_in_primaryExpression19745); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4350,7 +4350,7 @@ public partial class TransactSqlParser : Parser
 			case 19:
 				// TransactSql.g:2233:7: name= F_OPTIONS
 				{
-				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19749); if (state.failed) return value;
+				name=(IToken)Match(input,F_OPTIONS,Follow._F_OPTIONS_in_primaryExpression19757); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4361,7 +4361,7 @@ public partial class TransactSqlParser : Parser
 			case 20:
 				// TransactSql.g:2234:7: name= F_PACKET_ERRORS
 				{
-				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19761); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACKET_ERRORS,Follow._F_PACKET_ERRORS_in_primaryExpression19769); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4372,7 +4372,7 @@ public partial class TransactSqlParser : Parser
 			case 21:
 				// TransactSql.g:2235:7: name= F_PACK_RECEIVED
 				{
-				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19773); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_RECEIVED,Follow._F_PACK_RECEIVED_in_primaryExpression19781); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4383,7 +4383,7 @@ public partial class TransactSqlParser : Parser
 			case 22:
 				// TransactSql.g:2236:7: name= F_PACK_SENT
 				{
-				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19785); if (state.failed) return value;
+				name=(IToken)Match(input,F_PACK_SENT,Follow._F_PACK_SENT_in_primaryExpression19793); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4394,7 +4394,7 @@ public partial class TransactSqlParser : Parser
 			case 23:
 				// TransactSql.g:2237:7: name= F_PROCID
 				{
-				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19797); if (state.failed) return value;
+				name=(IToken)Match(input,F_PROCID,Follow._F_PROCID_in_primaryExpression19805); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4405,7 +4405,7 @@ public partial class TransactSqlParser : Parser
 			case 24:
 				// TransactSql.g:2238:7: name= F_REMSERVER
 				{
-				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19809); if (state.failed) return value;
+				name=(IToken)Match(input,F_REMSERVER,Follow._F_REMSERVER_in_primaryExpression19817); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4416,7 +4416,7 @@ public partial class TransactSqlParser : Parser
 			case 25:
 				// TransactSql.g:2239:7: name= F_ROWCOUNT
 				{
-				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19821); if (state.failed) return value;
+				name=(IToken)Match(input,F_ROWCOUNT,Follow._F_ROWCOUNT_in_primaryExpression19829); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4427,7 +4427,7 @@ public partial class TransactSqlParser : Parser
 			case 26:
 				// TransactSql.g:2240:7: name= F_SERVERNAME
 				{
-				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19833); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVERNAME,Follow._F_SERVERNAME_in_primaryExpression19841); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4438,7 +4438,7 @@ public partial class TransactSqlParser : Parser
 			case 27:
 				// TransactSql.g:2241:7: name= F_SERVICENAME
 				{
-				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19845); if (state.failed) return value;
+				name=(IToken)Match(input,F_SERVICENAME,Follow._F_SERVICENAME_in_primaryExpression19853); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4449,7 +4449,7 @@ public partial class TransactSqlParser : Parser
 			case 28:
 				// TransactSql.g:2242:7: name= F_SPID
 				{
-				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19857); if (state.failed) return value;
+				name=(IToken)Match(input,F_SPID,Follow._F_SPID_in_primaryExpression19865); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4460,7 +4460,7 @@ public partial class TransactSqlParser : Parser
 			case 29:
 				// TransactSql.g:2243:7: name= F_TEXTSIZE
 				{
-				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19869); if (state.failed) return value;
+				name=(IToken)Match(input,F_TEXTSIZE,Follow._F_TEXTSIZE_in_primaryExpression19877); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4471,7 +4471,7 @@ public partial class TransactSqlParser : Parser
 			case 30:
 				// TransactSql.g:2244:7: name= F_TIMETICKS
 				{
-				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19881); if (state.failed) return value;
+				name=(IToken)Match(input,F_TIMETICKS,Follow._F_TIMETICKS_in_primaryExpression19889); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4482,7 +4482,7 @@ public partial class TransactSqlParser : Parser
 			case 31:
 				// TransactSql.g:2245:7: name= F_TOTAL_ERRORS
 				{
-				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19893); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_ERRORS,Follow._F_TOTAL_ERRORS_in_primaryExpression19901); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4493,7 +4493,7 @@ public partial class TransactSqlParser : Parser
 			case 32:
 				// TransactSql.g:2246:7: name= F_TOTAL_READ
 				{
-				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19905); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_READ,Follow._F_TOTAL_READ_in_primaryExpression19913); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4504,7 +4504,7 @@ public partial class TransactSqlParser : Parser
 			case 33:
 				// TransactSql.g:2247:7: name= F_TOTAL_WRITE
 				{
-				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19917); if (state.failed) return value;
+				name=(IToken)Match(input,F_TOTAL_WRITE,Follow._F_TOTAL_WRITE_in_primaryExpression19925); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4515,7 +4515,7 @@ public partial class TransactSqlParser : Parser
 			case 34:
 				// TransactSql.g:2248:7: name= F_TRANCOUNT
 				{
-				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19929); if (state.failed) return value;
+				name=(IToken)Match(input,F_TRANCOUNT,Follow._F_TRANCOUNT_in_primaryExpression19937); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4526,7 +4526,7 @@ public partial class TransactSqlParser : Parser
 			case 35:
 				// TransactSql.g:2249:7: name= F_VERSION
 				{
-				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19941); if (state.failed) return value;
+				name=(IToken)Match(input,F_VERSION,Follow._F_VERSION_in_primaryExpression19949); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new GlobalVariableExpression(name.Text); 
@@ -4537,7 +4537,7 @@ public partial class TransactSqlParser : Parser
 			case 36:
 				// TransactSql.g:2250:7: ( genericFunctionIdentifier LPAREN )=>f= genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_primaryExpression19962);
+				PushFollow(Follow._genericScalarFunction_in_primaryExpression19970);
 				f=genericScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4551,7 +4551,7 @@ public partial class TransactSqlParser : Parser
 			case 37:
 				// TransactSql.g:2251:7: ( specialScalarFunctionStart )=>s= ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19981);
+				PushFollow(Follow._ntSpecialScalarFunction_in_primaryExpression19989);
 				s=ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -4565,7 +4565,7 @@ public partial class TransactSqlParser : Parser
 			case 38:
 				// TransactSql.g:2252:7: LPAREN ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19991); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_primaryExpression19999); if (state.failed) return value;
 				// TransactSql.g:2253:7: ( ( selectStatement RPAREN )=>subquery= selectStatement RPAREN |inner= expression RPAREN )
 				int alt412=2;
 				try
@@ -4581,11 +4581,11 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2253:9: ( selectStatement RPAREN )=>subquery= selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_primaryExpression20012);
+					PushFollow(Follow._selectStatement_in_primaryExpression20020);
 					subquery=selectStatement();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20014); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20022); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new SubqueryExpression(subquery); 
@@ -4596,11 +4596,11 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2254:9: inner= expression RPAREN
 					{
-					PushFollow(Follow._expression_in_primaryExpression20028);
+					PushFollow(Follow._expression_in_primaryExpression20036);
 					inner=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20030); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_primaryExpression20038); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = inner; 
@@ -4616,7 +4616,7 @@ public partial class TransactSqlParser : Parser
 			case 39:
 				// TransactSql.g:2256:7: column= dbObject
 				{
-				PushFollow(Follow._dbObject_in_primaryExpression20050);
+				PushFollow(Follow._dbObject_in_primaryExpression20058);
 				column=dbObject();
 				PopFollow();
 				if (state.failed) return value;
@@ -4658,11 +4658,11 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2263:5: (name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN )
 			// TransactSql.g:2263:7: name= genericFunctionIdentifier LPAREN (arguments= genericFunctionArguments )? RPAREN
 			{
-			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20078);
+			PushFollow(Follow._genericFunctionIdentifier_in_genericScalarFunction20086);
 			name=genericFunctionIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20080); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_genericScalarFunction20088); if (state.failed) return value;
 			// TransactSql.g:2263:45: (arguments= genericFunctionArguments )?
 			int alt414=2;
 			int LA414_1 = input.LA(1);
@@ -4676,7 +4676,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2263:47: arguments= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20086);
+				PushFollow(Follow._genericFunctionArguments_in_genericScalarFunction20094);
 				arguments=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -4686,7 +4686,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20091); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_genericScalarFunction20099); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new GenericScalarFunctionExpression(name, arguments); 
@@ -4724,7 +4724,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2272:5: (first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )* )
 			// TransactSql.g:2272:7: first= genericFunctionNamePart ( DOT next= genericFunctionNameTail )*
 			{
-			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20130);
+			PushFollow(Follow._genericFunctionNamePart_in_genericFunctionIdentifier20138);
 			first=genericFunctionNamePart();
 			PopFollow();
 			if (state.failed) return value;
@@ -4748,8 +4748,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2273:9: DOT next= genericFunctionNameTail
 					{
-					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20142); if (state.failed) return value;
-					PushFollow(Follow._genericFunctionNameTail_in_genericFunctionIdentifier20146);
+					Match(input,DOT,Follow._DOT_in_genericFunctionIdentifier20150); if (state.failed) return value;
+					PushFollow(Follow._genericFunctionNameTail_in_genericFunctionIdentifier20154);
 					next=genericFunctionNameTail();
 					PopFollow();
 					if (state.failed) return value;
@@ -4888,7 +4888,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2279:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20183); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericFunctionNamePart20191); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4899,7 +4899,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2280:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20195); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericFunctionNamePart20203); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -4910,7 +4910,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2281:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20207); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericFunctionNamePart20215); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -4921,7 +4921,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2282:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20219);
+				PushFollow(Follow._builtinTypeIdentifier_in_genericFunctionNamePart20227);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4935,7 +4935,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2283:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20231); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericFunctionNamePart20239); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4946,7 +4946,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2284:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20243); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericFunctionNamePart20251); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4957,7 +4957,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2285:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20255); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericFunctionNamePart20263); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -4968,7 +4968,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2286:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20267);
+				PushFollow(Follow._nonKeyword_in_genericFunctionNamePart20275);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -4982,7 +4982,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2287:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20279);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_genericFunctionNamePart20287);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -4996,7 +4996,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:2288:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20291);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_genericFunctionNamePart20299);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -5010,7 +5010,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:2289:7: t= LEFT
 				{
-				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20303); if (state.failed) return value;
+				t=(IToken)Match(input,LEFT,Follow._LEFT_in_genericFunctionNamePart20311); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5021,7 +5021,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:2290:7: t= RIGHT
 				{
-				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20315); if (state.failed) return value;
+				t=(IToken)Match(input,RIGHT,Follow._RIGHT_in_genericFunctionNamePart20323); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5032,7 +5032,7 @@ public partial class TransactSqlParser : Parser
 			case 13:
 				// TransactSql.g:2291:7: t= COALESCE
 				{
-				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20327); if (state.failed) return value;
+				t=(IToken)Match(input,COALESCE,Follow._COALESCE_in_genericFunctionNamePart20335); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5043,7 +5043,7 @@ public partial class TransactSqlParser : Parser
 			case 14:
 				// TransactSql.g:2292:7: t= NULLIF
 				{
-				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20339); if (state.failed) return value;
+				t=(IToken)Match(input,NULLIF,Follow._NULLIF_in_genericFunctionNamePart20347); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5054,7 +5054,7 @@ public partial class TransactSqlParser : Parser
 			case 15:
 				// TransactSql.g:2293:7: t= UPDATE
 				{
-				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20351); if (state.failed) return value;
+				t=(IToken)Match(input,UPDATE,Follow._UPDATE_in_genericFunctionNamePart20359); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5065,7 +5065,7 @@ public partial class TransactSqlParser : Parser
 			case 16:
 				// TransactSql.g:2294:7: t= CONTAINS
 				{
-				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20363); if (state.failed) return value;
+				t=(IToken)Match(input,CONTAINS,Follow._CONTAINS_in_genericFunctionNamePart20371); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5076,7 +5076,7 @@ public partial class TransactSqlParser : Parser
 			case 17:
 				// TransactSql.g:2295:7: t= FREETEXT
 				{
-				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20375); if (state.failed) return value;
+				t=(IToken)Match(input,FREETEXT,Follow._FREETEXT_in_genericFunctionNamePart20383); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -5110,7 +5110,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2306:5: ( ntAndExpression ( OR ntAndExpression )* )
 			// TransactSql.g:2306:7: ntAndExpression ( OR ntAndExpression )*
 			{
-			PushFollow(Follow._ntAndExpression_in_ntExpression20401);
+			PushFollow(Follow._ntAndExpression_in_ntExpression20409);
 			ntAndExpression();
 			PopFollow();
 			if (state.failed) return;
@@ -5130,8 +5130,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2306:25: OR ntAndExpression
 					{
-					Match(input,OR,Follow._OR_in_ntExpression20405); if (state.failed) return;
-					PushFollow(Follow._ntAndExpression_in_ntExpression20407);
+					Match(input,OR,Follow._OR_in_ntExpression20413); if (state.failed) return;
+					PushFollow(Follow._ntAndExpression_in_ntExpression20415);
 					ntAndExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5173,7 +5173,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2310:5: ( ntNotExpression ( AND ntNotExpression )* )
 			// TransactSql.g:2310:7: ntNotExpression ( AND ntNotExpression )*
 			{
-			PushFollow(Follow._ntNotExpression_in_ntAndExpression20427);
+			PushFollow(Follow._ntNotExpression_in_ntAndExpression20435);
 			ntNotExpression();
 			PopFollow();
 			if (state.failed) return;
@@ -5193,8 +5193,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2310:25: AND ntNotExpression
 					{
-					Match(input,AND,Follow._AND_in_ntAndExpression20431); if (state.failed) return;
-					PushFollow(Follow._ntNotExpression_in_ntAndExpression20433);
+					Match(input,AND,Follow._AND_in_ntAndExpression20439); if (state.failed) return;
+					PushFollow(Follow._ntNotExpression_in_ntAndExpression20441);
 					ntNotExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5256,8 +5256,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2314:7: NOT ntNotExpression
 				{
-				Match(input,NOT,Follow._NOT_in_ntNotExpression20453); if (state.failed) return;
-				PushFollow(Follow._ntNotExpression_in_ntNotExpression20455);
+				Match(input,NOT,Follow._NOT_in_ntNotExpression20461); if (state.failed) return;
+				PushFollow(Follow._ntNotExpression_in_ntNotExpression20463);
 				ntNotExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5267,7 +5267,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2315:7: ntPredicateExpression
 				{
-				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20463);
+				PushFollow(Follow._ntPredicateExpression_in_ntNotExpression20471);
 				ntPredicateExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5320,20 +5320,20 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2319:7: EXISTS LPAREN selectStatement RPAREN
 				{
-				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20480); if (state.failed) return;
-				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20482); if (state.failed) return;
-				PushFollow(Follow._selectStatement_in_ntPredicateExpression20484);
+				Match(input,EXISTS,Follow._EXISTS_in_ntPredicateExpression20488); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20490); if (state.failed) return;
+				PushFollow(Follow._selectStatement_in_ntPredicateExpression20492);
 				selectStatement();
 				PopFollow();
 				if (state.failed) return;
-				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20486); if (state.failed) return;
+				Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20494); if (state.failed) return;
 
 				}
 				break;
 			case 2:
 				// TransactSql.g:2320:7: ntAdditiveExpression ( comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression ) | ( NOT )? ( LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )? | BETWEEN ntAdditiveExpression AND ntAdditiveExpression | ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN | IN LPAREN genericFunctionArguments RPAREN ) | IS ( NOT )? NULL )?
 				{
-				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20494);
+				PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20502);
 				ntAdditiveExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5369,7 +5369,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2321:9: comparisonOperator ( ( ALL | ANY | SOME ) LPAREN selectStatement RPAREN | ntAdditiveExpression )
 					{
-					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20504);
+					PushFollow(Follow._comparisonOperator_in_ntPredicateExpression20512);
 					comparisonOperator();
 					PopFollow();
 					if (state.failed) return;
@@ -5408,19 +5408,19 @@ public partial class TransactSqlParser : Parser
 							throw mse;
 						}
 
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20530); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20532);
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20538); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20540);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20534); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20542); if (state.failed) return;
 
 						}
 						break;
 					case 2:
 						// TransactSql.g:2323:11: ntAdditiveExpression
 						{
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20546);
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20554);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5448,7 +5448,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2325:11: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20568); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20576); if (state.failed) return;
 
 						}
 						break;
@@ -5502,8 +5502,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2326:11: LIKE ntAdditiveExpression ( ESCAPE ntAdditiveExpression )?
 						{
-						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20583); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20585);
+						Match(input,LIKE,Follow._LIKE_in_ntPredicateExpression20591); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20593);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5520,8 +5520,8 @@ public partial class TransactSqlParser : Parser
 						case 1:
 							// TransactSql.g:2326:39: ESCAPE ntAdditiveExpression
 							{
-							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20589); if (state.failed) return;
-							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20591);
+							Match(input,ESCAPE,Follow._ESCAPE_in_ntPredicateExpression20597); if (state.failed) return;
+							PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20599);
 							ntAdditiveExpression();
 							PopFollow();
 							if (state.failed) return;
@@ -5536,13 +5536,13 @@ public partial class TransactSqlParser : Parser
 					case 2:
 						// TransactSql.g:2327:11: BETWEEN ntAdditiveExpression AND ntAdditiveExpression
 						{
-						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20606); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20608);
+						Match(input,BETWEEN,Follow._BETWEEN_in_ntPredicateExpression20614); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20616);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,AND,Follow._AND_in_ntPredicateExpression20610); if (state.failed) return;
-						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20612);
+						Match(input,AND,Follow._AND_in_ntPredicateExpression20618); if (state.failed) return;
+						PushFollow(Follow._ntAdditiveExpression_in_ntPredicateExpression20620);
 						ntAdditiveExpression();
 						PopFollow();
 						if (state.failed) return;
@@ -5552,26 +5552,26 @@ public partial class TransactSqlParser : Parser
 					case 3:
 						// TransactSql.g:2328:11: ( IN LPAREN SELECT )=> IN LPAREN selectStatement RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20635); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20637); if (state.failed) return;
-						PushFollow(Follow._selectStatement_in_ntPredicateExpression20639);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20643); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20645); if (state.failed) return;
+						PushFollow(Follow._selectStatement_in_ntPredicateExpression20647);
 						selectStatement();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20641); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20649); if (state.failed) return;
 
 						}
 						break;
 					case 4:
 						// TransactSql.g:2329:11: IN LPAREN genericFunctionArguments RPAREN
 						{
-						Match(input,IN,Follow._IN_in_ntPredicateExpression20653); if (state.failed) return;
-						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20655); if (state.failed) return;
-						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20657);
+						Match(input,IN,Follow._IN_in_ntPredicateExpression20661); if (state.failed) return;
+						Match(input,LPAREN,Follow._LPAREN_in_ntPredicateExpression20663); if (state.failed) return;
+						PushFollow(Follow._genericFunctionArguments_in_ntPredicateExpression20665);
 						genericFunctionArguments();
 						PopFollow();
 						if (state.failed) return;
-						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20659); if (state.failed) return;
+						Match(input,RPAREN,Follow._RPAREN_in_ntPredicateExpression20667); if (state.failed) return;
 
 						}
 						break;
@@ -5583,7 +5583,7 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2331:9: IS ( NOT )? NULL
 					{
-					Match(input,IS,Follow._IS_in_ntPredicateExpression20679); if (state.failed) return;
+					Match(input,IS,Follow._IS_in_ntPredicateExpression20687); if (state.failed) return;
 					// TransactSql.g:2331:12: ( NOT )?
 					int alt424=2;
 					int LA424_1 = input.LA(1);
@@ -5597,14 +5597,14 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2331:14: NOT
 						{
-						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20683); if (state.failed) return;
+						Match(input,NOT,Follow._NOT_in_ntPredicateExpression20691); if (state.failed) return;
 
 						}
 						break;
 
 					}
 
-					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20688); if (state.failed) return;
+					Match(input,NULL,Follow._NULL_in_ntPredicateExpression20696); if (state.failed) return;
 
 					}
 					break;
@@ -5639,7 +5639,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2336:5: ( ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )* )
 			// TransactSql.g:2336:7: ntMultiplicativeExpression ( ( PLUS | MINUS | AMPERSAND | CHEVRON | PIPE ) ntMultiplicativeExpression )*
 			{
-			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20714);
+			PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20722);
 			ntMultiplicativeExpression();
 			PopFollow();
 			if (state.failed) return;
@@ -5671,7 +5671,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20740);
+					PushFollow(Follow._ntMultiplicativeExpression_in_ntAdditiveExpression20748);
 					ntMultiplicativeExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5713,7 +5713,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2340:5: ( ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )* )
 			// TransactSql.g:2340:7: ntUnaryExpression ( ( ASTERISK | DIVIDE | MODULO ) ntUnaryExpression )*
 			{
-			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20760);
+			PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20768);
 			ntUnaryExpression();
 			PopFollow();
 			if (state.failed) return;
@@ -5745,7 +5745,7 @@ public partial class TransactSqlParser : Parser
 						throw mse;
 					}
 
-					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20778);
+					PushFollow(Follow._ntUnaryExpression_in_ntMultiplicativeExpression20786);
 					ntUnaryExpression();
 					PopFollow();
 					if (state.failed) return;
@@ -5819,7 +5819,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20812);
+				PushFollow(Follow._ntUnaryExpression_in_ntUnaryExpression20820);
 				ntUnaryExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5829,7 +5829,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2345:7: ntPrimaryExpression ( options {greedy=true; } : collation )?
 				{
-				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20820);
+				PushFollow(Follow._ntPrimaryExpression_in_ntUnaryExpression20828);
 				ntPrimaryExpression();
 				PopFollow();
 				if (state.failed) return;
@@ -5846,7 +5846,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2345:58: collation
 					{
-					PushFollow(Follow._collation_in_ntUnaryExpression20837);
+					PushFollow(Follow._collation_in_ntUnaryExpression20845);
 					collation();
 					PopFollow();
 					if (state.failed) return;
@@ -5896,7 +5896,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2349:7: constant
 				{
-				PushFollow(Follow._constant_in_ntPrimaryExpression20857);
+				PushFollow(Follow._constant_in_ntPrimaryExpression20865);
 				constant();
 				PopFollow();
 				if (state.failed) return;
@@ -5906,7 +5906,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2350:7: variable
 				{
-				PushFollow(Follow._variable_in_ntPrimaryExpression20865);
+				PushFollow(Follow._variable_in_ntPrimaryExpression20873);
 				variable();
 				PopFollow();
 				if (state.failed) return;
@@ -5933,7 +5933,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2357:7: ( genericFunctionIdentifier LPAREN )=> genericScalarFunction
 				{
-				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21072);
+				PushFollow(Follow._genericScalarFunction_in_ntPrimaryExpression21080);
 				genericScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5943,7 +5943,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2358:7: ntSpecialScalarFunction
 				{
-				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21080);
+				PushFollow(Follow._ntSpecialScalarFunction_in_ntPrimaryExpression21088);
 				ntSpecialScalarFunction();
 				PopFollow();
 				if (state.failed) return;
@@ -5953,7 +5953,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2359:7: LPAREN ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				{
-				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21088); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_ntPrimaryExpression21096); if (state.failed) return;
 				// TransactSql.g:2360:7: ( ( selectStatement RPAREN )=> selectStatement RPAREN | ntExpression RPAREN )
 				int alt431=2;
 				try
@@ -5969,22 +5969,22 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2360:9: ( selectStatement RPAREN )=> selectStatement RPAREN
 					{
-					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21107);
+					PushFollow(Follow._selectStatement_in_ntPrimaryExpression21115);
 					selectStatement();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21109); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21117); if (state.failed) return;
 
 					}
 					break;
 				case 2:
 					// TransactSql.g:2361:9: ntExpression RPAREN
 					{
-					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21119);
+					PushFollow(Follow._ntExpression_in_ntPrimaryExpression21127);
 					ntExpression();
 					PopFollow();
 					if (state.failed) return;
-					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21121); if (state.failed) return;
+					Match(input,RPAREN,Follow._RPAREN_in_ntPrimaryExpression21129); if (state.failed) return;
 
 					}
 					break;
@@ -5996,7 +5996,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2363:7: genericFunctionIdentifier
 				{
-				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21137);
+				PushFollow(Follow._genericFunctionIdentifier_in_ntPrimaryExpression21145);
 				genericFunctionIdentifier();
 				PopFollow();
 				if (state.failed) return;
@@ -6034,7 +6034,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2370:5: (first= expression ( COMMA next= expression )* )
 			// TransactSql.g:2370:7: first= expression ( COMMA next= expression )*
 			{
-			PushFollow(Follow._expression_in_genericFunctionArguments21163);
+			PushFollow(Follow._expression_in_genericFunctionArguments21171);
 			first=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -6058,8 +6058,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2371:9: COMMA next= expression
 					{
-					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21175); if (state.failed) return value;
-					PushFollow(Follow._expression_in_genericFunctionArguments21179);
+					Match(input,COMMA,Follow._COMMA_in_genericFunctionArguments21183); if (state.failed) return value;
+					PushFollow(Follow._expression_in_genericFunctionArguments21187);
 					next=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -6212,70 +6212,70 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21372); if (state.failed) return;
+				Match(input,LPAREN,Follow._LPAREN_in_specialScalarFunctionStart21380); if (state.failed) return;
 
 				}
 				break;
 			case 2:
 				// TransactSql.g:2382:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21380); if (state.failed) return;
+				Match(input,CONVERT,Follow._CONVERT_in_specialScalarFunctionStart21388); if (state.failed) return;
 
 				}
 				break;
 			case 3:
 				// TransactSql.g:2383:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21388); if (state.failed) return;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_specialScalarFunctionStart21396); if (state.failed) return;
 
 				}
 				break;
 			case 4:
 				// TransactSql.g:2384:7: CURRENT_TIMESTAMP
 				{
-				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21396); if (state.failed) return;
+				Match(input,CURRENT_TIMESTAMP,Follow._CURRENT_TIMESTAMP_in_specialScalarFunctionStart21404); if (state.failed) return;
 
 				}
 				break;
 			case 5:
 				// TransactSql.g:2385:7: CURRENT_USER
 				{
-				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21404); if (state.failed) return;
+				Match(input,CURRENT_USER,Follow._CURRENT_USER_in_specialScalarFunctionStart21412); if (state.failed) return;
 
 				}
 				break;
 			case 6:
 				// TransactSql.g:2386:7: SESSION_USER
 				{
-				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21412); if (state.failed) return;
+				Match(input,SESSION_USER,Follow._SESSION_USER_in_specialScalarFunctionStart21420); if (state.failed) return;
 
 				}
 				break;
 			case 7:
 				// TransactSql.g:2387:7: SYSTEM_USER
 				{
-				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21420); if (state.failed) return;
+				Match(input,SYSTEM_USER,Follow._SYSTEM_USER_in_specialScalarFunctionStart21428); if (state.failed) return;
 
 				}
 				break;
 			case 8:
 				// TransactSql.g:2388:7: MIN_ACTIVE_ROWVERSION
 				{
-				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21428); if (state.failed) return;
+				Match(input,MIN_ACTIVE_ROWVERSION,Follow._MIN_ACTIVE_ROWVERSION_in_specialScalarFunctionStart21436); if (state.failed) return;
 
 				}
 				break;
 			case 9:
 				// TransactSql.g:2389:7: CASE
 				{
-				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21436); if (state.failed) return;
+				Match(input,CASE,Follow._CASE_in_specialScalarFunctionStart21444); if (state.failed) return;
 
 				}
 				break;
 			case 10:
 				// TransactSql.g:2390:7: IDENTITY
 				{
-				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21444); if (state.failed) return;
+				Match(input,IDENTITY,Follow._IDENTITY_in_specialScalarFunctionStart21452); if (state.failed) return;
 
 				}
 				break;
@@ -6329,7 +6329,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2395:7: DEFAULT
 				{
-				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21466); if (state.failed) return value;
+				Match(input,DEFAULT,Follow._DEFAULT_in_defaultSupportingExpression21474); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DefaultExpression(); 
@@ -6340,7 +6340,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2396:7: e= expression
 				{
-				PushFollow(Follow._expression_in_defaultSupportingExpression21478);
+				PushFollow(Follow._expression_in_defaultSupportingExpression21486);
 				e=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -6401,7 +6401,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2400:7: EQUAL
 				{
-				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21501); if (state.failed) return value;
+				Match(input,EQUAL,Follow._EQUAL_in_assignmentOperator21509); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = AssignmentType.Assign; 
@@ -6412,7 +6412,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2401:7: c= compoundAssignmentOperator
 				{
-				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21513);
+				PushFollow(Follow._compoundAssignmentOperator_in_assignmentOperator21521);
 				c=compoundAssignmentOperator();
 				PopFollow();
 				if (state.failed) return value;
@@ -6505,7 +6505,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2405:7: addAssign
 				{
-				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21536);
+				PushFollow(Follow._addAssign_in_compoundAssignmentOperator21544);
 				addAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6519,7 +6519,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2406:7: subAssign
 				{
-				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21546);
+				PushFollow(Follow._subAssign_in_compoundAssignmentOperator21554);
 				subAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6533,7 +6533,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2407:7: mulAssign
 				{
-				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21556);
+				PushFollow(Follow._mulAssign_in_compoundAssignmentOperator21564);
 				mulAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6547,7 +6547,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2408:7: divAssign
 				{
-				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21566);
+				PushFollow(Follow._divAssign_in_compoundAssignmentOperator21574);
 				divAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6561,7 +6561,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2409:7: modAssign
 				{
-				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21576);
+				PushFollow(Follow._modAssign_in_compoundAssignmentOperator21584);
 				modAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6575,7 +6575,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2410:7: bitXorAssign
 				{
-				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21586);
+				PushFollow(Follow._bitXorAssign_in_compoundAssignmentOperator21594);
 				bitXorAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6589,7 +6589,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2411:7: bitAndAssign
 				{
-				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21596);
+				PushFollow(Follow._bitAndAssign_in_compoundAssignmentOperator21604);
 				bitAndAssign();
 				PopFollow();
 				if (state.failed) return value;
@@ -6603,7 +6603,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2412:7: bitOrAssign
 				{
-				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21606);
+				PushFollow(Follow._bitOrAssign_in_compoundAssignmentOperator21614);
 				bitOrAssign();
 				PopFollow();
 				if (state.failed) return value;

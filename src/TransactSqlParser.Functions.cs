@@ -38,7 +38,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2474:7: CONVERT
 				{
-				Match(input,CONVERT,Follow._CONVERT_in_convertOrTryConvert22413); if (state.failed) return value;
+				Match(input,CONVERT,Follow._CONVERT_in_convertOrTryConvert22421); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -49,7 +49,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2475:7: TRY_CONVERT
 				{
-				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_convertOrTryConvert22423); if (state.failed) return value;
+				Match(input,TRY_CONVERT,Follow._TRY_CONVERT_in_convertOrTryConvert22431); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -105,7 +105,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2479:7: PARSE
 				{
-				Match(input,PARSE,Follow._PARSE_in_parseOrTryParse22446); if (state.failed) return value;
+				Match(input,PARSE,Follow._PARSE_in_parseOrTryParse22454); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -116,7 +116,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2480:7: TRY_PARSE
 				{
-				Match(input,TRY_PARSE,Follow._TRY_PARSE_in_parseOrTryParse22456); if (state.failed) return value;
+				Match(input,TRY_PARSE,Follow._TRY_PARSE_in_parseOrTryParse22464); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -172,7 +172,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2484:7: CHECKSUM
 				{
-				Match(input,CHECKSUM,Follow._CHECKSUM_in_checksumOrBinaryChecksum22479); if (state.failed) return value;
+				Match(input,CHECKSUM,Follow._CHECKSUM_in_checksumOrBinaryChecksum22487); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = false; 
@@ -183,7 +183,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2485:7: BINARY_CHECKSUM
 				{
-				Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_checksumOrBinaryChecksum22489); if (state.failed) return value;
+				Match(input,BINARY_CHECKSUM,Follow._BINARY_CHECKSUM_in_checksumOrBinaryChecksum22497); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = true; 
@@ -241,7 +241,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2490:7: ASTERISK
 				{
-				Match(input,ASTERISK,Follow._ASTERISK_in_asteriskOrExpressionList22513); if (state.failed) return value;
+				Match(input,ASTERISK,Follow._ASTERISK_in_asteriskOrExpressionList22521); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new List<Expression>(); 
@@ -252,7 +252,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2491:7: list= genericFunctionArguments
 				{
-				PushFollow(Follow._genericFunctionArguments_in_asteriskOrExpressionList22525);
+				PushFollow(Follow._genericFunctionArguments_in_asteriskOrExpressionList22533);
 				list=genericFunctionArguments();
 				PopFollow();
 				if (state.failed) return value;
@@ -312,13 +312,13 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2496:9: WHEN when= expression THEN then= expression
 					{
-					Match(input,WHEN,Follow._WHEN_in_caseWhenClauses22555); if (state.failed) return value;
-					PushFollow(Follow._expression_in_caseWhenClauses22559);
+					Match(input,WHEN,Follow._WHEN_in_caseWhenClauses22563); if (state.failed) return value;
+					PushFollow(Follow._expression_in_caseWhenClauses22567);
 					when=expression();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,THEN,Follow._THEN_in_caseWhenClauses22561); if (state.failed) return value;
-					PushFollow(Follow._expression_in_caseWhenClauses22565);
+					Match(input,THEN,Follow._THEN_in_caseWhenClauses22569); if (state.failed) return value;
+					PushFollow(Follow._expression_in_caseWhenClauses22573);
 					then=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -373,8 +373,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2500:5: ( ELSE e= expression )
 			// TransactSql.g:2500:7: ELSE e= expression
 			{
-			Match(input,ELSE,Follow._ELSE_in_caseElseClause22591); if (state.failed) return value;
-			PushFollow(Follow._expression_in_caseElseClause22595);
+			Match(input,ELSE,Follow._ELSE_in_caseElseClause22599); if (state.failed) return value;
+			PushFollow(Follow._expression_in_caseElseClause22603);
 			e=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -419,8 +419,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2506:5: ( OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN )
 			// TransactSql.g:2506:7: OVER LPAREN ( PARTITION BY p1= expression ( COMMA p2= expression )* )? (orderBy= orderByClause )? (unit= ( ROWS | RANGE ) ( BETWEEN start= windowFrameBound AND end= windowFrameBound |start= windowFrameBound ) )? RPAREN
 			{
-			Match(input,OVER,Follow._OVER_in_overClause22624); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_overClause22626); if (state.failed) return value;
+			Match(input,OVER,Follow._OVER_in_overClause22632); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_overClause22634); if (state.failed) return value;
 			// TransactSql.g:2507:7: ( PARTITION BY p1= expression ( COMMA p2= expression )* )?
 			int alt460=2;
 			int LA460_1 = input.LA(1);
@@ -434,9 +434,9 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2507:9: PARTITION BY p1= expression ( COMMA p2= expression )*
 				{
-				Match(input,PARTITION,Follow._PARTITION_in_overClause22636); if (state.failed) return value;
-				Match(input,BY,Follow._BY_in_overClause22638); if (state.failed) return value;
-				PushFollow(Follow._expression_in_overClause22642);
+				Match(input,PARTITION,Follow._PARTITION_in_overClause22644); if (state.failed) return value;
+				Match(input,BY,Follow._BY_in_overClause22646); if (state.failed) return value;
+				PushFollow(Follow._expression_in_overClause22650);
 				p1=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -460,8 +460,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2508:11: COMMA p2= expression
 						{
-						Match(input,COMMA,Follow._COMMA_in_overClause22656); if (state.failed) return value;
-						PushFollow(Follow._expression_in_overClause22660);
+						Match(input,COMMA,Follow._COMMA_in_overClause22664); if (state.failed) return value;
+						PushFollow(Follow._expression_in_overClause22668);
 						p2=expression();
 						PopFollow();
 						if (state.failed) return value;
@@ -499,7 +499,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2510:9: orderBy= orderByClause
 				{
-				PushFollow(Follow._orderByClause_in_overClause22686);
+				PushFollow(Follow._orderByClause_in_overClause22694);
 				orderBy=orderByClause();
 				PopFollow();
 				if (state.failed) return value;
@@ -559,13 +559,13 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2512:11: BETWEEN start= windowFrameBound AND end= windowFrameBound
 					{
-					Match(input,BETWEEN,Follow._BETWEEN_in_overClause22721); if (state.failed) return value;
-					PushFollow(Follow._windowFrameBound_in_overClause22725);
+					Match(input,BETWEEN,Follow._BETWEEN_in_overClause22729); if (state.failed) return value;
+					PushFollow(Follow._windowFrameBound_in_overClause22733);
 					start=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,AND,Follow._AND_in_overClause22727); if (state.failed) return value;
-					PushFollow(Follow._windowFrameBound_in_overClause22731);
+					Match(input,AND,Follow._AND_in_overClause22735); if (state.failed) return value;
+					PushFollow(Follow._windowFrameBound_in_overClause22739);
 					end=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
@@ -575,7 +575,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2513:11: start= windowFrameBound
 					{
-					PushFollow(Follow._windowFrameBound_in_overClause22745);
+					PushFollow(Follow._windowFrameBound_in_overClause22753);
 					start=windowFrameBound();
 					PopFollow();
 					if (state.failed) return value;
@@ -595,7 +595,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_overClause22782); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_overClause22790); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new OverClause(partitionBy, orderBy, windowFrame); 
@@ -660,7 +660,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2522:7: UNBOUNDED ( PRECEDING | FOLLOWING )
 				{
-				Match(input,UNBOUNDED,Follow._UNBOUNDED_in_windowFrameBound22811); if (state.failed) return value;
+				Match(input,UNBOUNDED,Follow._UNBOUNDED_in_windowFrameBound22819); if (state.failed) return value;
 				// TransactSql.g:2523:7: ( PRECEDING | FOLLOWING )
 				int alt464=2;
 				int LA464_1 = input.LA(1);
@@ -684,7 +684,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2523:9: PRECEDING
 					{
-					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22821); if (state.failed) return value;
+					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22829); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.UnboundedPreceding, 0); 
@@ -695,7 +695,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2524:9: FOLLOWING
 					{
-					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22833); if (state.failed) return value;
+					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22841); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.UnboundedFollowing, 0); 
@@ -711,8 +711,8 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2526:7: CURRENT ROW
 				{
-				Match(input,CURRENT,Follow._CURRENT_in_windowFrameBound22851); if (state.failed) return value;
-				Match(input,ROW,Follow._ROW_in_windowFrameBound22853); if (state.failed) return value;
+				Match(input,CURRENT,Follow._CURRENT_in_windowFrameBound22859); if (state.failed) return value;
+				Match(input,ROW,Follow._ROW_in_windowFrameBound22861); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new WindowFrameBound(WindowFrameBoundType.CurrentRow, 0); 
@@ -723,7 +723,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2527:7: offset= Integer ( PRECEDING | FOLLOWING )
 				{
-				offset=(IToken)Match(input,Integer,Follow._Integer_in_windowFrameBound22865); if (state.failed) return value;
+				offset=(IToken)Match(input,Integer,Follow._Integer_in_windowFrameBound22873); if (state.failed) return value;
 				// TransactSql.g:2528:7: ( PRECEDING | FOLLOWING )
 				int alt465=2;
 				int LA465_1 = input.LA(1);
@@ -747,7 +747,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2528:9: PRECEDING
 					{
-					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22875); if (state.failed) return value;
+					Match(input,PRECEDING,Follow._PRECEDING_in_windowFrameBound22883); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.Preceding, int.Parse(offset.Text)); 
@@ -758,7 +758,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2529:9: FOLLOWING
 					{
-					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22887); if (state.failed) return value;
+					Match(input,FOLLOWING,Follow._FOLLOWING_in_windowFrameBound22895); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new WindowFrameBound(WindowFrameBoundType.Following, int.Parse(offset.Text)); 
@@ -828,7 +828,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2534:7: ROW_NUMBER
 				{
-				Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_rankingFunctionType22918); if (state.failed) return value;
+				Match(input,ROW_NUMBER,Follow._ROW_NUMBER_in_rankingFunctionType22926); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.RowNumber; 
@@ -839,7 +839,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2535:7: RANK
 				{
-				Match(input,RANK,Follow._RANK_in_rankingFunctionType22928); if (state.failed) return value;
+				Match(input,RANK,Follow._RANK_in_rankingFunctionType22936); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.Rank; 
@@ -850,7 +850,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2536:7: DENSE_RANK
 				{
-				Match(input,DENSE_RANK,Follow._DENSE_RANK_in_rankingFunctionType22938); if (state.failed) return value;
+				Match(input,DENSE_RANK,Follow._DENSE_RANK_in_rankingFunctionType22946); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = RankingFunctionType.DenseRank; 
@@ -945,7 +945,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2540:7: AVG
 				{
-				Match(input,AVG,Follow._AVG_in_simpleAggregateFunctionType22961); if (state.failed) return value;
+				Match(input,AVG,Follow._AVG_in_simpleAggregateFunctionType22969); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Avg; 
@@ -956,7 +956,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2541:7: CHECKSUM_AGG
 				{
-				Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_simpleAggregateFunctionType22971); if (state.failed) return value;
+				Match(input,CHECKSUM_AGG,Follow._CHECKSUM_AGG_in_simpleAggregateFunctionType22979); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.ChecksumAgg; 
@@ -967,7 +967,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2542:7: MAX
 				{
-				Match(input,MAX,Follow._MAX_in_simpleAggregateFunctionType22981); if (state.failed) return value;
+				Match(input,MAX,Follow._MAX_in_simpleAggregateFunctionType22989); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Max; 
@@ -978,7 +978,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2543:7: MIN
 				{
-				Match(input,MIN,Follow._MIN_in_simpleAggregateFunctionType22991); if (state.failed) return value;
+				Match(input,MIN,Follow._MIN_in_simpleAggregateFunctionType22999); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Min; 
@@ -989,7 +989,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2544:7: STDEV
 				{
-				Match(input,STDEV,Follow._STDEV_in_simpleAggregateFunctionType23001); if (state.failed) return value;
+				Match(input,STDEV,Follow._STDEV_in_simpleAggregateFunctionType23009); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.StDev; 
@@ -1000,7 +1000,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2545:7: STDEVP
 				{
-				Match(input,STDEVP,Follow._STDEVP_in_simpleAggregateFunctionType23011); if (state.failed) return value;
+				Match(input,STDEVP,Follow._STDEVP_in_simpleAggregateFunctionType23019); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.StDevP; 
@@ -1011,7 +1011,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2546:7: SUM
 				{
-				Match(input,SUM,Follow._SUM_in_simpleAggregateFunctionType23021); if (state.failed) return value;
+				Match(input,SUM,Follow._SUM_in_simpleAggregateFunctionType23029); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Sum; 
@@ -1022,7 +1022,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2547:7: VAR
 				{
-				Match(input,VAR,Follow._VAR_in_simpleAggregateFunctionType23031); if (state.failed) return value;
+				Match(input,VAR,Follow._VAR_in_simpleAggregateFunctionType23039); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.Var; 
@@ -1033,7 +1033,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2548:7: VARP
 				{
-				Match(input,VARP,Follow._VARP_in_simpleAggregateFunctionType23041); if (state.failed) return value;
+				Match(input,VARP,Follow._VARP_in_simpleAggregateFunctionType23049); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = SimpleAggregateFunctionType.VarP; 
@@ -1089,7 +1089,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2552:7: COUNT
 				{
-				Match(input,COUNT,Follow._COUNT_in_countFunctionType23064); if (state.failed) return value;
+				Match(input,COUNT,Follow._COUNT_in_countFunctionType23072); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CountFunctionType.Count; 
@@ -1100,7 +1100,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2553:7: COUNT_BIG
 				{
-				Match(input,COUNT_BIG,Follow._COUNT_BIG_in_countFunctionType23074); if (state.failed) return value;
+				Match(input,COUNT_BIG,Follow._COUNT_BIG_in_countFunctionType23082); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CountFunctionType.CountBig; 
@@ -1156,7 +1156,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2557:7: CUME_DIST
 				{
-				Match(input,CUME_DIST,Follow._CUME_DIST_in_cumePercentFunctionType23097); if (state.failed) return value;
+				Match(input,CUME_DIST,Follow._CUME_DIST_in_cumePercentFunctionType23105); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CumePercentFunctionType.CumeDist; 
@@ -1167,7 +1167,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2558:7: PERCENT_RANK
 				{
-				Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_cumePercentFunctionType23107); if (state.failed) return value;
+				Match(input,PERCENT_RANK,Follow._PERCENT_RANK_in_cumePercentFunctionType23115); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CumePercentFunctionType.PercentRank; 
@@ -1223,7 +1223,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2562:7: FIRST_VALUE
 				{
-				Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_firstLastValueFunctionType23130); if (state.failed) return value;
+				Match(input,FIRST_VALUE,Follow._FIRST_VALUE_in_firstLastValueFunctionType23138); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = FirstLastValueFunctionType.FirstValue; 
@@ -1234,7 +1234,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2563:7: LAST_VALUE
 				{
-				Match(input,LAST_VALUE,Follow._LAST_VALUE_in_firstLastValueFunctionType23140); if (state.failed) return value;
+				Match(input,LAST_VALUE,Follow._LAST_VALUE_in_firstLastValueFunctionType23148); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = FirstLastValueFunctionType.LastValue; 
@@ -1290,7 +1290,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2567:7: LAG
 				{
-				Match(input,LAG,Follow._LAG_in_lagLeadFunctionType23163); if (state.failed) return value;
+				Match(input,LAG,Follow._LAG_in_lagLeadFunctionType23171); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = LagLeadFunctionType.Lag; 
@@ -1301,7 +1301,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2568:7: LEAD
 				{
-				Match(input,LEAD,Follow._LEAD_in_lagLeadFunctionType23173); if (state.failed) return value;
+				Match(input,LEAD,Follow._LEAD_in_lagLeadFunctionType23181); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = LagLeadFunctionType.Lead; 
@@ -1357,7 +1357,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2572:7: PERCENTILE_CONT
 				{
-				Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_percentileContDiscFunctionType23196); if (state.failed) return value;
+				Match(input,PERCENTILE_CONT,Follow._PERCENTILE_CONT_in_percentileContDiscFunctionType23204); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = PercentileContDiscFunctionType.PercentileCont; 
@@ -1368,7 +1368,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2573:7: PERCENTILE_DISC
 				{
-				Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_percentileContDiscFunctionType23206); if (state.failed) return value;
+				Match(input,PERCENTILE_DISC,Follow._PERCENTILE_DISC_in_percentileContDiscFunctionType23214); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = PercentileContDiscFunctionType.PercentileDisc; 
@@ -1424,7 +1424,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2577:7: ASC
 				{
-				Match(input,ASC,Follow._ASC_in_orderDirection23229); if (state.failed) return value;
+				Match(input,ASC,Follow._ASC_in_orderDirection23237); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = OrderDirection.Asc; 
@@ -1435,7 +1435,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2578:7: DESC
 				{
-				Match(input,DESC,Follow._DESC_in_orderDirection23239); if (state.failed) return value;
+				Match(input,DESC,Follow._DESC_in_orderDirection23247); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = OrderDirection.Desc; 
@@ -1510,7 +1510,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2584:7: q= openQueryFunction
 				{
-				PushFollow(Follow._openQueryFunction_in_rowsetFunction23266);
+				PushFollow(Follow._openQueryFunction_in_rowsetFunction23274);
 				q=openQueryFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1524,7 +1524,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2585:7: r= openRowsetFunction
 				{
-				PushFollow(Follow._openRowsetFunction_in_rowsetFunction23278);
+				PushFollow(Follow._openRowsetFunction_in_rowsetFunction23286);
 				r=openRowsetFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1538,7 +1538,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2586:7: d= openDataSourceFunction
 				{
-				PushFollow(Follow._openDataSourceFunction_in_rowsetFunction23290);
+				PushFollow(Follow._openDataSourceFunction_in_rowsetFunction23298);
 				d=openDataSourceFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1552,7 +1552,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2587:7: x= openXmlFunction
 				{
-				PushFollow(Follow._openXmlFunction_in_rowsetFunction23302);
+				PushFollow(Follow._openXmlFunction_in_rowsetFunction23310);
 				x=openXmlFunction();
 				PopFollow();
 				if (state.failed) return value;
@@ -1594,18 +1594,18 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2592:5: ( OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN )
 			// TransactSql.g:2592:7: OPENQUERY LPAREN server= identifier COMMA query= stringLiteral RPAREN
 			{
-			Match(input,OPENQUERY,Follow._OPENQUERY_in_openQueryFunction23326); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openQueryFunction23328); if (state.failed) return value;
-			PushFollow(Follow._identifier_in_openQueryFunction23332);
+			Match(input,OPENQUERY,Follow._OPENQUERY_in_openQueryFunction23334); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openQueryFunction23336); if (state.failed) return value;
+			PushFollow(Follow._identifier_in_openQueryFunction23340);
 			server=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openQueryFunction23334); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openQueryFunction23338);
+			Match(input,COMMA,Follow._COMMA_in_openQueryFunction23342); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openQueryFunction23346);
 			query=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,RPAREN,Follow._RPAREN_in_openQueryFunction23340); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openQueryFunction23348); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new OpenQueryFunction(server, query); 
@@ -1651,8 +1651,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2601:5: ( OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN )
 			// TransactSql.g:2601:7: OPENROWSET LPAREN (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) ) RPAREN
 			{
-			Match(input,OPENROWSET,Follow._OPENROWSET_in_openRowsetFunction23377); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openRowsetFunction23379); if (state.failed) return value;
+			Match(input,OPENROWSET,Follow._OPENROWSET_in_openRowsetFunction23385); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openRowsetFunction23387); if (state.failed) return value;
 			// TransactSql.g:2602:7: (provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral ) | BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB ) )
 			int alt480=2;
 			int LA480_1 = input.LA(1);
@@ -1676,12 +1676,12 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2602:9: provider= stringLiteral COMMA connection= stringLiteral ( SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral )? COMMA (table= dbObject |query= stringLiteral )
 				{
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23391);
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23399);
 				provider=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23393); if (state.failed) return value;
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23397);
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23401); if (state.failed) return value;
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23405);
 				connection=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -1698,13 +1698,13 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2603:11: SEMICOLON user= stringLiteral SEMICOLON password= stringLiteral
 					{
-					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23409); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23413);
+					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23417); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23421);
 					user=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23415); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23419);
+					Match(input,SEMICOLON,Follow._SEMICOLON_in_openRowsetFunction23423); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23427);
 					password=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
@@ -1714,7 +1714,7 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23432); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23440); if (state.failed) return value;
 				// TransactSql.g:2604:15: (table= dbObject |query= stringLiteral )
 				int alt477=2;
 				int LA477_1 = input.LA(1);
@@ -1738,7 +1738,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2604:17: table= dbObject
 					{
-					PushFollow(Follow._dbObject_in_openRowsetFunction23438);
+					PushFollow(Follow._dbObject_in_openRowsetFunction23446);
 					table=dbObject();
 					PopFollow();
 					if (state.failed) return value;
@@ -1748,7 +1748,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2604:34: query= stringLiteral
 					{
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23444);
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23452);
 					query=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
@@ -1768,12 +1768,12 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2606:9: BULK dataFile= stringLiteral COMMA ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
 				{
-				Match(input,BULK,Follow._BULK_in_openRowsetFunction23466); if (state.failed) return value;
-				PushFollow(Follow._stringLiteral_in_openRowsetFunction23470);
+				Match(input,BULK,Follow._BULK_in_openRowsetFunction23474); if (state.failed) return value;
+				PushFollow(Follow._stringLiteral_in_openRowsetFunction23478);
 				dataFile=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23472); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23480); if (state.failed) return value;
 				// TransactSql.g:2607:9: ( FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )* | SINGLE_BLOB | SINGLE_CLOB | SINGLE_NCLOB )
 				int alt479=4;
 				switch (input.LA(1))
@@ -1811,9 +1811,9 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2607:11: FORMATFILE EQUAL formatFile= stringLiteral ( COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer ) )*
 					{
-					Match(input,FORMATFILE,Follow._FORMATFILE_in_openRowsetFunction23484); if (state.failed) return value;
-					Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23486); if (state.failed) return value;
-					PushFollow(Follow._stringLiteral_in_openRowsetFunction23490);
+					Match(input,FORMATFILE,Follow._FORMATFILE_in_openRowsetFunction23492); if (state.failed) return value;
+					Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23494); if (state.failed) return value;
+					PushFollow(Follow._stringLiteral_in_openRowsetFunction23498);
 					formatFile=stringLiteral();
 					PopFollow();
 					if (state.failed) return value;
@@ -1833,7 +1833,7 @@ public partial class TransactSqlParser : Parser
 						case 1:
 							// TransactSql.g:2608:13: COMMA name= ( CODEPAGE | ERRORFILE | FIRSTROW | LASTROW | MAXERRORS | ROWS_PER_BATCH ) EQUAL setting= ( ASCIIStringLiteral | UnicodeStringLiteral | Integer )
 							{
-							Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23504); if (state.failed) return value;
+							Match(input,COMMA,Follow._COMMA_in_openRowsetFunction23512); if (state.failed) return value;
 
 							name=(IToken)input.LT(1);
 							if (input.LA(1)==CODEPAGE||input.LA(1)==ERRORFILE||input.LA(1)==FIRSTROW||input.LA(1)==LASTROW||input.LA(1)==MAXERRORS||input.LA(1)==ROWS_PER_BATCH)
@@ -1848,7 +1848,7 @@ public partial class TransactSqlParser : Parser
 								throw mse;
 							}
 
-							Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23546); if (state.failed) return value;
+							Match(input,EQUAL,Follow._EQUAL_in_openRowsetFunction23554); if (state.failed) return value;
 
 							setting=(IToken)input.LT(1);
 							if (input.LA(1)==ASCIIStringLiteral||input.LA(1)==Integer||input.LA(1)==UnicodeStringLiteral)
@@ -1889,7 +1889,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:2613:11: SINGLE_BLOB
 					{
-					Match(input,SINGLE_BLOB,Follow._SINGLE_BLOB_in_openRowsetFunction23613); if (state.failed) return value;
+					Match(input,SINGLE_BLOB,Follow._SINGLE_BLOB_in_openRowsetFunction23621); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleBlob, null, options); 
@@ -1900,7 +1900,7 @@ public partial class TransactSqlParser : Parser
 				case 3:
 					// TransactSql.g:2614:11: SINGLE_CLOB
 					{
-					Match(input,SINGLE_CLOB,Follow._SINGLE_CLOB_in_openRowsetFunction23627); if (state.failed) return value;
+					Match(input,SINGLE_CLOB,Follow._SINGLE_CLOB_in_openRowsetFunction23635); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleClob, null, options); 
@@ -1911,7 +1911,7 @@ public partial class TransactSqlParser : Parser
 				case 4:
 					// TransactSql.g:2615:11: SINGLE_NCLOB
 					{
-					Match(input,SINGLE_NCLOB,Follow._SINGLE_NCLOB_in_openRowsetFunction23641); if (state.failed) return value;
+					Match(input,SINGLE_NCLOB,Follow._SINGLE_NCLOB_in_openRowsetFunction23649); if (state.failed) return value;
 					if (state.backtracking == 0)
 					{
 						 value = new OpenRowsetBulkFunction(dataFile, OpenRowsetBulkType.SingleNClob, null, options); 
@@ -1927,7 +1927,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_openRowsetFunction23669); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openRowsetFunction23677); if (state.failed) return value;
 
 			}
 
@@ -1961,20 +1961,20 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2623:5: ( OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject )
 			// TransactSql.g:2623:7: OPENDATASOURCE LPAREN provider= stringLiteral COMMA initString= stringLiteral RPAREN DOT table= dbObject
 			{
-			Match(input,OPENDATASOURCE,Follow._OPENDATASOURCE_in_openDataSourceFunction23691); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openDataSourceFunction23693); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23697);
+			Match(input,OPENDATASOURCE,Follow._OPENDATASOURCE_in_openDataSourceFunction23699); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openDataSourceFunction23701); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23705);
 			provider=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openDataSourceFunction23699); if (state.failed) return value;
-			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23703);
+			Match(input,COMMA,Follow._COMMA_in_openDataSourceFunction23707); if (state.failed) return value;
+			PushFollow(Follow._stringLiteral_in_openDataSourceFunction23711);
 			initString=stringLiteral();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,RPAREN,Follow._RPAREN_in_openDataSourceFunction23705); if (state.failed) return value;
-			Match(input,DOT,Follow._DOT_in_openDataSourceFunction23707); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_openDataSourceFunction23711);
+			Match(input,RPAREN,Follow._RPAREN_in_openDataSourceFunction23713); if (state.failed) return value;
+			Match(input,DOT,Follow._DOT_in_openDataSourceFunction23715); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_openDataSourceFunction23719);
 			table=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -2017,14 +2017,14 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2630:5: ( OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )? )
 			// TransactSql.g:2630:7: OPENXML LPAREN document= expression COMMA rowPattern= expression ( COMMA flags= expression )? RPAREN ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
 			{
-			Match(input,OPENXML,Follow._OPENXML_in_openXmlFunction23742); if (state.failed) return value;
-			Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23744); if (state.failed) return value;
-			PushFollow(Follow._expression_in_openXmlFunction23748);
+			Match(input,OPENXML,Follow._OPENXML_in_openXmlFunction23750); if (state.failed) return value;
+			Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23752); if (state.failed) return value;
+			PushFollow(Follow._expression_in_openXmlFunction23756);
 			document=expression();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COMMA,Follow._COMMA_in_openXmlFunction23750); if (state.failed) return value;
-			PushFollow(Follow._expression_in_openXmlFunction23754);
+			Match(input,COMMA,Follow._COMMA_in_openXmlFunction23758); if (state.failed) return value;
+			PushFollow(Follow._expression_in_openXmlFunction23762);
 			rowPattern=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -2041,8 +2041,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2630:72: COMMA flags= expression
 				{
-				Match(input,COMMA,Follow._COMMA_in_openXmlFunction23758); if (state.failed) return value;
-				PushFollow(Follow._expression_in_openXmlFunction23762);
+				Match(input,COMMA,Follow._COMMA_in_openXmlFunction23766); if (state.failed) return value;
+				PushFollow(Follow._expression_in_openXmlFunction23770);
 				flags=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -2052,7 +2052,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23767); if (state.failed) return value;
+			Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23775); if (state.failed) return value;
 			// TransactSql.g:2631:7: ( WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN ) )?
 			int alt483=2;
 			int LA483_1 = input.LA(1);
@@ -2071,8 +2071,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2631:9: WITH LPAREN (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
 				{
-				Match(input,WITH,Follow._WITH_in_openXmlFunction23777); if (state.failed) return value;
-				Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23779); if (state.failed) return value;
+				Match(input,WITH,Follow._WITH_in_openXmlFunction23785); if (state.failed) return value;
+				Match(input,LPAREN,Follow._LPAREN_in_openXmlFunction23787); if (state.failed) return value;
 				// TransactSql.g:2632:9: (columns= openXmlColumnSpecs RPAREN |table= dbObject RPAREN )
 				int alt482=2;
 				try
@@ -2088,22 +2088,22 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2632:11: columns= openXmlColumnSpecs RPAREN
 					{
-					PushFollow(Follow._openXmlColumnSpecs_in_openXmlFunction23793);
+					PushFollow(Follow._openXmlColumnSpecs_in_openXmlFunction23801);
 					columns=openXmlColumnSpecs();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23795); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23803); if (state.failed) return value;
 
 					}
 					break;
 				case 2:
 					// TransactSql.g:2633:11: table= dbObject RPAREN
 					{
-					PushFollow(Follow._dbObject_in_openXmlFunction23809);
+					PushFollow(Follow._dbObject_in_openXmlFunction23817);
 					table=dbObject();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23811); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_openXmlFunction23819); if (state.failed) return value;
 
 					}
 					break;
@@ -2155,11 +2155,11 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:2640:5: (n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )* )
 			// TransactSql.g:2640:7: n1= identifier t1= dataType (p1= stringLiteral )? ( COMMA n2= identifier t2= dataType (p2= stringLiteral )? )*
 			{
-			PushFollow(Follow._identifier_in_openXmlColumnSpecs23861);
+			PushFollow(Follow._identifier_in_openXmlColumnSpecs23869);
 			n1=identifier();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._dataType_in_openXmlColumnSpecs23865);
+			PushFollow(Follow._dataType_in_openXmlColumnSpecs23873);
 			t1=dataType();
 			PopFollow();
 			if (state.failed) return value;
@@ -2176,7 +2176,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2640:35: p1= stringLiteral
 				{
-				PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23871);
+				PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23879);
 				p1=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -2206,12 +2206,12 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:2642:9: COMMA n2= identifier t2= dataType (p2= stringLiteral )?
 					{
-					Match(input,COMMA,Follow._COMMA_in_openXmlColumnSpecs23892); if (state.failed) return value;
-					PushFollow(Follow._identifier_in_openXmlColumnSpecs23896);
+					Match(input,COMMA,Follow._COMMA_in_openXmlColumnSpecs23900); if (state.failed) return value;
+					PushFollow(Follow._identifier_in_openXmlColumnSpecs23904);
 					n2=identifier();
 					PopFollow();
 					if (state.failed) return value;
-					PushFollow(Follow._dataType_in_openXmlColumnSpecs23900);
+					PushFollow(Follow._dataType_in_openXmlColumnSpecs23908);
 					t2=dataType();
 					PopFollow();
 					if (state.failed) return value;
@@ -2232,7 +2232,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:2642:58: p2= stringLiteral
 						{
-						PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23908);
+						PushFollow(Follow._stringLiteral_in_openXmlColumnSpecs23916);
 						p2=stringLiteral();
 						PopFollow();
 						if (state.failed) return value;
@@ -2349,7 +2349,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2654:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_identifier23959); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_identifier23967); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2360,7 +2360,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2655:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_identifier23971); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_identifier23979); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2371,7 +2371,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2656:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_identifier23983); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_identifier23991); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2382,7 +2382,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2657:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_identifier23995);
+				PushFollow(Follow._builtinTypeIdentifier_in_identifier24003);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2396,7 +2396,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2658:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_identifier24007);
+				PushFollow(Follow._functionKeywordIdentifier_in_identifier24015);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2410,7 +2410,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2659:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_identifier24019); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_identifier24027); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2421,7 +2421,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2660:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_identifier24031); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_identifier24039); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2432,7 +2432,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2661:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_identifier24043); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_identifier24051); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2443,7 +2443,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:2662:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_identifier24055);
+				PushFollow(Follow._nonKeyword_in_identifier24063);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -2457,7 +2457,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:2663:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_identifier24067);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_identifier24075);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2471,7 +2471,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:2664:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_identifier24079);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_identifier24087);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2561,7 +2561,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2670:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_statementEndIdentifier24106); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_statementEndIdentifier24114); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2572,7 +2572,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2671:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_statementEndIdentifier24118); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_statementEndIdentifier24126); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2583,7 +2583,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2672:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_statementEndIdentifier24130); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_statementEndIdentifier24138); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2594,7 +2594,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2673:7: b= builtinTypeIdentifier
 				{
-				PushFollow(Follow._builtinTypeIdentifier_in_statementEndIdentifier24142);
+				PushFollow(Follow._builtinTypeIdentifier_in_statementEndIdentifier24150);
 				b=builtinTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2608,7 +2608,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2674:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_statementEndIdentifier24154);
+				PushFollow(Follow._functionKeywordIdentifier_in_statementEndIdentifier24162);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2622,7 +2622,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2675:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_statementEndIdentifier24166);
+				PushFollow(Follow._nonKeyword_in_statementEndIdentifier24174);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -2636,7 +2636,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2676:7: br= builtinTypeBracketedIdentifier
 				{
-				PushFollow(Follow._builtinTypeBracketedIdentifier_in_statementEndIdentifier24178);
+				PushFollow(Follow._builtinTypeBracketedIdentifier_in_statementEndIdentifier24186);
 				br=builtinTypeBracketedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2650,7 +2650,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2677:7: qt= builtinTypeQuotedIdentifier
 				{
-				PushFollow(Follow._builtinTypeQuotedIdentifier_in_statementEndIdentifier24190);
+				PushFollow(Follow._builtinTypeQuotedIdentifier_in_statementEndIdentifier24198);
 				qt=builtinTypeQuotedIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2964,7 +2964,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:2683:7: t= PlainIdentifier
 				{
-				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericTypeIdentifier24217); if (state.failed) return value;
+				t=(IToken)Match(input,PlainIdentifier,Follow._PlainIdentifier_in_genericTypeIdentifier24225); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -2975,7 +2975,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:2684:7: t= QuotedIdentifier
 				{
-				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericTypeIdentifier24229); if (state.failed) return value;
+				t=(IToken)Match(input,QuotedIdentifier,Follow._QuotedIdentifier_in_genericTypeIdentifier24237); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Quoted, t.Text); 
@@ -2986,7 +2986,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:2685:7: t= BracketedIdentifier
 				{
-				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericTypeIdentifier24241); if (state.failed) return value;
+				t=(IToken)Match(input,BracketedIdentifier,Follow._BracketedIdentifier_in_genericTypeIdentifier24249); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Bracketed, t.Text); 
@@ -2997,7 +2997,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:2686:7: f= functionKeywordIdentifier
 				{
-				PushFollow(Follow._functionKeywordIdentifier_in_genericTypeIdentifier24253);
+				PushFollow(Follow._functionKeywordIdentifier_in_genericTypeIdentifier24261);
 				f=functionKeywordIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -3011,7 +3011,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:2687:7: t= GO
 				{
-				t=(IToken)Match(input,GO,Follow._GO_in_genericTypeIdentifier24265); if (state.failed) return value;
+				t=(IToken)Match(input,GO,Follow._GO_in_genericTypeIdentifier24273); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3022,7 +3022,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:2688:7: t= THROW
 				{
-				t=(IToken)Match(input,THROW,Follow._THROW_in_genericTypeIdentifier24277); if (state.failed) return value;
+				t=(IToken)Match(input,THROW,Follow._THROW_in_genericTypeIdentifier24285); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3033,7 +3033,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:2689:7: t= TRY
 				{
-				t=(IToken)Match(input,TRY,Follow._TRY_in_genericTypeIdentifier24289); if (state.failed) return value;
+				t=(IToken)Match(input,TRY,Follow._TRY_in_genericTypeIdentifier24297); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new Identifier(IdentifierType.Plain, t.Text); 
@@ -3044,7 +3044,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:2690:7: n= nonKeyword
 				{
-				PushFollow(Follow._nonKeyword_in_genericTypeIdentifier24301);
+				PushFollow(Follow._nonKeyword_in_genericTypeIdentifier24309);
 				n=nonKeyword();
 				PopFollow();
 				if (state.failed) return value;
@@ -3072,185 +3072,109 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "genericTypeIdentifier"
 
 	// $ANTLR start "dataType"
-	// TransactSql.g:2699:1: dataType returns [DataType value] : ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier | ( BIGINT | BR_BIGINT | QT_BIGINT ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( BIT | BR_BIT | QT_BIT ) | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATE | BR_DATE | QT_DATE ) | ( DATETIME | BR_DATETIME | QT_DATETIME ) | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID ) | ( IMAGE | BR_IMAGE | QT_IMAGE ) | ( INT | BR_INT | QT_INT ) | ( INTEGER | BR_INTEGER | QT_INTEGER ) | ( MONEY | BR_MONEY | QT_MONEY ) | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NTEXT | BR_NTEXT | QT_NTEXT ) | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( REAL | BR_REAL | QT_REAL ) | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION ) | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME ) | ( SMALLINT | BR_SMALLINT | QT_SMALLINT ) | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY ) | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT ) | ( TEXT | BR_TEXT | QT_TEXT ) | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP ) | ( TINYINT | BR_TINYINT | QT_TINYINT ) | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )? );
+	// TransactSql.g:2701:1: dataType returns [DataType value] : ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier |t= ( BIGINT | BR_BIGINT | QT_BIGINT | BIT | BR_BIT | QT_BIT | DATE | BR_DATE | QT_DATE | DATETIME | BR_DATETIME | QT_DATETIME | HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID | IMAGE | BR_IMAGE | QT_IMAGE | INT | BR_INT | QT_INT | INTEGER | BR_INTEGER | QT_INTEGER | MONEY | BR_MONEY | QT_MONEY | NTEXT | BR_NTEXT | QT_NTEXT | REAL | BR_REAL | QT_REAL | ROWVERSION | BR_ROWVERSION | QT_ROWVERSION | SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME | SMALLINT | BR_SMALLINT | QT_SMALLINT | SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY | SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT | TEXT | BR_TEXT | QT_TEXT | TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP | TINYINT | BR_TINYINT | QT_TINYINT | UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( LPAREN length= Integer RPAREN )? );
 	[GrammarRule("dataType")]
 	private DataType dataType()
 	{
 		DataType value = default(DataType);
 
+		IToken t = default(IToken);
 		IToken length = default(IToken);
 		IToken scale = default(IToken);
 		IToken max = default(IToken);
-		IToken varying = default(IToken);
 		Identifier gti1 = default(Identifier);
 		Identifier gti2 = default(Identifier);
 
 		try
 		{
-			// TransactSql.g:2700:5: ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier | ( BIGINT | BR_BIGINT | QT_BIGINT ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( BIT | BR_BIT | QT_BIT ) | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATE | BR_DATE | QT_DATE ) | ( DATETIME | BR_DATETIME | QT_DATETIME ) | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID ) | ( IMAGE | BR_IMAGE | QT_IMAGE ) | ( INT | BR_INT | QT_INT ) | ( INTEGER | BR_INTEGER | QT_INTEGER ) | ( MONEY | BR_MONEY | QT_MONEY ) | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NTEXT | BR_NTEXT | QT_NTEXT ) | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( REAL | BR_REAL | QT_REAL ) | ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION ) | ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME ) | ( SMALLINT | BR_SMALLINT | QT_SMALLINT ) | ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY ) | ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT ) | ( TEXT | BR_TEXT | QT_TEXT ) | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP ) | ( TINYINT | BR_TINYINT | QT_TINYINT ) | ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )? )
-			int alt514=37;
-			int LA514_1 = input.LA(1);
+			// TransactSql.g:2702:5: ( (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier |t= ( BIGINT | BR_BIGINT | QT_BIGINT | BIT | BR_BIT | QT_BIT | DATE | BR_DATE | QT_DATE | DATETIME | BR_DATETIME | QT_DATETIME | HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID | IMAGE | BR_IMAGE | QT_IMAGE | INT | BR_INT | QT_INT | INTEGER | BR_INTEGER | QT_INTEGER | MONEY | BR_MONEY | QT_MONEY | NTEXT | BR_NTEXT | QT_NTEXT | REAL | BR_REAL | QT_REAL | ROWVERSION | BR_ROWVERSION | QT_ROWVERSION | SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME | SMALLINT | BR_SMALLINT | QT_SMALLINT | SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY | SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT | TEXT | BR_TEXT | QT_TEXT | TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP | TINYINT | BR_TINYINT | QT_TINYINT | UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER ) | ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )? | ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )? | ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )? | ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )? | ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )? | ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )? | ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )? | ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )? | ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )? | ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )? | DOUBLE PRECISION | NATIONAL ( CHAR | CHARACTER ) ( LPAREN length= Integer RPAREN )? )
+			int alt512=18;
+			int LA512_1 = input.LA(1);
 
-			if (((LA514_1>=ABSOLUTE && LA514_1<=ACTION)||LA514_1==AFTER||(LA514_1>=ALLOW_PAGE_LOCKS && LA514_1<=ALLOW_ROW_LOCKS)||(LA514_1>=ANSI_DEFAULTS && LA514_1<=ANSI_WARNINGS)||(LA514_1>=ARITHABORT && LA514_1<=ARITHIGNORE)||(LA514_1>=AT && LA514_1<=AVG)||LA514_1==BINARY_CHECKSUM||(LA514_1>=BracketedIdentifier && LA514_1<=CALLER)||(LA514_1>=CAST && LA514_1<=CHANGE_TRACKING)||(LA514_1>=CHECKSUM && LA514_1<=CHECKSUM_AGG)||LA514_1==CHOOSE||LA514_1==CODEPAGE||LA514_1==COLUMNS||(LA514_1>=CONCAT && LA514_1<=CONCAT_NULL_YIELDS_NULL)||(LA514_1>=COUNT && LA514_1<=COUNT_BIG)||LA514_1==CUME_DIST||LA514_1==CURSOR_CLOSE_ON_COMMIT||(LA514_1>=DATABASE_DEFAULT && LA514_1<=DATA_COMPRESSION)||(LA514_1>=DATEFIRST && LA514_1<=DATEPART)||LA514_1==DELAY||LA514_1==DENSE_RANK||LA514_1==DISABLE||LA514_1==DMY||(LA514_1>=DROP_EXISTING && LA514_1<=DYNAMIC)||(LA514_1>=ENABLE && LA514_1<=ENCRYPTION)||LA514_1==ERRORFILE||LA514_1==EXPAND||(LA514_1>=FAST && LA514_1<=FAST_FORWARD)||(LA514_1>=FILESTREAM && LA514_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA514_1>=FIRST && LA514_1<=FIRST_VALUE)||(LA514_1>=FMTONLY && LA514_1<=FOLLOWING)||(LA514_1>=FORCE && LA514_1<=FORCESEEK)||(LA514_1>=FORMATFILE && LA514_1<=FORWARD_ONLY)||LA514_1==FULLSCAN||(LA514_1>=GLOBAL && LA514_1<=GO)||(LA514_1>=GROUPING && LA514_1<=HASH)||LA514_1==HINT||LA514_1==IDENTITY_INSERT||(LA514_1>=IGNORE_DUP_KEY && LA514_1<=IIF)||LA514_1==IMPLICIT_TRANSACTIONS||LA514_1==INCLUDE||LA514_1==INPUT||LA514_1==INSTEAD||LA514_1==IO||(LA514_1>=KEEP && LA514_1<=KEEPFIXED)||(LA514_1>=KEYSET && LA514_1<=LEAD)||(LA514_1>=LOB_COMPACTION && LA514_1<=LOCK_TIMEOUT)||LA514_1==LOOP||(LA514_1>=MARK && LA514_1<=MDY)||LA514_1==MIN||(LA514_1>=MOVE && LA514_1<=MYD)||LA514_1==NAME||(LA514_1>=NEXT && LA514_1<=NO)||(LA514_1>=NOCOUNT && LA514_1<=NOLOCK)||(LA514_1>=NONE && LA514_1<=NORECOMPUTE)||LA514_1==NOWAIT||LA514_1==NTILE||LA514_1==NUMERIC_ROUNDABORT||LA514_1==OBJECT||LA514_1==ONLINE||(LA514_1>=OPTIMISTIC && LA514_1<=OPTIMIZE)||(LA514_1>=OWNER && LA514_1<=PARTITIONS)||(LA514_1>=PERCENTILE_CONT && LA514_1<=PERSISTED)||LA514_1==PRECEDING||LA514_1==PRIOR||(LA514_1>=PROFILE && LA514_1<=PlainIdentifier)||(LA514_1>=QUOTED_IDENTIFIER && LA514_1<=QuotedIdentifier)||(LA514_1>=RANGE && LA514_1<=READ_ONLY)||(LA514_1>=REBUILD && LA514_1<=RECOMPILE)||(LA514_1>=RELATIVE && LA514_1<=REPEATABLEREAD)||(LA514_1>=RESAMPLE && LA514_1<=RESULT)||LA514_1==RETURNS||LA514_1==ROBUST||LA514_1==ROW||(LA514_1>=ROWLOCK && LA514_1<=ROWS_PER_BATCH)||LA514_1==ROW_NUMBER||LA514_1==SAMPLE||(LA514_1>=SCHEMABINDING && LA514_1<=SCROLL_LOCKS)||LA514_1==SELF||LA514_1==SERIALIZABLE||(LA514_1>=SETS && LA514_1<=SINGLE_NCLOB)||(LA514_1>=SORT_IN_TEMPDB && LA514_1<=SPATIAL_WINDOW_MAX_CELLS)||LA514_1==STATIC||(LA514_1>=STATISTICS_NORECOMPUTE && LA514_1<=SYSTEM)||(LA514_1>=TABLOCK && LA514_1<=TABLOCKX)||LA514_1==TEXTIMAGE_ON||(LA514_1>=THROW && LA514_1<=TIES)||LA514_1==TRACK_COLUMNS_UPDATED||LA514_1==TRY||(LA514_1>=TRY_PARSE && LA514_1<=UNDEFINED)||LA514_1==UNKNOWN||LA514_1==UPDLOCK||LA514_1==USING||LA514_1==VALUE||LA514_1==VAR||LA514_1==VARP||(LA514_1>=VIEWS && LA514_1<=VIEW_METADATA)||(LA514_1>=WITHIN && LA514_1<=YMD)))
+			if (((LA512_1>=ABSOLUTE && LA512_1<=ACTION)||LA512_1==AFTER||(LA512_1>=ALLOW_PAGE_LOCKS && LA512_1<=ALLOW_ROW_LOCKS)||(LA512_1>=ANSI_DEFAULTS && LA512_1<=ANSI_WARNINGS)||(LA512_1>=ARITHABORT && LA512_1<=ARITHIGNORE)||(LA512_1>=AT && LA512_1<=AVG)||LA512_1==BINARY_CHECKSUM||(LA512_1>=BracketedIdentifier && LA512_1<=CALLER)||(LA512_1>=CAST && LA512_1<=CHANGE_TRACKING)||(LA512_1>=CHECKSUM && LA512_1<=CHECKSUM_AGG)||LA512_1==CHOOSE||LA512_1==CODEPAGE||LA512_1==COLUMNS||(LA512_1>=CONCAT && LA512_1<=CONCAT_NULL_YIELDS_NULL)||(LA512_1>=COUNT && LA512_1<=COUNT_BIG)||LA512_1==CUME_DIST||LA512_1==CURSOR_CLOSE_ON_COMMIT||(LA512_1>=DATABASE_DEFAULT && LA512_1<=DATA_COMPRESSION)||(LA512_1>=DATEFIRST && LA512_1<=DATEPART)||LA512_1==DELAY||LA512_1==DENSE_RANK||LA512_1==DISABLE||LA512_1==DMY||(LA512_1>=DROP_EXISTING && LA512_1<=DYNAMIC)||(LA512_1>=ENABLE && LA512_1<=ENCRYPTION)||LA512_1==ERRORFILE||LA512_1==EXPAND||(LA512_1>=FAST && LA512_1<=FAST_FORWARD)||(LA512_1>=FILESTREAM && LA512_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA512_1>=FIRST && LA512_1<=FIRST_VALUE)||(LA512_1>=FMTONLY && LA512_1<=FOLLOWING)||(LA512_1>=FORCE && LA512_1<=FORCESEEK)||(LA512_1>=FORMATFILE && LA512_1<=FORWARD_ONLY)||LA512_1==FULLSCAN||(LA512_1>=GLOBAL && LA512_1<=GO)||(LA512_1>=GROUPING && LA512_1<=HASH)||LA512_1==HINT||LA512_1==IDENTITY_INSERT||(LA512_1>=IGNORE_DUP_KEY && LA512_1<=IIF)||LA512_1==IMPLICIT_TRANSACTIONS||LA512_1==INCLUDE||LA512_1==INPUT||LA512_1==INSTEAD||LA512_1==IO||(LA512_1>=KEEP && LA512_1<=KEEPFIXED)||(LA512_1>=KEYSET && LA512_1<=LEAD)||(LA512_1>=LOB_COMPACTION && LA512_1<=LOCK_TIMEOUT)||LA512_1==LOOP||(LA512_1>=MARK && LA512_1<=MDY)||LA512_1==MIN||(LA512_1>=MOVE && LA512_1<=MYD)||LA512_1==NAME||(LA512_1>=NEXT && LA512_1<=NO)||(LA512_1>=NOCOUNT && LA512_1<=NOLOCK)||(LA512_1>=NONE && LA512_1<=NORECOMPUTE)||LA512_1==NOWAIT||LA512_1==NTILE||LA512_1==NUMERIC_ROUNDABORT||LA512_1==OBJECT||LA512_1==ONLINE||(LA512_1>=OPTIMISTIC && LA512_1<=OPTIMIZE)||(LA512_1>=OWNER && LA512_1<=PARTITIONS)||(LA512_1>=PERCENTILE_CONT && LA512_1<=PERSISTED)||LA512_1==PRECEDING||LA512_1==PRIOR||(LA512_1>=PROFILE && LA512_1<=PlainIdentifier)||(LA512_1>=QUOTED_IDENTIFIER && LA512_1<=QuotedIdentifier)||(LA512_1>=RANGE && LA512_1<=READ_ONLY)||(LA512_1>=REBUILD && LA512_1<=RECOMPILE)||(LA512_1>=RELATIVE && LA512_1<=REPEATABLEREAD)||(LA512_1>=RESAMPLE && LA512_1<=RESULT)||LA512_1==RETURNS||LA512_1==ROBUST||LA512_1==ROW||(LA512_1>=ROWLOCK && LA512_1<=ROWS_PER_BATCH)||LA512_1==ROW_NUMBER||LA512_1==SAMPLE||(LA512_1>=SCHEMABINDING && LA512_1<=SCROLL_LOCKS)||LA512_1==SELF||LA512_1==SERIALIZABLE||(LA512_1>=SETS && LA512_1<=SINGLE_NCLOB)||(LA512_1>=SORT_IN_TEMPDB && LA512_1<=SPATIAL_WINDOW_MAX_CELLS)||LA512_1==STATIC||(LA512_1>=STATISTICS_NORECOMPUTE && LA512_1<=SYSTEM)||(LA512_1>=TABLOCK && LA512_1<=TABLOCKX)||LA512_1==TEXTIMAGE_ON||(LA512_1>=THROW && LA512_1<=TIES)||LA512_1==TRACK_COLUMNS_UPDATED||LA512_1==TRY||(LA512_1>=TRY_PARSE && LA512_1<=UNDEFINED)||LA512_1==UNKNOWN||LA512_1==UPDLOCK||LA512_1==USING||LA512_1==VALUE||LA512_1==VAR||LA512_1==VARP||(LA512_1>=VIEWS && LA512_1<=VIEW_METADATA)||(LA512_1>=WITHIN && LA512_1<=YMD)))
 			{
-				alt514 = 1;
+				alt512 = 1;
 			}
-			else if ((LA514_1==BIGINT||LA514_1==BR_BIGINT||LA514_1==QT_BIGINT))
+			else if ((LA512_1==BIGINT||LA512_1==BIT||LA512_1==BR_BIGINT||LA512_1==BR_BIT||(LA512_1>=BR_DATE && LA512_1<=BR_DATETIME)||(LA512_1>=BR_HIERARCHYID && LA512_1<=BR_INTEGER)||LA512_1==BR_MONEY||LA512_1==BR_NTEXT||(LA512_1>=BR_REAL && LA512_1<=BR_TEXT)||(LA512_1>=BR_TIMESTAMP && LA512_1<=BR_UNIQUEIDENTIFIER)||LA512_1==DATE||LA512_1==DATETIME||LA512_1==HIERARCHYID||LA512_1==IMAGE||(LA512_1>=INT && LA512_1<=INTEGER)||LA512_1==MONEY||LA512_1==NTEXT||LA512_1==QT_BIGINT||LA512_1==QT_BIT||(LA512_1>=QT_DATE && LA512_1<=QT_DATETIME)||(LA512_1>=QT_HIERARCHYID && LA512_1<=QT_INTEGER)||LA512_1==QT_MONEY||LA512_1==QT_NTEXT||(LA512_1>=QT_REAL && LA512_1<=QT_TEXT)||(LA512_1>=QT_TIMESTAMP && LA512_1<=QT_UNIQUEIDENTIFIER)||LA512_1==REAL||LA512_1==ROWVERSION||(LA512_1>=SMALLDATETIME && LA512_1<=SMALLMONEY)||LA512_1==SQL_VARIANT||LA512_1==TEXT||(LA512_1>=TIMESTAMP && LA512_1<=TINYINT)||LA512_1==UNIQUEIDENTIFIER))
 			{
-				alt514 = 2;
+				alt512 = 2;
 			}
-			else if ((LA514_1==BINARY||LA514_1==BR_BINARY||LA514_1==QT_BINARY))
+			else if ((LA512_1==BINARY||LA512_1==BR_BINARY||LA512_1==QT_BINARY))
 			{
-				alt514 = 3;
+				alt512 = 3;
 			}
-			else if ((LA514_1==BIT||LA514_1==BR_BIT||LA514_1==QT_BIT))
+			else if ((LA512_1==BR_CHAR||LA512_1==CHAR||LA512_1==QT_CHAR))
 			{
-				alt514 = 4;
+				alt512 = 4;
 			}
-			else if ((LA514_1==BR_CHAR||LA514_1==CHAR||LA514_1==QT_CHAR))
+			else if ((LA512_1==BR_CHARACTER||LA512_1==CHARACTER||LA512_1==QT_CHARACTER))
 			{
-				alt514 = 5;
+				alt512 = 5;
 			}
-			else if ((LA514_1==BR_CHARACTER||LA514_1==CHARACTER||LA514_1==QT_CHARACTER))
+			else if ((LA512_1==BR_DATETIME2||LA512_1==DATETIME2||LA512_1==QT_DATETIME2))
 			{
-				alt514 = 6;
+				alt512 = 6;
 			}
-			else if ((LA514_1==BR_DATE||LA514_1==DATE||LA514_1==QT_DATE))
+			else if ((LA512_1==BR_DATETIMEOFFSET||LA512_1==DATETIMEOFFSET||LA512_1==QT_DATETIMEOFFSET))
 			{
-				alt514 = 7;
+				alt512 = 7;
 			}
-			else if ((LA514_1==BR_DATETIME||LA514_1==DATETIME||LA514_1==QT_DATETIME))
+			else if ((LA512_1==BR_DEC||LA512_1==DEC||LA512_1==QT_DEC))
 			{
-				alt514 = 8;
+				alt512 = 8;
 			}
-			else if ((LA514_1==BR_DATETIME2||LA514_1==DATETIME2||LA514_1==QT_DATETIME2))
+			else if ((LA512_1==BR_DECIMAL||LA512_1==DECIMAL||LA512_1==QT_DECIMAL))
 			{
-				alt514 = 9;
+				alt512 = 9;
 			}
-			else if ((LA514_1==BR_DATETIMEOFFSET||LA514_1==DATETIMEOFFSET||LA514_1==QT_DATETIMEOFFSET))
+			else if ((LA512_1==BR_FLOAT||LA512_1==FLOAT||LA512_1==QT_FLOAT))
 			{
-				alt514 = 10;
+				alt512 = 10;
 			}
-			else if ((LA514_1==BR_DEC||LA514_1==DEC||LA514_1==QT_DEC))
+			else if ((LA512_1==BR_NCHAR||LA512_1==NCHAR||LA512_1==QT_NCHAR))
 			{
-				alt514 = 11;
+				alt512 = 11;
 			}
-			else if ((LA514_1==BR_DECIMAL||LA514_1==DECIMAL||LA514_1==QT_DECIMAL))
+			else if ((LA512_1==BR_NUMERIC||LA512_1==NUMERIC||LA512_1==QT_NUMERIC))
 			{
-				alt514 = 12;
+				alt512 = 12;
 			}
-			else if ((LA514_1==BR_FLOAT||LA514_1==FLOAT||LA514_1==QT_FLOAT))
+			else if ((LA512_1==BR_NVARCHAR||LA512_1==NVARCHAR||LA512_1==QT_NVARCHAR))
 			{
-				alt514 = 13;
+				alt512 = 13;
 			}
-			else if ((LA514_1==BR_HIERARCHYID||LA514_1==HIERARCHYID||LA514_1==QT_HIERARCHYID))
+			else if ((LA512_1==BR_TIME||LA512_1==QT_TIME||LA512_1==TIME))
 			{
-				alt514 = 14;
+				alt512 = 14;
 			}
-			else if ((LA514_1==BR_IMAGE||LA514_1==IMAGE||LA514_1==QT_IMAGE))
+			else if ((LA512_1==BR_VARBINARY||LA512_1==QT_VARBINARY||LA512_1==VARBINARY))
 			{
-				alt514 = 15;
+				alt512 = 15;
 			}
-			else if ((LA514_1==BR_INT||LA514_1==INT||LA514_1==QT_INT))
+			else if ((LA512_1==BR_VARCHAR||LA512_1==QT_VARCHAR||LA512_1==VARCHAR))
 			{
-				alt514 = 16;
+				alt512 = 16;
 			}
-			else if ((LA514_1==BR_INTEGER||LA514_1==INTEGER||LA514_1==QT_INTEGER))
+			else if ((LA512_1==DOUBLE))
 			{
-				alt514 = 17;
+				alt512 = 17;
 			}
-			else if ((LA514_1==BR_MONEY||LA514_1==MONEY||LA514_1==QT_MONEY))
+			else if ((LA512_1==NATIONAL))
 			{
-				alt514 = 18;
-			}
-			else if ((LA514_1==BR_NCHAR||LA514_1==NCHAR||LA514_1==QT_NCHAR))
-			{
-				alt514 = 19;
-			}
-			else if ((LA514_1==BR_NTEXT||LA514_1==NTEXT||LA514_1==QT_NTEXT))
-			{
-				alt514 = 20;
-			}
-			else if ((LA514_1==BR_NUMERIC||LA514_1==NUMERIC||LA514_1==QT_NUMERIC))
-			{
-				alt514 = 21;
-			}
-			else if ((LA514_1==BR_NVARCHAR||LA514_1==NVARCHAR||LA514_1==QT_NVARCHAR))
-			{
-				alt514 = 22;
-			}
-			else if ((LA514_1==BR_REAL||LA514_1==QT_REAL||LA514_1==REAL))
-			{
-				alt514 = 23;
-			}
-			else if ((LA514_1==BR_ROWVERSION||LA514_1==QT_ROWVERSION||LA514_1==ROWVERSION))
-			{
-				alt514 = 24;
-			}
-			else if ((LA514_1==BR_SMALLDATETIME||LA514_1==QT_SMALLDATETIME||LA514_1==SMALLDATETIME))
-			{
-				alt514 = 25;
-			}
-			else if ((LA514_1==BR_SMALLINT||LA514_1==QT_SMALLINT||LA514_1==SMALLINT))
-			{
-				alt514 = 26;
-			}
-			else if ((LA514_1==BR_SMALLMONEY||LA514_1==QT_SMALLMONEY||LA514_1==SMALLMONEY))
-			{
-				alt514 = 27;
-			}
-			else if ((LA514_1==BR_SQL_VARIANT||LA514_1==QT_SQL_VARIANT||LA514_1==SQL_VARIANT))
-			{
-				alt514 = 28;
-			}
-			else if ((LA514_1==BR_TEXT||LA514_1==QT_TEXT||LA514_1==TEXT))
-			{
-				alt514 = 29;
-			}
-			else if ((LA514_1==BR_TIME||LA514_1==QT_TIME||LA514_1==TIME))
-			{
-				alt514 = 30;
-			}
-			else if ((LA514_1==BR_TIMESTAMP||LA514_1==QT_TIMESTAMP||LA514_1==TIMESTAMP))
-			{
-				alt514 = 31;
-			}
-			else if ((LA514_1==BR_TINYINT||LA514_1==QT_TINYINT||LA514_1==TINYINT))
-			{
-				alt514 = 32;
-			}
-			else if ((LA514_1==BR_UNIQUEIDENTIFIER||LA514_1==QT_UNIQUEIDENTIFIER||LA514_1==UNIQUEIDENTIFIER))
-			{
-				alt514 = 33;
-			}
-			else if ((LA514_1==BR_VARBINARY||LA514_1==QT_VARBINARY||LA514_1==VARBINARY))
-			{
-				alt514 = 34;
-			}
-			else if ((LA514_1==BR_VARCHAR||LA514_1==QT_VARCHAR||LA514_1==VARCHAR))
-			{
-				alt514 = 35;
-			}
-			else if ((LA514_1==DOUBLE))
-			{
-				alt514 = 36;
-			}
-			else if ((LA514_1==NATIONAL))
-			{
-				alt514 = 37;
+				alt512 = 18;
 			}
 			else
 			{
 				if (state.backtracking>0) {state.failed=true; return value;}
-				NoViableAltException nvae = new NoViableAltException("", 514, 0, input, 1);
+				NoViableAltException nvae = new NoViableAltException("", 512, 0, input, 1);
 				throw nvae;
 			}
-			switch (alt514)
+			switch (alt512)
 			{
 			case 1:
-				// TransactSql.g:2700:7: (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier
+				// TransactSql.g:2702:7: (gti1= genericTypeIdentifier DOT )? gti2= genericTypeIdentifier
 				{
-				// TransactSql.g:2700:7: (gti1= genericTypeIdentifier DOT )?
+				// TransactSql.g:2702:7: (gti1= genericTypeIdentifier DOT )?
 				int alt490=2;
 				try
 				{
@@ -3263,20 +3187,20 @@ public partial class TransactSqlParser : Parser
 				switch (alt490)
 				{
 				case 1:
-					// TransactSql.g:2700:9: gti1= genericTypeIdentifier DOT
+					// TransactSql.g:2702:9: gti1= genericTypeIdentifier DOT
 					{
-					PushFollow(Follow._genericTypeIdentifier_in_dataType24334);
+					PushFollow(Follow._genericTypeIdentifier_in_dataType24344);
 					gti1=genericTypeIdentifier();
 					PopFollow();
 					if (state.failed) return value;
-					Match(input,DOT,Follow._DOT_in_dataType24336); if (state.failed) return value;
+					Match(input,DOT,Follow._DOT_in_dataType24346); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				PushFollow(Follow._genericTypeIdentifier_in_dataType24343);
+				PushFollow(Follow._genericTypeIdentifier_in_dataType24353);
 				gti2=genericTypeIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -3288,9 +3212,11 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 2:
-				// TransactSql.g:2702:7: ( BIGINT | BR_BIGINT | QT_BIGINT )
+				// TransactSql.g:2704:7: t= ( BIGINT | BR_BIGINT | QT_BIGINT | BIT | BR_BIT | QT_BIT | DATE | BR_DATE | QT_DATE | DATETIME | BR_DATETIME | QT_DATETIME | HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID | IMAGE | BR_IMAGE | QT_IMAGE | INT | BR_INT | QT_INT | INTEGER | BR_INTEGER | QT_INTEGER | MONEY | BR_MONEY | QT_MONEY | NTEXT | BR_NTEXT | QT_NTEXT | REAL | BR_REAL | QT_REAL | ROWVERSION | BR_ROWVERSION | QT_ROWVERSION | SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME | SMALLINT | BR_SMALLINT | QT_SMALLINT | SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY | SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT | TEXT | BR_TEXT | QT_TEXT | TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP | TINYINT | BR_TINYINT | QT_TINYINT | UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER )
 				{
-				if (input.LA(1)==BIGINT||input.LA(1)==BR_BIGINT||input.LA(1)==QT_BIGINT)
+
+				t=(IToken)input.LT(1);
+				if (input.LA(1)==BIGINT||input.LA(1)==BIT||input.LA(1)==BR_BIGINT||input.LA(1)==BR_BIT||(input.LA(1)>=BR_DATE && input.LA(1)<=BR_DATETIME)||(input.LA(1)>=BR_HIERARCHYID && input.LA(1)<=BR_INTEGER)||input.LA(1)==BR_MONEY||input.LA(1)==BR_NTEXT||(input.LA(1)>=BR_REAL && input.LA(1)<=BR_TEXT)||(input.LA(1)>=BR_TIMESTAMP && input.LA(1)<=BR_UNIQUEIDENTIFIER)||input.LA(1)==DATE||input.LA(1)==DATETIME||input.LA(1)==HIERARCHYID||input.LA(1)==IMAGE||(input.LA(1)>=INT && input.LA(1)<=INTEGER)||input.LA(1)==MONEY||input.LA(1)==NTEXT||input.LA(1)==QT_BIGINT||input.LA(1)==QT_BIT||(input.LA(1)>=QT_DATE && input.LA(1)<=QT_DATETIME)||(input.LA(1)>=QT_HIERARCHYID && input.LA(1)<=QT_INTEGER)||input.LA(1)==QT_MONEY||input.LA(1)==QT_NTEXT||(input.LA(1)>=QT_REAL && input.LA(1)<=QT_TEXT)||(input.LA(1)>=QT_TIMESTAMP && input.LA(1)<=QT_UNIQUEIDENTIFIER)||input.LA(1)==REAL||input.LA(1)==ROWVERSION||(input.LA(1)>=SMALLDATETIME && input.LA(1)<=SMALLMONEY)||input.LA(1)==SQL_VARIANT||input.LA(1)==TEXT||(input.LA(1)>=TIMESTAMP && input.LA(1)<=TINYINT)||input.LA(1)==UNIQUEIDENTIFIER)
 				{
 					input.Consume();
 					state.errorRecovery=false;state.failed=false;
@@ -3304,13 +3230,14 @@ public partial class TransactSqlParser : Parser
 
 				if (state.backtracking == 0)
 				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.BigInt); 
+					 value = new SimpleBuiltinDataType((SimpleBuiltinDataTypeType)System.Enum.Parse(typeof(SimpleBuiltinDataTypeType),
+					          TokenNames[t.Type].Replace("BR_", "").Replace("QT_", "").Replace("_", ""), true)); 
 				}
 
 				}
 				break;
 			case 3:
-				// TransactSql.g:2704:7: ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2711:7: ( BINARY | BR_BINARY | QT_BINARY ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BINARY||input.LA(1)==BR_BINARY||input.LA(1)==QT_BINARY)
 				{
@@ -3324,7 +3251,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2704:42: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2711:42: ( LPAREN length= Integer RPAREN )?
 				int alt491=2;
 				int LA491_1 = input.LA(1);
 
@@ -3340,11 +3267,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt491)
 				{
 				case 1:
-					// TransactSql.g:2704:44: LPAREN length= Integer RPAREN
+					// TransactSql.g:2711:44: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24403); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24407); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24409); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24675); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24679); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24681); if (state.failed) return value;
 
 					}
 					break;
@@ -3359,29 +3286,7 @@ public partial class TransactSqlParser : Parser
 				}
 				break;
 			case 4:
-				// TransactSql.g:2706:7: ( BIT | BR_BIT | QT_BIT )
-				{
-				if (input.LA(1)==BIT||input.LA(1)==BR_BIT||input.LA(1)==QT_BIT)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Bit); 
-				}
-
-				}
-				break;
-			case 5:
-				// TransactSql.g:2708:7: ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2713:7: ( CHAR | BR_CHAR | QT_CHAR ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_CHAR||input.LA(1)==CHAR||input.LA(1)==QT_CHAR)
 				{
@@ -3395,7 +3300,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2708:36: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2713:36: ( LPAREN length= Integer RPAREN )?
 				int alt492=2;
 				int LA492_1 = input.LA(1);
 
@@ -3411,11 +3316,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt492)
 				{
 				case 1:
-					// TransactSql.g:2708:38: LPAREN length= Integer RPAREN
+					// TransactSql.g:2713:38: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24472); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24476); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24478); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24716); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24720); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24722); if (state.failed) return value;
 
 					}
 					break;
@@ -3429,8 +3334,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 6:
-				// TransactSql.g:2710:7: ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )?
+			case 5:
+				// TransactSql.g:2715:7: ( CHARACTER | BR_CHARACTER | QT_CHARACTER ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_CHARACTER||input.LA(1)==CHARACTER||input.LA(1)==QT_CHARACTER)
 				{
@@ -3444,7 +3349,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2710:51: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2715:51: ( LPAREN length= Integer RPAREN )?
 				int alt493=2;
 				int LA493_1 = input.LA(1);
 
@@ -3460,11 +3365,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt493)
 				{
 				case 1:
-					// TransactSql.g:2710:53: LPAREN length= Integer RPAREN
+					// TransactSql.g:2715:53: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24513); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24517); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24519); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24757); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24761); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24763); if (state.failed) return value;
 
 					}
 					break;
@@ -3478,52 +3383,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 7:
-				// TransactSql.g:2712:7: ( DATE | BR_DATE | QT_DATE )
-				{
-				if (input.LA(1)==BR_DATE||input.LA(1)==DATE||input.LA(1)==QT_DATE)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Date); 
-				}
-
-				}
-				break;
-			case 8:
-				// TransactSql.g:2714:7: ( DATETIME | BR_DATETIME | QT_DATETIME )
-				{
-				if (input.LA(1)==BR_DATETIME||input.LA(1)==DATETIME||input.LA(1)==QT_DATETIME)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.DateTime); 
-				}
-
-				}
-				break;
-			case 9:
-				// TransactSql.g:2716:7: ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )?
+			case 6:
+				// TransactSql.g:2717:7: ( DATETIME2 | BR_DATETIME2 | QT_DATETIME2 ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_DATETIME2||input.LA(1)==DATETIME2||input.LA(1)==QT_DATETIME2)
 				{
@@ -3537,7 +3398,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2716:51: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2717:51: ( LPAREN length= Integer RPAREN )?
 				int alt494=2;
 				int LA494_1 = input.LA(1);
 
@@ -3553,11 +3414,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt494)
 				{
 				case 1:
-					// TransactSql.g:2716:53: LPAREN length= Integer RPAREN
+					// TransactSql.g:2717:53: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24610); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24614); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24616); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24798); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24802); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24804); if (state.failed) return value;
 
 					}
 					break;
@@ -3571,8 +3432,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 10:
-				// TransactSql.g:2718:7: ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )?
+			case 7:
+				// TransactSql.g:2719:7: ( DATETIMEOFFSET | BR_DATETIMEOFFSET | QT_DATETIMEOFFSET ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_DATETIMEOFFSET||input.LA(1)==DATETIMEOFFSET||input.LA(1)==QT_DATETIMEOFFSET)
 				{
@@ -3586,7 +3447,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2718:66: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2719:66: ( LPAREN length= Integer RPAREN )?
 				int alt495=2;
 				int LA495_1 = input.LA(1);
 
@@ -3602,11 +3463,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt495)
 				{
 				case 1:
-					// TransactSql.g:2718:68: LPAREN length= Integer RPAREN
+					// TransactSql.g:2719:68: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24651); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24655); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24657); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24839); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24843); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24845); if (state.failed) return value;
 
 					}
 					break;
@@ -3620,8 +3481,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 11:
-				// TransactSql.g:2720:7: ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+			case 8:
+				// TransactSql.g:2721:7: ( DEC | BR_DEC | QT_DEC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				{
 				if (input.LA(1)==BR_DEC||input.LA(1)==DEC||input.LA(1)==QT_DEC)
 				{
@@ -3635,7 +3496,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2720:33: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2721:33: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				int alt497=2;
 				int LA497_1 = input.LA(1);
 
@@ -3651,11 +3512,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt497)
 				{
 				case 1:
-					// TransactSql.g:2720:35: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					// TransactSql.g:2721:35: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24692); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24696); if (state.failed) return value;
-					// TransactSql.g:2720:57: ( COMMA scale= Integer )?
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24880); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24884); if (state.failed) return value;
+					// TransactSql.g:2721:57: ( COMMA scale= Integer )?
 					int alt496=2;
 					int LA496_1 = input.LA(1);
 
@@ -3666,17 +3527,17 @@ public partial class TransactSqlParser : Parser
 					switch (alt496)
 					{
 					case 1:
-						// TransactSql.g:2720:59: COMMA scale= Integer
+						// TransactSql.g:2721:59: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType24700); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24704); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType24888); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24892); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24709); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24897); if (state.failed) return value;
 
 					}
 					break;
@@ -3690,8 +3551,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 12:
-				// TransactSql.g:2722:7: ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+			case 9:
+				// TransactSql.g:2723:7: ( DECIMAL | BR_DECIMAL | QT_DECIMAL ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				{
 				if (input.LA(1)==BR_DECIMAL||input.LA(1)==DECIMAL||input.LA(1)==QT_DECIMAL)
 				{
@@ -3705,7 +3566,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2722:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2723:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				int alt499=2;
 				int LA499_1 = input.LA(1);
 
@@ -3721,11 +3582,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt499)
 				{
 				case 1:
-					// TransactSql.g:2722:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					// TransactSql.g:2723:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24744); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24748); if (state.failed) return value;
-					// TransactSql.g:2722:69: ( COMMA scale= Integer )?
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24932); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24936); if (state.failed) return value;
+					// TransactSql.g:2723:69: ( COMMA scale= Integer )?
 					int alt498=2;
 					int LA498_1 = input.LA(1);
 
@@ -3736,17 +3597,17 @@ public partial class TransactSqlParser : Parser
 					switch (alt498)
 					{
 					case 1:
-						// TransactSql.g:2722:71: COMMA scale= Integer
+						// TransactSql.g:2723:71: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType24752); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24756); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType24940); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType24944); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24761); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24949); if (state.failed) return value;
 
 					}
 					break;
@@ -3760,8 +3621,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 13:
-				// TransactSql.g:2724:7: ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )?
+			case 10:
+				// TransactSql.g:2725:7: ( FLOAT | BR_FLOAT | QT_FLOAT ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_FLOAT||input.LA(1)==FLOAT||input.LA(1)==QT_FLOAT)
 				{
@@ -3775,7 +3636,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2724:39: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2725:39: ( LPAREN length= Integer RPAREN )?
 				int alt500=2;
 				int LA500_1 = input.LA(1);
 
@@ -3791,11 +3652,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt500)
 				{
 				case 1:
-					// TransactSql.g:2724:41: LPAREN length= Integer RPAREN
+					// TransactSql.g:2725:41: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24796); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24800); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24802); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType24984); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24988); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType24990); if (state.failed) return value;
 
 					}
 					break;
@@ -3809,118 +3670,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 14:
-				// TransactSql.g:2726:7: ( HIERARCHYID | BR_HIERARCHYID | QT_HIERARCHYID )
-				{
-				if (input.LA(1)==BR_HIERARCHYID||input.LA(1)==HIERARCHYID||input.LA(1)==QT_HIERARCHYID)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.HierarchyId); 
-				}
-
-				}
-				break;
-			case 15:
-				// TransactSql.g:2728:7: ( IMAGE | BR_IMAGE | QT_IMAGE )
-				{
-				if (input.LA(1)==BR_IMAGE||input.LA(1)==IMAGE||input.LA(1)==QT_IMAGE)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Image); 
-				}
-
-				}
-				break;
-			case 16:
-				// TransactSql.g:2730:7: ( INT | BR_INT | QT_INT )
-				{
-				if (input.LA(1)==BR_INT||input.LA(1)==INT||input.LA(1)==QT_INT)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Int); 
-				}
-
-				}
-				break;
-			case 17:
-				// TransactSql.g:2732:7: ( INTEGER | BR_INTEGER | QT_INTEGER )
-				{
-				if (input.LA(1)==BR_INTEGER||input.LA(1)==INTEGER||input.LA(1)==QT_INTEGER)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Integer); 
-				}
-
-				}
-				break;
-			case 18:
-				// TransactSql.g:2734:7: ( MONEY | BR_MONEY | QT_MONEY )
-				{
-				if (input.LA(1)==BR_MONEY||input.LA(1)==MONEY||input.LA(1)==QT_MONEY)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Money); 
-				}
-
-				}
-				break;
-			case 19:
-				// TransactSql.g:2736:7: ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )?
+			case 11:
+				// TransactSql.g:2727:7: ( NCHAR | BR_NCHAR | QT_NCHAR ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_NCHAR||input.LA(1)==NCHAR||input.LA(1)==QT_NCHAR)
 				{
@@ -3934,7 +3685,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2736:39: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2727:39: ( LPAREN length= Integer RPAREN )?
 				int alt501=2;
 				int LA501_1 = input.LA(1);
 
@@ -3950,11 +3701,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt501)
 				{
 				case 1:
-					// TransactSql.g:2736:41: LPAREN length= Integer RPAREN
+					// TransactSql.g:2727:41: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType24977); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType24981); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType24983); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25025); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25029); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25031); if (state.failed) return value;
 
 					}
 					break;
@@ -3968,30 +3719,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 20:
-				// TransactSql.g:2738:7: ( NTEXT | BR_NTEXT | QT_NTEXT )
-				{
-				if (input.LA(1)==BR_NTEXT||input.LA(1)==NTEXT||input.LA(1)==QT_NTEXT)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.NText); 
-				}
-
-				}
-				break;
-			case 21:
-				// TransactSql.g:2740:7: ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+			case 12:
+				// TransactSql.g:2729:7: ( NUMERIC | BR_NUMERIC | QT_NUMERIC ) ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				{
 				if (input.LA(1)==BR_NUMERIC||input.LA(1)==NUMERIC||input.LA(1)==QT_NUMERIC)
 				{
@@ -4005,7 +3734,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2740:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
+				// TransactSql.g:2729:45: ( LPAREN length= Integer ( COMMA scale= Integer )? RPAREN )?
 				int alt503=2;
 				int LA503_1 = input.LA(1);
 
@@ -4021,11 +3750,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt503)
 				{
 				case 1:
-					// TransactSql.g:2740:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
+					// TransactSql.g:2729:47: LPAREN length= Integer ( COMMA scale= Integer )? RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25046); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25050); if (state.failed) return value;
-					// TransactSql.g:2740:69: ( COMMA scale= Integer )?
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25066); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25070); if (state.failed) return value;
+					// TransactSql.g:2729:69: ( COMMA scale= Integer )?
 					int alt502=2;
 					int LA502_1 = input.LA(1);
 
@@ -4036,17 +3765,17 @@ public partial class TransactSqlParser : Parser
 					switch (alt502)
 					{
 					case 1:
-						// TransactSql.g:2740:71: COMMA scale= Integer
+						// TransactSql.g:2729:71: COMMA scale= Integer
 						{
-						Match(input,COMMA,Follow._COMMA_in_dataType25054); if (state.failed) return value;
-						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType25058); if (state.failed) return value;
+						Match(input,COMMA,Follow._COMMA_in_dataType25074); if (state.failed) return value;
+						scale=(IToken)Match(input,Integer,Follow._Integer_in_dataType25078); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25063); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25083); if (state.failed) return value;
 
 					}
 					break;
@@ -4060,8 +3789,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 22:
-				// TransactSql.g:2742:7: ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+			case 13:
+				// TransactSql.g:2731:7: ( NVARCHAR | BR_NVARCHAR | QT_NVARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				{
 				if (input.LA(1)==BR_NVARCHAR||input.LA(1)==NVARCHAR||input.LA(1)==QT_NVARCHAR)
 				{
@@ -4075,7 +3804,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2742:48: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2731:48: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				int alt505=2;
 				int LA505_1 = input.LA(1);
 
@@ -4091,10 +3820,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt505)
 				{
 				case 1:
-					// TransactSql.g:2742:50: LPAREN (max= MAX |length= Integer ) RPAREN
+					// TransactSql.g:2731:50: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25098); if (state.failed) return value;
-					// TransactSql.g:2742:57: (max= MAX |length= Integer )
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25118); if (state.failed) return value;
+					// TransactSql.g:2731:57: (max= MAX |length= Integer )
 					int alt504=2;
 					int LA504_1 = input.LA(1);
 
@@ -4115,23 +3844,23 @@ public partial class TransactSqlParser : Parser
 					switch (alt504)
 					{
 					case 1:
-						// TransactSql.g:2742:59: max= MAX
+						// TransactSql.g:2731:59: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25104); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25124); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2742:69: length= Integer
+						// TransactSql.g:2731:69: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25110); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25130); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25114); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25134); if (state.failed) return value;
 
 					}
 					break;
@@ -4145,162 +3874,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 23:
-				// TransactSql.g:2744:7: ( REAL | BR_REAL | QT_REAL )
-				{
-				if (input.LA(1)==BR_REAL||input.LA(1)==QT_REAL||input.LA(1)==REAL)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Real); 
-				}
-
-				}
-				break;
-			case 24:
-				// TransactSql.g:2746:7: ( ROWVERSION | BR_ROWVERSION | QT_ROWVERSION )
-				{
-				if (input.LA(1)==BR_ROWVERSION||input.LA(1)==QT_ROWVERSION||input.LA(1)==ROWVERSION)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.RowVersion); 
-				}
-
-				}
-				break;
-			case 25:
-				// TransactSql.g:2748:7: ( SMALLDATETIME | BR_SMALLDATETIME | QT_SMALLDATETIME )
-				{
-				if (input.LA(1)==BR_SMALLDATETIME||input.LA(1)==QT_SMALLDATETIME||input.LA(1)==SMALLDATETIME)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallDateTime); 
-				}
-
-				}
-				break;
-			case 26:
-				// TransactSql.g:2750:7: ( SMALLINT | BR_SMALLINT | QT_SMALLINT )
-				{
-				if (input.LA(1)==BR_SMALLINT||input.LA(1)==QT_SMALLINT||input.LA(1)==SMALLINT)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallInt); 
-				}
-
-				}
-				break;
-			case 27:
-				// TransactSql.g:2752:7: ( SMALLMONEY | BR_SMALLMONEY | QT_SMALLMONEY )
-				{
-				if (input.LA(1)==BR_SMALLMONEY||input.LA(1)==QT_SMALLMONEY||input.LA(1)==SMALLMONEY)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SmallMoney); 
-				}
-
-				}
-				break;
-			case 28:
-				// TransactSql.g:2754:7: ( SQL_VARIANT | BR_SQL_VARIANT | QT_SQL_VARIANT )
-				{
-				if (input.LA(1)==BR_SQL_VARIANT||input.LA(1)==QT_SQL_VARIANT||input.LA(1)==SQL_VARIANT)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.SqlVariant); 
-				}
-
-				}
-				break;
-			case 29:
-				// TransactSql.g:2756:7: ( TEXT | BR_TEXT | QT_TEXT )
-				{
-				if (input.LA(1)==BR_TEXT||input.LA(1)==QT_TEXT||input.LA(1)==TEXT)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Text); 
-				}
-
-				}
-				break;
-			case 30:
-				// TransactSql.g:2758:7: ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )?
+			case 14:
+				// TransactSql.g:2733:7: ( TIME | BR_TIME | QT_TIME ) ( LPAREN length= Integer RPAREN )?
 				{
 				if (input.LA(1)==BR_TIME||input.LA(1)==QT_TIME||input.LA(1)==TIME)
 				{
@@ -4314,7 +3889,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2758:36: ( LPAREN length= Integer RPAREN )?
+				// TransactSql.g:2733:36: ( LPAREN length= Integer RPAREN )?
 				int alt506=2;
 				int LA506_1 = input.LA(1);
 
@@ -4330,11 +3905,11 @@ public partial class TransactSqlParser : Parser
 				switch (alt506)
 				{
 				case 1:
-					// TransactSql.g:2758:38: LPAREN length= Integer RPAREN
+					// TransactSql.g:2733:38: LPAREN length= Integer RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25345); if (state.failed) return value;
-					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25349); if (state.failed) return value;
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25351); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25169); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25173); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25175); if (state.failed) return value;
 
 					}
 					break;
@@ -4348,74 +3923,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 31:
-				// TransactSql.g:2760:7: ( TIMESTAMP | BR_TIMESTAMP | QT_TIMESTAMP )
-				{
-				if (input.LA(1)==BR_TIMESTAMP||input.LA(1)==QT_TIMESTAMP||input.LA(1)==TIMESTAMP)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.TimeStamp); 
-				}
-
-				}
-				break;
-			case 32:
-				// TransactSql.g:2762:7: ( TINYINT | BR_TINYINT | QT_TINYINT )
-				{
-				if (input.LA(1)==BR_TINYINT||input.LA(1)==QT_TINYINT||input.LA(1)==TINYINT)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.TinyInt); 
-				}
-
-				}
-				break;
-			case 33:
-				// TransactSql.g:2764:7: ( UNIQUEIDENTIFIER | BR_UNIQUEIDENTIFIER | QT_UNIQUEIDENTIFIER )
-				{
-				if (input.LA(1)==BR_UNIQUEIDENTIFIER||input.LA(1)==QT_UNIQUEIDENTIFIER||input.LA(1)==UNIQUEIDENTIFIER)
-				{
-					input.Consume();
-					state.errorRecovery=false;state.failed=false;
-				}
-				else
-				{
-					if (state.backtracking>0) {state.failed=true; return value;}
-					MismatchedSetException mse = new MismatchedSetException(null,input);
-					throw mse;
-				}
-
-				if (state.backtracking == 0)
-				{
-					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.UniqueIdentifier); 
-				}
-
-				}
-				break;
-			case 34:
-				// TransactSql.g:2766:7: ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+			case 15:
+				// TransactSql.g:2735:7: ( VARBINARY | BR_VARBINARY | QT_VARBINARY ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				{
 				if (input.LA(1)==BR_VARBINARY||input.LA(1)==QT_VARBINARY||input.LA(1)==VARBINARY)
 				{
@@ -4429,7 +3938,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2766:51: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2735:51: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				int alt508=2;
 				int LA508_1 = input.LA(1);
 
@@ -4445,10 +3954,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt508)
 				{
 				case 1:
-					// TransactSql.g:2766:53: LPAREN (max= MAX |length= Integer ) RPAREN
+					// TransactSql.g:2735:53: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25470); if (state.failed) return value;
-					// TransactSql.g:2766:60: (max= MAX |length= Integer )
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25210); if (state.failed) return value;
+					// TransactSql.g:2735:60: (max= MAX |length= Integer )
 					int alt507=2;
 					int LA507_1 = input.LA(1);
 
@@ -4469,23 +3978,23 @@ public partial class TransactSqlParser : Parser
 					switch (alt507)
 					{
 					case 1:
-						// TransactSql.g:2766:62: max= MAX
+						// TransactSql.g:2735:62: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25476); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25216); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2766:72: length= Integer
+						// TransactSql.g:2735:72: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25482); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25222); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25486); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25226); if (state.failed) return value;
 
 					}
 					break;
@@ -4499,8 +4008,8 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 35:
-				// TransactSql.g:2768:7: ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+			case 16:
+				// TransactSql.g:2737:7: ( VARCHAR | BR_VARCHAR | QT_VARCHAR ) ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				{
 				if (input.LA(1)==BR_VARCHAR||input.LA(1)==QT_VARCHAR||input.LA(1)==VARCHAR)
 				{
@@ -4514,7 +4023,7 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2768:45: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+				// TransactSql.g:2737:45: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
 				int alt510=2;
 				int LA510_1 = input.LA(1);
 
@@ -4530,10 +4039,10 @@ public partial class TransactSqlParser : Parser
 				switch (alt510)
 				{
 				case 1:
-					// TransactSql.g:2768:47: LPAREN (max= MAX |length= Integer ) RPAREN
+					// TransactSql.g:2737:47: LPAREN (max= MAX |length= Integer ) RPAREN
 					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25521); if (state.failed) return value;
-					// TransactSql.g:2768:54: (max= MAX |length= Integer )
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25261); if (state.failed) return value;
+					// TransactSql.g:2737:54: (max= MAX |length= Integer )
 					int alt509=2;
 					int LA509_1 = input.LA(1);
 
@@ -4554,23 +4063,23 @@ public partial class TransactSqlParser : Parser
 					switch (alt509)
 					{
 					case 1:
-						// TransactSql.g:2768:56: max= MAX
+						// TransactSql.g:2737:56: max= MAX
 						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25527); if (state.failed) return value;
+						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25267); if (state.failed) return value;
 
 						}
 						break;
 					case 2:
-						// TransactSql.g:2768:66: length= Integer
+						// TransactSql.g:2737:66: length= Integer
 						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25533); if (state.failed) return value;
+						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25273); if (state.failed) return value;
 
 						}
 						break;
 
 					}
 
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25537); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25277); if (state.failed) return value;
 
 					}
 					break;
@@ -4584,11 +4093,11 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 36:
-				// TransactSql.g:2770:7: DOUBLE PRECISION
+			case 17:
+				// TransactSql.g:2739:7: DOUBLE PRECISION
 				{
-				Match(input,DOUBLE,Follow._DOUBLE_in_dataType25556); if (state.failed) return value;
-				Match(input,PRECISION,Follow._PRECISION_in_dataType25558); if (state.failed) return value;
+				Match(input,DOUBLE,Follow._DOUBLE_in_dataType25296); if (state.failed) return value;
+				Match(input,PRECISION,Follow._PRECISION_in_dataType25298); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new SimpleBuiltinDataType(SimpleBuiltinDataTypeType.Float); 
@@ -4596,10 +4105,10 @@ public partial class TransactSqlParser : Parser
 
 				}
 				break;
-			case 37:
-				// TransactSql.g:2772:7: NATIONAL ( CHAR | CHARACTER ) ( options {greedy=true; } :varying= VARYING )? ( LPAREN (max= MAX |length= Integer ) RPAREN )?
+			case 18:
+				// TransactSql.g:2741:7: NATIONAL ( CHAR | CHARACTER ) ( LPAREN length= Integer RPAREN )?
 				{
-				Match(input,NATIONAL,Follow._NATIONAL_in_dataType25574); if (state.failed) return value;
+				Match(input,NATIONAL,Follow._NATIONAL_in_dataType25314); if (state.failed) return value;
 				if ((input.LA(1)>=CHAR && input.LA(1)<=CHARACTER))
 				{
 					input.Consume();
@@ -4612,83 +4121,27 @@ public partial class TransactSqlParser : Parser
 					throw mse;
 				}
 
-				// TransactSql.g:2772:37: ( options {greedy=true; } :varying= VARYING )?
+				// TransactSql.g:2741:37: ( LPAREN length= Integer RPAREN )?
 				int alt511=2;
 				int LA511_1 = input.LA(1);
 
-				if ((LA511_1==VARYING))
+				if ((LA511_1==LPAREN))
 				{
-					alt511 = 1;
+					int LA511_2 = input.LA(2);
+
+					if ((LA511_2==Integer))
+					{
+						alt511 = 1;
+					}
 				}
 				switch (alt511)
 				{
 				case 1:
-					// TransactSql.g:2772:68: varying= VARYING
+					// TransactSql.g:2741:39: LPAREN length= Integer RPAREN
 					{
-					varying=(IToken)Match(input,VARYING,Follow._VARYING_in_dataType25603); if (state.failed) return value;
-
-					}
-					break;
-
-				}
-
-				// TransactSql.g:2773:7: ( LPAREN (max= MAX |length= Integer ) RPAREN )?
-				int alt513=2;
-				int LA513_1 = input.LA(1);
-
-				if ((LA513_1==LPAREN))
-				{
-					int LA513_2 = input.LA(2);
-
-					if ((LA513_2==Integer||LA513_2==MAX))
-					{
-						alt513 = 1;
-					}
-				}
-				switch (alt513)
-				{
-				case 1:
-					// TransactSql.g:2773:9: LPAREN (max= MAX |length= Integer ) RPAREN
-					{
-					Match(input,LPAREN,Follow._LPAREN_in_dataType25616); if (state.failed) return value;
-					// TransactSql.g:2773:16: (max= MAX |length= Integer )
-					int alt512=2;
-					int LA512_1 = input.LA(1);
-
-					if ((LA512_1==MAX))
-					{
-						alt512 = 1;
-					}
-					else if ((LA512_1==Integer))
-					{
-						alt512 = 2;
-					}
-					else
-					{
-						if (state.backtracking>0) {state.failed=true; return value;}
-						NoViableAltException nvae = new NoViableAltException("", 512, 0, input, 1);
-						throw nvae;
-					}
-					switch (alt512)
-					{
-					case 1:
-						// TransactSql.g:2773:18: max= MAX
-						{
-						max=(IToken)Match(input,MAX,Follow._MAX_in_dataType25622); if (state.failed) return value;
-
-						}
-						break;
-					case 2:
-						// TransactSql.g:2773:28: length= Integer
-						{
-						length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25628); if (state.failed) return value;
-
-						}
-						break;
-
-					}
-
-					Match(input,RPAREN,Follow._RPAREN_in_dataType25632); if (state.failed) return value;
+					Match(input,LPAREN,Follow._LPAREN_in_dataType25328); if (state.failed) return value;
+					length=(IToken)Match(input,Integer,Follow._Integer_in_dataType25332); if (state.failed) return value;
+					Match(input,RPAREN,Follow._RPAREN_in_dataType25334); if (state.failed) return value;
 
 					}
 					break;
@@ -4697,7 +4150,7 @@ public partial class TransactSqlParser : Parser
 
 				if (state.backtracking == 0)
 				{
-					 value = SizedBuiltinDataType.Create(varying != null ? SimpleBuiltinDataTypeType.NVarChar : SimpleBuiltinDataTypeType.NChar, max != null, length?.Text, null); 
+					 value = SizedBuiltinDataType.Create(SimpleBuiltinDataTypeType.NChar, false, length?.Text, null); 
 				}
 
 				}

@@ -7,7 +7,7 @@ namespace Translator
 public partial class TransactSqlParser : Parser
 {
 	// $ANTLR start "procedureParameter"
-	// TransactSql.g:1737:1: procedureParameter returns [ProcedureParameter value] : name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? ;
+	// TransactSql.g:1737:1: procedureParameter returns [ProcedureParameter value] : name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (output= ( OUT | OUTPUT ) )? (readOnly= READONLY )? ;
 	[GrammarRule("procedureParameter")]
 	private ProcedureParameter procedureParameter()
 	{
@@ -15,16 +15,16 @@ public partial class TransactSqlParser : Parser
 
 		IToken cursor = default(IToken);
 		IToken varying = default(IToken);
+		IToken output = default(IToken);
 		IToken readOnly = default(IToken);
 		VariableExpression name = default(VariableExpression);
 		DataType type = default(DataType);
 		ConstantExpression defaultValue = default(ConstantExpression);
-		bool isOutput = default(bool);
 
 		try
 		{
-			// TransactSql.g:1738:5: (name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )? )
-			// TransactSql.g:1738:7: name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (isOutput= outputToken )? (readOnly= READONLY )?
+			// TransactSql.g:1738:5: (name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (output= ( OUT | OUTPUT ) )? (readOnly= READONLY )? )
+			// TransactSql.g:1738:7: name= variable ( AS )? (type= dataType |cursor= CURSOR ) (varying= VARYING )? ( EQUAL defaultValue= constant )? (output= ( OUT | OUTPUT ) )? (readOnly= READONLY )?
 			{
 			PushFollow(Follow._variable_in_procedureParameter15405);
 			name=variable();
@@ -134,7 +134,7 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			// TransactSql.g:1742:7: (isOutput= outputToken )?
+			// TransactSql.g:1742:7: (output= ( OUT | OUTPUT ) )?
 			int alt333=2;
 			int LA333_1 = input.LA(1);
 
@@ -145,12 +145,21 @@ public partial class TransactSqlParser : Parser
 			switch (alt333)
 			{
 			case 1:
-				// TransactSql.g:1742:9: isOutput= outputToken
+				// TransactSql.g:1742:9: output= ( OUT | OUTPUT )
 				{
-				PushFollow(Follow._outputToken_in_procedureParameter15476);
-				isOutput=outputToken();
-				PopFollow();
-				if (state.failed) return value;
+
+				output=(IToken)input.LT(1);
+				if (input.LA(1)==OUT||input.LA(1)==OUTPUT)
+				{
+					input.Consume();
+					state.errorRecovery=false;state.failed=false;
+				}
+				else
+				{
+					if (state.backtracking>0) {state.failed=true; return value;}
+					MismatchedSetException mse = new MismatchedSetException(null,input);
+					throw mse;
+				}
 
 				}
 				break;
@@ -170,7 +179,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1743:9: readOnly= READONLY
 				{
-				readOnly=(IToken)Match(input,READONLY,Follow._READONLY_in_procedureParameter15491); if (state.failed) return value;
+				readOnly=(IToken)Match(input,READONLY,Follow._READONLY_in_procedureParameter15499); if (state.failed) return value;
 
 				}
 				break;
@@ -179,7 +188,7 @@ public partial class TransactSqlParser : Parser
 
 			if (state.backtracking == 0)
 			{
-				 value = new ProcedureParameter(name, type, cursor != null, varying != null, defaultValue, isOutput, readOnly != null); 
+				 value = new ProcedureParameter(name, type, cursor != null, varying != null, defaultValue, output != null, readOnly != null); 
 			}
 
 			}
@@ -213,8 +222,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1749:5: ( WITH o1= procedureOption ( COMMA o2= procedureOption )* )
 			// TransactSql.g:1749:7: WITH o1= procedureOption ( COMMA o2= procedureOption )*
 			{
-			Match(input,WITH,Follow._WITH_in_withProcedureOptions15524); if (state.failed) return value;
-			PushFollow(Follow._procedureOption_in_withProcedureOptions15528);
+			Match(input,WITH,Follow._WITH_in_withProcedureOptions15532); if (state.failed) return value;
+			PushFollow(Follow._procedureOption_in_withProcedureOptions15536);
 			o1=procedureOption();
 			PopFollow();
 			if (state.failed) return value;
@@ -238,8 +247,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1750:9: COMMA o2= procedureOption
 					{
-					Match(input,COMMA,Follow._COMMA_in_withProcedureOptions15540); if (state.failed) return value;
-					PushFollow(Follow._procedureOption_in_withProcedureOptions15544);
+					Match(input,COMMA,Follow._COMMA_in_withProcedureOptions15548); if (state.failed) return value;
+					PushFollow(Follow._procedureOption_in_withProcedureOptions15552);
 					o2=procedureOption();
 					PopFollow();
 					if (state.failed) return value;
@@ -318,7 +327,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1754:7: ENCRYPTION
 				{
-				Match(input,ENCRYPTION,Follow._ENCRYPTION_in_procedureOption15570); if (state.failed) return value;
+				Match(input,ENCRYPTION,Follow._ENCRYPTION_in_procedureOption15578); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ProcedureOption(ProcedureOptionType.Encryption, null); 
@@ -329,7 +338,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1755:7: RECOMPILE
 				{
-				Match(input,RECOMPILE,Follow._RECOMPILE_in_procedureOption15580); if (state.failed) return value;
+				Match(input,RECOMPILE,Follow._RECOMPILE_in_procedureOption15588); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ProcedureOption(ProcedureOptionType.Recompile, null); 
@@ -340,9 +349,9 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1756:7: EXECUTE AS executeAs= executeAsContext
 				{
-				Match(input,EXECUTE,Follow._EXECUTE_in_procedureOption15590); if (state.failed) return value;
-				Match(input,AS,Follow._AS_in_procedureOption15592); if (state.failed) return value;
-				PushFollow(Follow._executeAsContext_in_procedureOption15596);
+				Match(input,EXECUTE,Follow._EXECUTE_in_procedureOption15598); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_procedureOption15600); if (state.failed) return value;
+				PushFollow(Follow._executeAsContext_in_procedureOption15604);
 				executeAs=executeAsContext();
 				PopFollow();
 				if (state.failed) return value;
@@ -418,7 +427,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1761:7: CALLER
 				{
-				Match(input,CALLER,Follow._CALLER_in_executeAsContext15620); if (state.failed) return value;
+				Match(input,CALLER,Follow._CALLER_in_executeAsContext15628); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Caller, null); 
@@ -429,7 +438,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1762:7: SELF
 				{
-				Match(input,SELF,Follow._SELF_in_executeAsContext15630); if (state.failed) return value;
+				Match(input,SELF,Follow._SELF_in_executeAsContext15638); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Self, null); 
@@ -440,7 +449,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1763:7: OWNER
 				{
-				Match(input,OWNER,Follow._OWNER_in_executeAsContext15640); if (state.failed) return value;
+				Match(input,OWNER,Follow._OWNER_in_executeAsContext15648); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new ExecuteAsContext(ExecuteAsContextType.Owner, null); 
@@ -451,7 +460,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1764:7: user= stringLiteral
 				{
-				PushFollow(Follow._stringLiteral_in_executeAsContext15652);
+				PushFollow(Follow._stringLiteral_in_executeAsContext15660);
 				user=stringLiteral();
 				PopFollow();
 				if (state.failed) return value;
@@ -497,7 +506,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1769:5: ( ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements )
 			// TransactSql.g:1769:7: ALTER ( PROC | PROCEDURE ) name= dbObject ( SEMICOLON number= Integer )? (parameters= procedureParameters )? (procedureOptions= withProcedureOptions )? ( FOR forReplication= REPLICATION )? AS statements= simpleStatements
 			{
-			Match(input,ALTER,Follow._ALTER_in_alterProcedureStatement15676); if (state.failed) return value;
+			Match(input,ALTER,Follow._ALTER_in_alterProcedureStatement15684); if (state.failed) return value;
 			if ((input.LA(1)>=PROC && input.LA(1)<=PROCEDURE))
 			{
 				input.Consume();
@@ -510,7 +519,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._dbObject_in_alterProcedureStatement15690);
+			PushFollow(Follow._dbObject_in_alterProcedureStatement15698);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -527,8 +536,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1769:50: SEMICOLON number= Integer
 				{
-				Match(input,SEMICOLON,Follow._SEMICOLON_in_alterProcedureStatement15694); if (state.failed) return value;
-				number=(IToken)Match(input,Integer,Follow._Integer_in_alterProcedureStatement15698); if (state.failed) return value;
+				Match(input,SEMICOLON,Follow._SEMICOLON_in_alterProcedureStatement15702); if (state.failed) return value;
+				number=(IToken)Match(input,Integer,Follow._Integer_in_alterProcedureStatement15706); if (state.failed) return value;
 
 				}
 				break;
@@ -548,7 +557,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1769:80: parameters= procedureParameters
 				{
-				PushFollow(Follow._procedureParameters_in_alterProcedureStatement15707);
+				PushFollow(Follow._procedureParameters_in_alterProcedureStatement15715);
 				parameters=procedureParameters();
 				PopFollow();
 				if (state.failed) return value;
@@ -571,7 +580,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1770:9: procedureOptions= withProcedureOptions
 				{
-				PushFollow(Follow._withProcedureOptions_in_alterProcedureStatement15722);
+				PushFollow(Follow._withProcedureOptions_in_alterProcedureStatement15730);
 				procedureOptions=withProcedureOptions();
 				PopFollow();
 				if (state.failed) return value;
@@ -594,16 +603,16 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1770:52: FOR forReplication= REPLICATION
 				{
-				Match(input,FOR,Follow._FOR_in_alterProcedureStatement15729); if (state.failed) return value;
-				forReplication=(IToken)Match(input,REPLICATION,Follow._REPLICATION_in_alterProcedureStatement15733); if (state.failed) return value;
+				Match(input,FOR,Follow._FOR_in_alterProcedureStatement15737); if (state.failed) return value;
+				forReplication=(IToken)Match(input,REPLICATION,Follow._REPLICATION_in_alterProcedureStatement15741); if (state.failed) return value;
 
 				}
 				break;
 
 			}
 
-			Match(input,AS,Follow._AS_in_alterProcedureStatement15738); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_alterProcedureStatement15742);
+			Match(input,AS,Follow._AS_in_alterProcedureStatement15746); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_alterProcedureStatement15750);
 			statements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
@@ -642,7 +651,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1775:5: ( DROP ( PROC | PROCEDURE ) procedures= dbObjectList )
 			// TransactSql.g:1775:7: DROP ( PROC | PROCEDURE ) procedures= dbObjectList
 			{
-			Match(input,DROP,Follow._DROP_in_dropProcedureStatement15771); if (state.failed) return value;
+			Match(input,DROP,Follow._DROP_in_dropProcedureStatement15779); if (state.failed) return value;
 			if ((input.LA(1)>=PROC && input.LA(1)<=PROCEDURE))
 			{
 				input.Consume();
@@ -655,7 +664,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._dbObjectList_in_dropProcedureStatement15785);
+			PushFollow(Follow._dbObjectList_in_dropProcedureStatement15793);
 			procedures=dbObjectList();
 			PopFollow();
 			if (state.failed) return value;
@@ -697,9 +706,9 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1782:5: ( CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions ) )
 			// TransactSql.g:1782:7: CREATE TYPE name= dbObject ( FROM baseType= dataType (nullable= nullOrNotNull )? | AS TABLE columns= createTableDefinitions )
 			{
-			Match(input,CREATE,Follow._CREATE_in_createTypeStatement15811); if (state.failed) return value;
-			Match(input,TYPE,Follow._TYPE_in_createTypeStatement15813); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_createTypeStatement15817);
+			Match(input,CREATE,Follow._CREATE_in_createTypeStatement15819); if (state.failed) return value;
+			Match(input,TYPE,Follow._TYPE_in_createTypeStatement15821); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_createTypeStatement15825);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -726,8 +735,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1783:9: FROM baseType= dataType (nullable= nullOrNotNull )?
 				{
-				Match(input,FROM,Follow._FROM_in_createTypeStatement15827); if (state.failed) return value;
-				PushFollow(Follow._dataType_in_createTypeStatement15831);
+				Match(input,FROM,Follow._FROM_in_createTypeStatement15835); if (state.failed) return value;
+				PushFollow(Follow._dataType_in_createTypeStatement15839);
 				baseType=dataType();
 				PopFollow();
 				if (state.failed) return value;
@@ -744,7 +753,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1783:34: nullable= nullOrNotNull
 					{
-					PushFollow(Follow._nullOrNotNull_in_createTypeStatement15837);
+					PushFollow(Follow._nullOrNotNull_in_createTypeStatement15845);
 					nullable=nullOrNotNull();
 					PopFollow();
 					if (state.failed) return value;
@@ -764,9 +773,9 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1784:9: AS TABLE columns= createTableDefinitions
 				{
-				Match(input,AS,Follow._AS_in_createTypeStatement15852); if (state.failed) return value;
-				Match(input,TABLE,Follow._TABLE_in_createTypeStatement15854); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_createTypeStatement15858);
+				Match(input,AS,Follow._AS_in_createTypeStatement15860); if (state.failed) return value;
+				Match(input,TABLE,Follow._TABLE_in_createTypeStatement15862); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_createTypeStatement15866);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -810,9 +819,9 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1789:5: ( DROP TYPE name= dbObject )
 			// TransactSql.g:1789:7: DROP TYPE name= dbObject
 			{
-			Match(input,DROP,Follow._DROP_in_dropTypeStatement15889); if (state.failed) return value;
-			Match(input,TYPE,Follow._TYPE_in_dropTypeStatement15891); if (state.failed) return value;
-			PushFollow(Follow._dbObject_in_dropTypeStatement15895);
+			Match(input,DROP,Follow._DROP_in_dropTypeStatement15897); if (state.failed) return value;
+			Match(input,TYPE,Follow._TYPE_in_dropTypeStatement15899); if (state.failed) return value;
+			PushFollow(Follow._dbObject_in_dropTypeStatement15903);
 			name=dbObject();
 			PopFollow();
 			if (state.failed) return value;
@@ -851,12 +860,12 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1796:5: ( BEGIN statements= simpleStatements END )
 			// TransactSql.g:1796:7: BEGIN statements= simpleStatements END
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_blockStatement15921); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_blockStatement15925);
+			Match(input,BEGIN,Follow._BEGIN_in_blockStatement15929); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_blockStatement15933);
 			statements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_blockStatement15927); if (state.failed) return value;
+			Match(input,END,Follow._END_in_blockStatement15935); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new BlockStatement(statements); 
@@ -894,12 +903,12 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1802:5: ( IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )? )
 			// TransactSql.g:1802:7: IF condition= expression thenStatement= simpleStatement ( ( ( SEMICOLON )* ELSE )=> ( SEMICOLON )* ELSE elseStatement= simpleStatement )?
 			{
-			Match(input,IF,Follow._IF_in_ifStatement15952); if (state.failed) return value;
-			PushFollow(Follow._expression_in_ifStatement15956);
+			Match(input,IF,Follow._IF_in_ifStatement15960); if (state.failed) return value;
+			PushFollow(Follow._expression_in_ifStatement15964);
 			condition=expression();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._simpleStatement_in_ifStatement15960);
+			PushFollow(Follow._simpleStatement_in_ifStatement15968);
 			thenStatement=simpleStatement();
 			PopFollow();
 			if (state.failed) return value;
@@ -946,7 +955,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1803:37: SEMICOLON
 						{
-						Match(input,SEMICOLON,Follow._SEMICOLON_in_ifStatement15986); if (state.failed) return value;
+						Match(input,SEMICOLON,Follow._SEMICOLON_in_ifStatement15994); if (state.failed) return value;
 
 						}
 						break;
@@ -959,8 +968,8 @@ public partial class TransactSqlParser : Parser
 				loop344:
 					;
 
-				Match(input,ELSE,Follow._ELSE_in_ifStatement15991); if (state.failed) return value;
-				PushFollow(Follow._simpleStatement_in_ifStatement15995);
+				Match(input,ELSE,Follow._ELSE_in_ifStatement15999); if (state.failed) return value;
+				PushFollow(Follow._simpleStatement_in_ifStatement16003);
 				elseStatement=simpleStatement();
 				PopFollow();
 				if (state.failed) return value;
@@ -1006,12 +1015,12 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1808:5: ( WHILE condition= expression body= simpleStatement )
 			// TransactSql.g:1808:7: WHILE condition= expression body= simpleStatement
 			{
-			Match(input,WHILE,Follow._WHILE_in_whileStatement16027); if (state.failed) return value;
-			PushFollow(Follow._expression_in_whileStatement16031);
+			Match(input,WHILE,Follow._WHILE_in_whileStatement16035); if (state.failed) return value;
+			PushFollow(Follow._expression_in_whileStatement16039);
 			condition=expression();
 			PopFollow();
 			if (state.failed) return value;
-			PushFollow(Follow._simpleStatement_in_whileStatement16035);
+			PushFollow(Follow._simpleStatement_in_whileStatement16043);
 			body=simpleStatement();
 			PopFollow();
 			if (state.failed) return value;
@@ -1048,7 +1057,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1812:5: ( BREAK )
 			// TransactSql.g:1812:7: BREAK
 			{
-			Match(input,BREAK,Follow._BREAK_in_breakStatement16058); if (state.failed) return value;
+			Match(input,BREAK,Follow._BREAK_in_breakStatement16066); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new BreakStatement(); 
@@ -1082,7 +1091,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1816:5: ( CONTINUE )
 			// TransactSql.g:1816:7: CONTINUE
 			{
-			Match(input,CONTINUE,Follow._CONTINUE_in_continueStatement16081); if (state.failed) return value;
+			Match(input,CONTINUE,Follow._CONTINUE_in_continueStatement16089); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new ContinueStatement(); 
@@ -1118,8 +1127,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1820:5: ( GOTO label= statementEndIdentifier )
 			// TransactSql.g:1820:7: GOTO label= statementEndIdentifier
 			{
-			Match(input,GOTO,Follow._GOTO_in_gotoStatement16104); if (state.failed) return value;
-			PushFollow(Follow._statementEndIdentifier_in_gotoStatement16108);
+			Match(input,GOTO,Follow._GOTO_in_gotoStatement16112); if (state.failed) return value;
+			PushFollow(Follow._statementEndIdentifier_in_gotoStatement16116);
 			label=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
@@ -1158,11 +1167,11 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1825:5: (label= statementEndIdentifier COLON )
 			// TransactSql.g:1825:7: label= statementEndIdentifier COLON
 			{
-			PushFollow(Follow._statementEndIdentifier_in_labelStatement16134);
+			PushFollow(Follow._statementEndIdentifier_in_labelStatement16142);
 			label=statementEndIdentifier();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,COLON,Follow._COLON_in_labelStatement16136); if (state.failed) return value;
+			Match(input,COLON,Follow._COLON_in_labelStatement16144); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = new LabelStatement(label); 
@@ -1199,7 +1208,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1830:5: ( WAITFOR kind= ( DELAY | TIME ) time= expression )
 			// TransactSql.g:1830:7: WAITFOR kind= ( DELAY | TIME ) time= expression
 			{
-			Match(input,WAITFOR,Follow._WAITFOR_in_waitForStatement16160); if (state.failed) return value;
+			Match(input,WAITFOR,Follow._WAITFOR_in_waitForStatement16168); if (state.failed) return value;
 
 			kind=(IToken)input.LT(1);
 			if (input.LA(1)==DELAY||input.LA(1)==TIME)
@@ -1214,7 +1223,7 @@ public partial class TransactSqlParser : Parser
 				throw mse;
 			}
 
-			PushFollow(Follow._expression_in_waitForStatement16176);
+			PushFollow(Follow._expression_in_waitForStatement16184);
 			time=expression();
 			PopFollow();
 			if (state.failed) return value;
@@ -1254,17 +1263,17 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1836:5: ( BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock )
 			// TransactSql.g:1836:7: BEGIN TRY tryStatements= simpleStatements END TRY BEGIN CATCH catchStatements= catchBlock
 			{
-			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16206); if (state.failed) return value;
-			Match(input,TRY,Follow._TRY_in_tryStatement16208); if (state.failed) return value;
-			PushFollow(Follow._simpleStatements_in_tryStatement16212);
+			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16214); if (state.failed) return value;
+			Match(input,TRY,Follow._TRY_in_tryStatement16216); if (state.failed) return value;
+			PushFollow(Follow._simpleStatements_in_tryStatement16220);
 			tryStatements=simpleStatements();
 			PopFollow();
 			if (state.failed) return value;
-			Match(input,END,Follow._END_in_tryStatement16214); if (state.failed) return value;
-			Match(input,TRY,Follow._TRY_in_tryStatement16216); if (state.failed) return value;
-			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16224); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_tryStatement16226); if (state.failed) return value;
-			PushFollow(Follow._catchBlock_in_tryStatement16230);
+			Match(input,END,Follow._END_in_tryStatement16222); if (state.failed) return value;
+			Match(input,TRY,Follow._TRY_in_tryStatement16224); if (state.failed) return value;
+			Match(input,BEGIN,Follow._BEGIN_in_tryStatement16232); if (state.failed) return value;
+			Match(input,CATCH,Follow._CATCH_in_tryStatement16234); if (state.failed) return value;
+			PushFollow(Follow._catchBlock_in_tryStatement16238);
 			catchStatements=catchBlock();
 			PopFollow();
 			if (state.failed) return value;
@@ -1303,7 +1312,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1844:5: ( RETURN ( ( ntExpression )=>returnValue= expression )? )
 			// TransactSql.g:1844:7: RETURN ( ( ntExpression )=>returnValue= expression )?
 			{
-			Match(input,RETURN,Follow._RETURN_in_returnStatement16261); if (state.failed) return value;
+			Match(input,RETURN,Follow._RETURN_in_returnStatement16269); if (state.failed) return value;
 			// TransactSql.g:1844:14: ( ( ntExpression )=>returnValue= expression )?
 			int alt346=2;
 			try
@@ -1319,7 +1328,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1844:16: ( ntExpression )=>returnValue= expression
 				{
-				PushFollow(Follow._expression_in_returnStatement16274);
+				PushFollow(Follow._expression_in_returnStatement16282);
 				returnValue=expression();
 				PopFollow();
 				if (state.failed) return value;
@@ -1370,7 +1379,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1850:5: ( THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )? )
 			// TransactSql.g:1850:7: THROW ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			{
-			Match(input,THROW,Follow._THROW_in_throwStatement16306); if (state.failed) return value;
+			Match(input,THROW,Follow._THROW_in_throwStatement16314); if (state.failed) return value;
 			// TransactSql.g:1851:7: ( (n1= constant |v1= variable ) COMMA (n2= constant |v2= variable ) COMMA (n3= constant |v3= variable ) )?
 			int alt350=2;
 			int LA350_1 = input.LA(1);
@@ -1407,7 +1416,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1851:11: n1= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16320);
+					PushFollow(Follow._constant_in_throwStatement16328);
 					n1=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1421,7 +1430,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1851:47: v1= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16328);
+					PushFollow(Follow._variable_in_throwStatement16336);
 					v1=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1435,7 +1444,7 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16334); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16342); if (state.failed) return value;
 				// TransactSql.g:1852:9: (n2= constant |v2= variable )
 				int alt348=2;
 				int LA348_1 = input.LA(1);
@@ -1459,7 +1468,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1852:11: n2= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16348);
+					PushFollow(Follow._constant_in_throwStatement16356);
 					n2=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1473,7 +1482,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1852:43: v2= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16356);
+					PushFollow(Follow._variable_in_throwStatement16364);
 					v2=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1487,7 +1496,7 @@ public partial class TransactSqlParser : Parser
 
 				}
 
-				Match(input,COMMA,Follow._COMMA_in_throwStatement16362); if (state.failed) return value;
+				Match(input,COMMA,Follow._COMMA_in_throwStatement16370); if (state.failed) return value;
 				// TransactSql.g:1853:9: (n3= constant |v3= variable )
 				int alt349=2;
 				int LA349_1 = input.LA(1);
@@ -1511,7 +1520,7 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1853:11: n3= constant
 					{
-					PushFollow(Follow._constant_in_throwStatement16376);
+					PushFollow(Follow._constant_in_throwStatement16384);
 					n3=constant();
 					PopFollow();
 					if (state.failed) return value;
@@ -1525,7 +1534,7 @@ public partial class TransactSqlParser : Parser
 				case 2:
 					// TransactSql.g:1853:46: v3= variable
 					{
-					PushFollow(Follow._variable_in_throwStatement16384);
+					PushFollow(Follow._variable_in_throwStatement16392);
 					v3=variable();
 					PopFollow();
 					if (state.failed) return value;
@@ -1581,8 +1590,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1862:5: ( DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )* )
 			// TransactSql.g:1862:7: DECLARE d1= variableDeclaration ( COMMA d2= variableDeclaration )*
 			{
-			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16433); if (state.failed) return value;
-			PushFollow(Follow._variableDeclaration_in_declareStatement16437);
+			Match(input,DECLARE,Follow._DECLARE_in_declareStatement16441); if (state.failed) return value;
+			PushFollow(Follow._variableDeclaration_in_declareStatement16445);
 			d1=variableDeclaration();
 			PopFollow();
 			if (state.failed) return value;
@@ -1606,8 +1615,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1863:9: COMMA d2= variableDeclaration
 					{
-					Match(input,COMMA,Follow._COMMA_in_declareStatement16449); if (state.failed) return value;
-					PushFollow(Follow._variableDeclaration_in_declareStatement16453);
+					Match(input,COMMA,Follow._COMMA_in_declareStatement16457); if (state.failed) return value;
+					PushFollow(Follow._variableDeclaration_in_declareStatement16461);
 					d2=variableDeclaration();
 					PopFollow();
 					if (state.failed) return value;
@@ -1665,7 +1674,7 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1869:5: (name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? ) )
 			// TransactSql.g:1869:7: name= variable ( AS )? ( TABLE columns= createTableDefinitions |type= dataType ( EQUAL initialValue= expression )? )
 			{
-			PushFollow(Follow._variable_in_variableDeclaration16490);
+			PushFollow(Follow._variable_in_variableDeclaration16498);
 			name=variable();
 			PopFollow();
 			if (state.failed) return value;
@@ -1682,7 +1691,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1869:23: AS
 				{
-				Match(input,AS,Follow._AS_in_variableDeclaration16494); if (state.failed) return value;
+				Match(input,AS,Follow._AS_in_variableDeclaration16502); if (state.failed) return value;
 
 				}
 				break;
@@ -1712,8 +1721,8 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1870:9: TABLE columns= createTableDefinitions
 				{
-				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16507); if (state.failed) return value;
-				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16511);
+				Match(input,TABLE,Follow._TABLE_in_variableDeclaration16515); if (state.failed) return value;
+				PushFollow(Follow._createTableDefinitions_in_variableDeclaration16519);
 				columns=createTableDefinitions();
 				PopFollow();
 				if (state.failed) return value;
@@ -1727,7 +1736,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1871:9: type= dataType ( EQUAL initialValue= expression )?
 				{
-				PushFollow(Follow._dataType_in_variableDeclaration16525);
+				PushFollow(Follow._dataType_in_variableDeclaration16533);
 				type=dataType();
 				PopFollow();
 				if (state.failed) return value;
@@ -1744,8 +1753,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1871:25: EQUAL initialValue= expression
 					{
-					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16529); if (state.failed) return value;
-					PushFollow(Follow._expression_in_variableDeclaration16533);
+					Match(input,EQUAL,Follow._EQUAL_in_variableDeclaration16537); if (state.failed) return value;
+					PushFollow(Follow._expression_in_variableDeclaration16541);
 					initialValue=expression();
 					PopFollow();
 					if (state.failed) return value;
@@ -1833,12 +1842,12 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1880:7: DECLARE cursorVariable= variable CURSOR
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16575); if (state.failed) return value;
-				PushFollow(Follow._variable_in_cursorDeclaration16579);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16583); if (state.failed) return value;
+				PushFollow(Follow._variable_in_cursorDeclaration16587);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16581); if (state.failed) return value;
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16589); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = new DeclareCursorVariableStatement(cursorVariable); 
@@ -1849,12 +1858,12 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1881:7: DECLARE name= statementEndIdentifier CURSOR (option= cursorOption )* FOR query= selectStatement ( FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )? )?
 				{
-				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16591); if (state.failed) return value;
-				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16595);
+				Match(input,DECLARE,Follow._DECLARE_in_cursorDeclaration16599); if (state.failed) return value;
+				PushFollow(Follow._statementEndIdentifier_in_cursorDeclaration16603);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
-				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16597); if (state.failed) return value;
+				Match(input,CURSOR,Follow._CURSOR_in_cursorDeclaration16605); if (state.failed) return value;
 				// TransactSql.g:1881:50: (option= cursorOption )*
 				while (true)
 				{
@@ -1871,7 +1880,7 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1881:52: option= cursorOption
 						{
-						PushFollow(Follow._cursorOption_in_cursorDeclaration16603);
+						PushFollow(Follow._cursorOption_in_cursorDeclaration16611);
 						option=cursorOption();
 						PopFollow();
 						if (state.failed) return value;
@@ -1891,8 +1900,8 @@ public partial class TransactSqlParser : Parser
 				loop355:
 					;
 
-				Match(input,FOR,Follow._FOR_in_cursorDeclaration16616); if (state.failed) return value;
-				PushFollow(Follow._selectStatement_in_cursorDeclaration16620);
+				Match(input,FOR,Follow._FOR_in_cursorDeclaration16624); if (state.failed) return value;
+				PushFollow(Follow._selectStatement_in_cursorDeclaration16628);
 				query=selectStatement();
 				PopFollow();
 				if (state.failed) return value;
@@ -1909,8 +1918,8 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1883:9: FOR forUpdate= UPDATE ( OF c1= identifier ( COMMA c2= identifier )* )?
 					{
-					Match(input,FOR,Follow._FOR_in_cursorDeclaration16630); if (state.failed) return value;
-					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16634); if (state.failed) return value;
+					Match(input,FOR,Follow._FOR_in_cursorDeclaration16638); if (state.failed) return value;
+					forUpdate=(IToken)Match(input,UPDATE,Follow._UPDATE_in_cursorDeclaration16642); if (state.failed) return value;
 					// TransactSql.g:1884:9: ( OF c1= identifier ( COMMA c2= identifier )* )?
 					int alt357=2;
 					int LA357_1 = input.LA(1);
@@ -1924,8 +1933,8 @@ public partial class TransactSqlParser : Parser
 					case 1:
 						// TransactSql.g:1884:11: OF c1= identifier ( COMMA c2= identifier )*
 						{
-						Match(input,OF,Follow._OF_in_cursorDeclaration16646); if (state.failed) return value;
-						PushFollow(Follow._identifier_in_cursorDeclaration16650);
+						Match(input,OF,Follow._OF_in_cursorDeclaration16654); if (state.failed) return value;
+						PushFollow(Follow._identifier_in_cursorDeclaration16658);
 						c1=identifier();
 						PopFollow();
 						if (state.failed) return value;
@@ -1949,8 +1958,8 @@ public partial class TransactSqlParser : Parser
 							case 1:
 								// TransactSql.g:1885:13: COMMA c2= identifier
 								{
-								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16666); if (state.failed) return value;
-								PushFollow(Follow._identifier_in_cursorDeclaration16670);
+								Match(input,COMMA,Follow._COMMA_in_cursorDeclaration16674); if (state.failed) return value;
+								PushFollow(Follow._identifier_in_cursorDeclaration16678);
 								c2=identifier();
 								PopFollow();
 								if (state.failed) return value;
@@ -2089,7 +2098,7 @@ public partial class TransactSqlParser : Parser
 			case 1:
 				// TransactSql.g:1892:7: LOCAL
 				{
-				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16724); if (state.failed) return value;
+				Match(input,LOCAL,Follow._LOCAL_in_cursorOption16732); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Local; 
@@ -2100,7 +2109,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1893:7: GLOBAL
 				{
-				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16734); if (state.failed) return value;
+				Match(input,GLOBAL,Follow._GLOBAL_in_cursorOption16742); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Global; 
@@ -2111,7 +2120,7 @@ public partial class TransactSqlParser : Parser
 			case 3:
 				// TransactSql.g:1894:7: FORWARD_ONLY
 				{
-				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16744); if (state.failed) return value;
+				Match(input,FORWARD_ONLY,Follow._FORWARD_ONLY_in_cursorOption16752); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ForwardOnly; 
@@ -2122,7 +2131,7 @@ public partial class TransactSqlParser : Parser
 			case 4:
 				// TransactSql.g:1895:7: SCROLL
 				{
-				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16754); if (state.failed) return value;
+				Match(input,SCROLL,Follow._SCROLL_in_cursorOption16762); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Scroll; 
@@ -2133,7 +2142,7 @@ public partial class TransactSqlParser : Parser
 			case 5:
 				// TransactSql.g:1896:7: STATIC
 				{
-				Match(input,STATIC,Follow._STATIC_in_cursorOption16764); if (state.failed) return value;
+				Match(input,STATIC,Follow._STATIC_in_cursorOption16772); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Static; 
@@ -2144,7 +2153,7 @@ public partial class TransactSqlParser : Parser
 			case 6:
 				// TransactSql.g:1897:7: KEYSET
 				{
-				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16774); if (state.failed) return value;
+				Match(input,KEYSET,Follow._KEYSET_in_cursorOption16782); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Keyset; 
@@ -2155,7 +2164,7 @@ public partial class TransactSqlParser : Parser
 			case 7:
 				// TransactSql.g:1898:7: DYNAMIC
 				{
-				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16784); if (state.failed) return value;
+				Match(input,DYNAMIC,Follow._DYNAMIC_in_cursorOption16792); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Dynamic; 
@@ -2166,7 +2175,7 @@ public partial class TransactSqlParser : Parser
 			case 8:
 				// TransactSql.g:1899:7: FAST_FORWARD
 				{
-				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16794); if (state.failed) return value;
+				Match(input,FAST_FORWARD,Follow._FAST_FORWARD_in_cursorOption16802); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.FastForward; 
@@ -2177,7 +2186,7 @@ public partial class TransactSqlParser : Parser
 			case 9:
 				// TransactSql.g:1900:7: READ_ONLY
 				{
-				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16804); if (state.failed) return value;
+				Match(input,READ_ONLY,Follow._READ_ONLY_in_cursorOption16812); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ReadOnly; 
@@ -2188,7 +2197,7 @@ public partial class TransactSqlParser : Parser
 			case 10:
 				// TransactSql.g:1901:7: SCROLL_LOCKS
 				{
-				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16814); if (state.failed) return value;
+				Match(input,SCROLL_LOCKS,Follow._SCROLL_LOCKS_in_cursorOption16822); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.ScrollLocks; 
@@ -2199,7 +2208,7 @@ public partial class TransactSqlParser : Parser
 			case 11:
 				// TransactSql.g:1902:7: OPTIMISTIC
 				{
-				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16824); if (state.failed) return value;
+				Match(input,OPTIMISTIC,Follow._OPTIMISTIC_in_cursorOption16832); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.Optimistic; 
@@ -2210,7 +2219,7 @@ public partial class TransactSqlParser : Parser
 			case 12:
 				// TransactSql.g:1903:7: TYPE_WARNING
 				{
-				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16834); if (state.failed) return value;
+				Match(input,TYPE_WARNING,Follow._TYPE_WARNING_in_cursorOption16842); if (state.failed) return value;
 				if (state.backtracking == 0)
 				{
 					 value = CursorOption.TypeWarning; 
@@ -2248,8 +2257,8 @@ public partial class TransactSqlParser : Parser
 			// TransactSql.g:1907:5: ( OPEN source= cursorSource )
 			// TransactSql.g:1907:7: OPEN source= cursorSource
 			{
-			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16857); if (state.failed) return value;
-			PushFollow(Follow._cursorSource_in_openCursorStatement16861);
+			Match(input,OPEN,Follow._OPEN_in_openCursorStatement16865); if (state.failed) return value;
+			PushFollow(Follow._cursorSource_in_openCursorStatement16869);
 			source=cursorSource();
 			PopFollow();
 			if (state.failed) return value;
@@ -2325,14 +2334,14 @@ public partial class TransactSqlParser : Parser
 				case 1:
 					// TransactSql.g:1913:9: global= GLOBAL
 					{
-					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16890); if (state.failed) return value;
+					global=(IToken)Match(input,GLOBAL,Follow._GLOBAL_in_cursorSource16898); if (state.failed) return value;
 
 					}
 					break;
 
 				}
 
-				PushFollow(Follow._statementEndIdentifier_in_cursorSource16897);
+				PushFollow(Follow._statementEndIdentifier_in_cursorSource16905);
 				name=statementEndIdentifier();
 				PopFollow();
 				if (state.failed) return value;
@@ -2346,7 +2355,7 @@ public partial class TransactSqlParser : Parser
 			case 2:
 				// TransactSql.g:1914:7: cursorVariable= variable
 				{
-				PushFollow(Follow._variable_in_cursorSource16909);
+				PushFollow(Follow._variable_in_cursorSource16917);
 				cursorVariable=variable();
 				PopFollow();
 				if (state.failed) return value;
@@ -2374,7 +2383,7 @@ public partial class TransactSqlParser : Parser
 	// $ANTLR end "cursorSource"
 
 	// $ANTLR start "catchBlock"
-	// TransactSql.g:3206:1: catchBlock returns [List<Statement> value] : (statements= simpleStatements )? END CATCH ;
+	// TransactSql.g:3174:1: catchBlock returns [List<Statement> value] : (statements= simpleStatements )? END CATCH ;
 	[GrammarRule("catchBlock")]
 	private List<Statement> catchBlock()
 	{
@@ -2384,23 +2393,23 @@ public partial class TransactSqlParser : Parser
 
 		try
 		{
-			// TransactSql.g:3207:5: ( (statements= simpleStatements )? END CATCH )
-			// TransactSql.g:3207:7: (statements= simpleStatements )? END CATCH
+			// TransactSql.g:3175:5: ( (statements= simpleStatements )? END CATCH )
+			// TransactSql.g:3175:7: (statements= simpleStatements )? END CATCH
 			{
-			// TransactSql.g:3207:7: (statements= simpleStatements )?
-			int alt523=2;
-			int LA523_1 = input.LA(1);
+			// TransactSql.g:3175:7: (statements= simpleStatements )?
+			int alt521=2;
+			int LA521_1 = input.LA(1);
 
-			if (((LA523_1>=ABSOLUTE && LA523_1<=ACTION)||LA523_1==AFTER||(LA523_1>=ALLOW_PAGE_LOCKS && LA523_1<=ALTER)||(LA523_1>=ANSI_DEFAULTS && LA523_1<=ANSI_WARNINGS)||(LA523_1>=ARITHABORT && LA523_1<=ARITHIGNORE)||(LA523_1>=AT && LA523_1<=BEGIN)||(LA523_1>=BIGINT && LA523_1<=BREAK)||(LA523_1>=BR_BIGINT && LA523_1<=BR_VARCHAR)||(LA523_1>=BracketedIdentifier && LA523_1<=CALLER)||(LA523_1>=CAST && LA523_1<=CHARACTER)||(LA523_1>=CHECKSUM && LA523_1<=CHECKSUM_AGG)||(LA523_1>=CHOOSE && LA523_1<=CLOSE)||LA523_1==CODEPAGE||LA523_1==COLUMNS||LA523_1==COMMIT||(LA523_1>=CONCAT && LA523_1<=CONCAT_NULL_YIELDS_NULL)||LA523_1==CONTINUE||(LA523_1>=COUNT && LA523_1<=CREATE)||LA523_1==CUME_DIST||LA523_1==CURSOR_CLOSE_ON_COMMIT||(LA523_1>=DATABASE_DEFAULT && LA523_1<=DECLARE)||(LA523_1>=DELAY && LA523_1<=DENSE_RANK)||LA523_1==DISABLE||LA523_1==DMY||(LA523_1>=DROP && LA523_1<=DYNAMIC)||(LA523_1>=ENABLE && LA523_1<=ENCRYPTION)||LA523_1==ERRORFILE||(LA523_1>=EXEC && LA523_1<=EXECUTE)||LA523_1==EXPAND||(LA523_1>=FAST && LA523_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA523_1>=FIRST && LA523_1<=FOLLOWING)||(LA523_1>=FORCE && LA523_1<=FORCESEEK)||(LA523_1>=FORMATFILE && LA523_1<=FORWARD_ONLY)||LA523_1==FULLSCAN||LA523_1==GLOBAL||LA523_1==GOTO||(LA523_1>=GROUPING && LA523_1<=HASH)||(LA523_1>=HIERARCHYID && LA523_1<=HINT)||(LA523_1>=IDENTITY_INSERT && LA523_1<=IMPLICIT_TRANSACTIONS)||LA523_1==INCLUDE||(LA523_1>=INPUT && LA523_1<=INTEGER)||LA523_1==IO||(LA523_1>=KEEP && LA523_1<=KEEPFIXED)||(LA523_1>=KEYSET && LA523_1<=LEAD)||(LA523_1>=LOB_COMPACTION && LA523_1<=LOCK_TIMEOUT)||(LA523_1>=LOOP && LA523_1<=LPAREN)||(LA523_1>=MARK && LA523_1<=MDY)||LA523_1==MIN||(LA523_1>=MONEY && LA523_1<=MYD)||LA523_1==NAME||(LA523_1>=NCHAR && LA523_1<=NO)||(LA523_1>=NOCOUNT && LA523_1<=NOLOCK)||(LA523_1>=NONE && LA523_1<=NORECOMPUTE)||(LA523_1>=NOWAIT && LA523_1<=NTILE)||(LA523_1>=NUMERIC && LA523_1<=NVARCHAR)||LA523_1==OBJECT||(LA523_1>=ONLINE && LA523_1<=OPEN)||(LA523_1>=OPTIMISTIC && LA523_1<=OPTIMIZE)||(LA523_1>=OWNER && LA523_1<=PARTITIONS)||(LA523_1>=PERCENTILE_CONT && LA523_1<=PERSISTED)||LA523_1==PRECEDING||(LA523_1>=PRINT && LA523_1<=PRIOR)||(LA523_1>=PROFILE && LA523_1<=RECOMPILE)||(LA523_1>=RELATIVE && LA523_1<=REPEATABLEREAD)||(LA523_1>=RESAMPLE && LA523_1<=RETURNS)||(LA523_1>=ROBUST && LA523_1<=ROLLBACK)||LA523_1==ROW||(LA523_1>=ROWLOCK && LA523_1<=ROW_NUMBER)||(LA523_1>=SAMPLE && LA523_1<=SELF)||LA523_1==SERIALIZABLE||(LA523_1>=SET && LA523_1<=SMALLMONEY)||(LA523_1>=SORT_IN_TEMPDB && LA523_1<=STATIC)||(LA523_1>=STATISTICS_NORECOMPUTE && LA523_1<=SYSTEM)||(LA523_1>=TABLOCK && LA523_1<=TEXTIMAGE_ON)||(LA523_1>=THROW && LA523_1<=TIES)||(LA523_1>=TIME && LA523_1<=TINYINT)||LA523_1==TRACK_COLUMNS_UPDATED||LA523_1==TRUNCATE||(LA523_1>=TRY_PARSE && LA523_1<=UNDEFINED)||(LA523_1>=UNIQUEIDENTIFIER && LA523_1<=USE)||LA523_1==USING||LA523_1==VALUE||(LA523_1>=VAR && LA523_1<=VARP)||(LA523_1>=VIEWS && LA523_1<=VIEW_METADATA)||LA523_1==WAITFOR||(LA523_1>=WHILE && LA523_1<=YMD)))
+			if (((LA521_1>=ABSOLUTE && LA521_1<=ACTION)||LA521_1==AFTER||(LA521_1>=ALLOW_PAGE_LOCKS && LA521_1<=ALTER)||(LA521_1>=ANSI_DEFAULTS && LA521_1<=ANSI_WARNINGS)||(LA521_1>=ARITHABORT && LA521_1<=ARITHIGNORE)||(LA521_1>=AT && LA521_1<=BEGIN)||(LA521_1>=BIGINT && LA521_1<=BREAK)||(LA521_1>=BR_BIGINT && LA521_1<=BR_VARCHAR)||(LA521_1>=BracketedIdentifier && LA521_1<=CALLER)||(LA521_1>=CAST && LA521_1<=CHARACTER)||(LA521_1>=CHECKSUM && LA521_1<=CHECKSUM_AGG)||(LA521_1>=CHOOSE && LA521_1<=CLOSE)||LA521_1==CODEPAGE||LA521_1==COLUMNS||LA521_1==COMMIT||(LA521_1>=CONCAT && LA521_1<=CONCAT_NULL_YIELDS_NULL)||LA521_1==CONTINUE||(LA521_1>=COUNT && LA521_1<=CREATE)||LA521_1==CUME_DIST||LA521_1==CURSOR_CLOSE_ON_COMMIT||(LA521_1>=DATABASE_DEFAULT && LA521_1<=DECLARE)||(LA521_1>=DELAY && LA521_1<=DENSE_RANK)||LA521_1==DISABLE||LA521_1==DMY||(LA521_1>=DROP && LA521_1<=DYNAMIC)||(LA521_1>=ENABLE && LA521_1<=ENCRYPTION)||LA521_1==ERRORFILE||(LA521_1>=EXEC && LA521_1<=EXECUTE)||LA521_1==EXPAND||(LA521_1>=FAST && LA521_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA521_1>=FIRST && LA521_1<=FOLLOWING)||(LA521_1>=FORCE && LA521_1<=FORCESEEK)||(LA521_1>=FORMATFILE && LA521_1<=FORWARD_ONLY)||LA521_1==FULLSCAN||LA521_1==GLOBAL||LA521_1==GOTO||(LA521_1>=GROUPING && LA521_1<=HASH)||(LA521_1>=HIERARCHYID && LA521_1<=HINT)||(LA521_1>=IDENTITY_INSERT && LA521_1<=IMPLICIT_TRANSACTIONS)||LA521_1==INCLUDE||(LA521_1>=INPUT && LA521_1<=INTEGER)||LA521_1==IO||(LA521_1>=KEEP && LA521_1<=KEEPFIXED)||(LA521_1>=KEYSET && LA521_1<=LEAD)||(LA521_1>=LOB_COMPACTION && LA521_1<=LOCK_TIMEOUT)||(LA521_1>=LOOP && LA521_1<=LPAREN)||(LA521_1>=MARK && LA521_1<=MDY)||LA521_1==MIN||(LA521_1>=MONEY && LA521_1<=MYD)||LA521_1==NAME||(LA521_1>=NCHAR && LA521_1<=NO)||(LA521_1>=NOCOUNT && LA521_1<=NOLOCK)||(LA521_1>=NONE && LA521_1<=NORECOMPUTE)||(LA521_1>=NOWAIT && LA521_1<=NTILE)||(LA521_1>=NUMERIC && LA521_1<=NVARCHAR)||LA521_1==OBJECT||(LA521_1>=ONLINE && LA521_1<=OPEN)||(LA521_1>=OPTIMISTIC && LA521_1<=OPTIMIZE)||(LA521_1>=OWNER && LA521_1<=PARTITIONS)||(LA521_1>=PERCENTILE_CONT && LA521_1<=PERSISTED)||LA521_1==PRECEDING||(LA521_1>=PRINT && LA521_1<=PRIOR)||(LA521_1>=PROFILE && LA521_1<=RECOMPILE)||(LA521_1>=RELATIVE && LA521_1<=REPEATABLEREAD)||(LA521_1>=RESAMPLE && LA521_1<=RETURNS)||(LA521_1>=ROBUST && LA521_1<=ROLLBACK)||LA521_1==ROW||(LA521_1>=ROWLOCK && LA521_1<=ROW_NUMBER)||(LA521_1>=SAMPLE && LA521_1<=SELF)||LA521_1==SERIALIZABLE||(LA521_1>=SET && LA521_1<=SMALLMONEY)||(LA521_1>=SORT_IN_TEMPDB && LA521_1<=STATIC)||(LA521_1>=STATISTICS_NORECOMPUTE && LA521_1<=SYSTEM)||(LA521_1>=TABLOCK && LA521_1<=TEXTIMAGE_ON)||(LA521_1>=THROW && LA521_1<=TIES)||(LA521_1>=TIME && LA521_1<=TINYINT)||LA521_1==TRACK_COLUMNS_UPDATED||LA521_1==TRUNCATE||(LA521_1>=TRY_PARSE && LA521_1<=UNDEFINED)||(LA521_1>=UNIQUEIDENTIFIER && LA521_1<=USE)||LA521_1==USING||LA521_1==VALUE||(LA521_1>=VAR && LA521_1<=VARP)||(LA521_1>=VIEWS && LA521_1<=VIEW_METADATA)||LA521_1==WAITFOR||(LA521_1>=WHILE && LA521_1<=YMD)))
 			{
-				alt523 = 1;
+				alt521 = 1;
 			}
-			switch (alt523)
+			switch (alt521)
 			{
 			case 1:
-				// TransactSql.g:3207:9: statements= simpleStatements
+				// TransactSql.g:3175:9: statements= simpleStatements
 				{
-				PushFollow(Follow._simpleStatements_in_catchBlock29860);
+				PushFollow(Follow._simpleStatements_in_catchBlock29562);
 				statements=simpleStatements();
 				PopFollow();
 				if (state.failed) return value;
@@ -2410,8 +2419,8 @@ public partial class TransactSqlParser : Parser
 
 			}
 
-			Match(input,END,Follow._END_in_catchBlock29865); if (state.failed) return value;
-			Match(input,CATCH,Follow._CATCH_in_catchBlock29867); if (state.failed) return value;
+			Match(input,END,Follow._END_in_catchBlock29567); if (state.failed) return value;
+			Match(input,CATCH,Follow._CATCH_in_catchBlock29569); if (state.failed) return value;
 			if (state.backtracking == 0)
 			{
 				 value = statements ?? new List<Statement>(); 
