@@ -363,7 +363,7 @@ def write_dfas(gen, gen_methods, src_methods, new_files):
     wanted, mapping = dfa_map(gen, gen_methods, src_methods, src_text)
     classes = {int(g): helper_unpack(body) for g, body in GEN_DFA.findall(gen)}
     ssts = {int(m.group(1)): merge_cases(m.group(0)) for m in GEN_SST.finditer(gen)}
-    extra, fields, inits = [], [], []
+    extra = []
     for n in wanted:
         g = mapping.get(n)
         if g is None:
@@ -397,29 +397,17 @@ def write_dfas(gen, gen_methods, src_methods, new_files):
             extra.append(rename_sst(ssts[g], g, n))
         elif g in ssts and body is classes[g]:
             print(f"  SpecialStateTransition{n} is the first commit's; check it against generated {g}")
-    # Generated DFAs that no first-commit DFA stands for serve the new rules only.
+    # Every generated DFA stands for one of the first commit's, which InitDFAs creates.
     rename = {g: n for n, g in mapping.items()}
-    for g in sorted(classes):
-        if g not in rename:
-            n = g if g not in wanted else g + 1000
-            rename[g] = n
-            extra.append("\tprivate class DFA%d : DFA\n\t{\n%s\n\t}\n" % (n, compact_table(n, classes[g].replace(f"DFA{g}", f"DFA{n}")
-                         .replace(f"decisionNumber = {g};", f"decisionNumber = {n};"))))
-            if g in ssts:
-                extra.append(rename_sst(ssts[g], g, n))
-            fields.append(f"\tprivate DFA{n} dfa{n};")
-            handler = f", SpecialStateTransition{n}" if g in ssts else ""
-            inits.append(f"\t\tdfa{n} = new DFA{n}(this{handler});")
+    for g in sorted(set(classes) - set(rename)):
+        print(f"generated DFA{g} stands for no first-commit DFA: it needs a field and a line in InitDFAs")
     for path in new_files:
         text = open(path).read()
         text = re.sub(r"\bdfa(\d+)\b", lambda m: f"dfa{rename.get(int(m.group(1)), int(m.group(1)))}", text)
         open(path, "w").write(text)
     with open(os.path.join(SRC, "TransactSqlParser.DFA.cs"), "w") as f:
         f.write("using Antlr.Runtime;\n\nnamespace Translator\n{\npublic partial class TransactSqlParser\n{\n" +
-                "\n".join(fields) + ("\n\n" if fields else "") +
-                ("\tprivate void InitNewDFAs()\n\t{\n" + "\n".join(inits) + "\n\t}\n\n" if inits else "") +
                 "\n".join(extra) + "}\n}\n")
-    return inits
 
 
 def follow_sets(gen):
