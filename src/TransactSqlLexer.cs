@@ -59,6 +59,13 @@ namespace Translator
             get { return "TransactSql.g"; }
         }
 
+        // The runtime's Lexer reports an error without counting it: count it, as the parser does.
+        public override void ReportError(RecognitionException e)
+        {
+            state.syntaxErrors++;
+            base.ReportError(e);
+        }
+
         public override void mTokens()
         {
             int c = input.LA(1);

@@ -19,8 +19,9 @@ internal static class Program
         var parser = new TransactSqlParser(new CommonTokenStream(lexer)) { TraceDestination = Console.Error };
         foreach (Statement statement in parser.script())
             Print(null, statement, 0);
-        Console.WriteLine("syntax errors: " + parser.NumberOfSyntaxErrors);
-        return parser.NumberOfSyntaxErrors == 0 ? 0 : 1;
+        int errors = lexer.NumberOfSyntaxErrors + parser.NumberOfSyntaxErrors;
+        Console.WriteLine("syntax errors: " + errors);
+        return errors == 0 ? 0 : 1;
     }
 
     private static void Print(string name, object value, int depth)

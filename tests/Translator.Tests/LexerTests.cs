@@ -74,4 +74,14 @@ public class LexerTests
         Assert.StartsWith("line 1:8 ", errors.ToString());
         Assert.Equal(new[] { TransactSqlParser.SELECT, TransactSqlParser.Integer }, tokens.Select(t => t.Type));
     }
+
+    [Fact]
+    public void CountsTheCharacterErrorsItReports()
+    {
+        var lexer = new TransactSqlLexer(new ANTLRStringStream("SELECT 1 ` FROM t")) { TraceDestination = new System.IO.StringWriter() };
+        var parser = new TransactSqlParser(new CommonTokenStream(lexer)) { TraceDestination = lexer.TraceDestination };
+        Assert.Single(parser.script());
+        Assert.Equal(1, lexer.NumberOfSyntaxErrors);
+        Assert.Equal(0, parser.NumberOfSyntaxErrors);
+    }
 }
