@@ -310,12 +310,8 @@ public class PercentileContDiscFunctionExpression : Expression
 }
 
 
-// Tree types built by the rules of /tmp/gparts/M1.g (names, literals, data types, expressions,
-// functions, query parts). Each replaces the bare declaration of the same name in
-// src/Tree/FromMissingRules.cs (ConstantExpression, VariableExpression,
-// GenericScalarFunctionExpression, StringLiteral, CaseWhenClause, OverClause, OrderedColumn,
-// OpenQueryFunction and the seven *FunctionType enums); the rest are new. DataType stays the bare
-// abstract class of FromMissingRules.cs. Members the existing enums need are at the end.
+// Tree types built by the rules for names, literals, data types, expressions, functions and query
+// parts.
 
 // ---- literals and variables ----
 
@@ -949,6 +945,3 @@ public class UserDataType : DataType
     public Identifier Schema { get; }
     public Identifier Name { get; }
 }
-
-// ---- members the existing enums need (they are declared elsewhere in src/Tree; C# has no
-// partial enums, so their full new text is given here for the owner of those files) ----

@@ -40,8 +40,7 @@ public class FetchCursorStatement : Statement
 }
 
 
-// Types built by the statement rules of issue 7 (M2.g); they replace the bare declarations in
-// src/Tree/FromMissingRules.cs. Property names follow the grammar labels.
+// Types built by the statement rules; property names follow the grammar labels.
 
 // ---- procedures ----
 
