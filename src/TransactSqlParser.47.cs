@@ -112,7 +112,7 @@ public partial class TransactSqlParser : Parser
         public DFA15(BaseRecognizer recognizer)
         {
             this.recognizer = recognizer;
-            decisionNumber = 15;
+            decisionNumber = ANSI_NULLS;
             eot = DFA15_eot;
             eof = DFA15_eof;
             min = DFA15_min;

@@ -15,7 +15,7 @@ public partial class TransactSqlParser : Parser {
         public DFA378(BaseRecognizer recognizer)
         {
             this.recognizer = recognizer;
-            this.decisionNumber = 378;
+            this.decisionNumber = TransactSqlParser.QT_BINARY;
             this.eot = DFA378_eot;
             this.eof = DFA378_eof;
             this.min = DFA378_min;
