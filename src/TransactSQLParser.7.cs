@@ -75,25 +75,25 @@ public partial class TransactSqlParser : Parser {
 				// A '(' alone is not enough to start a column list. It is taken only when the next
 				// token can begin an identifier. Otherwise the '(' is left in place for the later
 				// clauses to match.
-				if (((LA166_1>=4 && LA166_1<=5)||LA166_1==7||(LA166_1>=9 && LA166_1<=ALLOW_ROW_LOCKS)||
+				if (((LA166_1>=ABSOLUTE && LA166_1<=ACTION)||LA166_1==AFTER||(LA166_1>=ALLOW_PAGE_LOCKS && LA166_1<=ALLOW_ROW_LOCKS)||
 					(LA166_1>=ANSI_DEFAULTS && LA166_1<=ANSI_WARNINGS)||(LA166_1>=ARITHABORT && LA166_1<=ARITHIGNORE)||
 					(LA166_1>=AT && LA166_1<=AVG)||(LA166_1>=BIGINT && LA166_1<=BIT)||
 					(LA166_1>=BR_BIGINT && LA166_1<=BR_VARCHAR)||(LA166_1>=BracketedIdentifier && LA166_1<=CALLER)||
 					(LA166_1>=CAST && LA166_1<=CHARACTER)||(LA166_1>=CHECKSUM && LA166_1<=CHECKSUM_AGG)||
-					LA166_1==89||LA166_1==93||LA166_1==97||
+					LA166_1==CHOOSE||LA166_1==CODEPAGE||LA166_1==COLUMNS||
 					(LA166_1>=CONCAT && LA166_1<=CONCAT_NULL_YIELDS_NULL)||(LA166_1>=COUNT && LA166_1<=COUNT_BIG)||
-					LA166_1==112||LA166_1==117||
+					LA166_1==CUME_DIST||LA166_1==CURSOR_CLOSE_ON_COMMIT||
 					(LA166_1>=DATABASE_DEFAULT && LA166_1<=DATETIMEOFFSET)||(LA166_1>=DEC && LA166_1<=DECIMAL)||
-					LA166_1==134||LA166_1==136||LA166_1==138||LA166_1==141||
+					LA166_1==DELAY||LA166_1==DENSE_RANK||LA166_1==DISABLE||LA166_1==DMY||
 					(LA166_1>=DROP_EXISTING && LA166_1<=DYNAMIC)||(LA166_1>=ENABLE && LA166_1<=ENCRYPTION)||
-					LA166_1==159||LA166_1==166||
+					LA166_1==ERRORFILE||LA166_1==EXPAND||
 					(LA166_1>=FAST && LA166_1<=FAST_FORWARD)||(LA166_1>=FILESTREAM && LA166_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||
 					(LA166_1>=FIRST && LA166_1<=FOLLOWING)||(LA166_1>=FORCE && LA166_1<=FORCESEEK)||
 					(LA166_1>=FORMATFILE && LA166_1<=FORWARD_ONLY)||LA166_1==FULLSCAN||
 					(LA166_1>=GLOBAL && LA166_1<=GO)||(LA166_1>=GROUPING && LA166_1<=HASH)||
 					(LA166_1>=HIERARCHYID && LA166_1<=HINT)||LA166_1==IDENTITY_INSERT||
 					(LA166_1>=IGNORE_DUP_KEY && LA166_1<=IMPLICIT_TRANSACTIONS)||
-					LA166_1==257||LA166_1==260||
+					LA166_1==INCLUDE||LA166_1==INPUT||
 					(LA166_1>=INSTEAD && LA166_1<=INTEGER)||LA166_1==IO||
 					(LA166_1>=KEEP && LA166_1<=KEEPFIXED)||(LA166_1>=KEYSET && LA166_1<=LEAD)||
 					(LA166_1>=LOB_COMPACTION && LA166_1<=LOCK_TIMEOUT)||LA166_1==LOOP||
@@ -102,22 +102,22 @@ public partial class TransactSqlParser : Parser {
 					(LA166_1>=NCHAR && LA166_1<=NO)||(LA166_1>=NOCOUNT && LA166_1<=NOLOCK)||
 					(LA166_1>=NONE && LA166_1<=NORECOMPUTE)||(LA166_1>=NOWAIT && LA166_1<=NTILE)||
 					(LA166_1>=NUMERIC && LA166_1<=NVARCHAR)||
-					LA166_1==332||LA166_1==336||
+					LA166_1==OBJECT||LA166_1==ONLINE||
 					(LA166_1>=OPTIMISTIC && LA166_1<=OPTIMIZE)||(LA166_1>=OWNER && LA166_1<=PARTITIONS)||
 					(LA166_1>=PERCENTILE_CONT && LA166_1<=PERSISTED)||
-					LA166_1==368||LA166_1==372||
+					LA166_1==PRECEDING||LA166_1==PRIOR||
 					(LA166_1>=PROFILE && LA166_1<=QuotedIdentifier)||(LA166_1>=RANGE && LA166_1<=RECOMPILE)||
 					(LA166_1>=RELATIVE && LA166_1<=REPEATABLEREAD)||(LA166_1>=RESAMPLE && LA166_1<=RESULT)||
-					LA166_1==437||LA166_1==439||LA166_1==442||
+					LA166_1==RETURNS||LA166_1==ROBUST||LA166_1==ROW||
 					(LA166_1>=ROWLOCK && LA166_1<=ROW_NUMBER)||LA166_1==SAMPLE||
 					(LA166_1>=SCHEMABINDING && LA166_1<=SCROLL_LOCKS)||
-					LA166_1==457||LA166_1==459||
+					LA166_1==SELF||LA166_1==SERIALIZABLE||
 					(LA166_1>=SETS && LA166_1<=SMALLMONEY)||(LA166_1>=SORT_IN_TEMPDB && LA166_1<=STATIC)||
 					(LA166_1>=STATISTICS_NORECOMPUTE && LA166_1<=SYSTEM)||(LA166_1>=TABLOCK && LA166_1<=TEXTIMAGE_ON)||
 					(LA166_1>=THROW && LA166_1<=TIES)||(LA166_1>=TIME && LA166_1<=TINYINT)||
-					LA166_1==504||LA166_1==509||
+					LA166_1==TRACK_COLUMNS_UPDATED||LA166_1==TRY||
 					(LA166_1>=TRY_PARSE && LA166_1<=UNDEFINED)||(LA166_1>=UNIQUEIDENTIFIER && LA166_1<=UNKNOWN)||
-					LA166_1==521||LA166_1==524||LA166_1==526||
+					LA166_1==UPDLOCK||LA166_1==USING||LA166_1==VALUE||
 					(LA166_1>=VAR && LA166_1<=VARP)||(LA166_1>=VIEWS && LA166_1<=VIEW_METADATA)||
 					(LA166_1>=WITHIN && LA166_1<=YMD))) {
 					alt166 = 1;
@@ -198,25 +198,25 @@ public partial class TransactSqlParser : Parser {
 		try {
 			int alt168 = 3;
 			int LA168_0 = input.LA(1);
-			if (((LA168_0>=4 && LA168_0<=5)||LA168_0==7||(LA168_0>=9 && LA168_0<=ALLOW_ROW_LOCKS)||
+			if (((LA168_0>=ABSOLUTE && LA168_0<=ACTION)||LA168_0==AFTER||(LA168_0>=ALLOW_PAGE_LOCKS && LA168_0<=ALLOW_ROW_LOCKS)||
 				(LA168_0>=ANSI_DEFAULTS && LA168_0<=ANSI_WARNINGS)||(LA168_0>=ARITHABORT && LA168_0<=ARITHIGNORE)||
 				(LA168_0>=AT && LA168_0<=AVG)||(LA168_0>=BIGINT && LA168_0<=BIT)||
 				(LA168_0>=BR_BIGINT && LA168_0<=BR_VARCHAR)||(LA168_0>=BracketedIdentifier && LA168_0<=CALLER)||
 				(LA168_0>=CAST && LA168_0<=CHARACTER)||(LA168_0>=CHECKSUM && LA168_0<=CHECKSUM_AGG)||
-				LA168_0==89||LA168_0==93||LA168_0==97||
+				LA168_0==CHOOSE||LA168_0==CODEPAGE||LA168_0==COLUMNS||
 				(LA168_0>=CONCAT && LA168_0<=CONCAT_NULL_YIELDS_NULL)||(LA168_0>=COUNT && LA168_0<=COUNT_BIG)||
-				LA168_0==112||LA168_0==117||
+				LA168_0==CUME_DIST||LA168_0==CURSOR_CLOSE_ON_COMMIT||
 				(LA168_0>=DATABASE_DEFAULT && LA168_0<=DATETIMEOFFSET)||(LA168_0>=DEC && LA168_0<=DECIMAL)||
-				LA168_0==134||LA168_0==136||LA168_0==138||LA168_0==141||LA168_0==145||
+				LA168_0==DELAY||LA168_0==DENSE_RANK||LA168_0==DISABLE||LA168_0==DMY||LA168_0==DOT||
 				(LA168_0>=DROP_EXISTING && LA168_0<=DYNAMIC)||(LA168_0>=ENABLE && LA168_0<=ENCRYPTION)||
-				LA168_0==159||LA168_0==166||
+				LA168_0==ERRORFILE||LA168_0==EXPAND||
 				(LA168_0>=FAST && LA168_0<=FAST_FORWARD)||(LA168_0>=FILESTREAM && LA168_0<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||
 				(LA168_0>=FIRST && LA168_0<=FOLLOWING)||(LA168_0>=FORCE && LA168_0<=FORCESEEK)||
 				(LA168_0>=FORMATFILE && LA168_0<=FORWARD_ONLY)||LA168_0==FULLSCAN||
 				(LA168_0>=GLOBAL && LA168_0<=GO)||(LA168_0>=GROUPING && LA168_0<=HASH)||
 				(LA168_0>=HIERARCHYID && LA168_0<=HINT)||LA168_0==IDENTITY_INSERT||
 				(LA168_0>=IGNORE_DUP_KEY && LA168_0<=IMPLICIT_TRANSACTIONS)||
-				LA168_0==257||LA168_0==260||
+				LA168_0==INCLUDE||LA168_0==INPUT||
 				(LA168_0>=INSTEAD && LA168_0<=INTEGER)||LA168_0==IO||
 				(LA168_0>=KEEP && LA168_0<=KEEPFIXED)||(LA168_0>=KEYSET && LA168_0<=LEAD)||
 				(LA168_0>=LOB_COMPACTION && LA168_0<=LOCK_TIMEOUT)||LA168_0==LOOP||
@@ -225,22 +225,22 @@ public partial class TransactSqlParser : Parser {
 				(LA168_0>=NCHAR && LA168_0<=NO)||(LA168_0>=NOCOUNT && LA168_0<=NOLOCK)||
 				(LA168_0>=NONE && LA168_0<=NORECOMPUTE)||(LA168_0>=NOWAIT && LA168_0<=NTILE)||
 				(LA168_0>=NUMERIC && LA168_0<=NVARCHAR)||
-				LA168_0==332||LA168_0==336||
+				LA168_0==OBJECT||LA168_0==ONLINE||
 				(LA168_0>=OPTIMISTIC && LA168_0<=OPTIMIZE)||(LA168_0>=OWNER && LA168_0<=PARTITIONS)||
 				(LA168_0>=PERCENTILE_CONT && LA168_0<=PERSISTED)||
-				LA168_0==368||LA168_0==372||
+				LA168_0==PRECEDING||LA168_0==PRIOR||
 				(LA168_0>=PROFILE && LA168_0<=QuotedIdentifier)||(LA168_0>=RANGE && LA168_0<=RECOMPILE)||
 				(LA168_0>=RELATIVE && LA168_0<=REPEATABLEREAD)||(LA168_0>=RESAMPLE && LA168_0<=RESULT)||
-				LA168_0==437||LA168_0==439||LA168_0==442||
+				LA168_0==RETURNS||LA168_0==ROBUST||LA168_0==ROW||
 				(LA168_0>=ROWLOCK && LA168_0<=ROW_NUMBER)||LA168_0==SAMPLE||
 				(LA168_0>=SCHEMABINDING && LA168_0<=SCROLL_LOCKS)||
-				LA168_0==457||LA168_0==459||
+				LA168_0==SELF||LA168_0==SERIALIZABLE||
 				(LA168_0>=SETS && LA168_0<=SMALLMONEY)||(LA168_0>=SORT_IN_TEMPDB && LA168_0<=STATIC)||
 				(LA168_0>=STATISTICS_NORECOMPUTE && LA168_0<=SYSTEM)||(LA168_0>=TABLOCK && LA168_0<=TEXTIMAGE_ON)||
 				(LA168_0>=THROW && LA168_0<=TIES)||(LA168_0>=TIME && LA168_0<=TINYINT)||
-				LA168_0==504||LA168_0==509||
+				LA168_0==TRACK_COLUMNS_UPDATED||LA168_0==TRY||
 				(LA168_0>=TRY_PARSE && LA168_0<=UNDEFINED)||(LA168_0>=UNIQUEIDENTIFIER && LA168_0<=UNKNOWN)||
-				LA168_0==521||LA168_0==524||LA168_0==526||
+				LA168_0==UPDLOCK||LA168_0==USING||LA168_0==VALUE||
 				(LA168_0>=VAR && LA168_0<=VARP)||(LA168_0>=VIEWS && LA168_0<=VIEW_METADATA)||
 				(LA168_0>=WITHIN && LA168_0<=YMD))) {
 				alt168 = 1;
@@ -256,7 +256,7 @@ public partial class TransactSqlParser : Parser {
 				// the caller can try another path. Outside backtracking it throws and the catch
 				// below recovers.
 				if (state.backtracking > 0) {state.failed = true; return t;}
-				NoViableAltException nvae = new NoViableAltException("", BR_IMAGE, 0, input, 1);
+				NoViableAltException nvae = new NoViableAltException("", 51, 0, input, 1);
 				throw nvae;
 			}
 			switch (alt168) {
@@ -359,7 +359,7 @@ public partial class TransactSqlParser : Parser {
 			}
 			else {
 				if (state.backtracking > 0) {state.failed = true; return f;}
-				NoViableAltException nvae = new NoViableAltException("", BR_INT, 0, input, 1);
+				NoViableAltException nvae = new NoViableAltException("", 52, 0, input, 1);
 				throw nvae;
 			}
 			switch (alt170) {
@@ -420,7 +420,7 @@ public partial class TransactSqlParser : Parser {
 				alt172 = 1;
 				}
 				break;
-			case 290:
+			case LPAREN:
 			case SELECT:
 				{
 				alt172 = 2;
@@ -441,7 +441,7 @@ public partial class TransactSqlParser : Parser {
 				{
 				// While backtracking this returns null with state.failed set instead of throwing.
 				if (state.backtracking > 0) {state.failed = true; return c;}
-				NoViableAltException nvae = new NoViableAltException("", BR_MAX, 0, input, 1);
+				NoViableAltException nvae = new NoViableAltException("", 54, 0, input, 1);
 				throw nvae;
 			}
 			}

@@ -312,17 +312,17 @@ namespace Translator
     			// null.
     			switch (input.LA(1))
     			{
-    			case 261:
+    			case INSERT:
     				{
     					alt226 = 1;
     				}
     				break;
-    			case 520:
+    			case UPDATE:
     				{
     					alt226 = 2;
     				}
     				break;
-    			case 135:
+    			case DELETE:
     				{
     					alt226 = 3;
     				}
@@ -550,7 +550,7 @@ namespace Translator
     					// The loop goes on while the next token is a comma or can begin a hint. A
     					// hint keyword added to tableHint's lookahead has to be added here too, or
     					// it is accepted only in first position.
-    					if ((LA229_0 == COMMA || (LA229_0 >= FORCESCAN && LA229_0 <= FORCESEEK) || LA229_0 == 246 || LA229_0 == INDEX || (LA229_0 >= NOEXPAND && LA229_0 <= NOLOCK) || LA229_0 == NOWAIT || LA229_0 == 354 || LA229_0 == READCOMMITTED || LA229_0 == READCOMMITTEDLOCK || LA229_0 == READPAST || LA229_0 == READUNCOMMITTED || LA229_0 == 432 || LA229_0 == 444 || LA229_0 == SERIALIZABLE || LA229_0 == 476 || (LA229_0 >= TABLOCK && LA229_0 <= TABLOCKX) || LA229_0 == UPDLOCK || LA229_0 == XLOCK))
+    					if ((LA229_0 == COMMA || (LA229_0 >= FORCESCAN && LA229_0 <= FORCESEEK) || LA229_0 == HOLDLOCK || LA229_0 == INDEX || (LA229_0 >= NOEXPAND && LA229_0 <= NOLOCK) || LA229_0 == NOWAIT || LA229_0 == PAGLOCK || LA229_0 == READCOMMITTED || LA229_0 == READCOMMITTEDLOCK || LA229_0 == READPAST || LA229_0 == READUNCOMMITTED || LA229_0 == REPEATABLEREAD || LA229_0 == ROWLOCK || LA229_0 == SERIALIZABLE || LA229_0 == SPATIAL_WINDOW_MAX_CELLS || (LA229_0 >= TABLOCK && LA229_0 <= TABLOCKX) || LA229_0 == UPDLOCK || LA229_0 == XLOCK))
     					{
     						alt229 = 1;
     					}
@@ -644,11 +644,11 @@ namespace Translator
     			{
     				alt230 = 2;
     			}
-    			else if ((LA230_0 == 476))
+    			else if ((LA230_0 == SPATIAL_WINDOW_MAX_CELLS))
     			{
     				alt230 = 3;
     			}
-    			else if ((LA230_0 == FORCESCAN || LA230_0 == 246 || LA230_0 == NOEXPAND || LA230_0 == NOLOCK || LA230_0 == NOWAIT || LA230_0 == 354 || LA230_0 == READCOMMITTED || LA230_0 == READCOMMITTEDLOCK || (LA230_0 >= READPAST && LA230_0 <= READUNCOMMITTED) || LA230_0 == 432 || LA230_0 == 444 || LA230_0 == SERIALIZABLE || (LA230_0 >= TABLOCK && LA230_0 <= TABLOCKX) || LA230_0 == UPDLOCK || LA230_0 == XLOCK))
+    			else if ((LA230_0 == FORCESCAN || LA230_0 == HOLDLOCK || LA230_0 == NOEXPAND || LA230_0 == NOLOCK || LA230_0 == NOWAIT || LA230_0 == PAGLOCK || LA230_0 == READCOMMITTED || LA230_0 == READCOMMITTEDLOCK || (LA230_0 >= READPAST && LA230_0 <= READUNCOMMITTED) || LA230_0 == REPEATABLEREAD || LA230_0 == ROWLOCK || LA230_0 == SERIALIZABLE || (LA230_0 >= TABLOCK && LA230_0 <= TABLOCKX) || LA230_0 == UPDLOCK || LA230_0 == XLOCK))
     			{
     				alt230 = 4;
     			}

@@ -23,18 +23,18 @@ public partial class TransactSqlParser : Parser
 			    // antlr\TransactSqlParser.g:4357:5: ( id= identifier | i= Integer )
 			    int alt405 = 2;
 			    int LA405_0 = input.LA(1);
-			    if (((LA405_0 >= 4 && LA405_0 <= 5) || LA405_0 == 7 || (LA405_0 >= 9 && LA405_0 <= ALLOW_ROW_LOCKS) ||
+			    if (((LA405_0 >= ABSOLUTE && LA405_0 <= ACTION) || LA405_0 == AFTER || (LA405_0 >= ALLOW_PAGE_LOCKS && LA405_0 <= ALLOW_ROW_LOCKS) ||
 			        (LA405_0 >= ANSI_DEFAULTS && LA405_0 <= ANSI_WARNINGS) || (LA405_0 >= ARITHABORT && LA405_0 <= ARITHIGNORE) ||
 			        (LA405_0 >= AT && LA405_0 <= AVG) || (LA405_0 >= BIGINT && LA405_0 <= BIT) ||
 			        (LA405_0 >= BR_BIGINT && LA405_0 <= BR_VARCHAR) || (LA405_0 >= BracketedIdentifier && LA405_0 <= CALLER) ||
 			        (LA405_0 >= CAST && LA405_0 <= CHARACTER) || (LA405_0 >= CHECKSUM && LA405_0 <= CHECKSUM_AGG) ||
-			        LA405_0 == 89 || LA405_0 == 93 || LA405_0 == 97 ||
+			        LA405_0 == CHOOSE || LA405_0 == CODEPAGE || LA405_0 == COLUMNS ||
 			        (LA405_0 >= CONCAT && LA405_0 <= CONCAT_NULL_YIELDS_NULL) || (LA405_0 >= COUNT && LA405_0 <= COUNT_BIG) ||
-			        LA405_0 == 112 || LA405_0 == 117 ||
+			        LA405_0 == CUME_DIST || LA405_0 == CURSOR_CLOSE_ON_COMMIT ||
 			        (LA405_0 >= DATABASE_DEFAULT && LA405_0 <= DATETIMEOFFSET) || (LA405_0 >= DEC && LA405_0 <= DECIMAL) ||
-			        LA405_0 == 134 || LA405_0 == 136 || LA405_0 == 138 || LA405_0 == 141 ||
+			        LA405_0 == DELAY || LA405_0 == DENSE_RANK || LA405_0 == DISABLE || LA405_0 == DMY ||
 			        (LA405_0 >= DROP_EXISTING && LA405_0 <= DYNAMIC) || (LA405_0 >= ENABLE && LA405_0 <= ENCRYPTION) ||
-			        LA405_0 == 159 || LA405_0 == 166 ||
+			        LA405_0 == ERRORFILE || LA405_0 == EXPAND ||
 			        (LA405_0 >= FAST && LA405_0 <= FAST_FORWARD) ||
 			        (LA405_0 >= FILESTREAM && LA405_0 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
 			        (LA405_0 >= FIRST && LA405_0 <= FOLLOWING) || (LA405_0 >= FORCE && LA405_0 <= FORCESEEK) ||
@@ -42,7 +42,7 @@ public partial class TransactSqlParser : Parser
 			        (LA405_0 >= GLOBAL && LA405_0 <= GO) || (LA405_0 >= GROUPING && LA405_0 <= HASH) ||
 			        (LA405_0 >= HIERARCHYID && LA405_0 <= HINT) || LA405_0 == IDENTITY_INSERT ||
 			        (LA405_0 >= IGNORE_DUP_KEY && LA405_0 <= IMPLICIT_TRANSACTIONS) ||
-			        LA405_0 == 257 || LA405_0 == 260 ||
+			        LA405_0 == INCLUDE || LA405_0 == INPUT ||
 			        (LA405_0 >= INSTEAD && LA405_0 <= INTEGER) || LA405_0 == IO ||
 			        (LA405_0 >= KEEP && LA405_0 <= KEEPFIXED) || (LA405_0 >= KEYSET && LA405_0 <= LEAD) ||
 			        (LA405_0 >= LOB_COMPACTION && LA405_0 <= LOCK_TIMEOUT) || LA405_0 == LOOP ||
@@ -51,22 +51,22 @@ public partial class TransactSqlParser : Parser
 			        (LA405_0 >= NCHAR && LA405_0 <= NO) || (LA405_0 >= NOCOUNT && LA405_0 <= NOLOCK) ||
 			        (LA405_0 >= NONE && LA405_0 <= NORECOMPUTE) || (LA405_0 >= NOWAIT && LA405_0 <= NTILE) ||
 			        (LA405_0 >= NUMERIC && LA405_0 <= NVARCHAR) ||
-			        LA405_0 == 332 || LA405_0 == 336 ||
+			        LA405_0 == OBJECT || LA405_0 == ONLINE ||
 			        (LA405_0 >= OPTIMISTIC && LA405_0 <= OPTIMIZE) || (LA405_0 >= OWNER && LA405_0 <= PARTITIONS) ||
 			        (LA405_0 >= PERCENTILE_CONT && LA405_0 <= PERSISTED) ||
-			        LA405_0 == 368 || LA405_0 == 372 ||
+			        LA405_0 == PRECEDING || LA405_0 == PRIOR ||
 			        (LA405_0 >= PROFILE && LA405_0 <= QuotedIdentifier) || (LA405_0 >= RANGE && LA405_0 <= RECOMPILE) ||
 			        (LA405_0 >= RELATIVE && LA405_0 <= REPEATABLEREAD) || (LA405_0 >= RESAMPLE && LA405_0 <= RESULT) ||
-			        LA405_0 == 437 || LA405_0 == 439 || LA405_0 == 442 ||
+			        LA405_0 == RETURNS || LA405_0 == ROBUST || LA405_0 == ROW ||
 			        (LA405_0 >= ROWLOCK && LA405_0 <= ROW_NUMBER) || LA405_0 == SAMPLE ||
 			        (LA405_0 >= SCHEMABINDING && LA405_0 <= SCROLL_LOCKS) ||
-			        LA405_0 == 457 || LA405_0 == SERIALIZABLE ||
+			        LA405_0 == SELF || LA405_0 == SERIALIZABLE ||
 			        (LA405_0 >= SETS && LA405_0 <= SMALLMONEY) || (LA405_0 >= SORT_IN_TEMPDB && LA405_0 <= STATIC) ||
 			        (LA405_0 >= STATISTICS_NORECOMPUTE && LA405_0 <= SYSTEM) || (LA405_0 >= TABLOCK && LA405_0 <= TEXTIMAGE_ON) ||
 			        (LA405_0 >= THROW && LA405_0 <= TIES) || (LA405_0 >= TIME && LA405_0 <= TINYINT) ||
-			        LA405_0 == 504 || LA405_0 == 509 ||
+			        LA405_0 == TRACK_COLUMNS_UPDATED || LA405_0 == TRY ||
 			        (LA405_0 >= TRY_PARSE && LA405_0 <= UNDEFINED) || (LA405_0 >= UNIQUEIDENTIFIER && LA405_0 <= UNKNOWN) ||
-			        LA405_0 == UPDLOCK || LA405_0 == 524 || LA405_0 == 526 ||
+			        LA405_0 == UPDLOCK || LA405_0 == USING || LA405_0 == VALUE ||
 			        (LA405_0 >= VAR && LA405_0 <= VARP) || (LA405_0 >= VIEWS && LA405_0 <= VIEW_METADATA) ||
 			        (LA405_0 >= WITHIN && LA405_0 <= YMD)))
 			    {

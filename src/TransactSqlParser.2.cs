@@ -67,10 +67,10 @@ public partial class TransactSqlParser : Parser
 			// Alternative 1 covers statements that may start with WITH, plus the four token codes
 			// matched here as they stand. An UPDATE not followed by STATISTICS also lands here.
 			case WITH:
-			case 135:
-			case 261:
-			case 290:
-			case 456:
+			case DELETE:
+			case INSERT:
+			case LPAREN:
+			case SELECT:
 				{
 				alt401 = 1;
 				}
@@ -118,22 +118,22 @@ public partial class TransactSqlParser : Parser
 				// with the same kind of rule in both switches.
 				switch (input.LA(2))
 				{
-				case 489:
+				case TABLE:
 					{
 					alt401 = 5;
 					}
 					break;
-				case 512:
+				case TYPE:
 					{
 					alt401 = 32;
 					}
 					break;
 				// These four second-token codes all start createIndexStatement; 258 also selects
 				// dropIndexStatement under DROP.
-				case 91:
-				case 258:
-				case 318:
-				case 517:
+				case CLUSTERED:
+				case INDEX:
+				case NONCLUSTERED:
+				case UNIQUE:
 					{
 					alt401 = 8;
 					}
@@ -182,33 +182,33 @@ public partial class TransactSqlParser : Parser
 				// error here, with no fallback.
 				switch (input.LA(2))
 				{
-				case 258:
+				case INDEX:
 					{
 					alt401 = 10;
 					}
 					break;
-				case 533:
+				case VIEW:
 					{
 					alt401 = 11;
 					}
 					break;
-				case 373:
-				case 374:
+				case PROC:
+				case PROCEDURE:
 					{
 					alt401 = 12;
 					}
 					break;
-				case 489:
+				case TABLE:
 					{
 					alt401 = 7;
 					}
 					break;
-				case 512:
+				case TYPE:
 					{
 					alt401 = 33;
 					}
 					break;
-				case 507:
+				case TRIGGER:
 					{
 					alt401 = 39;
 					}
@@ -344,7 +344,7 @@ public partial class TransactSqlParser : Parser
 					{
 						if ( state.backtracking > 0 ) {state.failed = true; return r;}
 						var nvae =
-							new NoViableAltException("", 13, BR_DATETIME2, input, 3);
+							new NoViableAltException("", 13, 45, input, 3);
 
 						throw nvae;
 					}
@@ -890,38 +890,38 @@ public partial class TransactSqlParser : Parser
 	/// </summary>
 	private static bool IsSimpleStatementUpdateTarget(int la)
 	{
-		return (la >= 4 && la <= 5) || la == 7 || (la >= 9 && la <= ALLOW_ROW_LOCKS)
+		return (la >= ABSOLUTE && la <= ACTION) || la == AFTER || (la >= ALLOW_PAGE_LOCKS && la <= ALLOW_ROW_LOCKS)
 			|| (la >= ANSI_DEFAULTS && la <= ANSI_WARNINGS) || (la >= ARITHABORT && la <= ARITHIGNORE)
 			|| (la >= AT && la <= AVG) || (la >= BIGINT && la <= BIT) || (la >= BR_BIGINT && la <= BR_VARCHAR)
 			|| (la >= BracketedIdentifier && la <= CALLER) || (la >= CAST && la <= CHARACTER)
-			|| (la >= CHECKSUM && la <= CHECKSUM_AGG) || la == 89 || la == 93 || la == 97
+			|| (la >= CHECKSUM && la <= CHECKSUM_AGG) || la == CHOOSE || la == CODEPAGE || la == COLUMNS
 			|| (la >= CONCAT && la <= CONCAT_NULL_YIELDS_NULL) || (la >= COUNT && la <= COUNT_BIG)
-			|| la == 112 || la == 117 || (la >= DATABASE_DEFAULT && la <= DATETIMEOFFSET)
-			|| (la >= DEC && la <= DECIMAL) || la == 134 || la == 136 || la == 138 || la == 141 || la == 145
+			|| la == CUME_DIST || la == CURSOR_CLOSE_ON_COMMIT || (la >= DATABASE_DEFAULT && la <= DATETIMEOFFSET)
+			|| (la >= DEC && la <= DECIMAL) || la == DELAY || la == DENSE_RANK || la == DISABLE || la == DMY || la == DOT
 			|| (la >= DROP_EXISTING && la <= DYNAMIC) || (la >= ENABLE && la <= ENCRYPTION)
-			|| la == 159 || la == 166 || (la >= FAST && la <= FAST_FORWARD)
+			|| la == ERRORFILE || la == EXPAND || (la >= FAST && la <= FAST_FORWARD)
 			|| (la >= FILESTREAM && la <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)
 			|| (la >= FIRST && la <= FOLLOWING) || (la >= FORCE && la <= FORCESEEK)
 			|| (la >= FORMATFILE && la <= FORWARD_ONLY) || la == FULLSCAN || (la >= GLOBAL && la <= GO)
 			|| (la >= GROUPING && la <= HASH) || (la >= HIERARCHYID && la <= HINT) || la == IDENTITY_INSERT
-			|| (la >= IGNORE_DUP_KEY && la <= IMPLICIT_TRANSACTIONS) || la == 257 || la == 260
+			|| (la >= IGNORE_DUP_KEY && la <= IMPLICIT_TRANSACTIONS) || la == INCLUDE || la == INPUT
 			|| (la >= INSTEAD && la <= INTEGER) || la == IO || (la >= KEEP && la <= KEEPFIXED)
 			|| (la >= KEYSET && la <= LEAD) || (la >= LOB_COMPACTION && la <= LOCK_TIMEOUT)
 			|| (la >= LOOP && la <= LPAREN) || (la >= MARK && la <= MDY) || la == MIN
 			|| (la >= MONEY && la <= MYD) || la == NAME || (la >= NCHAR && la <= NO)
 			|| (la >= NOCOUNT && la <= NOLOCK) || (la >= NONE && la <= NORECOMPUTE)
-			|| (la >= NOWAIT && la <= NTILE) || (la >= NUMERIC && la <= NVARCHAR) || la == 332 || la == 336
+			|| (la >= NOWAIT && la <= NTILE) || (la >= NUMERIC && la <= NVARCHAR) || la == OBJECT || la == ONLINE
 			|| (la >= OPENDATASOURCE && la <= OPTIMIZE) || (la >= OWNER && la <= PARTITIONS)
-			|| (la >= PERCENTILE_CONT && la <= PERSISTED) || la == 368 || la == 372
+			|| (la >= PERCENTILE_CONT && la <= PERSISTED) || la == PRECEDING || la == PRIOR
 			|| (la >= PROFILE && la <= QuotedIdentifier) || (la >= RANGE && la <= RECOMPILE)
 			|| (la >= RELATIVE && la <= REPEATABLEREAD) || (la >= RESAMPLE && la <= RESULT)
-			|| la == 437 || la == 439 || la == 442 || (la >= ROWLOCK && la <= ROW_NUMBER) || la == SAMPLE
-			|| (la >= SCHEMABINDING && la <= SCROLL_LOCKS) || la == 457 || la == 459
+			|| la == RETURNS || la == ROBUST || la == ROW || (la >= ROWLOCK && la <= ROW_NUMBER) || la == SAMPLE
+			|| (la >= SCHEMABINDING && la <= SCROLL_LOCKS) || la == SELF || la == SERIALIZABLE
 			|| (la >= SETS && la <= SMALLMONEY) || (la >= SORT_IN_TEMPDB && la <= STATIC)
 			|| (la >= STATISTICS_NORECOMPUTE && la <= SYSTEM) || (la >= TABLOCK && la <= TEXTIMAGE_ON)
 			|| (la >= THROW && la <= TIES) || (la >= TIME && la <= TINYINT)
 			|| (la >= TOP && la <= TRACK_COLUMNS_UPDATED) || la == TRY || (la >= TRY_PARSE && la <= UNDEFINED)
-			|| (la >= UNIQUEIDENTIFIER && la <= UNKNOWN) || la == 521 || la == 524 || la == 526
+			|| (la >= UNIQUEIDENTIFIER && la <= UNKNOWN) || la == UPDLOCK || la == USING || la == VALUE
 			|| (la >= VAR && la <= VARP) || (la >= VIEWS && la <= Variable) || (la >= WITHIN && la <= YMD);
 	}
 
@@ -931,38 +931,38 @@ public partial class TransactSqlParser : Parser
 	/// </summary>
 	private static bool IsSimpleStatementIdentifier(int la)
 	{
-		return (la >= 4 && la <= 5) || la == 7 || (la >= 9 && la <= ALLOW_ROW_LOCKS)
+		return (la >= ABSOLUTE && la <= ACTION) || la == AFTER || (la >= ALLOW_PAGE_LOCKS && la <= ALLOW_ROW_LOCKS)
 			|| (la >= ANSI_DEFAULTS && la <= ANSI_WARNINGS) || (la >= ARITHABORT && la <= ARITHIGNORE)
 			|| (la >= AT && la <= AVG) || (la >= BIGINT && la <= BIT) || (la >= BR_BIGINT && la <= BR_VARCHAR)
 			|| (la >= BracketedIdentifier && la <= CALLER) || (la >= CAST && la <= CHARACTER)
-			|| (la >= CHECKSUM && la <= CHECKSUM_AGG) || la == 89 || la == 93 || la == 97
+			|| (la >= CHECKSUM && la <= CHECKSUM_AGG) || la == CHOOSE || la == CODEPAGE || la == COLUMNS
 			|| (la >= CONCAT && la <= CONCAT_NULL_YIELDS_NULL) || (la >= COUNT && la <= COUNT_BIG)
-			|| la == 112 || la == 117 || (la >= DATABASE_DEFAULT && la <= DATETIMEOFFSET)
-			|| (la >= DEC && la <= DECIMAL) || la == 134 || la == 136 || la == 138 || la == 141
+			|| la == CUME_DIST || la == CURSOR_CLOSE_ON_COMMIT || (la >= DATABASE_DEFAULT && la <= DATETIMEOFFSET)
+			|| (la >= DEC && la <= DECIMAL) || la == DELAY || la == DENSE_RANK || la == DISABLE || la == DMY
 			|| (la >= DROP_EXISTING && la <= DYNAMIC) || (la >= ENABLE && la <= ENCRYPTION)
-			|| la == 159 || la == 166 || (la >= FAST && la <= FAST_FORWARD)
+			|| la == ERRORFILE || la == EXPAND || (la >= FAST && la <= FAST_FORWARD)
 			|| (la >= FILESTREAM && la <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)
 			|| (la >= FIRST && la <= FOLLOWING) || (la >= FORCE && la <= FORCESEEK)
-			|| (la >= FORMATFILE && la <= FORWARD_ONLY) || la == 201 || la == 236
+			|| (la >= FORMATFILE && la <= FORWARD_ONLY) || la == FULLSCAN || la == GLOBAL
 			|| (la >= GROUPING && la <= HASH) || (la >= HIERARCHYID && la <= HINT) || la == IDENTITY_INSERT
-			|| (la >= IGNORE_DUP_KEY && la <= IMPLICIT_TRANSACTIONS) || la == 257 || la == 260
+			|| (la >= IGNORE_DUP_KEY && la <= IMPLICIT_TRANSACTIONS) || la == INCLUDE || la == INPUT
 			|| (la >= INSTEAD && la <= INTEGER) || la == IO || (la >= KEEP && la <= KEEPFIXED)
 			|| (la >= KEYSET && la <= LEAD) || (la >= LOB_COMPACTION && la <= LOCK_TIMEOUT)
 			|| la == LOOP || (la >= MARK && la <= MDY) || la == MIN
 			|| (la >= MONEY && la <= MYD) || la == NAME || (la >= NCHAR && la <= NO)
 			|| (la >= NOCOUNT && la <= NOLOCK) || (la >= NONE && la <= NORECOMPUTE)
-			|| (la >= NOWAIT && la <= NTILE) || (la >= NUMERIC && la <= NVARCHAR) || la == 332 || la == 336
+			|| (la >= NOWAIT && la <= NTILE) || (la >= NUMERIC && la <= NVARCHAR) || la == OBJECT || la == ONLINE
 			|| (la >= OPTIMISTIC && la <= OPTIMIZE) || (la >= OWNER && la <= PARTITIONS)
-			|| (la >= PERCENTILE_CONT && la <= PERSISTED) || la == 368 || la == 372
+			|| (la >= PERCENTILE_CONT && la <= PERSISTED) || la == PRECEDING || la == PRIOR
 			|| (la >= PROFILE && la <= QuotedIdentifier) || (la >= RANGE && la <= RECOMPILE)
 			|| (la >= RELATIVE && la <= REPEATABLEREAD) || (la >= RESAMPLE && la <= RESULT)
-			|| la == 437 || la == 439 || la == 442 || (la >= ROWLOCK && la <= ROW_NUMBER) || la == SAMPLE
-			|| (la >= SCHEMABINDING && la <= SCROLL_LOCKS) || la == 457 || la == 459
+			|| la == RETURNS || la == ROBUST || la == ROW || (la >= ROWLOCK && la <= ROW_NUMBER) || la == SAMPLE
+			|| (la >= SCHEMABINDING && la <= SCROLL_LOCKS) || la == SELF || la == SERIALIZABLE
 			|| (la >= SETS && la <= SMALLMONEY) || (la >= SORT_IN_TEMPDB && la <= STATIC)
 			|| (la >= STATISTICS_NORECOMPUTE && la <= SYSTEM) || (la >= TABLOCK && la <= TEXTIMAGE_ON)
 			|| la == TIES || (la >= TIME && la <= TINYINT)
 			|| la == TRACK_COLUMNS_UPDATED || (la >= TRY_PARSE && la <= UNDEFINED)
-			|| (la >= UNIQUEIDENTIFIER && la <= UNKNOWN) || la == 521 || la == 524 || la == 526
+			|| (la >= UNIQUEIDENTIFIER && la <= UNKNOWN) || la == UPDLOCK || la == USING || la == VALUE
 			|| (la >= VAR && la <= VARP) || (la >= VIEWS && la <= VIEW_METADATA) || (la >= WITHIN && la <= YMD);
 	}
 
@@ -973,20 +973,20 @@ public partial class TransactSqlParser : Parser
 	/// </summary>
 	private static bool IsSimpleStatementBlockStart(int la)
 	{
-		return (la >= 4 && la <= 5) || la == 7 || (la >= 9 && la <= ALTER)
+		return (la >= ABSOLUTE && la <= ACTION) || la == AFTER || (la >= ALLOW_PAGE_LOCKS && la <= ALTER)
 			|| (la >= ANSI_DEFAULTS && la <= ANSI_WARNINGS) || (la >= ARITHABORT && la <= ARITHIGNORE)
 			|| (la >= AT && la <= BEGIN) || (la >= BIGINT && la <= BREAK) || (la >= BR_BIGINT && la <= BR_VARCHAR)
 			|| (la >= BracketedIdentifier && la <= CALLER) || (la >= CAST && la <= CHARACTER)
 			|| (la >= CHECKSUM && la <= CHECKSUM_AGG) || (la >= CHOOSE && la <= CLOSE)
-			|| la == 93 || la == 97 || la == 99
+			|| la == CODEPAGE || la == COLUMNS || la == COMMIT
 			|| (la >= CONCAT && la <= CONCAT_NULL_YIELDS_NULL) || la == CONTINUE || (la >= COUNT && la <= CREATE)
-			|| la == 112 || la == 117 || (la >= DATABASE_DEFAULT && la <= DECLARE)
-			|| (la >= DELAY && la <= DENSE_RANK) || la == 138 || la == 141
+			|| la == CUME_DIST || la == CURSOR_CLOSE_ON_COMMIT || (la >= DATABASE_DEFAULT && la <= DECLARE)
+			|| (la >= DELAY && la <= DENSE_RANK) || la == DISABLE || la == DMY
 			|| (la >= DROP && la <= DYNAMIC) || (la >= ENABLE && la <= ENCRYPTION)
 			|| la == ERRORFILE || (la >= EXEC && la <= EXECUTE) || la == EXPAND
 			|| (la >= FAST && la <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)
 			|| (la >= FIRST && la <= FOLLOWING) || (la >= FORCE && la <= FORCESEEK)
-			|| (la >= FORMATFILE && la <= FORWARD_ONLY) || la == 201 || la == 236 || la == 238
+			|| (la >= FORMATFILE && la <= FORWARD_ONLY) || la == FULLSCAN || la == GLOBAL || la == GOTO
 			|| (la >= GROUPING && la <= HASH) || (la >= HIERARCHYID && la <= HINT)
 			|| (la >= IDENTITY_INSERT && la <= IMPLICIT_TRANSACTIONS) || la == INCLUDE
 			|| (la >= INPUT && la <= INTEGER) || la == IO || (la >= KEEP && la <= KEEPFIXED)
@@ -1005,49 +1005,49 @@ public partial class TransactSqlParser : Parser
 			|| (la >= SET && la <= SMALLMONEY) || (la >= SORT_IN_TEMPDB && la <= STATIC)
 			|| (la >= STATISTICS_NORECOMPUTE && la <= SYSTEM) || (la >= TABLOCK && la <= TEXTIMAGE_ON)
 			|| (la >= THROW && la <= TIES) || (la >= TIME && la <= TINYINT)
-			|| la == 504 || la == 508 || (la >= TRY_PARSE && la <= UNDEFINED)
-			|| (la >= UNIQUEIDENTIFIER && la <= USE) || la == 524 || la == 526
+			|| la == TRACK_COLUMNS_UPDATED || la == TRUNCATE || (la >= TRY_PARSE && la <= UNDEFINED)
+			|| (la >= UNIQUEIDENTIFIER && la <= USE) || la == USING || la == VALUE
 			|| (la >= VAR && la <= VARP) || (la >= VIEWS && la <= VIEW_METADATA)
 			|| la == WAITFOR || (la >= WHILE && la <= YMD);
 	}
 
 	private static bool IsSimpleStatementDeclareType(int la)
 	{
-		return (la >= 4 && la <= 5) || la == 7 || (la >= 9 && la <= ALLOW_ROW_LOCKS)
+		return (la >= ABSOLUTE && la <= ACTION) || la == AFTER || (la >= ALLOW_PAGE_LOCKS && la <= ALLOW_ROW_LOCKS)
 			|| (la >= ANSI_DEFAULTS && la <= ANSI_WARNINGS) || (la >= ARITHABORT && la <= AS)
 			|| (la >= AT && la <= AVG) || (la >= BIGINT && la <= BIT)
 			|| (la >= BR_BIGINT && la <= BR_INTEGER) || (la >= BR_MONEY && la <= BR_VARCHAR)
 			|| (la >= BracketedIdentifier && la <= CALLER) || (la >= CAST && la <= CHARACTER)
-			|| (la >= CHECKSUM && la <= CHECKSUM_AGG) || la == 89 || la == 93 || la == 97
+			|| (la >= CHECKSUM && la <= CHECKSUM_AGG) || la == CHOOSE || la == CODEPAGE || la == COLUMNS
 			|| (la >= CONCAT && la <= CONCAT_NULL_YIELDS_NULL) || (la >= COUNT && la <= COUNT_BIG)
-			|| la == 112 || la == 117 || (la >= DATABASE_DEFAULT && la <= DATETIMEOFFSET)
-			|| (la >= DEC && la <= DECIMAL) || la == 134 || la == 136 || la == 138 || la == 141 || la == 146
+			|| la == CUME_DIST || la == CURSOR_CLOSE_ON_COMMIT || (la >= DATABASE_DEFAULT && la <= DATETIMEOFFSET)
+			|| (la >= DEC && la <= DECIMAL) || la == DELAY || la == DENSE_RANK || la == DISABLE || la == DMY || la == DOUBLE
 			|| (la >= DROP_EXISTING && la <= DYNAMIC) || (la >= ENABLE && la <= ENCRYPTION)
-			|| la == 159 || la == 166 || (la >= FAST && la <= FAST_FORWARD)
+			|| la == ERRORFILE || la == EXPAND || (la >= FAST && la <= FAST_FORWARD)
 			|| (la >= FILESTREAM && la <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)
 			|| (la >= FIRST && la <= FOLLOWING) || (la >= FORCE && la <= FORCESEEK)
 			|| (la >= FORMATFILE && la <= FORWARD_ONLY) || la == FULLSCAN || (la >= GLOBAL && la <= GO)
 			|| (la >= GROUPING && la <= HASH) || (la >= HIERARCHYID && la <= HINT) || la == IDENTITY_INSERT
-			|| (la >= IGNORE_DUP_KEY && la <= IMPLICIT_TRANSACTIONS) || la == 257 || la == 260
+			|| (la >= IGNORE_DUP_KEY && la <= IMPLICIT_TRANSACTIONS) || la == INCLUDE || la == INPUT
 			|| (la >= INSTEAD && la <= INTEGER) || la == IO || (la >= KEEP && la <= KEEPFIXED)
 			|| (la >= KEYSET && la <= LEAD) || (la >= LOB_COMPACTION && la <= LOCK_TIMEOUT)
 			|| la == LOOP || (la >= MARK && la <= MDY) || la == MIN
 			|| (la >= MONEY && la <= MYD) || (la >= NAME && la <= NO)
 			|| (la >= NOCOUNT && la <= NOLOCK) || (la >= NONE && la <= NORECOMPUTE)
-			|| (la >= NOWAIT && la <= NTILE) || (la >= NUMERIC && la <= NVARCHAR) || la == 332 || la == 336
+			|| (la >= NOWAIT && la <= NTILE) || (la >= NUMERIC && la <= NVARCHAR) || la == OBJECT || la == ONLINE
 			|| (la >= OPTIMISTIC && la <= OPTIMIZE) || (la >= OWNER && la <= PARTITIONS)
-			|| (la >= PERCENTILE_CONT && la <= PERSISTED) || la == 368 || la == 372
+			|| (la >= PERCENTILE_CONT && la <= PERSISTED) || la == PRECEDING || la == PRIOR
 			|| (la >= PROFILE && la <= QT_INTEGER) || (la >= QT_MONEY && la <= QuotedIdentifier)
 			|| (la >= RANGE && la <= RECOMPILE)
 			|| (la >= RELATIVE && la <= REPEATABLEREAD) || (la >= RESAMPLE && la <= RESULT)
-			|| la == 437 || la == 439 || la == 442 || (la >= ROWLOCK && la <= ROW_NUMBER) || la == SAMPLE
-			|| (la >= SCHEMABINDING && la <= SCROLL_LOCKS) || la == 457 || la == 459
+			|| la == RETURNS || la == ROBUST || la == ROW || (la >= ROWLOCK && la <= ROW_NUMBER) || la == SAMPLE
+			|| (la >= SCHEMABINDING && la <= SCROLL_LOCKS) || la == SELF || la == SERIALIZABLE
 			|| (la >= SETS && la <= SMALLMONEY) || (la >= SORT_IN_TEMPDB && la <= STATIC)
 			|| (la >= STATISTICS_NORECOMPUTE && la <= SYSTEM) || la == TABLE
 			|| (la >= TABLOCK && la <= TEXTIMAGE_ON)
 			|| (la >= THROW && la <= TIES) || (la >= TIME && la <= TINYINT)
-			|| la == 504 || la == 509 || (la >= TRY_PARSE && la <= UNDEFINED)
-			|| (la >= UNIQUEIDENTIFIER && la <= UNKNOWN) || la == 521 || la == 524 || la == 526
+			|| la == TRACK_COLUMNS_UPDATED || la == TRY || (la >= TRY_PARSE && la <= UNDEFINED)
+			|| (la >= UNIQUEIDENTIFIER && la <= UNKNOWN) || la == UPDLOCK || la == USING || la == VALUE
 			|| (la >= VAR && la <= VARP) || (la >= VIEWS && la <= VIEW_METADATA) || (la >= WITHIN && la <= YMD);
 	}
 }

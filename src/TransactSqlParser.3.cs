@@ -150,11 +150,11 @@ public partial class TransactSqlParser : Parser {
 
             	        // FULLSCAN is taken as the option only when the token after it is in this
             	        // follow set. Otherwise alt44 stays 2 and FULLSCAN is not consumed here.
-            	        if ( (LA44_1==EOF||(LA44_1>=4 && LA44_1<=5)||LA44_1==7||(LA44_1>=9 && LA44_1<=ALTER)||(LA44_1>=ANSI_DEFAULTS && LA44_1<=ANSI_WARNINGS)||
+            	        if ( (LA44_1==EOF||(LA44_1>=ABSOLUTE && LA44_1<=ACTION)||LA44_1==AFTER||(LA44_1>=ALLOW_PAGE_LOCKS && LA44_1<=ALTER)||(LA44_1>=ANSI_DEFAULTS && LA44_1<=ANSI_WARNINGS)||
             	              (LA44_1>=ARITHABORT && LA44_1<=ARITHIGNORE)||(LA44_1>=AT && LA44_1<=BEGIN)||(LA44_1>=BIGINT && LA44_1<=BREAK)||(LA44_1>=BR_BIGINT && LA44_1<=BR_VARCHAR)||
             	              (LA44_1>=BracketedIdentifier && LA44_1<=CALLER)||(LA44_1>=CAST && LA44_1<=CHARACTER)||(LA44_1>=CHECKSUM && LA44_1<=CHECKSUM_AGG)||(LA44_1>=CHOOSE && LA44_1<=CLOSE)||
             	              LA44_1==CODEPAGE||(LA44_1>=COLUMNS && LA44_1<=COMMIT)||(LA44_1>=CONCAT && LA44_1<=CONCAT_NULL_YIELDS_NULL)||LA44_1==CONTINUE||(LA44_1>=COUNT && LA44_1<=CREATE)||
-            	              LA44_1==112||LA44_1==117||(LA44_1>=DATABASE_DEFAULT && LA44_1<=DECLARE)||(LA44_1>=DELAY && LA44_1<=DENSE_RANK)||LA44_1==138||LA44_1==141||
+            	              LA44_1==CUME_DIST||LA44_1==CURSOR_CLOSE_ON_COMMIT||(LA44_1>=DATABASE_DEFAULT && LA44_1<=DECLARE)||(LA44_1>=DELAY && LA44_1<=DENSE_RANK)||LA44_1==DISABLE||LA44_1==DMY||
             	              (LA44_1>=DROP && LA44_1<=DYNAMIC)||(LA44_1>=ELSE && LA44_1<=END)||LA44_1==ERRORFILE||(LA44_1>=EXEC && LA44_1<=EXECUTE)||LA44_1==EXPAND||
             	              (LA44_1>=FAST && LA44_1<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA44_1>=FIRST && LA44_1<=FOLLOWING)||(LA44_1>=FORCE && LA44_1<=FORCESEEK)||
             	              (LA44_1>=FORMATFILE && LA44_1<=FORWARD_ONLY)||LA44_1==FULLSCAN||(LA44_1>=GLOBAL && LA44_1<=GOTO)||(LA44_1>=GROUPING && LA44_1<=HASH)||
@@ -167,7 +167,7 @@ public partial class TransactSqlParser : Parser {
             	              (LA44_1>=RELATIVE && LA44_1<=REPEATABLEREAD)||(LA44_1>=RESAMPLE && LA44_1<=RETURNS)||(LA44_1>=ROBUST && LA44_1<=ROLLBACK)||LA44_1==ROW||
             	              (LA44_1>=ROWLOCK && LA44_1<=ROW_NUMBER)||(LA44_1>=SAMPLE && LA44_1<=SERIALIZABLE)||(LA44_1>=SET && LA44_1<=SMALLMONEY)||(LA44_1>=SORT_IN_TEMPDB && LA44_1<=STATIC)||
             	              (LA44_1>=STATISTICS_NORECOMPUTE && LA44_1<=SYSTEM)||(LA44_1>=TABLOCK && LA44_1<=TEXTIMAGE_ON)||(LA44_1>=THROW && LA44_1<=TIES)||(LA44_1>=TIME && LA44_1<=TINYINT)||
-            	              LA44_1==504||LA44_1==508||(LA44_1>=TRY_PARSE && LA44_1<=UNDEFINED)||(LA44_1>=UNIQUEIDENTIFIER && LA44_1<=USE)||LA44_1==524||LA44_1==526||
+            	              LA44_1==TRACK_COLUMNS_UPDATED||LA44_1==TRUNCATE||(LA44_1>=TRY_PARSE && LA44_1<=UNDEFINED)||(LA44_1>=UNIQUEIDENTIFIER && LA44_1<=USE)||LA44_1==USING||LA44_1==VALUE||
             	              (LA44_1>=VAR && LA44_1<=VARP)||(LA44_1>=VIEWS && LA44_1<=VIEW_METADATA)||LA44_1==WAITFOR||(LA44_1>=WHILE && LA44_1<=YMD)) )
             	        {
             	            alt44 = 1;
@@ -192,11 +192,11 @@ public partial class TransactSqlParser : Parser {
             	        int LA44_3 = input.LA(2);
 
             	        // RESAMPLE uses the same follow-set test as FULLSCAN.
-            	        if ( (LA44_3==EOF||(LA44_3>=4 && LA44_3<=5)||LA44_3==7||(LA44_3>=9 && LA44_3<=ALTER)||(LA44_3>=ANSI_DEFAULTS && LA44_3<=ANSI_WARNINGS)||
+            	        if ( (LA44_3==EOF||(LA44_3>=ABSOLUTE && LA44_3<=ACTION)||LA44_3==AFTER||(LA44_3>=ALLOW_PAGE_LOCKS && LA44_3<=ALTER)||(LA44_3>=ANSI_DEFAULTS && LA44_3<=ANSI_WARNINGS)||
             	              (LA44_3>=ARITHABORT && LA44_3<=ARITHIGNORE)||(LA44_3>=AT && LA44_3<=BEGIN)||(LA44_3>=BIGINT && LA44_3<=BREAK)||(LA44_3>=BR_BIGINT && LA44_3<=BR_VARCHAR)||
             	              (LA44_3>=BracketedIdentifier && LA44_3<=CALLER)||(LA44_3>=CAST && LA44_3<=CHARACTER)||(LA44_3>=CHECKSUM && LA44_3<=CHECKSUM_AGG)||(LA44_3>=CHOOSE && LA44_3<=CLOSE)||
             	              LA44_3==CODEPAGE||(LA44_3>=COLUMNS && LA44_3<=COMMIT)||(LA44_3>=CONCAT && LA44_3<=CONCAT_NULL_YIELDS_NULL)||LA44_3==CONTINUE||(LA44_3>=COUNT && LA44_3<=CREATE)||
-            	              LA44_3==112||LA44_3==117||(LA44_3>=DATABASE_DEFAULT && LA44_3<=DECLARE)||(LA44_3>=DELAY && LA44_3<=DENSE_RANK)||LA44_3==138||LA44_3==141||
+            	              LA44_3==CUME_DIST||LA44_3==CURSOR_CLOSE_ON_COMMIT||(LA44_3>=DATABASE_DEFAULT && LA44_3<=DECLARE)||(LA44_3>=DELAY && LA44_3<=DENSE_RANK)||LA44_3==DISABLE||LA44_3==DMY||
             	              (LA44_3>=DROP && LA44_3<=DYNAMIC)||(LA44_3>=ELSE && LA44_3<=END)||LA44_3==ERRORFILE||(LA44_3>=EXEC && LA44_3<=EXECUTE)||LA44_3==EXPAND||
             	              (LA44_3>=FAST && LA44_3<=FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||(LA44_3>=FIRST && LA44_3<=FOLLOWING)||(LA44_3>=FORCE && LA44_3<=FORCESEEK)||
             	              (LA44_3>=FORMATFILE && LA44_3<=FORWARD_ONLY)||LA44_3==FULLSCAN||(LA44_3>=GLOBAL && LA44_3<=GOTO)||(LA44_3>=GROUPING && LA44_3<=HASH)||
@@ -209,7 +209,7 @@ public partial class TransactSqlParser : Parser {
             	              (LA44_3>=RELATIVE && LA44_3<=REPEATABLEREAD)||(LA44_3>=RESAMPLE && LA44_3<=RETURNS)||(LA44_3>=ROBUST && LA44_3<=ROLLBACK)||LA44_3==ROW||
             	              (LA44_3>=ROWLOCK && LA44_3<=ROW_NUMBER)||(LA44_3>=SAMPLE && LA44_3<=SERIALIZABLE)||(LA44_3>=SET && LA44_3<=SMALLMONEY)||(LA44_3>=SORT_IN_TEMPDB && LA44_3<=STATIC)||
             	              (LA44_3>=STATISTICS_NORECOMPUTE && LA44_3<=SYSTEM)||(LA44_3>=TABLOCK && LA44_3<=TEXTIMAGE_ON)||(LA44_3>=THROW && LA44_3<=TIES)||(LA44_3>=TIME && LA44_3<=TINYINT)||
-            	              LA44_3==504||LA44_3==508||(LA44_3>=TRY_PARSE && LA44_3<=UNDEFINED)||(LA44_3>=UNIQUEIDENTIFIER && LA44_3<=USE)||LA44_3==524||LA44_3==526||
+            	              LA44_3==TRACK_COLUMNS_UPDATED||LA44_3==TRUNCATE||(LA44_3>=TRY_PARSE && LA44_3<=UNDEFINED)||(LA44_3>=UNIQUEIDENTIFIER && LA44_3<=USE)||LA44_3==USING||LA44_3==VALUE||
             	              (LA44_3>=VAR && LA44_3<=VARP)||(LA44_3>=VIEWS && LA44_3<=VIEW_METADATA)||LA44_3==WAITFOR||(LA44_3>=WHILE && LA44_3<=YMD)) )
             	        {
             	            alt44 = 1;

@@ -174,7 +174,7 @@ namespace Translator {
 				Match(input,EQUAL,Follow._EQUAL_in_rebuildPartitionClause11120); if (state.failed) return rebuildPartitionClause46;
 				int alt263 = 2;
 				int LA263_0 = input.LA(1);
-				if ( (LA263_0 == 8) )
+				if ( (LA263_0 == ALL) )
 				{
 				    alt263 = 1;
 				}

@@ -215,24 +215,24 @@ namespace Translator
 	                // tokens that can begin a name: plain words, bracketed and quoted identifiers,
 	                // and keywords that also serve as names. Otherwise FILESTREAM_ON is left
 	                // unconsumed for whatever follows the statement.
-	                if ( ((LA25_1 >= 4 && LA25_1 <= 5)||LA25_1 == 7||(LA25_1 >= 9 && LA25_1 <= ALLOW_ROW_LOCKS)||
+	                if ( ((LA25_1 >= ABSOLUTE && LA25_1 <= ACTION)||LA25_1 == AFTER||(LA25_1 >= ALLOW_PAGE_LOCKS && LA25_1 <= ALLOW_ROW_LOCKS)||
 	                      (LA25_1 >= ANSI_DEFAULTS && LA25_1 <= ANSI_WARNINGS)||(LA25_1 >= ARITHABORT && LA25_1 <= ARITHIGNORE)||
 	                      (LA25_1 >= AT && LA25_1 <= AVG)||(LA25_1 >= BIGINT && LA25_1 <= BIT)||
 	                      (LA25_1 >= BR_BIGINT && LA25_1 <= BR_VARCHAR)||(LA25_1 >= BracketedIdentifier && LA25_1 <= CALLER)||
 	                      (LA25_1 >= CAST && LA25_1 <= CHARACTER)||(LA25_1 >= CHECKSUM && LA25_1 <= CHECKSUM_AGG)||
-	                      LA25_1 == 89||LA25_1 == 93||LA25_1 == 97||
+	                      LA25_1 == CHOOSE||LA25_1 == CODEPAGE||LA25_1 == COLUMNS||
 	                      (LA25_1 >= CONCAT && LA25_1 <= CONCAT_NULL_YIELDS_NULL)||(LA25_1 >= COUNT && LA25_1 <= COUNT_BIG)||
-	                      LA25_1 == 112||LA25_1 == 117||
+	                      LA25_1 == CUME_DIST||LA25_1 == CURSOR_CLOSE_ON_COMMIT||
 	                      (LA25_1 >= DATABASE_DEFAULT && LA25_1 <= DATETIMEOFFSET)||(LA25_1 >= DEC && LA25_1 <= DECIMAL)||
-	                      LA25_1 == 134||LA25_1 == 136||LA25_1 == 138||LA25_1 == 141||
+	                      LA25_1 == DELAY||LA25_1 == DENSE_RANK||LA25_1 == DISABLE||LA25_1 == DMY||
 	                      (LA25_1 >= DROP_EXISTING && LA25_1 <= DYNAMIC)||(LA25_1 >= ENABLE && LA25_1 <= ENCRYPTION)||
-	                      LA25_1 == 159||LA25_1 == 166||
+	                      LA25_1 == ERRORFILE||LA25_1 == EXPAND||
 	                      (LA25_1 >= FAST && LA25_1 <= FAST_FORWARD)||(LA25_1 >= FILESTREAM && LA25_1 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME)||
 	                      (LA25_1 >= FIRST && LA25_1 <= FOLLOWING)||(LA25_1 >= FORCE && LA25_1 <= FORCESEEK)||
 	                      (LA25_1 >= FORMATFILE && LA25_1 <= FORWARD_ONLY)||LA25_1 == FULLSCAN||
 	                      (LA25_1 >= GLOBAL && LA25_1 <= GO)||(LA25_1 >= GROUPING && LA25_1 <= HASH)||
 	                      (LA25_1 >= HIERARCHYID && LA25_1 <= HINT)||LA25_1 == IDENTITY_INSERT||
-	                      (LA25_1 >= IGNORE_DUP_KEY && LA25_1 <= IMPLICIT_TRANSACTIONS)||LA25_1 == INCLUDE||LA25_1 == 260||
+	                      (LA25_1 >= IGNORE_DUP_KEY && LA25_1 <= IMPLICIT_TRANSACTIONS)||LA25_1 == INCLUDE||LA25_1 == INPUT||
 	                      (LA25_1 >= INSTEAD && LA25_1 <= INTEGER)||LA25_1 == IO||
 	                      (LA25_1 >= KEEP && LA25_1 <= KEEPFIXED)||(LA25_1 >= KEYSET && LA25_1 <= LEAD)||
 	                      (LA25_1 >= LOB_COMPACTION && LA25_1 <= LOCK_TIMEOUT)||LA25_1 == LOOP||
@@ -240,20 +240,20 @@ namespace Translator
 	                      (LA25_1 >= MONEY && LA25_1 <= MYD)||LA25_1 == NAME||
 	                      (LA25_1 >= NCHAR && LA25_1 <= NO)||(LA25_1 >= NOCOUNT && LA25_1 <= NOLOCK)||
 	                      (LA25_1 >= NONE && LA25_1 <= NORECOMPUTE)||(LA25_1 >= NOWAIT && LA25_1 <= NTILE)||
-	                      (LA25_1 >= NUMERIC && LA25_1 <= NVARCHAR)||LA25_1 == 332||LA25_1 == 336||
+	                      (LA25_1 >= NUMERIC && LA25_1 <= NVARCHAR)||LA25_1 == OBJECT||LA25_1 == ONLINE||
 	                      (LA25_1 >= OPTIMISTIC && LA25_1 <= OPTIMIZE)||(LA25_1 >= OWNER && LA25_1 <= PARTITIONS)||
-	                      (LA25_1 >= PERCENTILE_CONT && LA25_1 <= PERSISTED)||LA25_1 == 368||LA25_1 == 372||
+	                      (LA25_1 >= PERCENTILE_CONT && LA25_1 <= PERSISTED)||LA25_1 == PRECEDING||LA25_1 == PRIOR||
 	                      (LA25_1 >= PROFILE && LA25_1 <= QuotedIdentifier)||(LA25_1 >= RANGE && LA25_1 <= RECOMPILE)||
 	                      (LA25_1 >= RELATIVE && LA25_1 <= REPEATABLEREAD)||(LA25_1 >= RESAMPLE && LA25_1 <= RESULT)||
-	                      LA25_1 == 437||LA25_1 == 439||LA25_1 == 442||
+	                      LA25_1 == RETURNS||LA25_1 == ROBUST||LA25_1 == ROW||
 	                      (LA25_1 >= ROWLOCK && LA25_1 <= ROW_NUMBER)||LA25_1 == SAMPLE||
-	                      (LA25_1 >= SCHEMABINDING && LA25_1 <= SCROLL_LOCKS)||LA25_1 == 457||LA25_1 == 459||
+	                      (LA25_1 >= SCHEMABINDING && LA25_1 <= SCROLL_LOCKS)||LA25_1 == SELF||LA25_1 == SERIALIZABLE||
 	                      (LA25_1 >= SETS && LA25_1 <= SMALLMONEY)||(LA25_1 >= SORT_IN_TEMPDB && LA25_1 <= STATIC)||
 	                      (LA25_1 >= STATISTICS_NORECOMPUTE && LA25_1 <= SYSTEM)||(LA25_1 >= TABLOCK && LA25_1 <= TEXTIMAGE_ON)||
 	                      (LA25_1 >= THROW && LA25_1 <= TIES)||(LA25_1 >= TIME && LA25_1 <= TINYINT)||
-	                      LA25_1 == 504||LA25_1 == 509||
+	                      LA25_1 == TRACK_COLUMNS_UPDATED||LA25_1 == TRY||
 	                      (LA25_1 >= TRY_PARSE && LA25_1 <= UNDEFINED)||(LA25_1 >= UNIQUEIDENTIFIER && LA25_1 <= UNKNOWN)||
-	                      LA25_1 == 521||LA25_1 == 524||LA25_1 == 526||
+	                      LA25_1 == UPDLOCK||LA25_1 == USING||LA25_1 == VALUE||
 	                      (LA25_1 >= VAR && LA25_1 <= VARP)||(LA25_1 >= VIEWS && LA25_1 <= VIEW_METADATA)||
 	                      (LA25_1 >= WITHIN && LA25_1 <= YMD)) )
 	                {

@@ -65,12 +65,12 @@ namespace Translator
                                     // start either form and is reported at lookahead position 4.
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -98,7 +98,7 @@ namespace Translator
                                                 // where no alternative matched. Here that is 4, the
                                                 // deepest point this decision reads.
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 9, input, 4);
+                                                    new NoViableAltException("", 365, 9, input, 4);
 
                                                 throw nvae;
                                             }
@@ -111,12 +111,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -133,7 +133,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 10, input, 4);
+                                                    new NoViableAltException("", 365, 10, input, 4);
 
                                                 throw nvae;
                                             }
@@ -146,12 +146,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -168,7 +168,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 11, input, 4);
+                                                    new NoViableAltException("", 365, 11, input, 4);
 
                                                 throw nvae;
                                             }
@@ -181,12 +181,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -203,7 +203,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 12, input, 4);
+                                                    new NoViableAltException("", 365, 12, input, 4);
 
                                                 throw nvae;
                                             }
@@ -212,7 +212,7 @@ namespace Translator
                                     break;
                                 }
 
-                            case 4:
+                            case ABSOLUTE:
                                 {
                                     int LA10_13 = input.LA(4);
 
@@ -220,7 +220,7 @@ namespace Translator
                                     // the same value test used after a leading 4. A value selects
                                     // the long form. A colon selects the short form. Anything else
                                     // is an error at position 4.
-                                    if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == 247 || LA10_13 == 269 || LA10_13 == 306 || LA10_13 == 325 || LA10_13 == 450 || LA10_13 == 525 || LA10_13 == Variable))
+                                    if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == HexLiteral || LA10_13 == Integer || LA10_13 == Money || LA10_13 == NULL || LA10_13 == Real || LA10_13 == UnicodeStringLiteral || LA10_13 == Variable))
                                     {
                                         alt10 = 1;
                                     }
@@ -232,7 +232,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 13, input, 4);
+                                            new NoViableAltException("", 365, 13, input, 4);
 
                                         throw nvae;
                                     }
@@ -247,7 +247,7 @@ namespace Translator
                                     // This mirrors the case for 4 above, with RELATIVE as the
                                     // third token. The value test must stay identical to the one
                                     // used for 4.
-                                    if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == 247 || LA10_14 == 269 || LA10_14 == 306 || LA10_14 == 325 || LA10_14 == 450 || LA10_14 == 525 || LA10_14 == Variable))
+                                    if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == HexLiteral || LA10_14 == Integer || LA10_14 == Money || LA10_14 == NULL || LA10_14 == Real || LA10_14 == UnicodeStringLiteral || LA10_14 == Variable))
                                     {
                                         alt10 = 1;
                                     }
@@ -259,7 +259,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 14, input, 4);
+                                            new NoViableAltException("", 365, 14, input, 4);
 
                                         throw nvae;
                                     }
@@ -291,16 +291,16 @@ namespace Translator
                                     // reordering a token type changes what each range covers, so
                                     // this set and its three copies under PRIOR, FIRST and LAST
                                     // must change together.
-                                    if ((LA10_2 == EOF || LA10_2 == 5 || LA10_2 == 7 || (LA10_2 >= 9 && LA10_2 <= ALTER) ||
+                                    if ((LA10_2 == EOF || LA10_2 == ACTION || LA10_2 == AFTER || (LA10_2 >= ALLOW_PAGE_LOCKS && LA10_2 <= ALTER) ||
                                         (LA10_2 >= ANSI_DEFAULTS && LA10_2 <= ANSI_WARNINGS) || (LA10_2 >= ARITHABORT && LA10_2 <= ARITHIGNORE) ||
                                         (LA10_2 >= AT && LA10_2 <= BEGIN) || (LA10_2 >= BIGINT && LA10_2 <= BREAK) ||
                                         (LA10_2 >= BR_BIGINT && LA10_2 <= BR_VARCHAR) || (LA10_2 >= BracketedIdentifier && LA10_2 <= CALLER) ||
                                         (LA10_2 >= CAST && LA10_2 <= CHARACTER) || (LA10_2 >= CHECKSUM && LA10_2 <= CHECKSUM_AGG) ||
-                                        (LA10_2 >= CHOOSE && LA10_2 <= CLOSE) || LA10_2 == 93 || LA10_2 == 97 || LA10_2 == 99 ||
+                                        (LA10_2 >= CHOOSE && LA10_2 <= CLOSE) || LA10_2 == CODEPAGE || LA10_2 == COLUMNS || LA10_2 == COMMIT ||
                                         (LA10_2 >= CONCAT && LA10_2 <= CONCAT_NULL_YIELDS_NULL) || LA10_2 == CONTINUE ||
-                                        (LA10_2 >= COUNT && LA10_2 <= CREATE) || LA10_2 == 112 || LA10_2 == 117 ||
+                                        (LA10_2 >= COUNT && LA10_2 <= CREATE) || LA10_2 == CUME_DIST || LA10_2 == CURSOR_CLOSE_ON_COMMIT ||
                                         (LA10_2 >= DATABASE_DEFAULT && LA10_2 <= DECLARE) || (LA10_2 >= DELAY && LA10_2 <= DENSE_RANK) ||
-                                        LA10_2 == 138 || LA10_2 == 141 || (LA10_2 >= DROP && LA10_2 <= DYNAMIC) ||
+                                        LA10_2 == DISABLE || LA10_2 == DMY || (LA10_2 >= DROP && LA10_2 <= DYNAMIC) ||
                                         (LA10_2 >= ELSE && LA10_2 <= END) || LA10_2 == ERRORFILE || (LA10_2 >= EXEC && LA10_2 <= EXECUTE) ||
                                         LA10_2 == EXPAND || (LA10_2 >= FAST && LA10_2 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
                                         (LA10_2 >= FIRSTROW && LA10_2 <= FOLLOWING) || (LA10_2 >= FORCE && LA10_2 <= FORCESEEK) ||
@@ -311,20 +311,20 @@ namespace Translator
                                         (LA10_2 >= KEEP && LA10_2 <= KEEPFIXED) || (LA10_2 >= KEYSET && LA10_2 <= LANGUAGE) ||
                                         (LA10_2 >= LASTROW && LA10_2 <= LEAD) || (LA10_2 >= LOB_COMPACTION && LA10_2 <= LOCK_TIMEOUT) ||
                                         (LA10_2 >= LOOP && LA10_2 <= LPAREN) || (LA10_2 >= MARK && LA10_2 <= MDY) || LA10_2 == MIN ||
-                                        (LA10_2 >= MONEY && LA10_2 <= MYD) || LA10_2 == 308 || LA10_2 == 310 || LA10_2 == 312 ||
+                                        (LA10_2 >= MONEY && LA10_2 <= MYD) || LA10_2 == NAME || LA10_2 == NCHAR || LA10_2 == NO ||
                                         (LA10_2 >= NOCOUNT && LA10_2 <= NOLOCK) || (LA10_2 >= NONE && LA10_2 <= NORECOMPUTE) ||
                                         (LA10_2 >= NOWAIT && LA10_2 <= NTILE) || (LA10_2 >= NUMERIC && LA10_2 <= NVARCHAR) ||
                                         LA10_2 == OBJECT || (LA10_2 >= ONLINE && LA10_2 <= OPEN) || (LA10_2 >= OPTIMISTIC && LA10_2 <= OPTIMIZE) ||
                                         (LA10_2 >= OWNER && LA10_2 <= PARTITIONS) || (LA10_2 >= PERCENTILE_CONT && LA10_2 <= PERSISTED) ||
-                                        LA10_2 == 368 || LA10_2 == 371 || (LA10_2 >= PROFILE && LA10_2 <= RECOMPILE) ||
+                                        LA10_2 == PRECEDING || LA10_2 == PRINT || (LA10_2 >= PROFILE && LA10_2 <= RECOMPILE) ||
                                         (LA10_2 >= REMOTE && LA10_2 <= REPEATABLEREAD) || (LA10_2 >= RESAMPLE && LA10_2 <= RETURNS) ||
                                         (LA10_2 >= ROBUST && LA10_2 <= ROLLBACK) || LA10_2 == ROW || (LA10_2 >= ROWLOCK && LA10_2 <= ROW_NUMBER) ||
                                         (LA10_2 >= SAMPLE && LA10_2 <= SERIALIZABLE) || (LA10_2 >= SET && LA10_2 <= SMALLMONEY) ||
                                         (LA10_2 >= SORT_IN_TEMPDB && LA10_2 <= STATIC) || (LA10_2 >= STATISTICS_NORECOMPUTE && LA10_2 <= SYSTEM) ||
                                         (LA10_2 >= TABLOCK && LA10_2 <= TEXTIMAGE_ON) || (LA10_2 >= THROW && LA10_2 <= TIES) ||
-                                        (LA10_2 >= TIME && LA10_2 <= TINYINT) || LA10_2 == 504 || LA10_2 == 508 ||
+                                        (LA10_2 >= TIME && LA10_2 <= TINYINT) || LA10_2 == TRACK_COLUMNS_UPDATED || LA10_2 == TRUNCATE ||
                                         (LA10_2 >= TRY_PARSE && LA10_2 <= UNDEFINED) || (LA10_2 >= UNIQUEIDENTIFIER && LA10_2 <= USE) ||
-                                        LA10_2 == 524 || LA10_2 == 526 || (LA10_2 >= VAR && LA10_2 <= VARP) ||
+                                        LA10_2 == USING || LA10_2 == VALUE || (LA10_2 >= VAR && LA10_2 <= VARP) ||
                                         (LA10_2 >= VIEWS && LA10_2 <= VIEW_METADATA) || LA10_2 == WAITFOR || (LA10_2 >= WHILE && LA10_2 <= YMD)))
                                     {
                                         alt10 = 2;
@@ -336,7 +336,7 @@ namespace Translator
                                         // FETCH NEXT is neither a fetch keyword, FROM, nor a token
                                         // that may follow a bare cursor name.
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 2, input, 3);
+                                            new NoViableAltException("", 365, 2, input, 3);
 
                                         throw nvae;
                                     }
@@ -360,12 +360,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -382,7 +382,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 9, input, 4);
+                                                    new NoViableAltException("", 365, 9, input, 4);
 
                                                 throw nvae;
                                             }
@@ -395,12 +395,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -417,7 +417,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 10, input, 4);
+                                                    new NoViableAltException("", 365, 10, input, 4);
 
                                                 throw nvae;
                                             }
@@ -430,12 +430,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -452,7 +452,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 11, input, 4);
+                                                    new NoViableAltException("", 365, 11, input, 4);
 
                                                 throw nvae;
                                             }
@@ -465,12 +465,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -487,7 +487,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 12, input, 4);
+                                                    new NoViableAltException("", 365, 12, input, 4);
 
                                                 throw nvae;
                                             }
@@ -496,11 +496,11 @@ namespace Translator
                                     break;
                                 }
 
-                            case 4:
+                            case ABSOLUTE:
                                 {
                                     int LA10_13 = input.LA(4);
 
-                                    if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == 247 || LA10_13 == 269 || LA10_13 == 306 || LA10_13 == 325 || LA10_13 == 450 || LA10_13 == 525 || LA10_13 == Variable))
+                                    if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == HexLiteral || LA10_13 == Integer || LA10_13 == Money || LA10_13 == NULL || LA10_13 == Real || LA10_13 == UnicodeStringLiteral || LA10_13 == Variable))
                                     {
                                         alt10 = 1;
                                     }
@@ -512,7 +512,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 13, input, 4);
+                                            new NoViableAltException("", 365, 13, input, 4);
 
                                         throw nvae;
                                     }
@@ -524,7 +524,7 @@ namespace Translator
                                 {
                                     int LA10_14 = input.LA(4);
 
-                                    if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == 247 || LA10_14 == 269 || LA10_14 == 306 || LA10_14 == 325 || LA10_14 == 450 || LA10_14 == 525 || LA10_14 == Variable))
+                                    if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == HexLiteral || LA10_14 == Integer || LA10_14 == Money || LA10_14 == NULL || LA10_14 == Real || LA10_14 == UnicodeStringLiteral || LA10_14 == Variable))
                                     {
                                         alt10 = 1;
                                     }
@@ -536,7 +536,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 14, input, 4);
+                                            new NoViableAltException("", 365, 14, input, 4);
 
                                         throw nvae;
                                     }
@@ -553,16 +553,16 @@ namespace Translator
 
                             default:
                                 {
-                                    if ((LA10_3 == EOF || LA10_3 == 5 || LA10_3 == 7 || (LA10_3 >= 9 && LA10_3 <= ALTER) ||
+                                    if ((LA10_3 == EOF || LA10_3 == ACTION || LA10_3 == AFTER || (LA10_3 >= ALLOW_PAGE_LOCKS && LA10_3 <= ALTER) ||
                                         (LA10_3 >= ANSI_DEFAULTS && LA10_3 <= ANSI_WARNINGS) || (LA10_3 >= ARITHABORT && LA10_3 <= ARITHIGNORE) ||
                                         (LA10_3 >= AT && LA10_3 <= BEGIN) || (LA10_3 >= BIGINT && LA10_3 <= BREAK) ||
                                         (LA10_3 >= BR_BIGINT && LA10_3 <= BR_VARCHAR) || (LA10_3 >= BracketedIdentifier && LA10_3 <= CALLER) ||
                                         (LA10_3 >= CAST && LA10_3 <= CHARACTER) || (LA10_3 >= CHECKSUM && LA10_3 <= CHECKSUM_AGG) ||
-                                        (LA10_3 >= CHOOSE && LA10_3 <= CLOSE) || LA10_3 == 93 || LA10_3 == 97 || LA10_3 == 99 ||
+                                        (LA10_3 >= CHOOSE && LA10_3 <= CLOSE) || LA10_3 == CODEPAGE || LA10_3 == COLUMNS || LA10_3 == COMMIT ||
                                         (LA10_3 >= CONCAT && LA10_3 <= CONCAT_NULL_YIELDS_NULL) || LA10_3 == CONTINUE ||
-                                        (LA10_3 >= COUNT && LA10_3 <= CREATE) || LA10_3 == 112 || LA10_3 == 117 ||
+                                        (LA10_3 >= COUNT && LA10_3 <= CREATE) || LA10_3 == CUME_DIST || LA10_3 == CURSOR_CLOSE_ON_COMMIT ||
                                         (LA10_3 >= DATABASE_DEFAULT && LA10_3 <= DECLARE) || (LA10_3 >= DELAY && LA10_3 <= DENSE_RANK) ||
-                                        LA10_3 == 138 || LA10_3 == 141 || (LA10_3 >= DROP && LA10_3 <= DYNAMIC) ||
+                                        LA10_3 == DISABLE || LA10_3 == DMY || (LA10_3 >= DROP && LA10_3 <= DYNAMIC) ||
                                         (LA10_3 >= ELSE && LA10_3 <= END) || LA10_3 == ERRORFILE || (LA10_3 >= EXEC && LA10_3 <= EXECUTE) ||
                                         LA10_3 == EXPAND || (LA10_3 >= FAST && LA10_3 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
                                         (LA10_3 >= FIRSTROW && LA10_3 <= FOLLOWING) || (LA10_3 >= FORCE && LA10_3 <= FORCESEEK) ||
@@ -573,20 +573,20 @@ namespace Translator
                                         (LA10_3 >= KEEP && LA10_3 <= KEEPFIXED) || (LA10_3 >= KEYSET && LA10_3 <= LANGUAGE) ||
                                         (LA10_3 >= LASTROW && LA10_3 <= LEAD) || (LA10_3 >= LOB_COMPACTION && LA10_3 <= LOCK_TIMEOUT) ||
                                         (LA10_3 >= LOOP && LA10_3 <= LPAREN) || (LA10_3 >= MARK && LA10_3 <= MDY) || LA10_3 == MIN ||
-                                        (LA10_3 >= MONEY && LA10_3 <= MYD) || LA10_3 == 308 || LA10_3 == 310 || LA10_3 == 312 ||
+                                        (LA10_3 >= MONEY && LA10_3 <= MYD) || LA10_3 == NAME || LA10_3 == NCHAR || LA10_3 == NO ||
                                         (LA10_3 >= NOCOUNT && LA10_3 <= NOLOCK) || (LA10_3 >= NONE && LA10_3 <= NORECOMPUTE) ||
                                         (LA10_3 >= NOWAIT && LA10_3 <= NTILE) || (LA10_3 >= NUMERIC && LA10_3 <= NVARCHAR) ||
                                         LA10_3 == OBJECT || (LA10_3 >= ONLINE && LA10_3 <= OPEN) || (LA10_3 >= OPTIMISTIC && LA10_3 <= OPTIMIZE) ||
                                         (LA10_3 >= OWNER && LA10_3 <= PARTITIONS) || (LA10_3 >= PERCENTILE_CONT && LA10_3 <= PERSISTED) ||
-                                        LA10_3 == 368 || LA10_3 == 371 || (LA10_3 >= PROFILE && LA10_3 <= RECOMPILE) ||
+                                        LA10_3 == PRECEDING || LA10_3 == PRINT || (LA10_3 >= PROFILE && LA10_3 <= RECOMPILE) ||
                                         (LA10_3 >= REMOTE && LA10_3 <= REPEATABLEREAD) || (LA10_3 >= RESAMPLE && LA10_3 <= RETURNS) ||
                                         (LA10_3 >= ROBUST && LA10_3 <= ROLLBACK) || LA10_3 == ROW || (LA10_3 >= ROWLOCK && LA10_3 <= ROW_NUMBER) ||
                                         (LA10_3 >= SAMPLE && LA10_3 <= SERIALIZABLE) || (LA10_3 >= SET && LA10_3 <= SMALLMONEY) ||
                                         (LA10_3 >= SORT_IN_TEMPDB && LA10_3 <= STATIC) || (LA10_3 >= STATISTICS_NORECOMPUTE && LA10_3 <= SYSTEM) ||
                                         (LA10_3 >= TABLOCK && LA10_3 <= TEXTIMAGE_ON) || (LA10_3 >= THROW && LA10_3 <= TIES) ||
-                                        (LA10_3 >= TIME && LA10_3 <= TINYINT) || LA10_3 == 504 || LA10_3 == 508 ||
+                                        (LA10_3 >= TIME && LA10_3 <= TINYINT) || LA10_3 == TRACK_COLUMNS_UPDATED || LA10_3 == TRUNCATE ||
                                         (LA10_3 >= TRY_PARSE && LA10_3 <= UNDEFINED) || (LA10_3 >= UNIQUEIDENTIFIER && LA10_3 <= USE) ||
-                                        LA10_3 == 524 || LA10_3 == 526 || (LA10_3 >= VAR && LA10_3 <= VARP) ||
+                                        LA10_3 == USING || LA10_3 == VALUE || (LA10_3 >= VAR && LA10_3 <= VARP) ||
                                         (LA10_3 >= VIEWS && LA10_3 <= VIEW_METADATA) || LA10_3 == WAITFOR || (LA10_3 >= WHILE && LA10_3 <= YMD)))
                                     {
                                         alt10 = 2;
@@ -595,7 +595,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 3, input, 3);
+                                            new NoViableAltException("", 365, 3, input, 3);
 
                                         throw nvae;
                                     }
@@ -617,12 +617,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -639,7 +639,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 9, input, 4);
+                                                    new NoViableAltException("", 365, 9, input, 4);
 
                                                 throw nvae;
                                             }
@@ -652,12 +652,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -674,7 +674,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 10, input, 4);
+                                                    new NoViableAltException("", 365, 10, input, 4);
 
                                                 throw nvae;
                                             }
@@ -687,12 +687,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -709,7 +709,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 11, input, 4);
+                                                    new NoViableAltException("", 365, 11, input, 4);
 
                                                 throw nvae;
                                             }
@@ -722,12 +722,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -744,7 +744,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 12, input, 4);
+                                                    new NoViableAltException("", 365, 12, input, 4);
 
                                                 throw nvae;
                                             }
@@ -753,11 +753,11 @@ namespace Translator
                                     break;
                                 }
 
-                            case 4:
+                            case ABSOLUTE:
                                 {
                                     int LA10_13 = input.LA(4);
 
-                                    if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == 247 || LA10_13 == 269 || LA10_13 == 306 || LA10_13 == 325 || LA10_13 == 450 || LA10_13 == 525 || LA10_13 == Variable))
+                                    if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == HexLiteral || LA10_13 == Integer || LA10_13 == Money || LA10_13 == NULL || LA10_13 == Real || LA10_13 == UnicodeStringLiteral || LA10_13 == Variable))
                                     {
                                         alt10 = 1;
                                     }
@@ -769,7 +769,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 13, input, 4);
+                                            new NoViableAltException("", 365, 13, input, 4);
 
                                         throw nvae;
                                     }
@@ -781,7 +781,7 @@ namespace Translator
                                 {
                                     int LA10_14 = input.LA(4);
 
-                                    if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == 247 || LA10_14 == 269 || LA10_14 == 306 || LA10_14 == 325 || LA10_14 == 450 || LA10_14 == 525 || LA10_14 == Variable))
+                                    if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == HexLiteral || LA10_14 == Integer || LA10_14 == Money || LA10_14 == NULL || LA10_14 == Real || LA10_14 == UnicodeStringLiteral || LA10_14 == Variable))
                                     {
                                         alt10 = 1;
                                     }
@@ -793,7 +793,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 14, input, 4);
+                                            new NoViableAltException("", 365, 14, input, 4);
 
                                         throw nvae;
                                     }
@@ -810,16 +810,16 @@ namespace Translator
 
                             default:
                                 {
-                                    if ((LA10_4 == EOF || LA10_4 == 5 || LA10_4 == 7 || (LA10_4 >= 9 && LA10_4 <= ALTER) ||
+                                    if ((LA10_4 == EOF || LA10_4 == ACTION || LA10_4 == AFTER || (LA10_4 >= ALLOW_PAGE_LOCKS && LA10_4 <= ALTER) ||
                                         (LA10_4 >= ANSI_DEFAULTS && LA10_4 <= ANSI_WARNINGS) || (LA10_4 >= ARITHABORT && LA10_4 <= ARITHIGNORE) ||
                                         (LA10_4 >= AT && LA10_4 <= BEGIN) || (LA10_4 >= BIGINT && LA10_4 <= BREAK) ||
                                         (LA10_4 >= BR_BIGINT && LA10_4 <= BR_VARCHAR) || (LA10_4 >= BracketedIdentifier && LA10_4 <= CALLER) ||
                                         (LA10_4 >= CAST && LA10_4 <= CHARACTER) || (LA10_4 >= CHECKSUM && LA10_4 <= CHECKSUM_AGG) ||
-                                        (LA10_4 >= CHOOSE && LA10_4 <= CLOSE) || LA10_4 == 93 || LA10_4 == 97 || LA10_4 == 99 ||
+                                        (LA10_4 >= CHOOSE && LA10_4 <= CLOSE) || LA10_4 == CODEPAGE || LA10_4 == COLUMNS || LA10_4 == COMMIT ||
                                         (LA10_4 >= CONCAT && LA10_4 <= CONCAT_NULL_YIELDS_NULL) || LA10_4 == CONTINUE ||
-                                        (LA10_4 >= COUNT && LA10_4 <= CREATE) || LA10_4 == 112 || LA10_4 == 117 ||
+                                        (LA10_4 >= COUNT && LA10_4 <= CREATE) || LA10_4 == CUME_DIST || LA10_4 == CURSOR_CLOSE_ON_COMMIT ||
                                         (LA10_4 >= DATABASE_DEFAULT && LA10_4 <= DECLARE) || (LA10_4 >= DELAY && LA10_4 <= DENSE_RANK) ||
-                                        LA10_4 == 138 || LA10_4 == 141 || (LA10_4 >= DROP && LA10_4 <= DYNAMIC) ||
+                                        LA10_4 == DISABLE || LA10_4 == DMY || (LA10_4 >= DROP && LA10_4 <= DYNAMIC) ||
                                         (LA10_4 >= ELSE && LA10_4 <= END) || LA10_4 == ERRORFILE || (LA10_4 >= EXEC && LA10_4 <= EXECUTE) ||
                                         LA10_4 == EXPAND || (LA10_4 >= FAST && LA10_4 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
                                         (LA10_4 >= FIRSTROW && LA10_4 <= FOLLOWING) || (LA10_4 >= FORCE && LA10_4 <= FORCESEEK) ||
@@ -830,20 +830,20 @@ namespace Translator
                                         (LA10_4 >= KEEP && LA10_4 <= KEEPFIXED) || (LA10_4 >= KEYSET && LA10_4 <= LANGUAGE) ||
                                         (LA10_4 >= LASTROW && LA10_4 <= LEAD) || (LA10_4 >= LOB_COMPACTION && LA10_4 <= LOCK_TIMEOUT) ||
                                         (LA10_4 >= LOOP && LA10_4 <= LPAREN) || (LA10_4 >= MARK && LA10_4 <= MDY) || LA10_4 == MIN ||
-                                        (LA10_4 >= MONEY && LA10_4 <= MYD) || LA10_4 == 308 || LA10_4 == 310 || LA10_4 == 312 ||
+                                        (LA10_4 >= MONEY && LA10_4 <= MYD) || LA10_4 == NAME || LA10_4 == NCHAR || LA10_4 == NO ||
                                         (LA10_4 >= NOCOUNT && LA10_4 <= NOLOCK) || (LA10_4 >= NONE && LA10_4 <= NORECOMPUTE) ||
                                         (LA10_4 >= NOWAIT && LA10_4 <= NTILE) || (LA10_4 >= NUMERIC && LA10_4 <= NVARCHAR) ||
                                         LA10_4 == OBJECT || (LA10_4 >= ONLINE && LA10_4 <= OPEN) || (LA10_4 >= OPTIMISTIC && LA10_4 <= OPTIMIZE) ||
                                         (LA10_4 >= OWNER && LA10_4 <= PARTITIONS) || (LA10_4 >= PERCENTILE_CONT && LA10_4 <= PERSISTED) ||
-                                        LA10_4 == 368 || LA10_4 == 371 || (LA10_4 >= PROFILE && LA10_4 <= RECOMPILE) ||
+                                        LA10_4 == PRECEDING || LA10_4 == PRINT || (LA10_4 >= PROFILE && LA10_4 <= RECOMPILE) ||
                                         (LA10_4 >= REMOTE && LA10_4 <= REPEATABLEREAD) || (LA10_4 >= RESAMPLE && LA10_4 <= RETURNS) ||
                                         (LA10_4 >= ROBUST && LA10_4 <= ROLLBACK) || LA10_4 == ROW || (LA10_4 >= ROWLOCK && LA10_4 <= ROW_NUMBER) ||
                                         (LA10_4 >= SAMPLE && LA10_4 <= SERIALIZABLE) || (LA10_4 >= SET && LA10_4 <= SMALLMONEY) ||
                                         (LA10_4 >= SORT_IN_TEMPDB && LA10_4 <= STATIC) || (LA10_4 >= STATISTICS_NORECOMPUTE && LA10_4 <= SYSTEM) ||
                                         (LA10_4 >= TABLOCK && LA10_4 <= TEXTIMAGE_ON) || (LA10_4 >= THROW && LA10_4 <= TIES) ||
-                                        (LA10_4 >= TIME && LA10_4 <= TINYINT) || LA10_4 == 504 || LA10_4 == 508 ||
+                                        (LA10_4 >= TIME && LA10_4 <= TINYINT) || LA10_4 == TRACK_COLUMNS_UPDATED || LA10_4 == TRUNCATE ||
                                         (LA10_4 >= TRY_PARSE && LA10_4 <= UNDEFINED) || (LA10_4 >= UNIQUEIDENTIFIER && LA10_4 <= USE) ||
-                                        LA10_4 == 524 || LA10_4 == 526 || (LA10_4 >= VAR && LA10_4 <= VARP) ||
+                                        LA10_4 == USING || LA10_4 == VALUE || (LA10_4 >= VAR && LA10_4 <= VARP) ||
                                         (LA10_4 >= VIEWS && LA10_4 <= VIEW_METADATA) || LA10_4 == WAITFOR || (LA10_4 >= WHILE && LA10_4 <= YMD)))
                                     {
                                         alt10 = 2;
@@ -852,7 +852,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 4, input, 3);
+                                            new NoViableAltException("", 365, 4, input, 3);
 
                                         throw nvae;
                                     }
@@ -874,12 +874,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -896,7 +896,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 9, input, 4);
+                                                    new NoViableAltException("", 365, 9, input, 4);
 
                                                 throw nvae;
                                             }
@@ -909,12 +909,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -931,7 +931,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 10, input, 4);
+                                                    new NoViableAltException("", 365, 10, input, 4);
 
                                                 throw nvae;
                                             }
@@ -944,12 +944,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -966,7 +966,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 11, input, 4);
+                                                    new NoViableAltException("", 365, 11, input, 4);
 
                                                 throw nvae;
                                             }
@@ -979,12 +979,12 @@ namespace Translator
                                 {
                                     switch (input.LA(4))
                                     {
-                                        case 4:
-                                        case 183:
-                                        case 199:
-                                        case 277:
-                                        case 311:
-                                        case 372:
+                                        case ABSOLUTE:
+                                        case FIRST:
+                                        case FROM:
+                                        case LAST:
+                                        case NEXT:
+                                        case PRIOR:
                                         case RELATIVE:
                                             {
                                                 alt10 = 1;
@@ -1001,7 +1001,7 @@ namespace Translator
                                             {
                                                 if (state.backtracking > 0) { state.failed = true; return retval; }
                                                 NoViableAltException nvae =
-                                                    new NoViableAltException("", PIPE, 12, input, 4);
+                                                    new NoViableAltException("", 365, 12, input, 4);
 
                                                 throw nvae;
                                             }
@@ -1010,11 +1010,11 @@ namespace Translator
                                     break;
                                 }
 
-                            case 4:
+                            case ABSOLUTE:
                                 {
                                     int LA10_13 = input.LA(4);
 
-                                    if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == 247 || LA10_13 == 269 || LA10_13 == 306 || LA10_13 == 325 || LA10_13 == 450 || LA10_13 == 525 || LA10_13 == Variable))
+                                    if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == HexLiteral || LA10_13 == Integer || LA10_13 == Money || LA10_13 == NULL || LA10_13 == Real || LA10_13 == UnicodeStringLiteral || LA10_13 == Variable))
                                     {
                                         alt10 = 1;
                                     }
@@ -1026,7 +1026,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 13, input, 4);
+                                            new NoViableAltException("", 365, 13, input, 4);
 
                                         throw nvae;
                                     }
@@ -1038,7 +1038,7 @@ namespace Translator
                                 {
                                     int LA10_14 = input.LA(4);
 
-                                    if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == 247 || LA10_14 == 269 || LA10_14 == 306 || LA10_14 == 325 || LA10_14 == 450 || LA10_14 == 525 || LA10_14 == Variable))
+                                    if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == HexLiteral || LA10_14 == Integer || LA10_14 == Money || LA10_14 == NULL || LA10_14 == Real || LA10_14 == UnicodeStringLiteral || LA10_14 == Variable))
                                     {
                                         alt10 = 1;
                                     }
@@ -1050,7 +1050,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 14, input, 4);
+                                            new NoViableAltException("", 365, 14, input, 4);
 
                                         throw nvae;
                                     }
@@ -1067,16 +1067,16 @@ namespace Translator
 
                             default:
                                 {
-                                    if ((LA10_5 == EOF || LA10_5 == 5 || LA10_5 == 7 || (LA10_5 >= 9 && LA10_5 <= ALTER) ||
+                                    if ((LA10_5 == EOF || LA10_5 == ACTION || LA10_5 == AFTER || (LA10_5 >= ALLOW_PAGE_LOCKS && LA10_5 <= ALTER) ||
                                         (LA10_5 >= ANSI_DEFAULTS && LA10_5 <= ANSI_WARNINGS) || (LA10_5 >= ARITHABORT && LA10_5 <= ARITHIGNORE) ||
                                         (LA10_5 >= AT && LA10_5 <= BEGIN) || (LA10_5 >= BIGINT && LA10_5 <= BREAK) ||
                                         (LA10_5 >= BR_BIGINT && LA10_5 <= BR_VARCHAR) || (LA10_5 >= BracketedIdentifier && LA10_5 <= CALLER) ||
                                         (LA10_5 >= CAST && LA10_5 <= CHARACTER) || (LA10_5 >= CHECKSUM && LA10_5 <= CHECKSUM_AGG) ||
-                                        (LA10_5 >= CHOOSE && LA10_5 <= CLOSE) || LA10_5 == 93 || LA10_5 == 97 || LA10_5 == 99 ||
+                                        (LA10_5 >= CHOOSE && LA10_5 <= CLOSE) || LA10_5 == CODEPAGE || LA10_5 == COLUMNS || LA10_5 == COMMIT ||
                                         (LA10_5 >= CONCAT && LA10_5 <= CONCAT_NULL_YIELDS_NULL) || LA10_5 == CONTINUE ||
-                                        (LA10_5 >= COUNT && LA10_5 <= CREATE) || LA10_5 == 112 || LA10_5 == 117 ||
+                                        (LA10_5 >= COUNT && LA10_5 <= CREATE) || LA10_5 == CUME_DIST || LA10_5 == CURSOR_CLOSE_ON_COMMIT ||
                                         (LA10_5 >= DATABASE_DEFAULT && LA10_5 <= DECLARE) || (LA10_5 >= DELAY && LA10_5 <= DENSE_RANK) ||
-                                        LA10_5 == 138 || LA10_5 == 141 || (LA10_5 >= DROP && LA10_5 <= DYNAMIC) ||
+                                        LA10_5 == DISABLE || LA10_5 == DMY || (LA10_5 >= DROP && LA10_5 <= DYNAMIC) ||
                                         (LA10_5 >= ELSE && LA10_5 <= END) || LA10_5 == ERRORFILE || (LA10_5 >= EXEC && LA10_5 <= EXECUTE) ||
                                         LA10_5 == EXPAND || (LA10_5 >= FAST && LA10_5 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
                                         (LA10_5 >= FIRSTROW && LA10_5 <= FOLLOWING) || (LA10_5 >= FORCE && LA10_5 <= FORCESEEK) ||
@@ -1087,20 +1087,20 @@ namespace Translator
                                         (LA10_5 >= KEEP && LA10_5 <= KEEPFIXED) || (LA10_5 >= KEYSET && LA10_5 <= LANGUAGE) ||
                                         (LA10_5 >= LASTROW && LA10_5 <= LEAD) || (LA10_5 >= LOB_COMPACTION && LA10_5 <= LOCK_TIMEOUT) ||
                                         (LA10_5 >= LOOP && LA10_5 <= LPAREN) || (LA10_5 >= MARK && LA10_5 <= MDY) || LA10_5 == MIN ||
-                                        (LA10_5 >= MONEY && LA10_5 <= MYD) || LA10_5 == 308 || LA10_5 == 310 || LA10_5 == 312 ||
+                                        (LA10_5 >= MONEY && LA10_5 <= MYD) || LA10_5 == NAME || LA10_5 == NCHAR || LA10_5 == NO ||
                                         (LA10_5 >= NOCOUNT && LA10_5 <= NOLOCK) || (LA10_5 >= NONE && LA10_5 <= NORECOMPUTE) ||
                                         (LA10_5 >= NOWAIT && LA10_5 <= NTILE) || (LA10_5 >= NUMERIC && LA10_5 <= NVARCHAR) ||
                                         LA10_5 == OBJECT || (LA10_5 >= ONLINE && LA10_5 <= OPEN) || (LA10_5 >= OPTIMISTIC && LA10_5 <= OPTIMIZE) ||
                                         (LA10_5 >= OWNER && LA10_5 <= PARTITIONS) || (LA10_5 >= PERCENTILE_CONT && LA10_5 <= PERSISTED) ||
-                                        LA10_5 == 368 || LA10_5 == 371 || (LA10_5 >= PROFILE && LA10_5 <= RECOMPILE) ||
+                                        LA10_5 == PRECEDING || LA10_5 == PRINT || (LA10_5 >= PROFILE && LA10_5 <= RECOMPILE) ||
                                         (LA10_5 >= REMOTE && LA10_5 <= REPEATABLEREAD) || (LA10_5 >= RESAMPLE && LA10_5 <= RETURNS) ||
                                         (LA10_5 >= ROBUST && LA10_5 <= ROLLBACK) || LA10_5 == ROW || (LA10_5 >= ROWLOCK && LA10_5 <= ROW_NUMBER) ||
                                         (LA10_5 >= SAMPLE && LA10_5 <= SERIALIZABLE) || (LA10_5 >= SET && LA10_5 <= SMALLMONEY) ||
                                         (LA10_5 >= SORT_IN_TEMPDB && LA10_5 <= STATIC) || (LA10_5 >= STATISTICS_NORECOMPUTE && LA10_5 <= SYSTEM) ||
                                         (LA10_5 >= TABLOCK && LA10_5 <= TEXTIMAGE_ON) || (LA10_5 >= THROW && LA10_5 <= TIES) ||
-                                        (LA10_5 >= TIME && LA10_5 <= TINYINT) || LA10_5 == 504 || LA10_5 == 508 ||
+                                        (LA10_5 >= TIME && LA10_5 <= TINYINT) || LA10_5 == TRACK_COLUMNS_UPDATED || LA10_5 == TRUNCATE ||
                                         (LA10_5 >= TRY_PARSE && LA10_5 <= UNDEFINED) || (LA10_5 >= UNIQUEIDENTIFIER && LA10_5 <= USE) ||
-                                        LA10_5 == 524 || LA10_5 == 526 || (LA10_5 >= VAR && LA10_5 <= VARP) ||
+                                        LA10_5 == USING || LA10_5 == VALUE || (LA10_5 >= VAR && LA10_5 <= VARP) ||
                                         (LA10_5 >= VIEWS && LA10_5 <= VIEW_METADATA) || LA10_5 == WAITFOR || (LA10_5 >= WHILE && LA10_5 <= YMD)))
                                     {
                                         alt10 = 2;
@@ -1109,7 +1109,7 @@ namespace Translator
                                     {
                                         if (state.backtracking > 0) { state.failed = true; return retval; }
                                         NoViableAltException nvae =
-                                            new NoViableAltException("", PIPE, 5, input, 3);
+                                            new NoViableAltException("", 365, 5, input, 3);
 
                                         throw nvae;
                                     }
@@ -1119,7 +1119,7 @@ namespace Translator
                         }
 
                     }
-                    else if ((LA10_1 == 4))
+                    else if ((LA10_1 == ABSOLUTE))
                     {
                         // For 4 in second place, one token of further lookahead is enough. Either
                         // an argument value follows, giving the long form, or a statement-follow
@@ -1132,20 +1132,20 @@ namespace Translator
                         // FROM expected once the options are read. The same value test appears
                         // wherever 4 or RELATIVE is followed by a possible argument, and all
                         // copies must be kept alike.
-                        if ((LA10_6 == ASCIIStringLiteral || (LA10_6 >= DateTime && LA10_6 <= Decimal) || LA10_6 == 247 || LA10_6 == 269 || LA10_6 == 306 || LA10_6 == 325 || LA10_6 == 450 || LA10_6 == 525 || LA10_6 == Variable))
+                        if ((LA10_6 == ASCIIStringLiteral || (LA10_6 >= DateTime && LA10_6 <= Decimal) || LA10_6 == HexLiteral || LA10_6 == Integer || LA10_6 == Money || LA10_6 == NULL || LA10_6 == Real || LA10_6 == UnicodeStringLiteral || LA10_6 == Variable))
                         {
                             alt10 = 1;
                         }
-                        else if ((LA10_6 == EOF || (LA10_6 >= 4 && LA10_6 <= 5) || LA10_6 == 7 || (LA10_6 >= 9 && LA10_6 <= ALTER) ||
+                        else if ((LA10_6 == EOF || (LA10_6 >= ABSOLUTE && LA10_6 <= ACTION) || LA10_6 == AFTER || (LA10_6 >= ALLOW_PAGE_LOCKS && LA10_6 <= ALTER) ||
                             (LA10_6 >= ANSI_DEFAULTS && LA10_6 <= ANSI_WARNINGS) || (LA10_6 >= ARITHABORT && LA10_6 <= ARITHIGNORE) ||
                             (LA10_6 >= AT && LA10_6 <= BEGIN) || (LA10_6 >= BIGINT && LA10_6 <= BREAK) ||
                             (LA10_6 >= BR_BIGINT && LA10_6 <= BR_VARCHAR) || (LA10_6 >= BracketedIdentifier && LA10_6 <= CALLER) ||
                             (LA10_6 >= CAST && LA10_6 <= CHARACTER) || (LA10_6 >= CHECKSUM && LA10_6 <= CHECKSUM_AGG) ||
-                            (LA10_6 >= CHOOSE && LA10_6 <= CLOSE) || LA10_6 == 93 || LA10_6 == 97 || LA10_6 == 99 ||
+                            (LA10_6 >= CHOOSE && LA10_6 <= CLOSE) || LA10_6 == CODEPAGE || LA10_6 == COLUMNS || LA10_6 == COMMIT ||
                             (LA10_6 >= CONCAT && LA10_6 <= CONCAT_NULL_YIELDS_NULL) || LA10_6 == CONTINUE ||
-                            (LA10_6 >= COUNT && LA10_6 <= CREATE) || LA10_6 == 112 || LA10_6 == 117 ||
+                            (LA10_6 >= COUNT && LA10_6 <= CREATE) || LA10_6 == CUME_DIST || LA10_6 == CURSOR_CLOSE_ON_COMMIT ||
                             (LA10_6 >= DATABASE_DEFAULT && LA10_6 <= DECLARE) || (LA10_6 >= DELAY && LA10_6 <= DENSE_RANK) ||
-                            LA10_6 == 138 || LA10_6 == 141 || (LA10_6 >= DROP && LA10_6 <= DYNAMIC) ||
+                            LA10_6 == DISABLE || LA10_6 == DMY || (LA10_6 >= DROP && LA10_6 <= DYNAMIC) ||
                             (LA10_6 >= ELSE && LA10_6 <= END) || LA10_6 == ERRORFILE || (LA10_6 >= EXEC && LA10_6 <= EXECUTE) ||
                             LA10_6 == EXPAND || (LA10_6 >= FAST && LA10_6 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
                             (LA10_6 >= FIRST && LA10_6 <= FOLLOWING) || (LA10_6 >= FORCE && LA10_6 <= FORCESEEK) ||
@@ -1167,9 +1167,9 @@ namespace Translator
                             (LA10_6 >= SAMPLE && LA10_6 <= SERIALIZABLE) || (LA10_6 >= SET && LA10_6 <= SMALLMONEY) ||
                             (LA10_6 >= SORT_IN_TEMPDB && LA10_6 <= STATIC) || (LA10_6 >= STATISTICS_NORECOMPUTE && LA10_6 <= SYSTEM) ||
                             (LA10_6 >= TABLOCK && LA10_6 <= TEXTIMAGE_ON) || (LA10_6 >= THROW && LA10_6 <= TIES) ||
-                            (LA10_6 >= TIME && LA10_6 <= TINYINT) || LA10_6 == 504 || LA10_6 == 508 ||
+                            (LA10_6 >= TIME && LA10_6 <= TINYINT) || LA10_6 == TRACK_COLUMNS_UPDATED || LA10_6 == TRUNCATE ||
                             (LA10_6 >= TRY_PARSE && LA10_6 <= UNDEFINED) || (LA10_6 >= UNIQUEIDENTIFIER && LA10_6 <= USE) ||
-                            LA10_6 == 524 || LA10_6 == 526 || (LA10_6 >= VAR && LA10_6 <= VARP) ||
+                            LA10_6 == USING || LA10_6 == VALUE || (LA10_6 >= VAR && LA10_6 <= VARP) ||
                             (LA10_6 >= VIEWS && LA10_6 <= VIEW_METADATA) || LA10_6 == WAITFOR || (LA10_6 >= WHILE && LA10_6 <= YMD)))
                         {
                             // When 4 is the second token and no value follows it, 4 is taken as
@@ -1185,7 +1185,7 @@ namespace Translator
                         {
                             if (state.backtracking > 0) { state.failed = true; return retval; }
                             NoViableAltException nvae =
-                                new NoViableAltException("", PIPE, 6, input, 3);
+                                new NoViableAltException("", 365, 6, input, 3);
 
                             throw nvae;
                         }
@@ -1198,20 +1198,20 @@ namespace Translator
                         // RELATIVE is handled exactly like 4: a value right after it selects the
                         // long form. For example, "FETCH RELATIVE @n FROM c" has Variable as the
                         // third token, which gives the long form.
-                        if ((LA10_7 == ASCIIStringLiteral || (LA10_7 >= DateTime && LA10_7 <= Decimal) || LA10_7 == 247 || LA10_7 == 269 || LA10_7 == 306 || LA10_7 == 325 || LA10_7 == 450 || LA10_7 == 525 || LA10_7 == Variable))
+                        if ((LA10_7 == ASCIIStringLiteral || (LA10_7 >= DateTime && LA10_7 <= Decimal) || LA10_7 == HexLiteral || LA10_7 == Integer || LA10_7 == Money || LA10_7 == NULL || LA10_7 == Real || LA10_7 == UnicodeStringLiteral || LA10_7 == Variable))
                         {
                             alt10 = 1;
                         }
-                        else if ((LA10_7 == EOF || (LA10_7 >= 4 && LA10_7 <= 5) || LA10_7 == 7 || (LA10_7 >= 9 && LA10_7 <= ALTER) ||
+                        else if ((LA10_7 == EOF || (LA10_7 >= ABSOLUTE && LA10_7 <= ACTION) || LA10_7 == AFTER || (LA10_7 >= ALLOW_PAGE_LOCKS && LA10_7 <= ALTER) ||
                             (LA10_7 >= ANSI_DEFAULTS && LA10_7 <= ANSI_WARNINGS) || (LA10_7 >= ARITHABORT && LA10_7 <= ARITHIGNORE) ||
                             (LA10_7 >= AT && LA10_7 <= BEGIN) || (LA10_7 >= BIGINT && LA10_7 <= BREAK) ||
                             (LA10_7 >= BR_BIGINT && LA10_7 <= BR_VARCHAR) || (LA10_7 >= BracketedIdentifier && LA10_7 <= CALLER) ||
                             (LA10_7 >= CAST && LA10_7 <= CHARACTER) || (LA10_7 >= CHECKSUM && LA10_7 <= CHECKSUM_AGG) ||
-                            (LA10_7 >= CHOOSE && LA10_7 <= CLOSE) || LA10_7 == 93 || LA10_7 == 97 || LA10_7 == 99 ||
+                            (LA10_7 >= CHOOSE && LA10_7 <= CLOSE) || LA10_7 == CODEPAGE || LA10_7 == COLUMNS || LA10_7 == COMMIT ||
                             (LA10_7 >= CONCAT && LA10_7 <= CONCAT_NULL_YIELDS_NULL) || LA10_7 == CONTINUE ||
-                            (LA10_7 >= COUNT && LA10_7 <= CREATE) || LA10_7 == 112 || LA10_7 == 117 ||
+                            (LA10_7 >= COUNT && LA10_7 <= CREATE) || LA10_7 == CUME_DIST || LA10_7 == CURSOR_CLOSE_ON_COMMIT ||
                             (LA10_7 >= DATABASE_DEFAULT && LA10_7 <= DECLARE) || (LA10_7 >= DELAY && LA10_7 <= DENSE_RANK) ||
-                            LA10_7 == 138 || LA10_7 == 141 || (LA10_7 >= DROP && LA10_7 <= DYNAMIC) ||
+                            LA10_7 == DISABLE || LA10_7 == DMY || (LA10_7 >= DROP && LA10_7 <= DYNAMIC) ||
                             (LA10_7 >= ELSE && LA10_7 <= END) || LA10_7 == ERRORFILE || (LA10_7 >= EXEC && LA10_7 <= EXECUTE) ||
                             LA10_7 == EXPAND || (LA10_7 >= FAST && LA10_7 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
                             (LA10_7 >= FIRST && LA10_7 <= FOLLOWING) || (LA10_7 >= FORCE && LA10_7 <= FORCESEEK) ||
@@ -1233,9 +1233,9 @@ namespace Translator
                             (LA10_7 >= SAMPLE && LA10_7 <= SERIALIZABLE) || (LA10_7 >= SET && LA10_7 <= SMALLMONEY) ||
                             (LA10_7 >= SORT_IN_TEMPDB && LA10_7 <= STATIC) || (LA10_7 >= STATISTICS_NORECOMPUTE && LA10_7 <= SYSTEM) ||
                             (LA10_7 >= TABLOCK && LA10_7 <= TEXTIMAGE_ON) || (LA10_7 >= THROW && LA10_7 <= TIES) ||
-                            (LA10_7 >= TIME && LA10_7 <= TINYINT) || LA10_7 == 504 || LA10_7 == 508 ||
+                            (LA10_7 >= TIME && LA10_7 <= TINYINT) || LA10_7 == TRACK_COLUMNS_UPDATED || LA10_7 == TRUNCATE ||
                             (LA10_7 >= TRY_PARSE && LA10_7 <= UNDEFINED) || (LA10_7 >= UNIQUEIDENTIFIER && LA10_7 <= USE) ||
-                            LA10_7 == 524 || LA10_7 == 526 || (LA10_7 >= VAR && LA10_7 <= VARP) ||
+                            LA10_7 == USING || LA10_7 == VALUE || (LA10_7 >= VAR && LA10_7 <= VARP) ||
                             (LA10_7 >= VIEWS && LA10_7 <= VIEW_METADATA) || LA10_7 == WAITFOR || (LA10_7 >= WHILE && LA10_7 <= YMD)))
                         {
                             // With no value after it, RELATIVE is read as the cursor name. For
@@ -1248,49 +1248,49 @@ namespace Translator
                         {
                             if (state.backtracking > 0) { state.failed = true; return retval; }
                             NoViableAltException nvae =
-                                new NoViableAltException("", PIPE, 7, input, 3);
+                                new NoViableAltException("", 365, 7, input, 3);
 
                             throw nvae;
                         }
 
                     }
-                    else if ((LA10_1 == 5 || LA10_1 == 7 || (LA10_1 >= 9 && LA10_1 <= ALLOW_ROW_LOCKS) ||
+                    else if ((LA10_1 == ACTION || LA10_1 == AFTER || (LA10_1 >= ALLOW_PAGE_LOCKS && LA10_1 <= ALLOW_ROW_LOCKS) ||
                         (LA10_1 >= ANSI_DEFAULTS && LA10_1 <= ANSI_WARNINGS) || (LA10_1 >= ARITHABORT && LA10_1 <= ARITHIGNORE) ||
                         (LA10_1 >= AT && LA10_1 <= AVG) || (LA10_1 >= BIGINT && LA10_1 <= BIT) ||
                         (LA10_1 >= BR_BIGINT && LA10_1 <= BR_VARCHAR) || (LA10_1 >= BracketedIdentifier && LA10_1 <= CALLER) ||
                         (LA10_1 >= CAST && LA10_1 <= CHARACTER) || (LA10_1 >= CHECKSUM && LA10_1 <= CHECKSUM_AGG) ||
-                        LA10_1 == 89 || LA10_1 == 93 || LA10_1 == 97 ||
+                        LA10_1 == CHOOSE || LA10_1 == CODEPAGE || LA10_1 == COLUMNS ||
                         (LA10_1 >= CONCAT && LA10_1 <= CONCAT_NULL_YIELDS_NULL) || (LA10_1 >= COUNT && LA10_1 <= COUNT_BIG) ||
-                        LA10_1 == 112 || LA10_1 == 117 ||
+                        LA10_1 == CUME_DIST || LA10_1 == CURSOR_CLOSE_ON_COMMIT ||
                         (LA10_1 >= DATABASE_DEFAULT && LA10_1 <= DATETIMEOFFSET) || (LA10_1 >= DEC && LA10_1 <= DECIMAL) ||
-                        LA10_1 == 134 || LA10_1 == 136 || LA10_1 == 138 || LA10_1 == 141 ||
+                        LA10_1 == DELAY || LA10_1 == DENSE_RANK || LA10_1 == DISABLE || LA10_1 == DMY ||
                         (LA10_1 >= DROP_EXISTING && LA10_1 <= DYNAMIC) || (LA10_1 >= ENABLE && LA10_1 <= ENCRYPTION) ||
-                        LA10_1 == 159 || LA10_1 == 166 ||
+                        LA10_1 == ERRORFILE || LA10_1 == EXPAND ||
                         (LA10_1 >= FAST && LA10_1 <= FAST_FORWARD) || (LA10_1 >= FILESTREAM && LA10_1 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
                         (LA10_1 >= FIRSTROW && LA10_1 <= FOLLOWING) || (LA10_1 >= FORCE && LA10_1 <= FORCESEEK) ||
-                        (LA10_1 >= FORMATFILE && LA10_1 <= FORWARD_ONLY) || LA10_1 == 201 || LA10_1 == 236 ||
+                        (LA10_1 >= FORMATFILE && LA10_1 <= FORWARD_ONLY) || LA10_1 == FULLSCAN || LA10_1 == GLOBAL ||
                         (LA10_1 >= GROUPING && LA10_1 <= HASH) || (LA10_1 >= HIERARCHYID && LA10_1 <= HINT) ||
                         LA10_1 == IDENTITY_INSERT || (LA10_1 >= IGNORE_DUP_KEY && LA10_1 <= IMPLICIT_TRANSACTIONS) ||
-                        LA10_1 == 257 || LA10_1 == 260 || (LA10_1 >= INSTEAD && LA10_1 <= INTEGER) || LA10_1 == IO ||
+                        LA10_1 == INCLUDE || LA10_1 == INPUT || (LA10_1 >= INSTEAD && LA10_1 <= INTEGER) || LA10_1 == IO ||
                         (LA10_1 >= KEEP && LA10_1 <= KEEPFIXED) || (LA10_1 >= KEYSET && LA10_1 <= LANGUAGE) ||
                         (LA10_1 >= LASTROW && LA10_1 <= LEAD) || (LA10_1 >= LOB_COMPACTION && LA10_1 <= LOCK_TIMEOUT) ||
                         LA10_1 == LOOP || (LA10_1 >= MARK && LA10_1 <= MDY) || LA10_1 == MIN ||
-                        (LA10_1 >= MONEY && LA10_1 <= MYD) || LA10_1 == 308 || LA10_1 == 310 || LA10_1 == 312 ||
+                        (LA10_1 >= MONEY && LA10_1 <= MYD) || LA10_1 == NAME || LA10_1 == NCHAR || LA10_1 == NO ||
                         (LA10_1 >= NOCOUNT && LA10_1 <= NOLOCK) || (LA10_1 >= NONE && LA10_1 <= NORECOMPUTE) ||
                         (LA10_1 >= NOWAIT && LA10_1 <= NTILE) || (LA10_1 >= NUMERIC && LA10_1 <= NVARCHAR) ||
-                        LA10_1 == 332 || LA10_1 == 336 ||
+                        LA10_1 == OBJECT || LA10_1 == ONLINE ||
                         (LA10_1 >= OPTIMISTIC && LA10_1 <= OPTIMIZE) || (LA10_1 >= OWNER && LA10_1 <= PARTITIONS) ||
                         (LA10_1 >= PERCENTILE_CONT && LA10_1 <= PERSISTED) || LA10_1 == PRECEDING ||
                         (LA10_1 >= PROFILE && LA10_1 <= QuotedIdentifier) || (LA10_1 >= RANGE && LA10_1 <= RECOMPILE) ||
                         (LA10_1 >= REMOTE && LA10_1 <= REPEATABLEREAD) || (LA10_1 >= RESAMPLE && LA10_1 <= RESULT) ||
-                        LA10_1 == 437 || LA10_1 == 439 || LA10_1 == 442 ||
+                        LA10_1 == RETURNS || LA10_1 == ROBUST || LA10_1 == ROW ||
                         (LA10_1 >= ROWLOCK && LA10_1 <= ROW_NUMBER) || LA10_1 == SAMPLE ||
-                        (LA10_1 >= SCHEMABINDING && LA10_1 <= SCROLL_LOCKS) || LA10_1 == 457 || LA10_1 == 459 ||
+                        (LA10_1 >= SCHEMABINDING && LA10_1 <= SCROLL_LOCKS) || LA10_1 == SELF || LA10_1 == SERIALIZABLE ||
                         (LA10_1 >= SETS && LA10_1 <= SMALLMONEY) || (LA10_1 >= SORT_IN_TEMPDB && LA10_1 <= STATIC) ||
                         (LA10_1 >= STATISTICS_NORECOMPUTE && LA10_1 <= SYSTEM) || (LA10_1 >= TABLOCK && LA10_1 <= TEXTIMAGE_ON) ||
                         LA10_1 == TIES || (LA10_1 >= TIME && LA10_1 <= TINYINT) || LA10_1 == TRACK_COLUMNS_UPDATED ||
                         (LA10_1 >= TRY_PARSE && LA10_1 <= UNDEFINED) || (LA10_1 >= UNIQUEIDENTIFIER && LA10_1 <= UNKNOWN) ||
-                        LA10_1 == 521 || LA10_1 == 524 || LA10_1 == 526 ||
+                        LA10_1 == UPDLOCK || LA10_1 == USING || LA10_1 == VALUE ||
                         (LA10_1 >= VAR && LA10_1 <= VARP) || (LA10_1 >= VIEWS && LA10_1 <= Variable) || (LA10_1 >= WITHIN && LA10_1 <= YMD)))
                     {
                         // Any other second token that can start a cursor source selects the short
@@ -1306,7 +1306,7 @@ namespace Translator
                         // The second token fits neither form, so the error points at lookahead
                         // position 2.
                         NoViableAltException nvae =
-                            new NoViableAltException("", PIPE, 1, input, 2);
+                            new NoViableAltException("", 365, 1, input, 2);
 
                         throw nvae;
                     }
@@ -1318,7 +1318,7 @@ namespace Translator
                     // before anything is consumed.
                     if (state.backtracking > 0) { state.failed = true; return retval; }
                     NoViableAltException nvae =
-                        new NoViableAltException("", PIPE, 0, input, 1);
+                        new NoViableAltException("", 365, 0, input, 1);
 
                     throw nvae;
                 }

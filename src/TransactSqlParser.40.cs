@@ -314,7 +314,7 @@ namespace Translator
                             // Variable (536) as its decision number. Its description is an empty
                             // string, so any report built from it has only these numbers and the
                             // offending token to go on.
-                            var nvaeb = new NoViableAltException(string.Empty, TransactSqlParser.Variable, 0, this.input, 1);
+                            var nvaeb = new NoViableAltException(string.Empty, 536, 0, this.input, 1);
                             throw nvaeb;
                         }
                 }

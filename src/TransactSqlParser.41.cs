@@ -1185,7 +1185,7 @@ public partial class TransactSqlParser : Parser
 				// Outside backtracking, the failure becomes a NoViableAltException built on the
 				// current input stream, so the error report can point at the offending token.
 				NoViableAltException nvae_d169s0 =
-					new NoViableAltException("", WHERE, 0, input, 1);
+					new NoViableAltException("", 539, 0, input, 1);
 
 				// This throw happens inside the try, so it ends in the handler at the bottom of
 				// the method. There the error is reported, recovery runs, and null is returned.

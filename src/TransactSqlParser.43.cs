@@ -209,13 +209,13 @@ namespace Translator
 
             else if ((LA36_0 == TRY)) { s = 738; }
 
-            else if ((LA36_0 == 4)) { s = 739; }
+            else if ((LA36_0 == ABSOLUTE)) { s = 739; }
 
-            else if ((LA36_0 == 5)) { s = 740; }
+            else if ((LA36_0 == ACTION)) { s = 740; }
 
-            else if ((LA36_0 == 7)) { s = 741; }
+            else if ((LA36_0 == AFTER)) { s = 741; }
 
-            else if ((LA36_0 == 9)) { s = 742; }
+            else if ((LA36_0 == ALLOW_PAGE_LOCKS)) { s = 742; }
 
             else if ((LA36_0 == ALLOW_ROW_LOCKS)) { s = 743; }
 
@@ -899,13 +899,13 @@ namespace Translator
 
                 else if ((LA36_1 == TRY)) { s = 738; }
 
-                else if ((LA36_1 == 4)) { s = 739; }
+                else if ((LA36_1 == ABSOLUTE)) { s = 739; }
 
-                else if ((LA36_1 == 5)) { s = 740; }
+                else if ((LA36_1 == ACTION)) { s = 740; }
 
-                else if ((LA36_1 == 7)) { s = 741; }
+                else if ((LA36_1 == AFTER)) { s = 741; }
 
-                else if ((LA36_1 == 9)) { s = 742; }
+                else if ((LA36_1 == ALLOW_PAGE_LOCKS)) { s = 742; }
 
                 else if ((LA36_1 == ALLOW_ROW_LOCKS)) { s = 743; }
 
@@ -1584,13 +1584,13 @@ namespace Translator
 
                 else if ((LA36_2 == TRY)) { s = 738; }
 
-                else if ((LA36_2 == 4)) { s = 739; }
+                else if ((LA36_2 == ABSOLUTE)) { s = 739; }
 
-                else if ((LA36_2 == 5)) { s = 740; }
+                else if ((LA36_2 == ACTION)) { s = 740; }
 
-                else if ((LA36_2 == 7)) { s = 741; }
+                else if ((LA36_2 == AFTER)) { s = 741; }
 
-                else if ((LA36_2 == 9)) { s = 742; }
+                else if ((LA36_2 == ALLOW_PAGE_LOCKS)) { s = 742; }
 
                 else if ((LA36_2 == ALLOW_ROW_LOCKS)) { s = 743; }
 

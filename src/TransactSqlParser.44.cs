@@ -22,29 +22,29 @@ public partial class TransactSqlParser : Parser {
     
     	if ( _s == 0 ) {
     		input.Rewind();
-    		if ( (EvaluatePredicate(synpred3_TransactSql_fragment)) ) {s = QT_NUMERIC;}
-    		else {s = ON;}
+    		if ( (EvaluatePredicate(synpred3_TransactSql_fragment)) ) {s = 397;}
+    		else {s = 335;}
     		input.Seek(index6_0);
     	}
     	else if ( _s >= 1 && _s <= 326 ) {
     		input.Rewind();
-    		if ( (EvaluatePredicate(synpred4_TransactSql_fragment)) ) {s = QT_NVARCHAR;}
-    		else if ( (EvaluatePredicate(synpred5_TransactSql_fragment)) ) {s = QT_REAL;}
-    		else if ( (EvaluatePredicate(synpred6_TransactSql_fragment)) ) {s = QT_ROWVERSION;}
-    		else {s = ON;}
+    		if ( (EvaluatePredicate(synpred4_TransactSql_fragment)) ) {s = 398;}
+    		else if ( (EvaluatePredicate(synpred5_TransactSql_fragment)) ) {s = 399;}
+    		else if ( (EvaluatePredicate(synpred6_TransactSql_fragment)) ) {s = 400;}
+    		else {s = 335;}
     		input.Seek(index6_0);
     	}
     	else if ( _s == 327 || _s == 328 ) {
     		input.Rewind();
-    		if ( (EvaluatePredicate(synpred4_TransactSql_fragment)) ) {s = QT_NVARCHAR;}
-    		else {s = ON;}
+    		if ( (EvaluatePredicate(synpred4_TransactSql_fragment)) ) {s = 398;}
+    		else {s = 335;}
     		input.Seek(index6_0);
     	}
     	else if ( _s >= 329 && _s <= 332 ) {
     		input.Rewind();
-    		if ( (EvaluatePredicate(synpred5_TransactSql_fragment)) ) {s = QT_REAL;}
-    		else if ( (EvaluatePredicate(synpred6_TransactSql_fragment)) ) {s = QT_ROWVERSION;}
-    		else {s = ON;}
+    		if ( (EvaluatePredicate(synpred5_TransactSql_fragment)) ) {s = 399;}
+    		else if ( (EvaluatePredicate(synpred6_TransactSql_fragment)) ) {s = 400;}
+    		else {s = 335;}
     		input.Seek(index6_0);
     	}
     
@@ -52,7 +52,7 @@ public partial class TransactSqlParser : Parser {
     
             if (state.backtracking > 0) {state.failed = true; return -1;}
             NoViableAltException nvae56 =
-        	    new NoViableAltException(dfa.Description, CLOSE, _s, input);
+        	    new NoViableAltException(dfa.Description, 90, _s, input);
             dfa.Error(nvae56);
             throw nvae56;
     }

@@ -112,7 +112,7 @@ public partial class TransactSqlParser : Parser
         public DFA15(BaseRecognizer recognizer)
         {
             this.recognizer = recognizer;
-            decisionNumber = ANSI_NULLS;
+            decisionNumber = 15;
             eot = DFA15_eot;
             eof = DFA15_eof;
             min = DFA15_min;

@@ -195,7 +195,7 @@ public partial class TransactSqlParser
 			: base(specialStateTransition)
 		{
 			this.recognizer = recognizer;
-			this.decisionNumber = FOLLOWING;
+			this.decisionNumber = 188;
 			this.eot = DFA188_eot;
 			this.eof = DFA188_eof;
 			this.min = DFA188_min;

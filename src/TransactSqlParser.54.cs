@@ -103,7 +103,7 @@ namespace Translator {
             public DFA361( BaseRecognizer recognizer )
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = (int)TransactSqlParser.PERCENTILE_CONT;
+                this.decisionNumber = 361;
                 this.eot = DFA361_eot;
                 this.eof = DFA361_eof;
                 this.min = DFA361_min;

@@ -15,7 +15,7 @@ public partial class TransactSqlParser : Parser {
         public DFA378(BaseRecognizer recognizer)
         {
             this.recognizer = recognizer;
-            this.decisionNumber = TransactSqlParser.QT_BINARY;
+            this.decisionNumber = 378;
             this.eot = DFA378_eot;
             this.eof = DFA378_eof;
             this.min = DFA378_min;

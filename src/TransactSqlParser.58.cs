@@ -88,7 +88,7 @@ namespace Translator {
 
             public DFA491(Antlr.Runtime.BaseRecognizer recognizer) {
                 this.recognizer = recognizer;
-                this.decisionNumber = TABLOCK;
+                this.decisionNumber = 491;
                 this.eot = DFA491_eot;
                 this.eof = DFA491_eof;
                 this.min = DFA491_min;

@@ -103,9 +103,9 @@ public partial class TransactSqlParser : Parser
             // The tokens accepted here are those that can begin a dbObject, which includes many
             // keywords usable as names. The set must stay in step with what dbObject accepts, or
             // valid column targets will fall through to the error branch.
-            if ((LA43_0 >= 4 && LA43_0 <= 5) ||
-                LA43_0 == 7 ||
-                (LA43_0 >= 9 && LA43_0 <= ALLOW_ROW_LOCKS) ||
+            if ((LA43_0 >= ABSOLUTE && LA43_0 <= ACTION) ||
+                LA43_0 == AFTER ||
+                (LA43_0 >= ALLOW_PAGE_LOCKS && LA43_0 <= ALLOW_ROW_LOCKS) ||
                 (LA43_0 >= ANSI_DEFAULTS && LA43_0 <= ANSI_WARNINGS) ||
                 (LA43_0 >= ARITHABORT && LA43_0 <= ARITHIGNORE) ||
                 (LA43_0 >= AT && LA43_0 <= AVG) ||
@@ -114,16 +114,16 @@ public partial class TransactSqlParser : Parser
                 (LA43_0 >= BracketedIdentifier && LA43_0 <= CALLER) ||
                 (LA43_0 >= CAST && LA43_0 <= CHARACTER) ||
                 (LA43_0 >= CHECKSUM && LA43_0 <= CHECKSUM_AGG) ||
-                LA43_0 == 89 || LA43_0 == 93 || LA43_0 == 97 ||
+                LA43_0 == CHOOSE || LA43_0 == CODEPAGE || LA43_0 == COLUMNS ||
                 (LA43_0 >= CONCAT && LA43_0 <= CONCAT_NULL_YIELDS_NULL) ||
                 (LA43_0 >= COUNT && LA43_0 <= COUNT_BIG) ||
-                LA43_0 == 112 || LA43_0 == 117 ||
+                LA43_0 == CUME_DIST || LA43_0 == CURSOR_CLOSE_ON_COMMIT ||
                 (LA43_0 >= DATABASE_DEFAULT && LA43_0 <= DATETIMEOFFSET) ||
                 (LA43_0 >= DEC && LA43_0 <= DECIMAL) ||
-                LA43_0 == 134 || LA43_0 == 136 || LA43_0 == 138 || LA43_0 == 141 || LA43_0 == 145 ||
+                LA43_0 == DELAY || LA43_0 == DENSE_RANK || LA43_0 == DISABLE || LA43_0 == DMY || LA43_0 == DOT ||
                 (LA43_0 >= DROP_EXISTING && LA43_0 <= DYNAMIC) ||
                 (LA43_0 >= ENABLE && LA43_0 <= ENCRYPTION) ||
-                LA43_0 == 159 || LA43_0 == 166 ||
+                LA43_0 == ERRORFILE || LA43_0 == EXPAND ||
                 (LA43_0 >= FAST && LA43_0 <= FAST_FORWARD) ||
                 (LA43_0 >= FILESTREAM && LA43_0 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) ||
                 (LA43_0 >= FIRST && LA43_0 <= FOLLOWING) ||
@@ -135,7 +135,7 @@ public partial class TransactSqlParser : Parser
                 (LA43_0 >= HIERARCHYID && LA43_0 <= HINT) ||
                 LA43_0 == IDENTITY_INSERT ||
                 (LA43_0 >= IGNORE_DUP_KEY && LA43_0 <= IMPLICIT_TRANSACTIONS) ||
-                LA43_0 == 257 || LA43_0 == 260 ||
+                LA43_0 == INCLUDE || LA43_0 == INPUT ||
                 (LA43_0 >= INSTEAD && LA43_0 <= INTEGER) ||
                 LA43_0 == IO ||
                 (LA43_0 >= KEEP && LA43_0 <= KEEPFIXED) ||
@@ -151,30 +151,30 @@ public partial class TransactSqlParser : Parser
                 (LA43_0 >= NONE && LA43_0 <= NORECOMPUTE) ||
                 (LA43_0 >= NOWAIT && LA43_0 <= NTILE) ||
                 (LA43_0 >= NUMERIC && LA43_0 <= NVARCHAR) ||
-                LA43_0 == 332 || LA43_0 == 336 ||
+                LA43_0 == OBJECT || LA43_0 == ONLINE ||
                 (LA43_0 >= OPTIMISTIC && LA43_0 <= OPTIMIZE) ||
                 (LA43_0 >= OWNER && LA43_0 <= PARTITIONS) ||
                 (LA43_0 >= PERCENTILE_CONT && LA43_0 <= PERSISTED) ||
-                LA43_0 == 368 || LA43_0 == 372 ||
+                LA43_0 == PRECEDING || LA43_0 == PRIOR ||
                 (LA43_0 >= PROFILE && LA43_0 <= QuotedIdentifier) ||
                 (LA43_0 >= RANGE && LA43_0 <= RECOMPILE) ||
                 (LA43_0 >= RELATIVE && LA43_0 <= REPEATABLEREAD) ||
                 (LA43_0 >= RESAMPLE && LA43_0 <= RESULT) ||
-                LA43_0 == 437 || LA43_0 == 439 || LA43_0 == 442 ||
+                LA43_0 == RETURNS || LA43_0 == ROBUST || LA43_0 == ROW ||
                 (LA43_0 >= ROWLOCK && LA43_0 <= ROW_NUMBER) ||
                 LA43_0 == SAMPLE ||
                 (LA43_0 >= SCHEMABINDING && LA43_0 <= SCROLL_LOCKS) ||
-                LA43_0 == 457 || LA43_0 == 459 ||
+                LA43_0 == SELF || LA43_0 == SERIALIZABLE ||
                 (LA43_0 >= SETS && LA43_0 <= SMALLMONEY) ||
                 (LA43_0 >= SORT_IN_TEMPDB && LA43_0 <= STATIC) ||
                 (LA43_0 >= STATISTICS_NORECOMPUTE && LA43_0 <= SYSTEM) ||
                 (LA43_0 >= TABLOCK && LA43_0 <= TEXTIMAGE_ON) ||
                 (LA43_0 >= THROW && LA43_0 <= TIES) ||
                 (LA43_0 >= TIME && LA43_0 <= TINYINT) ||
-                LA43_0 == 504 || LA43_0 == 509 ||
+                LA43_0 == TRACK_COLUMNS_UPDATED || LA43_0 == TRY ||
                 (LA43_0 >= TRY_PARSE && LA43_0 <= UNDEFINED) ||
                 (LA43_0 >= UNIQUEIDENTIFIER && LA43_0 <= UNKNOWN) ||
-                LA43_0 == 521 || LA43_0 == 524 || LA43_0 == 526 ||
+                LA43_0 == UPDLOCK || LA43_0 == USING || LA43_0 == VALUE ||
                 (LA43_0 >= VAR && LA43_0 <= VARP) ||
                 (LA43_0 >= VIEWS && LA43_0 <= VIEW_METADATA) ||
                 (LA43_0 >= WITHIN && LA43_0 <= YMD))
@@ -225,14 +225,14 @@ public partial class TransactSqlParser : Parser
                     {
                         alt44 = 1;
                     }
-                    else if (LA44_0 == 12 ||
-                             LA44_0 == 26 ||
-                             LA44_0 == 88 ||
-                             LA44_0 == 140 ||
+                    else if (LA44_0 == AMPERSAND ||
+                             LA44_0 == ASTERISK ||
+                             LA44_0 == CHEVRON ||
+                             LA44_0 == DIVIDE ||
                              LA44_0 == EQUAL ||
-                             LA44_0 == 300 ||
-                             LA44_0 == 302 ||
-                             LA44_0 == 365 ||
+                             LA44_0 == MINUS ||
+                             LA44_0 == MODULO ||
+                             LA44_0 == PIPE ||
                              LA44_0 == PLUS)
                     {
                         alt44 = 2;
@@ -401,13 +401,13 @@ public partial class TransactSqlParser : Parser
             {
                 alt45 = 1;
             }
-            else if (LA45_0 == 12 ||
-                     LA45_0 == 26 ||
-                     LA45_0 == 88 ||
-                     LA45_0 == 140 ||
-                     LA45_0 == 300 ||
-                     LA45_0 == 302 ||
-                     LA45_0 == 365 ||
+            else if (LA45_0 == AMPERSAND ||
+                     LA45_0 == ASTERISK ||
+                     LA45_0 == CHEVRON ||
+                     LA45_0 == DIVIDE ||
+                     LA45_0 == MINUS ||
+                     LA45_0 == MODULO ||
+                     LA45_0 == PIPE ||
                      LA45_0 == PLUS)
             {
                 alt45 = 2;
@@ -521,13 +521,13 @@ public partial class TransactSqlParser : Parser
                     alt46 = 2;
                 }
             }
-            else if (LA46_0 == 12 ||
-                     LA46_0 == 26 ||
-                     LA46_0 == 88 ||
-                     LA46_0 == 140 ||
-                     LA46_0 == 300 ||
-                     LA46_0 == 302 ||
-                     LA46_0 == 365 ||
+            else if (LA46_0 == AMPERSAND ||
+                     LA46_0 == ASTERISK ||
+                     LA46_0 == CHEVRON ||
+                     LA46_0 == DIVIDE ||
+                     LA46_0 == MINUS ||
+                     LA46_0 == MODULO ||
+                     LA46_0 == PIPE ||
                      LA46_0 == PLUS)
             {
                 alt46 = 2;

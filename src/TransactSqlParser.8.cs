@@ -554,7 +554,7 @@ public partial class TransactSqlParser : Parser
             	    {
             	        alt77 = 2;
             	    }
-            	    else if ( ((LA77_1 >= 4 && LA77_1 <= 5) || LA77_1 == 7 || (LA77_1 >= 9 && LA77_1 <= ALLOW_ROW_LOCKS) || (LA77_1 >= ANSI_DEFAULTS && LA77_1 <= ANSI_WARNINGS) || (LA77_1 >= ARITHABORT && LA77_1 <= ARITHIGNORE) || LA77_1 == ASCIIStringLiteral || (LA77_1 >= AT && LA77_1 <= AVG) || (LA77_1 >= BIGINT && LA77_1 <= BIT) || (LA77_1 >= BR_BIGINT && LA77_1 <= BR_VARCHAR) || (LA77_1 >= BracketedIdentifier && LA77_1 <= CALLER) || (LA77_1 >= CASE && LA77_1 <= CHARACTER) || (LA77_1 >= CHECKSUM && LA77_1 <= CHECKSUM_AGG) || LA77_1 == CHOOSE || (LA77_1 >= COALESCE && LA77_1 <= CODEPAGE) || LA77_1 == COLUMNS || (LA77_1 >= CONCAT && LA77_1 <= CONCAT_NULL_YIELDS_NULL) || LA77_1 == CONTAINS || (LA77_1 >= CONVERT && LA77_1 <= COUNT_BIG) || LA77_1 == CUME_DIST || (LA77_1 >= CURRENT_TIMESTAMP && LA77_1 <= CURRENT_USER) || LA77_1 == CURSOR_CLOSE_ON_COMMIT || (LA77_1 >= DATABASE_DEFAULT && LA77_1 <= DATETIMEOFFSET) || (LA77_1 >= DEC && LA77_1 <= DECIMAL) || LA77_1 == 134 || LA77_1 == 136 || LA77_1 == 138 || LA77_1 == 141 || LA77_1 == 145 || (LA77_1 >= DROP_EXISTING && LA77_1 <= Decimal) || (LA77_1 >= ENABLE && LA77_1 <= ENCRYPTION) || LA77_1 == ERRORFILE || (LA77_1 >= EXISTS && LA77_1 <= EXPAND) || (LA77_1 >= FAST && LA77_1 <= FAST_FORWARD) || (LA77_1 >= FILESTREAM && LA77_1 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) || (LA77_1 >= FIRST && LA77_1 <= FOLLOWING) || (LA77_1 >= FORCE && LA77_1 <= FORCESEEK) || (LA77_1 >= FORMATFILE && LA77_1 <= FREETEXT) || LA77_1 == FULLSCAN || (LA77_1 >= F_CONNECTIONS && LA77_1 <= GO) || (LA77_1 >= GROUPING && LA77_1 <= HASH) || (LA77_1 >= HIERARCHYID && LA77_1 <= HINT) || (LA77_1 >= HexLiteral && LA77_1 <= IDENTITY_INSERT) || (LA77_1 >= IGNORE_DUP_KEY && LA77_1 <= IMPLICIT_TRANSACTIONS) || LA77_1 == 257 || LA77_1 == 260 || (LA77_1 >= INSTEAD && LA77_1 <= INTEGER) || LA77_1 == 267 || LA77_1 == 269 || (LA77_1 >= KEEP && LA77_1 <= KEEPFIXED) || (LA77_1 >= KEYSET && LA77_1 <= LEFT) || (LA77_1 >= LOB_COMPACTION && LA77_1 <= LOCK_TIMEOUT) || (LA77_1 >= LOOP && LA77_1 <= LPAREN) || (LA77_1 >= MARK && LA77_1 <= MDY) || (LA77_1 >= MIN && LA77_1 <= MIN_ACTIVE_ROWVERSION) || (LA77_1 >= MONEY && LA77_1 <= Money) || LA77_1 == NAME || (LA77_1 >= NCHAR && LA77_1 <= NO) || (LA77_1 >= NOCOUNT && LA77_1 <= NOLOCK) || (LA77_1 >= NONE && LA77_1 <= NVARCHAR) || LA77_1 == 332 || LA77_1 == 336 || (LA77_1 >= OPTIMISTIC && LA77_1 <= OPTIMIZE) || (LA77_1 >= OWNER && LA77_1 <= PARTITIONS) || (LA77_1 >= PERCENTILE_CONT && LA77_1 <= PERSISTED) || (LA77_1 >= PLUS && LA77_1 <= PRECEDING) || LA77_1 == PRIOR || (LA77_1 >= PROFILE && LA77_1 <= QuotedIdentifier) || (LA77_1 >= RANGE && LA77_1 <= RECOMPILE) || (LA77_1 >= RELATIVE && LA77_1 <= REPEATABLEREAD) || (LA77_1 >= RESAMPLE && LA77_1 <= RESULT) || (LA77_1 >= RETURNS && LA77_1 <= ROBUST) || LA77_1 == ROW || (LA77_1 >= ROWLOCK && LA77_1 <= ROW_NUMBER) || (LA77_1 >= Real && LA77_1 <= SAMPLE) || (LA77_1 >= SCHEMABINDING && LA77_1 <= SCROLL_LOCKS) || LA77_1 == SELF || (LA77_1 >= SERIALIZABLE && LA77_1 <= SESSION_USER) || (LA77_1 >= SETS && LA77_1 <= SMALLMONEY) || (LA77_1 >= SORT_IN_TEMPDB && LA77_1 <= STATIC) || (LA77_1 >= STATISTICS_NORECOMPUTE && LA77_1 <= SYSTEM_USER) || (LA77_1 >= TABLOCK && LA77_1 <= TEXTIMAGE_ON) || (LA77_1 >= THROW && LA77_1 <= TINYINT) || LA77_1 == TRACK_COLUMNS_UPDATED || (LA77_1 >= TRY && LA77_1 <= UNDEFINED) || (LA77_1 >= UNIQUEIDENTIFIER && LA77_1 <= UPDLOCK) || (LA77_1 >= USING && LA77_1 <= VALUE) || (LA77_1 >= VAR && LA77_1 <= VARP) || (LA77_1 >= VIEWS && LA77_1 <= Variable) || (LA77_1 >= WITHIN && LA77_1 <= YMD)) )
+            	    else if ( ((LA77_1 >= ABSOLUTE && LA77_1 <= ACTION) || LA77_1 == AFTER || (LA77_1 >= ALLOW_PAGE_LOCKS && LA77_1 <= ALLOW_ROW_LOCKS) || (LA77_1 >= ANSI_DEFAULTS && LA77_1 <= ANSI_WARNINGS) || (LA77_1 >= ARITHABORT && LA77_1 <= ARITHIGNORE) || LA77_1 == ASCIIStringLiteral || (LA77_1 >= AT && LA77_1 <= AVG) || (LA77_1 >= BIGINT && LA77_1 <= BIT) || (LA77_1 >= BR_BIGINT && LA77_1 <= BR_VARCHAR) || (LA77_1 >= BracketedIdentifier && LA77_1 <= CALLER) || (LA77_1 >= CASE && LA77_1 <= CHARACTER) || (LA77_1 >= CHECKSUM && LA77_1 <= CHECKSUM_AGG) || LA77_1 == CHOOSE || (LA77_1 >= COALESCE && LA77_1 <= CODEPAGE) || LA77_1 == COLUMNS || (LA77_1 >= CONCAT && LA77_1 <= CONCAT_NULL_YIELDS_NULL) || LA77_1 == CONTAINS || (LA77_1 >= CONVERT && LA77_1 <= COUNT_BIG) || LA77_1 == CUME_DIST || (LA77_1 >= CURRENT_TIMESTAMP && LA77_1 <= CURRENT_USER) || LA77_1 == CURSOR_CLOSE_ON_COMMIT || (LA77_1 >= DATABASE_DEFAULT && LA77_1 <= DATETIMEOFFSET) || (LA77_1 >= DEC && LA77_1 <= DECIMAL) || LA77_1 == DELAY || LA77_1 == DENSE_RANK || LA77_1 == DISABLE || LA77_1 == DMY || LA77_1 == DOT || (LA77_1 >= DROP_EXISTING && LA77_1 <= Decimal) || (LA77_1 >= ENABLE && LA77_1 <= ENCRYPTION) || LA77_1 == ERRORFILE || (LA77_1 >= EXISTS && LA77_1 <= EXPAND) || (LA77_1 >= FAST && LA77_1 <= FAST_FORWARD) || (LA77_1 >= FILESTREAM && LA77_1 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) || (LA77_1 >= FIRST && LA77_1 <= FOLLOWING) || (LA77_1 >= FORCE && LA77_1 <= FORCESEEK) || (LA77_1 >= FORMATFILE && LA77_1 <= FREETEXT) || LA77_1 == FULLSCAN || (LA77_1 >= F_CONNECTIONS && LA77_1 <= GO) || (LA77_1 >= GROUPING && LA77_1 <= HASH) || (LA77_1 >= HIERARCHYID && LA77_1 <= HINT) || (LA77_1 >= HexLiteral && LA77_1 <= IDENTITY_INSERT) || (LA77_1 >= IGNORE_DUP_KEY && LA77_1 <= IMPLICIT_TRANSACTIONS) || LA77_1 == INCLUDE || LA77_1 == INPUT || (LA77_1 >= INSTEAD && LA77_1 <= INTEGER) || LA77_1 == IO || LA77_1 == Integer || (LA77_1 >= KEEP && LA77_1 <= KEEPFIXED) || (LA77_1 >= KEYSET && LA77_1 <= LEFT) || (LA77_1 >= LOB_COMPACTION && LA77_1 <= LOCK_TIMEOUT) || (LA77_1 >= LOOP && LA77_1 <= LPAREN) || (LA77_1 >= MARK && LA77_1 <= MDY) || (LA77_1 >= MIN && LA77_1 <= MIN_ACTIVE_ROWVERSION) || (LA77_1 >= MONEY && LA77_1 <= Money) || LA77_1 == NAME || (LA77_1 >= NCHAR && LA77_1 <= NO) || (LA77_1 >= NOCOUNT && LA77_1 <= NOLOCK) || (LA77_1 >= NONE && LA77_1 <= NVARCHAR) || LA77_1 == OBJECT || LA77_1 == ONLINE || (LA77_1 >= OPTIMISTIC && LA77_1 <= OPTIMIZE) || (LA77_1 >= OWNER && LA77_1 <= PARTITIONS) || (LA77_1 >= PERCENTILE_CONT && LA77_1 <= PERSISTED) || (LA77_1 >= PLUS && LA77_1 <= PRECEDING) || LA77_1 == PRIOR || (LA77_1 >= PROFILE && LA77_1 <= QuotedIdentifier) || (LA77_1 >= RANGE && LA77_1 <= RECOMPILE) || (LA77_1 >= RELATIVE && LA77_1 <= REPEATABLEREAD) || (LA77_1 >= RESAMPLE && LA77_1 <= RESULT) || (LA77_1 >= RETURNS && LA77_1 <= ROBUST) || LA77_1 == ROW || (LA77_1 >= ROWLOCK && LA77_1 <= ROW_NUMBER) || (LA77_1 >= Real && LA77_1 <= SAMPLE) || (LA77_1 >= SCHEMABINDING && LA77_1 <= SCROLL_LOCKS) || LA77_1 == SELF || (LA77_1 >= SERIALIZABLE && LA77_1 <= SESSION_USER) || (LA77_1 >= SETS && LA77_1 <= SMALLMONEY) || (LA77_1 >= SORT_IN_TEMPDB && LA77_1 <= STATIC) || (LA77_1 >= STATISTICS_NORECOMPUTE && LA77_1 <= SYSTEM_USER) || (LA77_1 >= TABLOCK && LA77_1 <= TEXTIMAGE_ON) || (LA77_1 >= THROW && LA77_1 <= TINYINT) || LA77_1 == TRACK_COLUMNS_UPDATED || (LA77_1 >= TRY && LA77_1 <= UNDEFINED) || (LA77_1 >= UNIQUEIDENTIFIER && LA77_1 <= UPDLOCK) || (LA77_1 >= USING && LA77_1 <= VALUE) || (LA77_1 >= VAR && LA77_1 <= VARP) || (LA77_1 >= VIEWS && LA77_1 <= Variable) || (LA77_1 >= WITHIN && LA77_1 <= YMD)) )
             	    {
             	        alt77 = 1;
             	    }
@@ -562,7 +562,7 @@ public partial class TransactSqlParser : Parser
             	    {
             	        if ( state.backtracking > 0 ) {state.failed = true; return clause;}
             	        NoViableAltException nvae =
-            	            new NoViableAltException("", BR_TIMESTAMP, 1, input, 2);
+            	            new NoViableAltException("", 68, 1, input, 2);
 
             	        throw nvae;
             	    }
@@ -571,7 +571,7 @@ public partial class TransactSqlParser : Parser
             	{
             	    if ( state.backtracking > 0 ) {state.failed = true; return clause;}
             	    NoViableAltException nvae =
-            	        new NoViableAltException("", BR_TIMESTAMP, 0, input, 1);
+            	        new NoViableAltException("", 68, 0, input, 1);
 
             	    throw nvae;
             	}
@@ -910,7 +910,7 @@ public partial class TransactSqlParser : Parser
                 {
                     if ( state.backtracking > 0 ) {state.failed = true; return type;}
                     NoViableAltException nvae =
-                        new NoViableAltException("", BULK, 1, input, 2);
+                        new NoViableAltException("", 73, 1, input, 2);
 
                     throw nvae;
                 }
@@ -927,7 +927,7 @@ public partial class TransactSqlParser : Parser
             {
                 if ( state.backtracking > 0 ) {state.failed = true; return type;}
                 NoViableAltException nvae =
-                    new NoViableAltException("", BULK, 0, input, 1);
+                    new NoViableAltException("", 73, 0, input, 1);
 
                 throw nvae;
             }
@@ -1025,7 +1025,7 @@ public partial class TransactSqlParser : Parser
             {
                 if ( state.backtracking > 0 ) {state.failed = true; return expression;}
                 NoViableAltException nvae =
-                    new NoViableAltException("", BY, 0, input, 1);
+                    new NoViableAltException("", 74, 0, input, 1);
 
                 throw nvae;
             }

@@ -293,7 +293,7 @@ public partial class TransactSqlParser : Parser
                 // exception goes to the catch below to be reported and recovered from.
                 if (state.backtracking > 0) {state.failed = true; return result;}
                 NoViableAltException nvae_d135s0 =
-                    new NoViableAltException("", CHAR, 0, input, 1);
+                    new NoViableAltException("", 83, 0, input, 1);
 
                 throw nvae_d135s0;
             }
@@ -427,7 +427,7 @@ public partial class TransactSqlParser : Parser
             {
                 if (state.backtracking > 0) {state.failed = true; return expression;}
                 NoViableAltException nvae_d138s0 =
-                    new NoViableAltException("", CHECKSUM, 0, input, 1);
+                    new NoViableAltException("", 86, 0, input, 1);
 
                 throw nvae_d138s0;
             }
@@ -742,7 +742,7 @@ public partial class TransactSqlParser : Parser
             {
                 if (state.backtracking > 0) {state.failed = true; return result;}
                 NoViableAltException nvae_d143s0 =
-                    new NoViableAltException("", CLUSTERED, 0, input, 1);
+                    new NoViableAltException("", 91, 0, input, 1);
 
                 throw nvae_d143s0;
             }
@@ -795,7 +795,7 @@ public partial class TransactSqlParser : Parser
             // so many keyword tokens (NAME, TIES, COUNT and others) can name a column. A token
             // type that falls outside every range here is rejected as an alias even when it reads
             // like a name.
-            if ( ((LA144_0 >= 4 && LA144_0 <= 5) || LA144_0 == 7 || (LA144_0 >= 9 && LA144_0 <= ALLOW_ROW_LOCKS) || (LA144_0 >= ANSI_DEFAULTS && LA144_0 <= ANSI_WARNINGS) || (LA144_0 >= ARITHABORT && LA144_0 <= ARITHIGNORE) || (LA144_0 >= AT && LA144_0 <= AVG) || (LA144_0 >= BIGINT && LA144_0 <= BIT) || (LA144_0 >= BR_BIGINT && LA144_0 <= BR_VARCHAR) || (LA144_0 >= BracketedIdentifier && LA144_0 <= CALLER) || (LA144_0 >= CAST && LA144_0 <= CHARACTER) || (LA144_0 >= CHECKSUM && LA144_0 <= CHECKSUM_AGG) || LA144_0 == 89 || LA144_0 == 93 || LA144_0 == 97 || (LA144_0 >= CONCAT && LA144_0 <= CONCAT_NULL_YIELDS_NULL) || (LA144_0 >= COUNT && LA144_0 <= COUNT_BIG) || LA144_0 == 112 || LA144_0 == 117 || (LA144_0 >= DATABASE_DEFAULT && LA144_0 <= DATETIMEOFFSET) || (LA144_0 >= DEC && LA144_0 <= DECIMAL) || LA144_0 == 134 || LA144_0 == 136 || LA144_0 == 138 || LA144_0 == 141 || (LA144_0 >= DROP_EXISTING && LA144_0 <= DYNAMIC) || (LA144_0 >= ENABLE && LA144_0 <= ENCRYPTION) || LA144_0 == 159 || LA144_0 == 166 || (LA144_0 >= FAST && LA144_0 <= FAST_FORWARD) || (LA144_0 >= FILESTREAM && LA144_0 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) || (LA144_0 >= FIRST && LA144_0 <= FOLLOWING) || (LA144_0 >= FORCE && LA144_0 <= FORCESEEK) || (LA144_0 >= FORMATFILE && LA144_0 <= FORWARD_ONLY) || LA144_0 == 201 || LA144_0 == 236 || (LA144_0 >= GROUPING && LA144_0 <= HASH) || (LA144_0 >= HIERARCHYID && LA144_0 <= HINT) || LA144_0 == IDENTITY_INSERT || (LA144_0 >= IGNORE_DUP_KEY && LA144_0 <= IMPLICIT_TRANSACTIONS) || LA144_0 == 257 || LA144_0 == 260 || (LA144_0 >= INSTEAD && LA144_0 <= INTEGER) || LA144_0 == IO || (LA144_0 >= KEEP && LA144_0 <= KEEPFIXED) || (LA144_0 >= KEYSET && LA144_0 <= LEAD) || (LA144_0 >= LOB_COMPACTION && LA144_0 <= LOCK_TIMEOUT) || LA144_0 == LOOP || (LA144_0 >= MARK && LA144_0 <= MDY) || LA144_0 == MIN || (LA144_0 >= MONEY && LA144_0 <= MYD) || LA144_0 == NAME || (LA144_0 >= NCHAR && LA144_0 <= NO) || (LA144_0 >= NOCOUNT && LA144_0 <= NOLOCK) || (LA144_0 >= NONE && LA144_0 <= NORECOMPUTE) || (LA144_0 >= NOWAIT && LA144_0 <= NTILE) || (LA144_0 >= NUMERIC && LA144_0 <= NVARCHAR) || LA144_0 == 332 || LA144_0 == 336 || (LA144_0 >= OPTIMISTIC && LA144_0 <= OPTIMIZE) || (LA144_0 >= OWNER && LA144_0 <= PARTITIONS) || (LA144_0 >= PERCENTILE_CONT && LA144_0 <= PERSISTED) || LA144_0 == 368 || LA144_0 == 372 || (LA144_0 >= PROFILE && LA144_0 <= QuotedIdentifier) || (LA144_0 >= RANGE && LA144_0 <= RECOMPILE) || (LA144_0 >= RELATIVE && LA144_0 <= REPEATABLEREAD) || (LA144_0 >= RESAMPLE && LA144_0 <= RESULT) || LA144_0 == 437 || LA144_0 == 439 || LA144_0 == 442 || (LA144_0 >= ROWLOCK && LA144_0 <= ROW_NUMBER) || LA144_0 == SAMPLE || (LA144_0 >= SCHEMABINDING && LA144_0 <= SCROLL_LOCKS) || LA144_0 == 457 || LA144_0 == 459 || (LA144_0 >= SETS && LA144_0 <= SMALLMONEY) || (LA144_0 >= SORT_IN_TEMPDB && LA144_0 <= STATIC) || (LA144_0 >= STATISTICS_NORECOMPUTE && LA144_0 <= SYSTEM) || (LA144_0 >= TABLOCK && LA144_0 <= TEXTIMAGE_ON) || LA144_0 == TIES || (LA144_0 >= TIME && LA144_0 <= TINYINT) || LA144_0 == TRACK_COLUMNS_UPDATED || (LA144_0 >= TRY_PARSE && LA144_0 <= UNDEFINED) || (LA144_0 >= UNIQUEIDENTIFIER && LA144_0 <= UNKNOWN) || LA144_0 == 521 || LA144_0 == 524 || LA144_0 == 526 || (LA144_0 >= VAR && LA144_0 <= VARP) || (LA144_0 >= VIEWS && LA144_0 <= VIEW_METADATA) || (LA144_0 >= WITHIN && LA144_0 <= YMD)) )
+            if ( ((LA144_0 >= ABSOLUTE && LA144_0 <= ACTION) || LA144_0 == AFTER || (LA144_0 >= ALLOW_PAGE_LOCKS && LA144_0 <= ALLOW_ROW_LOCKS) || (LA144_0 >= ANSI_DEFAULTS && LA144_0 <= ANSI_WARNINGS) || (LA144_0 >= ARITHABORT && LA144_0 <= ARITHIGNORE) || (LA144_0 >= AT && LA144_0 <= AVG) || (LA144_0 >= BIGINT && LA144_0 <= BIT) || (LA144_0 >= BR_BIGINT && LA144_0 <= BR_VARCHAR) || (LA144_0 >= BracketedIdentifier && LA144_0 <= CALLER) || (LA144_0 >= CAST && LA144_0 <= CHARACTER) || (LA144_0 >= CHECKSUM && LA144_0 <= CHECKSUM_AGG) || LA144_0 == CHOOSE || LA144_0 == CODEPAGE || LA144_0 == COLUMNS || (LA144_0 >= CONCAT && LA144_0 <= CONCAT_NULL_YIELDS_NULL) || (LA144_0 >= COUNT && LA144_0 <= COUNT_BIG) || LA144_0 == CUME_DIST || LA144_0 == CURSOR_CLOSE_ON_COMMIT || (LA144_0 >= DATABASE_DEFAULT && LA144_0 <= DATETIMEOFFSET) || (LA144_0 >= DEC && LA144_0 <= DECIMAL) || LA144_0 == DELAY || LA144_0 == DENSE_RANK || LA144_0 == DISABLE || LA144_0 == DMY || (LA144_0 >= DROP_EXISTING && LA144_0 <= DYNAMIC) || (LA144_0 >= ENABLE && LA144_0 <= ENCRYPTION) || LA144_0 == ERRORFILE || LA144_0 == EXPAND || (LA144_0 >= FAST && LA144_0 <= FAST_FORWARD) || (LA144_0 >= FILESTREAM && LA144_0 <= FILETABLE_STREAMID_UNIQUE_CONSTRAINT_NAME) || (LA144_0 >= FIRST && LA144_0 <= FOLLOWING) || (LA144_0 >= FORCE && LA144_0 <= FORCESEEK) || (LA144_0 >= FORMATFILE && LA144_0 <= FORWARD_ONLY) || LA144_0 == FULLSCAN || LA144_0 == GLOBAL || (LA144_0 >= GROUPING && LA144_0 <= HASH) || (LA144_0 >= HIERARCHYID && LA144_0 <= HINT) || LA144_0 == IDENTITY_INSERT || (LA144_0 >= IGNORE_DUP_KEY && LA144_0 <= IMPLICIT_TRANSACTIONS) || LA144_0 == INCLUDE || LA144_0 == INPUT || (LA144_0 >= INSTEAD && LA144_0 <= INTEGER) || LA144_0 == IO || (LA144_0 >= KEEP && LA144_0 <= KEEPFIXED) || (LA144_0 >= KEYSET && LA144_0 <= LEAD) || (LA144_0 >= LOB_COMPACTION && LA144_0 <= LOCK_TIMEOUT) || LA144_0 == LOOP || (LA144_0 >= MARK && LA144_0 <= MDY) || LA144_0 == MIN || (LA144_0 >= MONEY && LA144_0 <= MYD) || LA144_0 == NAME || (LA144_0 >= NCHAR && LA144_0 <= NO) || (LA144_0 >= NOCOUNT && LA144_0 <= NOLOCK) || (LA144_0 >= NONE && LA144_0 <= NORECOMPUTE) || (LA144_0 >= NOWAIT && LA144_0 <= NTILE) || (LA144_0 >= NUMERIC && LA144_0 <= NVARCHAR) || LA144_0 == OBJECT || LA144_0 == ONLINE || (LA144_0 >= OPTIMISTIC && LA144_0 <= OPTIMIZE) || (LA144_0 >= OWNER && LA144_0 <= PARTITIONS) || (LA144_0 >= PERCENTILE_CONT && LA144_0 <= PERSISTED) || LA144_0 == PRECEDING || LA144_0 == PRIOR || (LA144_0 >= PROFILE && LA144_0 <= QuotedIdentifier) || (LA144_0 >= RANGE && LA144_0 <= RECOMPILE) || (LA144_0 >= RELATIVE && LA144_0 <= REPEATABLEREAD) || (LA144_0 >= RESAMPLE && LA144_0 <= RESULT) || LA144_0 == RETURNS || LA144_0 == ROBUST || LA144_0 == ROW || (LA144_0 >= ROWLOCK && LA144_0 <= ROW_NUMBER) || LA144_0 == SAMPLE || (LA144_0 >= SCHEMABINDING && LA144_0 <= SCROLL_LOCKS) || LA144_0 == SELF || LA144_0 == SERIALIZABLE || (LA144_0 >= SETS && LA144_0 <= SMALLMONEY) || (LA144_0 >= SORT_IN_TEMPDB && LA144_0 <= STATIC) || (LA144_0 >= STATISTICS_NORECOMPUTE && LA144_0 <= SYSTEM) || (LA144_0 >= TABLOCK && LA144_0 <= TEXTIMAGE_ON) || LA144_0 == TIES || (LA144_0 >= TIME && LA144_0 <= TINYINT) || LA144_0 == TRACK_COLUMNS_UPDATED || (LA144_0 >= TRY_PARSE && LA144_0 <= UNDEFINED) || (LA144_0 >= UNIQUEIDENTIFIER && LA144_0 <= UNKNOWN) || LA144_0 == UPDLOCK || LA144_0 == USING || LA144_0 == VALUE || (LA144_0 >= VAR && LA144_0 <= VARP) || (LA144_0 >= VIEWS && LA144_0 <= VIEW_METADATA) || (LA144_0 >= WITHIN && LA144_0 <= YMD)) )
             {
                 alt144 = 1;
             }
@@ -807,7 +807,7 @@ public partial class TransactSqlParser : Parser
             {
                 if (state.backtracking > 0) {state.failed = true; return item;}
                 NoViableAltException nvae_d144s0 =
-                    new NoViableAltException("", COALESCE, 0, input, 1);
+                    new NoViableAltException("", 92, 0, input, 1);
 
                 throw nvae_d144s0;
             }
