@@ -1635,7 +1635,7 @@ triggerDmlOperation returns [TriggerDmlOperationType value = TriggerDmlOperation
     ;
 
 // The first commit's `a | ( COMMA b )*` let no option follow the first one (and crashed on a leading
-// comma); mended in src/TransactSqlParser.35.cs to the same two decisions, the loop reached from both.
+// comma); mended in src/TransactSqlParser.TriggerParts.cs to the same two decisions, the loop reached from both.
 dmlTriggerOptions returns [System.Collections.Generic.List<DmlTriggerOption> value]
 @init { value = new System.Collections.Generic.List<DmlTriggerOption>(); }
     : ( a=dmlTriggerOption { value = new System.Collections.Generic.List<DmlTriggerOption>{a}; }
