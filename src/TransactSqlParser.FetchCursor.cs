@@ -60,7 +60,7 @@ namespace Translator
                                 {
                                     // The second and third tokens are both fetch keywords, so the
                                     // fourth token settles the form. A colon there selects the
-                                    // short form. One of the listed tokens (bare type codes or
+                                    // short form. One of the listed tokens (ABSOLUTE, FIRST, FROM, LAST, NEXT, PRIOR or
                                     // RELATIVE) selects the long form. Any other token cannot
                                     // start either form and is reported at lookahead position 4.
                                     switch (input.LA(4))
@@ -216,8 +216,8 @@ namespace Translator
                                 {
                                     int LA10_13 = input.LA(4);
 
-                                    // After NEXT followed by 4, the fourth token is checked with
-                                    // the same value test used after a leading 4. A value selects
+                                    // After NEXT followed by ABSOLUTE, the fourth token is checked with
+                                    // the same value test used after a leading ABSOLUTE. A value selects
                                     // the long form. A colon selects the short form. Anything else
                                     // is an error at position 4.
                                     if ((LA10_13 == ASCIIStringLiteral || (LA10_13 >= DateTime && LA10_13 <= Decimal) || LA10_13 == HexLiteral || LA10_13 == Integer || LA10_13 == Money || LA10_13 == NULL || LA10_13 == Real || LA10_13 == UnicodeStringLiteral || LA10_13 == Variable))
@@ -244,9 +244,9 @@ namespace Translator
                                 {
                                     int LA10_14 = input.LA(4);
 
-                                    // This mirrors the case for 4 above, with RELATIVE as the
+                                    // This mirrors the case for ABSOLUTE above, with RELATIVE as the
                                     // third token. The value test must stay identical to the one
-                                    // used for 4.
+                                    // used for ABSOLUTE.
                                     if ((LA10_14 == ASCIIStringLiteral || (LA10_14 >= DateTime && LA10_14 <= Decimal) || LA10_14 == HexLiteral || LA10_14 == Integer || LA10_14 == Money || LA10_14 == NULL || LA10_14 == Real || LA10_14 == UnicodeStringLiteral || LA10_14 == Variable))
                                     {
                                         alt10 = 1;
@@ -280,7 +280,7 @@ namespace Translator
                             default:
                                 {
                                     // Reaching this default means the third token is not FROM, not
-                                    // another NEXT, PRIOR, FIRST or LAST, and not 4 or RELATIVE.
+                                    // another NEXT, PRIOR, FIRST or LAST, and not ABSOLUTE or RELATIVE.
                                     // If the third token can legally follow a complete "FETCH
                                     // <source>" statement (end of input, INTO, or a token that
                                     // begins the next statement), then NEXT itself was the cursor
@@ -1121,16 +1121,16 @@ namespace Translator
                     }
                     else if ((LA10_1 == ABSOLUTE))
                     {
-                        // For 4 in second place, one token of further lookahead is enough. Either
+                        // For ABSOLUTE in second place, one token of further lookahead is enough. Either
                         // an argument value follows, giving the long form, or a statement-follow
                         // token follows, giving the short form.
                         int LA10_6 = input.LA(3);
 
-                        // After 4 in second place, a literal, a value in the DateTime..Decimal
-                        // range, a Variable or one of the listed token codes in third place marks
+                        // After ABSOLUTE in second place, a literal, a value in the DateTime..Decimal
+                        // range, a Variable or one of the listed tokens in third place marks
                         // an option that carries an argument. That makes this the long form, with
                         // FROM expected once the options are read. The same value test appears
-                        // wherever 4 or RELATIVE is followed by a possible argument, and all
+                        // wherever ABSOLUTE or RELATIVE is followed by a possible argument, and all
                         // copies must be kept alike.
                         if ((LA10_6 == ASCIIStringLiteral || (LA10_6 >= DateTime && LA10_6 <= Decimal) || LA10_6 == HexLiteral || LA10_6 == Integer || LA10_6 == Money || LA10_6 == NULL || LA10_6 == Real || LA10_6 == UnicodeStringLiteral || LA10_6 == Variable))
                         {
@@ -1172,7 +1172,7 @@ namespace Translator
                             LA10_6 == USING || LA10_6 == VALUE || (LA10_6 >= VAR && LA10_6 <= VARP) ||
                             (LA10_6 >= VIEWS && LA10_6 <= VIEW_METADATA) || LA10_6 == WAITFOR || (LA10_6 >= WHILE && LA10_6 <= YMD)))
                         {
-                            // When 4 is the second token and no value follows it, 4 is taken as
+                            // When ABSOLUTE is the second token and no value follows it, ABSOLUTE is taken as
                             // the cursor source itself. This follow set is wider than the ones
                             // under NEXT, PRIOR, FIRST and LAST. For example, it spans
                             // FIRST..FOLLOWING and RELATIVE..REPEATABLEREAD where those sets spans
@@ -1195,7 +1195,7 @@ namespace Translator
                     {
                         int LA10_7 = input.LA(3);
 
-                        // RELATIVE is handled exactly like 4: a value right after it selects the
+                        // RELATIVE is handled exactly like ABSOLUTE: a value right after it selects the
                         // long form. For example, "FETCH RELATIVE @n FROM c" has Variable as the
                         // third token, which gives the long form.
                         if ((LA10_7 == ASCIIStringLiteral || (LA10_7 >= DateTime && LA10_7 <= Decimal) || LA10_7 == HexLiteral || LA10_7 == Integer || LA10_7 == Money || LA10_7 == NULL || LA10_7 == Real || LA10_7 == UnicodeStringLiteral || LA10_7 == Variable))
@@ -1241,7 +1241,7 @@ namespace Translator
                             // With no value after it, RELATIVE is read as the cursor name. For
                             // example, in "FETCH RELATIVE INTO @x" the third token INTO is in this
                             // set, which gives the short form with RELATIVE as the source. This
-                            // set is the same as the one used after 4.
+                            // set is the same as the one used after ABSOLUTE.
                             alt10 = 2;
                         }
                         else
@@ -1296,7 +1296,7 @@ namespace Translator
                         // Any other second token that can start a cursor source selects the short
                         // form directly. Examples are a Variable, a QuotedIdentifier or a
                         // BracketedIdentifier, as in "FETCH @c INTO @x". This test runs only after
-                        // NEXT, PRIOR, FIRST, LAST, 4 and RELATIVE were ruled out, so those six
+                        // NEXT, PRIOR, FIRST, LAST, ABSOLUTE and RELATIVE were ruled out, so those six
                         // never reach it.
                         alt10 = 2;
                     }

@@ -400,7 +400,7 @@ public partial class TransactSqlParser : Parser {
 
 
 	/// <summary>
-	/// Chooses the row source from the first token: VALUES gives literal rows, SELECT or 290 gives
+	/// Chooses the row source from the first token: VALUES gives literal rows, SELECT or LPAREN gives
 	/// a query, EXECUTE or EXEC gives a procedure call, and DEFAULT gives default values.
 	/// </summary>
 	[GrammarRule("valuesClause")]

@@ -64,8 +64,8 @@ public partial class TransactSqlParser : Parser
 			int la1 = input.LA(1);
 			switch (la1)
 			{
-			// Alternative 1 covers statements that may start with WITH, plus the four token codes
-			// matched here as they stand. An UPDATE not followed by STATISTICS also lands here.
+			// Alternative 1 covers statements that may start with WITH, plus DELETE, INSERT,
+			// LPAREN and SELECT. An UPDATE not followed by STATISTICS also lands here.
 			case WITH:
 			case DELETE:
 			case INSERT:
@@ -113,7 +113,7 @@ public partial class TransactSqlParser : Parser
 				break;
 			case CREATE:
 				{
-				// The second token selects the table, type or index form. Codes 489 and 512 lead
+				// The second token selects the table, type or index form. TABLE and TYPE lead
 				// to the table and type rules both here and under DROP, so each must stay paired
 				// with the same kind of rule in both switches.
 				switch (input.LA(2))
@@ -128,7 +128,7 @@ public partial class TransactSqlParser : Parser
 					alt401 = 32;
 					}
 					break;
-				// These four second-token codes all start createIndexStatement; 258 also selects
+				// These four second-token codes all start createIndexStatement; INDEX also selects
 				// dropIndexStatement under DROP.
 				case CLUSTERED:
 				case INDEX:
@@ -883,7 +883,7 @@ public partial class TransactSqlParser : Parser
 
 	/// <summary>
 	/// Second tokens after UPDATE that make it a data-change statement, written as ranges of
-	/// token-type constants and literal codes. Membership depends on the numeric order of those
+	/// token-type constants. Membership depends on the numeric order of those
 	/// constants, so adding or renumbering tokens silently changes which tokens are accepted.
 	/// Unlike IsSimpleStatementIdentifier, it also accepts Variable, LPAREN, TOP and TRY, among
 	/// others.

@@ -307,8 +307,8 @@ namespace Translator
     		{
     			// TransactSqlParser.g:1460:2: (oi= insertStatement |ou= updateStatement |od= deleteStatement )
     			int alt226 = 3;
-    			// Each case value selects one alternative: 261 leads to insertStatement, 520 to
-    			// updateStatement and 135 to deleteStatement. Any other token fails, and s stays
+    			// Each case value selects one alternative: INSERT leads to insertStatement, UPDATE to
+    			// updateStatement and DELETE to deleteStatement. Any other token fails, and s stays
     			// null.
     			switch (input.LA(1))
     			{
@@ -618,7 +618,7 @@ namespace Translator
     	[GrammarRule("tableHint")]
     	private TableHint tableHint()
     	{
-    		// Dispatches on one token. INDEX, FORCESEEK and token 476 have their own rules with
+    		// Dispatches on one token. INDEX, FORCESEEK and token SPATIAL_WINDOW_MAX_CELLS have their own rules with
     		// arguments, and every other accepted keyword becomes a SimpleTableHint. FORCESCAN
     		// goes to the simple branch, unlike FORCESEEK.
     		TableHint tableHint = null;
